@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+
+namespace AddressEditor
+{
+	[GeneratedCode("Microsoft.VisualStudio.TextTemplating", "16.0.0.0")]
+	public class SettingsTextTemplate : App.Core.TextTransformationBase
+	{
+		public virtual string TransformText()
+		{
+			A(App.Text.StringTable.Bdm());
+			return GenerationEnvironment.ToString();
+		}
+	}
+}

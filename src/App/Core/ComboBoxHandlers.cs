@@ -1,0 +1,70 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using Core;
+using App.Ui;
+
+namespace App.Core
+{
+    public class ComboBoxHandlers
+    {
+        /// <summary>
+        /// Event handler; SelectedValue must be a string, or the cast throws.
+        /// </summary>
+        public static void SavePageSelection(object sender, EventArgs e)
+        {
+            AppSettingsTable.SetValue<string>("ActiveCompany", (string)(sender as ComboBox).SelectedValue);
+        }
+
+        /// <summary>
+        /// Fills the combo with four storage choices; the Id column holds the key stored when the
+        /// user selects one.
+        /// </summary>
+        public static void BindLevelCombo(ComboBoxEx cb)
+        {
+            DataTable dt_key;
+            DataTable table = new DataTable("Keys");
+
+            table.Columns.Add(new DataColumn("Id"));
+            table.Columns.Add(new DataColumn("Value"));
+
+            table.Rows.Add(RIIP.Model.Cuk.ueffd, "geführte Integrität");
+            table.Rows.Add(RIIP.Model.Cuk.TabConfigIdent, "BewegungDB Einstellungen");
+            table.Rows.Add(RIIP.Model.Cuk.RegistryStorage, "Dateieinstellungen");
+            table.Rows.Add(RIIP.Model.Cuk.Registry, "Windows Registry");
+
+            dt_key = table;
+
+
+            CoreExtensions.BindComboBoxToTable(cb, "Id", "Value", dt_key, "");
+        }
+        public static void SaveTypeSelection(object sender, EventArgs e)
+        {
+            AppSettingsTable.SetValue<string>("StorageActiveCompany", (string)(sender as ComboBox).SelectedValue);
+        }
+
+        public static void BindPropertyCombo(ComboBoxEx cb)
+        {
+            // ToDataTable builds columns from baj's public properties, which the bind below
+            // expects to be named "Id" and "Value".
+            baj<string, string>[] tp = new baj<string, string>[]
+
+            {
+                new baj<string,string>(RIIP.Model.Cuk.FirmenNr1, "Firmen-Tabelle 1"),
+                new baj<string,string>(RIIP.Model.Cuk.FirmenNr2, "Firmen-Tabelle 2"),
+                new baj<string,string>(RIIP.Model.Cuk.kmdl, "Maschinen-Kostenstellen-Datei"),
+                new baj<string,string>(RIIP.Model.Cuk.WKZMangerTabellen, "Werkzeug-Manager Materialkosten"),
+                 new baj<string,string>(RIIP.Model.Cuk.PVTabellen, "Personalverwaltung-CSV-Tabellen"),
+                 new baj<string,string>(RIIP.Model.Cuk.BlechkostenBasis, "Machine-Calc Materialkosten"),
+                 new baj<string,string>(RIIP.Model.Cuk.TabConfigIdent, "BewegungDB Einstellungen"),
+            };
+
+
+
+            var dt_key = DataTableExtensions2.ToDataTable(tp);
+
+
+            CoreExtensions.BindComboBoxToTable(cb, "Id", "Value", dt_key, "");
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace App.SerialNumbers
+{
+  /// <summary>
+  /// These are implicit values from Read = 0 to Exists = 5. Inserting a member shifts those after
+  /// it.
+  /// </summary>
+  public enum DataOperation
+  {
+    Read,
+    Write,
+    Delete,
+    Update,
+    Refresh,
+    Exists,
+  }
+}

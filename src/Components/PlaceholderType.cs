@@ -1,0 +1,9 @@
+namespace Components
+{
+    /// <summary>
+    /// Declares no members or behaviour of its own.
+    /// </summary>
+    internal class PlaceholderType
+    {
+    }
+}

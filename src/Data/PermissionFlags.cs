@@ -1,0 +1,17 @@
+using System;
+
+namespace Data
+{
+  /// <summary>
+  /// There is no zero member, so a default value matches no named right.
+  /// </summary>
+  [Flags]
+  public enum PermissionFlags
+  {
+    lesen = 1,
+    schreiben = 2,
+    anlegen = 4,
+    entfernen = 8,
+    alles = entfernen | lesen, // 0x00000009
+  }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using App.Resources;
+using int16 = System.Int16;
+using int32 = System.Int32;
+using int64 = System.Int64;
+using uint16 = System.UInt16;
+using uint32 = System.UInt32;
+using uint64 = System.UInt64;
+
+namespace Data
+{
+	/// <summary>
+	/// One past price of an article, with its discount and the document number it came from. It is
+	/// filled from query columns by name.
+	/// </summary>
+	public class PriceRecord
+	{
+		private static string selectstring = StringTable.LookupString3282();
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private DateTime _Datum;
+		public DateTime Datum
+        {
+			get => _Datum;
+			set => _Datum = value;
+        }
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _Artikeltext;
+        public string Artikeltext
+        {
+			get => _Artikeltext;
+			set => _Artikeltext = value;
+        }
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _ArtikelRtf;
+		public string ArtikelRtf
+        {
+			get => _ArtikelRtf;
+			set => _ArtikelRtf = value;
+        }
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private decimal _Preis;
+		public decimal Preis
+        {
+			get => _Preis;
+			set => _Preis = value;
+        }
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private decimal _Rabatt;
+		public decimal Rabatt
+        {
+			get => _Rabatt;
+			set => _Rabatt = value;
+        }
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private decimal _PreisRabatt;
+		public decimal PreisRabatt
+        {
+			get => _PreisRabatt;
+			set => _PreisRabatt = value;
+        }	
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _VorgangsNr;
+		public string VorgangsNr
+        {
+			get => _VorgangsNr;
+			set => _VorgangsNr = value;
+        }
+
+		/// <summary>
+		/// Static cache shared by all callers. A loaded list is returned unchanged whatever Vorgang
+		/// and Artikel are passed, unless force is true. A null query result leaves the cache
+		/// empty, so the next call queries again.
+		/// </summary>
+		private static BindingList<PriceRecord> liste;
+		public static BindingList<PriceRecord> Load(int Vorgang, int Artikel, bool force = false)
+		{
+			if (liste != null && !force) return liste;
+
+			// The format placeholders take Artikel first, then Vorgang.
+			liste = DataMapper.QueryBindingList<PriceRecord>(string.Format(PriceRecord.selectstring, Artikel, Vorgang));
+
+			return liste;
+		}
+	}
+}
