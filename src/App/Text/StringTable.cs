@@ -10,7 +10,7 @@ namespace App.Text
     /// the fields, and nothing here reads them by position.
     /// </summary>
     [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
-    internal class StringTable
+    internal partial class StringTable
     {
         /// <summary>
         /// Must hold at least 11613 bytes before any accessor runs, because the last slice starts
