@@ -4,6 +4,7 @@ using System.Drawing;
 using App.Controls;
 using App.Core;
 using App.Resources;
+using PersistableWidget = App.Ui.SplashForm;
 
 namespace App
 {

@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using App.Invoicing;
 using App.Text;
 using Core;
+using Components;
 
 namespace App.Ui
 {

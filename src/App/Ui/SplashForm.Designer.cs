@@ -4,6 +4,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Threading;
 using App.Invoicing;
+using Components;
 
 namespace App.Ui {
 	public class SplashForm : Form {
