@@ -8,6 +8,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using ArticleForm2 = AddressEditor.ArticleForm;
+using ArticleEditForm = AddressEditor.ArticleForm;
 using System.Windows.Forms;
 using App.Core;
 using App.Ui;

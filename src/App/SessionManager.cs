@@ -5,6 +5,7 @@ using Core;
 using AddressEditor;
 using Entities;
 using System;
+using Agreement = Data.ConfigEntry;
 
 namespace App
 {
@@ -83,7 +84,7 @@ namespace App
         /// </summary>
         private bool CheckDisclaimer()
         {
-            var danger = Agreement.Load(StringTable.GetText307(), StringTable.GetText307(), StringTable.GetText308(), StringTable.GetText309());
+            var danger = Agreement.GetOrCreate(StringTable.GetText307(), StringTable.GetText307(), StringTable.GetText308(), StringTable.GetText309());
             if (!danger.akzeptiert)
             {
                 var foo = new DisclaimerForm();

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
+using WaitForm = App.LoadingForm;
 
 namespace App
 {

@@ -16,6 +16,7 @@ using App.Core;
 using App.Text;
 using App.Ui;
 using Core;
+using CurrencyListForm = AddressEditor.CurrencyRatesDialog;
 
 namespace Entities
 {

@@ -7,6 +7,7 @@ using App.Business;
 using App.Text;
 using App.Ui;
 using Core;
+using ShippingSelectDialog = AddressEditor.ShippingMethodForm;
 
 namespace App.Core
 {

@@ -1,3 +1,4 @@
+global using ImportItem = App.Entities.DocumentAllocation;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

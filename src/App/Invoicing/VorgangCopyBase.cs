@@ -68,7 +68,7 @@ namespace App.Invoicing
         /// Wrapper für das Importzeug, gibt true wenn es importiert wurde und e.import gefüllt.
         /// einigermaßen Sauber seperiert
         /// </summary>
-        public static bool TryGetImportData(int Vorgang, int MandantenNr, out List<Entities.ImportItem> import, out bool archiv, out int Belegtyp)
+        public static bool TryGetImportData(int Vorgang, int MandantenNr, out List<ImportItem> import, out bool archiv, out int Belegtyp)
         {
             import = null;
             // The default target type is the next one after the source; the dialog result

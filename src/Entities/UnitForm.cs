@@ -1,0 +1,13 @@
+using System.ComponentModel;
+using AddressEditor;
+
+namespace Entities
+{
+    /// <summary>
+    /// Units: lists, adds, edits and saves MeasureUnit.EinheitenListe.
+    /// </summary>
+    public class UnitForm : ListEditForm<MeasureUnit>
+    {
+        public UnitForm(BindingList<MeasureUnit> liste) : base(liste, () => MeasureUnit.Create(), MeasureUnit.SaveAll, MeasureUnit.Reload) { }
+    }
+}
