@@ -550,6 +550,9 @@ namespace AddressEditor
             }
         }
 
+        /// <summary>Wie GetServerVersion</summary>
+        public Version A(string version) => GetServerVersion(version);
+
         /// <summary>Liefert den ersten Wert der Abfrage</summary>
         public T QueryScalar<T>(string sql, SqlCommand command = null)
         {

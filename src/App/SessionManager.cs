@@ -74,7 +74,7 @@ namespace App
 
         public void Logout()
         {
-            UserSession.ShutDownSession(Program.Mitarbeiter.UserNr, StringTable.GetText306());
+            UserSession.ShutDownSession(UserSession.SessionId, StringTable.GetText306());
         }
 
         /// <summary>

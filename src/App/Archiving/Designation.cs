@@ -25,6 +25,11 @@ namespace App.Archiving
         public Designation()
         {
         }
+
+        /// <summary>
+        /// Command-line entry (see Program.Main): runs the backup.
+        /// </summary>
+        public string A() => CreateBackup();
         
         public string CreateBackup()
         {

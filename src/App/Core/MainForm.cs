@@ -234,6 +234,50 @@ namespace App.Core
 
         public event EventHandler Closeevent;
         private void miTopMeeseeks_Click(object sender, EventArgs e) => Program.StartForm.B(this, e);
+
+        /// <summary>
+        /// Set only on the way out (B), so frmMain_FormClosing lets the window close.
+        /// </summary>
+        public bool ProgrammEndeSofort { get; private set; }
+
+        public static ActionMenu HauptMenue => Program.StartForm?.Hauptmenue;
+
+        /// <summary>
+        /// Ends the user's session and closes the main window, which ends the program. The flag is
+        /// set first, so a second call (e.g. from the session shutdown) returns at once.
+        /// </summary>
+        public void B(object sender, EventArgs e)
+        {
+            if (ProgrammEndeSofort) return;
+            ProgrammEndeSofort = true;
+            try { Program.LogIn.Logout(); }
+            finally { Close(); }
+        }
+
+        /// <summary>
+        /// Forced logout from the session heartbeat (a thread-pool thread), so it is moved to the UI
+        /// thread.
+        /// </summary>
+        public void btnLogout_Click(object sender, EventArgs e)
+        {
+            if (InvokeRequired) BeginInvoke(new EventHandler(B), sender, e);
+            else B(sender, e);
+        }
+
+        private ToolTip _toolTip;
+
+        /// <summary>
+        /// Balloon with title and icon at the bottom of the window for TimeMS milliseconds; calls
+        /// from other threads are moved to the UI thread.
+        /// </summary>
+        public void A(string Titel, string Message, int TimeMS, ToolTipIcon icon)
+        {
+            if (InvokeRequired) { BeginInvoke(new Action(() => A(Titel, Message, TimeMS, icon))); return; }
+            if (_toolTip == null) _toolTip = new ToolTip(components) { IsBalloon = true };
+            _toolTip.ToolTipTitle = Titel;
+            _toolTip.ToolTipIcon = icon;
+            _toolTip.Show(Message, this, pFooter.Left + 20, pFooter.Top, TimeMS);
+        }
         /// <summary>
         /// Ctrl+F1 to Ctrl+F5 click the side-panel buttons. Button.PerformClick only raises Click
         /// when the button can be selected, so a button that is hidden by the rights checks ignores

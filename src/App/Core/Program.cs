@@ -61,9 +61,16 @@ namespace App.Core
 
         public static MainForm StartForm { get => _startForm; set => _startForm = value; }
 
-        static public MainMenu HauptMenu => MainForm.HauptMenue;
+        static public ActionMenu HauptMenu => MainForm.HauptMenue;
 
-        static public void ShowToolTip(string Titel, string Message, int TimeMS = 5000, ToolTipIcon icon = ToolTipIcon.Info) => StartForm.A(Titel, Message, TimeMS, icon);
+        /// <summary>
+        /// Before the main window exists (login, its constructor) the note is shown as a toast.
+        /// </summary>
+        static public void ShowToolTip(string Titel, string Message, int TimeMS = 5000, ToolTipIcon icon = ToolTipIcon.Info)
+        {
+            if (StartForm == null) ToastService.Show(Titel, Message, null, TimeMS);
+            else StartForm.A(Titel, Message, TimeMS, icon);
+        }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         static private IniFile _iniFile;
@@ -198,8 +205,50 @@ namespace App.Core
 
             Connect = DatabaseConnection.Connection;
 
+            // Ohne Datenbank öffnen die Verbindungseinstellungen, bis die Verbindung steht oder abgebrochen wird
+            while (!Connect.sqlUser)
+            {
+                using (var settings = new ConnectionSettingsForm())
+                    if (settings.ShowDialog() != DialogResult.OK) Environment.Exit(0);
+                DatabaseConnection.Connection = null;
+                Connect = DatabaseConnection.Connection;
+            }
+
+            // Datenbankstand älter als das Programm: Update (beendet das Programm bei Fehler)
+            int dbVersion = AppState.aktuelleDatenbankVersion;
+            if (dbVersion < new Version(Application.ProductVersion).Revision) global::Core.DatabaseUpdater.RunUpdate(dbVersion);
+
+            if (!LogInUser()) Environment.Exit(0);
+
             StartForm = new MainForm();
             Application.Run(StartForm);
+        }
+
+        /// <summary>
+        /// Anmeldung: Benutzer aus User2.Liste (zuletzt angemeldeter vorgewählt), Passwort vorbelegt
+        /// mit der lokal geschützten Kopie, die dann aktuell gehalten wird. Der Dialog bleibt, bis
+        /// SessionManager.Login gelingt; Abbrechen liefert false.
+        /// </summary>
+        static private bool LogInUser()
+        {
+            string savedPassword = DpapiProtector.LoadProtected(StringTable.GetText296());
+            string lastLogin = RegistryStore.ReadValue(StringTable.CachedString1900(), StringTable.GetText5(), StringTable.GetText376());
+            var users = new ComboBox { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = nameof(User2.UserLogin), ValueMember = nameof(User2.UserLogin), DataSource = User2.Liste };
+            var password = new TextBox { Dock = DockStyle.Top, UseSystemPasswordChar = true, Text = savedPassword };
+            var ok = new Button { Dock = DockStyle.Bottom, Text = StringTable.GetString3868(), DialogResult = DialogResult.OK };
+            var cancel = new Button { Dock = DockStyle.Bottom, Text = StringTable.GetString3867(), DialogResult = DialogResult.Cancel };
+            using (var form = new Form { Text = StringTable.CachedString1209(), FormBorderStyle = FormBorderStyle.FixedDialog, MaximizeBox = false, MinimizeBox = false, StartPosition = FormStartPosition.CenterScreen, ClientSize = new System.Drawing.Size(260, 100), AcceptButton = ok, CancelButton = cancel })
+            {
+                form.Controls.AddRange(new Control[] { ok, cancel, password, users });
+                form.Load += (s, e) => { users.SelectedValue = lastLogin; form.ActiveControl = password; };
+                while (form.ShowDialog() == DialogResult.OK)
+                {
+                    if (!(users.SelectedItem is User2 user)) continue;
+                    Mitarbeiter = user;
+                    if (LogIn.Login(user, password.Text, !string.IsNullOrEmpty(savedPassword))) return true;
+                }
+            }
+            return false;
         }
 
         /// <summary>
@@ -442,6 +491,21 @@ namespace App.Core
 
             [DllImport("user32.dll")]
             public static extern bool SetProcessDPIAware();
+        }
+
+        /// <summary>
+        /// Shortcut object of the shell's CreateShortcut (IWshShortcut), called late-bound by name.
+        /// </summary>
+        [ComImport, Guid("F935DC23-1CF0-11D0-ADB9-00C04FD58A0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+        internal interface IShortcut
+        {
+            string Arguments { get; set; }
+            string Description { get; set; }
+            string Hotkey { get; set; }
+            string IconLocation { get; set; }
+            string TargetPath { get; set; }
+            string WorkingDirectory { get; set; }
+            void Save();
         }
     }
 }

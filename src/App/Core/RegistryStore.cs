@@ -232,7 +232,7 @@ namespace App.Core
         /// <summary>
         /// With files set, the path starts at the root of k instead of the program key.
         /// </summary>
-        public static string AccessSubKeyValue(RegistryAction action, Microsoft.Win32.RegistryKey k, string section, string propname, string propvalue, bool files, bool recursiv = true)
+        public static string AccessSubKeyValue(RegistryAction action, Microsoft.Win32.RegistryKey k, string section, string propname, string propvalue, bool files = false, bool recursiv = true)
         {
             // Open this programs key, so we can navigate our tree.
             RegistryKey rk_skip = k.OpenSubKey((files == false ? GlobalRegPath : @"\") + @section, true);

@@ -263,6 +263,19 @@ namespace App.Ui
             Invalidate();
         }
 
+        /// <summary>
+        /// Shows the text in the info area until HideInfo, without checkbox (e.g. the registered
+        /// name after a registration).
+        /// </summary>
+        public void A(string text)
+        {
+            if (_infoTimer != null) _infoTimer.Stop();
+            InfoText = text;
+            InfoCheckbox = false;
+            InfoVisible = true;
+            Invalidate();
+        }
+
         public void HideInfo()
         {
             InfoVisible = false;

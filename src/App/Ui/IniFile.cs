@@ -88,6 +88,21 @@ namespace App.Ui
             return temp.ToString();
         }
 
+        // Liest Schlüssel in Section; fehlt er, kommt Default zurück (Argumente: Key, Section, Default)
+        public string Read(string Key, string Section, string Default = "")
+        {
+            var temp = new System.Text.StringBuilder(255);
+            GetPrivateProfileString(Section, Key, Default, temp, 255, this.Path);
+            return temp.ToString();
+        }
+
+        // Schreibt Schlüssel in Section (Argumente: Key, Value, Section)
+        public void Write(string Key, string Value, string Section) => WriteValue(Section, Key, Value);
+
+        public string A(string Key, string Section, string Default = "") => Read(Key, Section, Default);
+
+        public void a(string Key, string Value, string Section) => Write(Key, Value, Section);
+
         // Liest Schlüssel in Section innerhalt der geladenen INI-Datei
         public string ReadValueOrWrite(string Section, string Key, bool _isRequired = false, string title = "")
         {
