@@ -121,7 +121,7 @@ namespace Core
         {
             try
             {
-                UserSession c = DapperHelper.QuerySingleInt<UserSession>($"EXEC dbo.xsFoxUserSessionUpdateActivity_Get @AktualisierungsIntervalle={iTimerSeconds}, @Interactive=@Interactive, @UserNr=@UserNr, @SessionId=@SessionId", new { Interactive = System.Environment.UserInteractive, UserNr = Program.Mitarbeiter.UserNr, SessionId = SessionId });
+                UserSession c = DapperHelper.QueryFirstOrDefault<UserSession>($"EXEC dbo.xsFoxUserSessionUpdateActivity_Get @AktualisierungsIntervalle={iTimerSeconds}, @Interactive=@Interactive, @UserNr=@UserNr, @SessionId=@SessionId", new { Interactive = System.Environment.UserInteractive, UserNr = Program.Mitarbeiter.UserNr, SessionId = SessionId });
 
                 if (c == null)
                 {
