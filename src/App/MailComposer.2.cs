@@ -13,7 +13,7 @@ using App.Text;
 
 namespace App
 {
-    public static class MailComposer
+    public static partial class MailComposer
     {
         #region Methods - Mail
 

@@ -15,42 +15,7 @@ using App.Resources;
 
 namespace App
 {
-    /// <summary>
-    /// Sends as soon as it is constructed. Host and credentials come from SmtpSettings.Row, SSL is
-    /// always on, and send errors propagate to the caller.
-    /// </summary>
-    public class MailSender
-    {
-
-        /// <summary>
-        /// Sendet eine Mail mit Anhang über die SMTP-Einstellungen aus der Datenbank
-        /// </summary>      
-
-        public MailSender(System.Net.Mail.Attachment att_mail, string _to, string _from, string _subject,
-            string body = "<html><body><img src='~/images/back.png'/><br></body></html>")
-        {
-
-            // eML erstellen
-            MailMessage mailmessage = new MailMessage();
-            mailmessage.From = new MailAddress(_from);
-            mailmessage.To.Add(_to);
-            mailmessage.Body = body;
-            mailmessage.IsBodyHtml = true;
-            mailmessage.BodyEncoding = Encoding.GetEncoding(StringTable.eN());
-            mailmessage.Attachments.Add(att_mail);
-            mailmessage.Priority = MailPriority.High;
-            mailmessage.Subject = _subject;
-
-            SmtpClient smtpclient = new SmtpClient();
-            smtpclient.Host = SmtpSettings.Row[StringTable.en()].ToString();
-            smtpclient.EnableSsl = true;
-            smtpclient.Credentials = new System.Net.NetworkCredential
-                (SmtpSettings.Row[StringTable.eO()].ToString(), SmtpSettings.Row[StringTable.eo()].ToString());
-            smtpclient.Send(mailmessage);
-        }
-    }
-
-    public static class MailComposer
+    public static partial class MailComposer
     {
 
         /// <summary>

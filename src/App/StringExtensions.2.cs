@@ -18,7 +18,7 @@ using System.Security.AccessControl;
 using System.Security.Principal;
 
 namespace App {
-  public static class StringExtensions {
+  public static partial class StringExtensions {
     public static string ReplaceLimited(this string s, string toReplace, string replacement, int occurence) {
       // The escaped text matches literally. At most occurence matches are replaced, starting from
       // the left.
@@ -43,22 +43,6 @@ namespace App {
     }
 
     /// <summary>
-    /// Cuts the string(Its a cute :D).
-    /// Removes the count of the end of the string
-    /// </summary>
-    /// <param name="str">The string.</param>
-    /// <param name="count">The count.</param>
-    /// <returns></returns>
-    [DebuggerStepThrough]
-    public static string RemoveLastChars(this string str, int count) {
-      // Strings of length 0 or 1 come back unchanged. A count greater than Length throws.
-      if (str.Length > 1) {
-        return str = str.Remove(str.Length - count);
-      }
-      return str;
-    }
-
-    /// <summary>
     /// Removes text from the string
     /// </summary>
     /// <param name="str">The string.</param>
@@ -77,27 +61,6 @@ namespace App {
       return str = newString;
     }
 
-
-    /// <summary>
-    /// A single RichTextBox is created on first use and shared. It is a WinForms control, so
-    /// StripRtf belongs on the UI thread.
-    /// </summary>
-    private static Lazy<RichTextBox> _lazyRtfBox = new Lazy<RichTextBox>(() => new RichTextBox());
-    static RichTextBox RTFBox {
-      get { return _lazyRtfBox.Value; }
-      set { _lazyRtfBox = new Lazy<RichTextBox>(() => value); }
-    }
-
-    [DebuggerStepThrough]
-    public static string StripRtf(this string str) {
-      // Only text starting with "{\rtf" is parsed. Anything else, including null, is returned
-      // unchanged.
-      if ((null != str) && str.StartsWith(@"{\rtf")) {
-        RTFBox.Rtf = str;
-        return RTFBox.Text;
-      }
-      return str;
-    }
 
     public static string ReplaceIfNotEqual(this string str, string Content, StringComparison comparision = StringComparison.Ordinal) {
       if (!string.Equals(str, Content, comparision)) {
@@ -132,77 +95,6 @@ namespace App {
       var source1Values = split[1].Split(',').Select(i => i.Trim());
       // Intersect also drops duplicates and keeps the order of the first list.
       return string.Join(Environment.NewLine, source1.Intersect(source1Values));
-    }
-
-    /// <summary>
-    /// Returns the filepath where the file went..
-    /// </summary>
-    /// <param name="filePath">The file path.</param>
-    /// <param name="deleteOrigional">if set to <c>true</c> [delete origional].</param>
-    /// <returns></returns>
-    [DebuggerStepThrough]
-    public static string GetUniqueFileName(this string filePath, bool deleteOrigional = false) {
-      /// Logik Skeme:
-      /// get origional file name + extention
-      /// delete origional if wished
-      /// looks for next avaliable Index and add to file
-      /// if no extend found then write the name
-      /// 
-
-      string fileName = Path.GetFileNameWithoutExtension(filePath);
-      string fileExtension = Path.GetExtension(filePath);
-      string fileDirectory = Path.GetDirectoryName(filePath);
-
-      // When the file is deleted, or already missing, the original path is returned as free. If
-      // the delete throws, numbering goes ahead.
-      if (deleteOrigional) {
-        try {
-          File.Delete(filePath);
-          return filePath;
-        } catch { }
-      }
-
-      // Matches every file starting with the name, with any extension, e.g. "a(1).txt" and
-      // "ab.doc".
-      var files = new List<string>(Directory.GetFiles(fileDirectory, fileName + "*"));
-      if (files.Count == 0) return filePath;
-
-
-      files.Sort();
-      int counter = 0;
-      foreach (string fpath in files) {
-        // Strips the directory, name, extension, dots and brackets, leaving just the index. Files
-        // that yield no number count as 0, so with "a.txt" and "a(2).txt" the result is
-        // "a(3).txt".
-        var ca = int.TryParse(fpath.RemoveAll(new string[] { fileDirectory + @"\" + fileName, fileExtension, ".", "(", ")" }), out int j) ? j : 0;
-        if (counter <= ca) counter = ca + 1;
-      }
-
-      filePath = string.Format(fileDirectory + @"\" + "{0}({1})" + "{2}", fileName, counter, fileExtension);
-      return filePath;
-    }
-
-    public static string EnsureDirectory(this string filePath, bool deleteOrigional = false) {
-      string directory = Path.GetDirectoryName(filePath);
-      try {
-        if (deleteOrigional) {
-          try {
-            // This deletes filePath as a directory, recursively, not its parent.
-            Directory.Delete(filePath, true);
-          } catch (Exception ex) {
-            if (Debugger.IsAttached) MessageBox.Show("Exception deleting file" + ex.Message);
-          }
-        }
-        // Only the parent directory of filePath is created.
-        if (!Directory.Exists(directory)) Directory.CreateDirectory(directory);
-      } catch (Exception ex) {
-        MessageBox.Show("Error creating directory: " + directory + " " + ex.Message);
-      }
-      return filePath;
-    }
-
-    public static string FormatWith(this string format, params object[] args) {
-      return format = string.Format(format, args);
     }
 
 

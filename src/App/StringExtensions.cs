@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace App {
 
-    public static class StringExtensions
+    public static partial class StringExtensions
     {
 
 

@@ -11,7 +11,7 @@ namespace App.Core
     /// Process-wide mutable settings shared by all forms; nothing here is synchronised, so the lazy
     /// getters assume access from the UI thread.
     /// </summary>
-    public static class AppSettings
+    public static partial class AppSettings
     {
         public static System.DayOfWeek _dayofWeek = System.DayOfWeek.Monday;
         public static bool RechtHilfeSchreiben = false;

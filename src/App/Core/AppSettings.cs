@@ -11,7 +11,7 @@ using App.Entities;
 using App.SerialNumbers;
 using App.Resources;
 
-public class AppSettings
+public static partial class AppSettings
 {
    public static int FontDPI = 96;
 

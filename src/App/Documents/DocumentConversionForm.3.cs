@@ -18,8 +18,6 @@ namespace App.Documents
 {
     public partial class DocumentConversionForm : SplashForm
     {
-        [DllImport("user32.dll", EntryPoint="SetForegroundWindow")]
-        private static extern bool SetForegroundWindow(IntPtr hWnd);
 
         /// <summary>
         /// Closing releases the locks on the predecessor documents and then on this document, and
