@@ -1,7 +1,7 @@
 namespace AddressEditor
 
 {
-    partial class DocumentConversionForm
+    partial class DocumentConvertDialog
     {
         /// <summary> 
         /// Erforderliche Designervariable.

@@ -22,7 +22,7 @@ namespace AddressEditor
 {
 
 
-    public partial class DocumentConversionForm : LicensedForm
+    public partial class DocumentConvertDialog : LicensedForm
     {
         public bool BelegKomplettArchivieren = true;
 
@@ -82,10 +82,10 @@ namespace AddressEditor
         #endregion
         #region Konstruktor
         // Für Designer
-        public DocumentConversionForm() : base() { }
+        public DocumentConvertDialog() : base() { }
 
 
-        public DocumentConversionForm(int NeuAusVorgangsID, bool pAusVkZuEk = false)
+        public DocumentConvertDialog(int NeuAusVorgangsID, bool pAusVkZuEk = false)
         {
             this.InitializeComponent();
             this.AusVorgangsID = NeuAusVorgangsID;

@@ -49,9 +49,9 @@ namespace AddressEditor
     }
     void LoadSettings()
     {
-      lDMSPfad.Text = App.AppSettings.DMSPfad;
-      chDBDokumente.Checked = App.AppSettings.DMSinDatenbankSpeichern;
-      chDocumentePfad.Checked = App.AppSettings.DMSinPfadSpeichern;
+      lDMSPfad.Text = App.Core.AppSettings.DMSPfad;
+      chDBDokumente.Checked = App.Core.AppSettings.DMSinDatenbankSpeichern;
+      chDocumentePfad.Checked = App.Core.AppSettings.DMSinPfadSpeichern;
       DMS2DBSync.Visible = chDBDokumente.Checked;
       // Subscribed only after the stored values are applied, so loading the form does not write
       // the settings back through these handlers.
@@ -72,7 +72,7 @@ namespace AddressEditor
           string pfad_datei_ = string.Format("{0}", row["Dateiname"]);
           // For example, DMSPfad "\Dokumente", Typ "link" and Dateiname "a.pdf" give
           // "\Dokumente\link\a.pdf".
-          string pfad_datei = string.Format(@"{0}\{1}\{2}", App.AppSettings.DMSPfad, row["Typ"], row["Dateiname"]);
+          string pfad_datei = string.Format(@"{0}\{1}\{2}", App.Core.AppSettings.DMSPfad, row["Typ"], row["Dateiname"]);
 
           if (!File.Exists(pfad_datei))
           {
@@ -107,7 +107,7 @@ namespace AddressEditor
               {
                 // If the file itself cannot be opened, Explorer is opened at the store folder
                 // instead.
-                System.Diagnostics.Process.Start("explorer", App.AppSettings.DMSPfad);
+                System.Diagnostics.Process.Start("explorer", App.Core.AppSettings.DMSPfad);
               }
             }
           }
@@ -135,22 +135,22 @@ namespace AddressEditor
     void OnDocumentsInPathChanged(object f, EventArgs g)
     {
       pPfad.Visible = chDocumentePfad.Checked;
-      App.AppSettings.DMSinPfadSpeichern = chDocumentePfad.Checked;
+      App.Core.AppSettings.DMSinPfadSpeichern = chDocumentePfad.Checked;
     }
     void OnDocumentsInDatabaseChanged(object f, EventArgs g)
     {
-      App.AppSettings.DMSinDatenbankSpeichern = chDBDokumente.Checked;
+      App.Core.AppSettings.DMSinDatenbankSpeichern = chDBDokumente.Checked;
       DMS2DBSync.Visible = chDBDokumente.Checked;
     }
     void OnBrowseDmsPathClick(object f, EventArgs g)
     {
-      App.AppSettings.BrowseDmsPath(lDMSPfad, EventArgs.Empty);
+      App.Core.AppSettings.BrowseDmsPath(lDMSPfad, EventArgs.Empty);
     }
     void SaveDmsPathOnClosing(object f, FormClosingEventArgs g)
     {
       // The path is stored only when the form closes; until then the sync still reads the previous
-      // App.AppSettings.DMSPfad, not the text box.
-      App.AppSettings.DMSPfad = lDMSPfad.Text;
+      // App.Core.AppSettings.DMSPfad, not the text box.
+      App.Core.AppSettings.DMSPfad = lDMSPfad.Text;
 
     }
 

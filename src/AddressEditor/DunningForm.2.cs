@@ -533,7 +533,7 @@ namespace AddressEditor
             param.MailBetreff = dRow[StringTable.GetString2553()].ToString();
             // The mail body is the plain text of text 1, a separator, then the configured dunning
             // signature.
-            param.Mailtext = FileHelpers.ConvertRtfToText(dRow[StringTable.CachedText2745()].ToString()) + StringTable.GetText451() + App.AppSettings.SignaturFuerMahnungSenden;
+            param.Mailtext = FileHelpers.ConvertRtfToText(dRow[StringTable.CachedText2745()].ToString()) + StringTable.GetText451() + App.Core.AppSettings.SignaturFuerMahnungSenden;
             param.MailShowDialog = true;
             return param;
         }

@@ -21,7 +21,7 @@ namespace AddressEditor
     /// Edits payment reminder levels and their stages in the shared data set and writes the changes
     /// to SQL when the window closes.
     /// </summary>
-    public class DunningForm : LicensedForm
+    public class DunningPositionForm : LicensedForm
     {
         #region Private Typen
 
@@ -79,7 +79,9 @@ namespace AddressEditor
 
         #region Public Konstruktoren
 
-        public DunningForm(MenuSection section = MenuSection.Mahnung, int filterId = 0)
+        public DunningPositionForm(App.Business.SearchMode section, int filterId) : this((MenuSection)section, filterId) { }
+
+        public DunningPositionForm(MenuSection section = MenuSection.Mahnung, int filterId = 0)
         {
             fromMAIN = section;
             ZeichneVerlaufHintergrund = true;

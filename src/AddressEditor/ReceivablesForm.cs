@@ -45,7 +45,7 @@ namespace AddressEditor
             // filter is applied once by hand.
             OnAddressChanged(this, EventArgs.Empty);
             // The setting stores whether the panel is open, hence the negation.
-            SetAddressPanelCollapsed(!global::App.AppSettings.OPAdressenPanelOffen);
+            SetAddressPanelCollapsed(!global::App.Core.AppSettings.OPAdressenPanelOffen);
         }
 
         private void InitializeRelations(bool h)

@@ -12,7 +12,7 @@ namespace AddressEditor {
             InitializeComponent();
             if( DesignMode )
                 return;
-            rtfText.FontDefaultStyle = rtfText.Font = App.AppSettings.DefaultRtfFont;
+            rtfText.FontDefaultStyle = rtfText.Font = App.Core.AppSettings.DefaultRtfFont;
             // Paired with SaveFormLayout on closing, which stores the bounds restored here.
             Bounds = App.Ui.FormDragHelper.GetDragBounds( Header );
             SetupDistinctGrid( DGVZeichnung );

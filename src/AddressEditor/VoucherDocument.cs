@@ -618,7 +618,7 @@ namespace AddressEditor
 		{
 			// On reopen, read mode is raised to change mode when the rights for this voucher type
 			// include write access.
-			if (Modus == AccessRight.lesen && AccessRights.GetRights(VorgangsArtCode).HasFlag(App.AccessRights.schreiben))
+			if (Modus == AccessRight.lesen && AccessRightsCheck.GetRights(VorgangsArtCode).HasFlag(App.AccessRights.schreiben))
 			{
 				Modus = AccessRight.aendern; // beim reopen immer modusänderung von lesen auf ändern wenn sys_vorgangsart es so ermöglicht.
 			}

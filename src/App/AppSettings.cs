@@ -18,9 +18,9 @@ using static System.Diagnostics.Process;
 using DayOfWeek = System.DayOfWeek;
 using Font = System.Drawing.Font;
 
-namespace App
+namespace App.Core
 {
-    internal class AppSettings
+    public static partial class AppSettings
     {
         private static AppDataSet _ds;
         static string TableName = StringTable.CachedString1019();

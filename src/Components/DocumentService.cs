@@ -224,7 +224,7 @@ end
 
             App.Core.AppContext.Prepare();
 
-            DocumentConversionForm fGeberechnung = new DocumentConversionForm(userNr, false);
+            DocumentConvertDialog fGeberechnung = new DocumentConvertDialog(userNr, false);
 
             try
             {

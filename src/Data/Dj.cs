@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using Dapper;
 using App.Controls;
+using AccessRights = App.AccessRights;
 using App.Resources;
 using AppContext = App.Core.AppContext;
 

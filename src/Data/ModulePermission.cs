@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using App.Controls;
+using AccessRights = App.AccessRights;
 
 namespace Data;
 

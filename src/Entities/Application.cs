@@ -54,8 +54,8 @@ namespace Entities
 		/// </summary>
 		public void RegisterScripts()
 		{
-			global::Core.DatabaseUpdater.Scripte.Add(new SqlScript( StringTable.GetString6357(), script145_1,  StringTable.GetString6358(),  StringTable.GetString6359()));
-			global::Core.DatabaseUpdater.Scripte.Add(new SqlScript( StringTable.GetString6360(), script145_1,  StringTable.GetString6361(),  StringTable.GetString6362()));
+			global::Core.DatabaseUpdater.Scripte.Add(new global::Core.SqlScript( StringTable.GetString6357(), script145_1,  StringTable.GetString6358(),  StringTable.GetString6359()));
+			global::Core.DatabaseUpdater.Scripte.Add(new global::Core.SqlScript( StringTable.GetString6360(), script145_1,  StringTable.GetString6361(),  StringTable.GetString6362()));
 		}
 
 		private string ScriptName = StringTable.GetString6430();

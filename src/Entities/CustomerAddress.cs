@@ -851,7 +851,7 @@ namespace Entities
                 ort = Liefadresse.Ort,
                 telefon1 = Liefadresse.Telefon1,
                 telefon2 = Liefadresse.Telefon2,
-                land = Country.FindByCode(Liefadresse.LandCode).Land,
+                land = global::AddressEditor.Country.FindByCode(Liefadresse.LandCode).Land,
                 ust_id = Liefadresse.UstID,
                 steuernummer = Liefadresse.Steuernummer,
                 e_rechnungs_code = Liefadresse.eRechnungCode.ToString(),

@@ -185,7 +185,7 @@ using App;using App.Ui;using App.Core;using global::Core;using App.Business;usin
 
         //wichtig bei ändern der Logos bzw. der Firmendaten
         AppSettingsTable.Row = this.dtKey.Rows[0];
-        App.Core.AppSettings.CustomColor = cbFarben.SelectedIndex < 2 ? new ColorTheme(App.AppSettings.Farbenwerte) : new ColorTheme(Program.RegUserColors);
+        App.Core.AppSettings.CustomColor = cbFarben.SelectedIndex < 2 ? new ColorTheme(App.Core.AppSettings.Farbenwerte) : new ColorTheme(Program.RegUserColors);
       }
 
       private void SelectLogo(object sender, EventArgs e)
@@ -240,7 +240,7 @@ using App;using App.Ui;using App.Core;using global::Core;using App.Business;usin
 
       private void OnColorSchemeChanged(object sender, EventArgs e)
       {
-        App.AppSettings.OnFarbenwerteChanged(cbFarben, System.EventArgs.Empty);
+        App.Core.AppSettings.OnFarbenwerteChanged(cbFarben, System.EventArgs.Empty);
         if(cbFarben.SelectedIndex == 3) BuildUserColorEditors();
         else FlowUserFarben.Visible = false;
       }
@@ -297,7 +297,7 @@ using App;using App.Ui;using App.Core;using global::Core;using App.Business;usin
         {
           GradientButton std = lStandardFontChange;
           Font cf = fontDialog.Font;
-          App.AppSettings.DefaultRtfFont = cf;
+          App.Core.AppSettings.DefaultRtfFont = cf;
           std.Font = cf;
           lStandardFontChange.Text=string.Format(StringTable.GetString1406(), (object) this.lStandardFontChange.Font.Name, (object) this.lStandardFontChange.Font.SizeInPoints);
         }
@@ -323,7 +323,7 @@ using App;using App.Ui;using App.Core;using global::Core;using App.Business;usin
           }
                   if (DialogResult.OK == MessageDialogs.Show("api ist gütlig","soll der Key global gespeichert werden?",MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun))
                   {
-                      App.AppSettings.API_Distancematrix = cint.StringResult;
+                      App.Core.AppSettings.API_Distancematrix = cint.StringResult;
                       DistanzAPIKey.Text = StringTable.GetString1461();
                   }
           }

@@ -298,7 +298,7 @@ namespace App.Business
             tRegKey.Text = dtKey.Rows[0][StringTable.StringAt748()].ToString();
             tRegMail.Text = dtKey.Rows[0][StringTable.StringAt747()].ToString();
 
-            Country.BindTable(cbLand);
+            global::AddressEditor.Country.BindTable(cbLand);
             taModul = new SqlDataAdapter(StringTable.SelectModulSql(), AppState.Sql.Con);
             // The builder attaches to taModul and generates its insert, update and delete commands
             // on demand. The instance is discarded because the adapter keeps the link; dropping
@@ -370,7 +370,7 @@ namespace App.Business
 
             // Each combo is given its item list before its SelectedValue is bound, so the bound
             // value can match an existing entry.
-            Country.BindTable(cblaLandCode);
+            global::AddressEditor.Country.BindTable(cblaLandCode);
 
             ShippingMethods.BindCombo(cblaVersandArt, null, StringTable.CachedString983());
 

@@ -1,6 +1,6 @@
 using System;
 
-namespace App.Controls
+namespace App
 {
   /// <summary>
   /// Bits 0 to 3 are the plain rights and bits 4 to 7 their v_ forms, so alles is 15 and v_alles is

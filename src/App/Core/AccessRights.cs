@@ -8,7 +8,7 @@ namespace App.Core
     /// <summary>
     /// Behandelt benutzerrechte
     /// </summary>
-    internal class AccessRights
+    internal class AccessRightsCheck
     {
         public static AccessFlags GetRights(int bCommand)
         {

@@ -15,8 +15,8 @@ namespace App.Core
 {
 	public class GridTheme
 	{
-		private static ColorScheme _getfarbwerte;
-		public static ColorScheme GetFarbwerte => _getfarbwerte ?? (_getfarbwerte = new ColorScheme(AppSettings.Farbenwerte));
+		private static GridColorScheme _getfarbwerte;
+		public static GridColorScheme GetFarbwerte => _getfarbwerte ?? (_getfarbwerte = new GridColorScheme(AppSettings.Farbenwerte));
         public static Color AlternatinRowColor = Color.Moccasin;
         public static Color SelectionRowColor = Color.FromArgb(255, 192, 128);
         static Color BGDarkStart = Color.FromArgb(77, 77, 77);
@@ -89,7 +89,7 @@ namespace App.Core
             dgv.AlternatingRowsDefaultCellStyle = alterntingCellStyle;
      
         }
-        public static void ApplyColorScheme(GridView dgv, ColorScheme colors)
+        public static void ApplyColorScheme(GridView dgv, GridColorScheme colors)
         {
             dgv.GridColor = SystemColors.ControlDark;
             dgv.BackgroundColor = Color.FromArgb(62, 62, 62);
@@ -185,7 +185,7 @@ namespace App.Core
             return Color.FromArgb(toInt32); 
         }
     }
-    public class ColorScheme
+    public class GridColorScheme
     {
         public Color TextBoxBackground;
         public Color TextBoxFont;
@@ -200,8 +200,8 @@ namespace App.Core
         public Color KopfFont;
         public Color FussBackground;
         public Color FussFont;
-        public ColorScheme () { }
-        public ColorScheme(ColorTheme.ThemeKind theme)
+        public GridColorScheme() { }
+        public GridColorScheme(ColorTheme.ThemeKind theme)
         {
             switch(theme)
             {

@@ -147,7 +147,7 @@ namespace App.Core
             bool hInfo = AppState.RechteValues.GlobaleHilfe.M_iRechtEffectiv.HasFlag(AccessRights.schreiben);
             AppSettings.XML = new FormPositionStore(this, hInfo);
             #region Theme Einlesen
-            AppSettings.CustomColor = global::App.AppSettings.Farbenwerte != ColorTheme.ThemeKind.Custom ? new ColorTheme(global::App.AppSettings.Farbenwerte) : new ColorTheme(Program.RegUserColors);
+            AppSettings.CustomColor = global::App.Core.AppSettings.Farbenwerte != ColorTheme.ThemeKind.Custom ? new ColorTheme(global::App.Core.AppSettings.Farbenwerte) : new ColorTheme(Program.RegUserColors);
                                   
             Currency.UpdateRates(false);
             #endregion            

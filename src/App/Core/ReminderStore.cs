@@ -104,7 +104,7 @@ public class ReminderStore
 		// of the reminder id.
 		if (mode == global::App.Business.SearchMode.MahnungPos)
 			valueMember = "MahnungsPosID";
-		global::AddressEditor.dM dialog = new global::AddressEditor.dM(mode, 0);
+		global::AddressEditor.DunningPositionForm dialog = new global::AddressEditor.DunningPositionForm(mode, 0);
 		dialog.ShowDialog();
 		if (System.Windows.Forms.DialogResult.OK == dialog.DialogResult)
 		{

@@ -392,7 +392,7 @@ namespace App.Documents
 
         private void OnLandButtonClick(object r, EventArgs s)
         {
-            Country.EditCountry(cbLand);
+            global::AddressEditor.Country.EditCountry(cbLand);
         }
 
         private void OnControlMouseEvent(object r, MouseEventArgs s)

@@ -432,7 +432,7 @@ namespace App.Documents
         {
             // Archived documents need the archive-overwrite right, and every change needs write
             // rights; either failure returns without touching the status.
-            if (!App.Core.AccessRights.ArchivUeberschreibenErlaubt && BelStatus.HasFlag(DocumentStatus.Archiv))
+            if (!App.Core.AccessRightsCheck.ArchivUeberschreibenErlaubt && BelStatus.HasFlag(DocumentStatus.Archiv))
             {
                 _ = MessageDialogs.Show(StringTable.BpH(), StringTable.alG(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
                 return;

@@ -510,19 +510,19 @@ namespace App.Documents
     public TaxRate FibuSteuer => TaxRate.FindById(VatId ?? TaxRate.Default.Id2);
     public BindingList<DocumentCharge> Allowances { get; set; }
     public BindingList<DocumentCharge> Charges { get; set; }
-    BindingList<PriceRecord> histories;
+    BindingList<global::Data.PriceRecord> histories;
     int lastartikelcode;
     DocumentPosition auspos;
-    public BindingList<PriceRecord> Histories
+    public BindingList<global::Data.PriceRecord> Histories
     {
       get
       {
         // Uses -1 when ArtikelCode is null.
         int code = ArtikelCode ?? -1;
         if (histories == null && lastartikelcode == code)
-          histories = PriceRecord.Load(code, AdressCode, false);
+          histories = global::Data.PriceRecord.Load(code, AdressCode, false);
         // Every read queries the price records again for the current ArtikelCode and AdressCode.
-        return PriceRecord.Load(ArtikelCode ?? -1, AdressCode, false);
+        return global::Data.PriceRecord.Load(ArtikelCode ?? -1, AdressCode, false);
       }
     }
 

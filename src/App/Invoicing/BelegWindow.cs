@@ -408,7 +408,7 @@ namespace App.Invoicing
             // to an int here.
             int vgArt = Convert.ToInt32((sender as ToolStripMenuItem).Tag);
 
-            App.AccessRights iRechte = App.Core.AccessRights.GetRights(vgArt);
+            App.AccessRights iRechte = App.Core.AccessRightsCheck.GetRights(vgArt);
             // Creating needs either the write or the create right for that type.
             if ((iRechte & (App.AccessRights.schreiben | App.AccessRights.anlegen)) == 0)
             {
@@ -447,7 +447,7 @@ namespace App.Invoicing
                 return;
             AccessRight empty = AccessRight.kein;
             var flag = (DocumentStatus)DataRowExtensions2.GetInt(row, StringTable.CachedString3718(), 0);
-            App.AccessRights iRechte = App.Core.AccessRights.GetRights(DataRowExtensions2.GetInt(row, StringTable.GetText106(), 0));
+            App.AccessRights iRechte = App.Core.AccessRightsCheck.GetRights(DataRowExtensions2.GetInt(row, StringTable.GetText106(), 0));
             // Opening needs at least one of the read, write or create rights.
             if ((iRechte & (App.AccessRights.lesen | App.AccessRights.schreiben | App.AccessRights.anlegen)) == 0)
             {
@@ -458,7 +458,7 @@ namespace App.Invoicing
             // The document opens for editing only if it is not fully paid, archived or locked, the
             // user has the write right, and ArchivUeberschreibenErlaubt is set. In every other
             // case it opens read-only.
-            if ((flag & (DocumentStatus.komplettbezahlt | DocumentStatus.Archiv | DocumentStatus.gesperrt)) == 0 && iRechte.HasFlag(App.AccessRights.schreiben) && App.Core.AccessRights.ArchivUeberschreibenErlaubt)
+            if ((flag & (DocumentStatus.komplettbezahlt | DocumentStatus.Archiv | DocumentStatus.gesperrt)) == 0 && iRechte.HasFlag(App.AccessRights.schreiben) && App.Core.AccessRightsCheck.ArchivUeberschreibenErlaubt)
                 empty = AccessRight.aendern;
             else
                 empty = AccessRight.lesen;

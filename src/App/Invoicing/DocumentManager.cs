@@ -67,7 +67,7 @@ namespace App.Invoicing
             // overwrite the archive.
             if (!belegart.HasFlag ( DocumentStatus.unbearbeitet ))
             {
-                if (!App.Core.AccessRights.ArchivUeberschreibenErlaubt)
+                if (!App.Core.AccessRightsCheck.ArchivUeberschreibenErlaubt)
                 {
                     ToastService.Show ( StringTable.akF (), StringTable.akf (), null, 5000 );
                     return false;
@@ -157,7 +157,7 @@ namespace App.Invoicing
         }
         private static DialogResult ShowVorgangDialogCore ( Int32 iBelArtStId, Int32 iBelegestammID, Int32 iBelegPos, Boolean AbStufe25, Boolean isArchivpaket )
         {
-            App.AccessRights belegListTable = App.Core.AccessRights.GetRights ( iBelArtStId );
+            App.AccessRights belegListTable = App.Core.AccessRightsCheck.GetRights ( iBelArtStId );
             AccessRight sSchreibRecht;
             // Without read rights the dialog is not opened and Abort is returned.
             if (belegListTable.HasFlag ( App.AccessRights.lesen )) ; //Falls es nur Lesezugriff gibt
@@ -214,7 +214,7 @@ namespace App.Invoicing
         {
             // The checks run in order, and each failing one shows its own warning and returns
             // false.
-            App.AccessRights b = App.Core.AccessRights.GetRights ( BelegArtId );
+            App.AccessRights b = App.Core.AccessRightsCheck.GetRights ( BelegArtId );
 
             //Lesezugriff als Fall mit abdecken
             if (b.HasFlag ( App.AccessRights.v_lesen ) // Rechte für Lesen

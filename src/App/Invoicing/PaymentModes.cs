@@ -448,7 +448,7 @@ namespace App.Invoicing
         private void Load2()
         {
             ListLabelEngine.Variables.AddFromDataRow(AppState.StammDatenRow, StringTable.CachedString941());
-            if (global::App.AppSettings.DruckLLStartWithDrucken)
+            if (global::App.Core.AppSettings.DruckLLStartWithDrucken)
                 TAB.SelectedTab = tabDrucken;
 
             this.InitPreviewControl();
@@ -458,7 +458,7 @@ namespace App.Invoicing
                 lMailempfangWarning.Visible = false;
             }
             // The setting is stored inverted, so it is negated here.
-            chPDFEncryption.Checked = !global::App.AppSettings.DruckPDFNotCrypted;
+            chPDFEncryption.Checked = !global::App.Core.AppSettings.DruckPDFNotCrypted;
         }
         /// <summary>
         /// Name of the button focused on start, kept under HKEY_CURRENT_USER. The fallback passed
@@ -483,7 +483,7 @@ namespace App.Invoicing
         /// </summary>
         private void Form_Load(object sender, EventArgs e)
         {
-            cbBackground.Checked = global::App.AppSettings.DruckBackGroundDefault;
+            cbBackground.Checked = global::App.Core.AppSettings.DruckBackGroundDefault;
             cbBackground.Click += cbBackground_Click;
 
             try

@@ -794,8 +794,8 @@ namespace App.Invoicing
             // later changes to it are not picked up.
             get
             {
-                if (FontDefaultUseStammSettings) return App.AppSettings.DefaultRtfFont;
-                return _fontDefaultStyle ?? (_fontDefaultStyle = App.AppSettings.DefaultRtfFont);
+                if (FontDefaultUseStammSettings) return App.Core.AppSettings.DefaultRtfFont;
+                return _fontDefaultStyle ?? (_fontDefaultStyle = App.Core.AppSettings.DefaultRtfFont);
             }
             set
             {

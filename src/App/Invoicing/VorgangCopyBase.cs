@@ -79,7 +79,7 @@ namespace App.Invoicing
             // No session for the given number means no import.
             if (session == null) return false;
 
-            App.AccessRights ZielVararfW = App.Core.AccessRights.GetRights(Vorgang + 1);
+            App.AccessRights ZielVararfW = App.Core.AccessRightsCheck.GetRights(Vorgang + 1);
             // Either write or create rights on the target type suffice.
             if ((ZielVararfW & (App.AccessRights.schreiben | App.AccessRights.anlegen)) == 0)
             {
