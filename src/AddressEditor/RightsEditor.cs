@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using App;
 using App.Text;
 using Core;
+using RightsControl = App.Ui.RightsControl;
 
 namespace AddressEditor;
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using App.Text;
 using Core;
 
-namespace App;
+namespace App.Ui;
 
 public class RightsControl : UserControl
 {

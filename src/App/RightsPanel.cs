@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using App.Business;
 using App.Core;
 using App.Text;
+using RightsControl = App.Ui.RightsControl;
 
 namespace App
 {
