@@ -199,7 +199,7 @@ public partial class DocumentConversionForm : SplashForm
     private void LoadHeaderSettings()
     {
         PaymentMethods.FillCombo(cbZahlArt, StringTable.CachedString1051());
-        cbZahlArt.SelectedIndexChanged += ZahlArt_ChangedAsync;
+        cbZahlArt.SelectedIndexChanged += OnZahlArtChanged;
 
         var mwst = Document.VorgangRow[StringTable.ColumnWustBetrag()].ToString();
         // A stored tax text shorter than 10 characters is replaced, except on archived documents.
@@ -651,8 +651,8 @@ public partial class DocumentConversionForm : SplashForm
             tAdrAnreiseMin.DataBindings.Add(DistanceService.CreateFormattedBinding(Document.GetColumnValue(StringTable.CachedString936()), StringTable.ColumnAnreise(), StringTable.AnreiseMinFormat(), 1000.0, 1));
             tAdrAnreiseSec.DataBindings.Add(DistanceService.CreateFormattedBinding(Document.GetColumnValue(StringTable.CachedString936()), StringTable.ColumnAnreiseSekunden(), StringTable.AnreiseSecFormat(), 60.0, 0));
         }
-        cbeRechnungCode.SelectedValueChanged += cbeRechnungCode_SelectedValueChanged;
-        btn_eRechnungsForm.Click += btn_eRechnungsForm_Click;
+        cbeRechnungCode.SelectedValueChanged += OnRechnungCodeChanged;
+        btn_eRechnungsForm.Click += OnRechnungCodeEditClick;
         AddressContact.FillCombo(cbAdrAP, Document.AdressCode);
 
         bBestellVon.Click += OnContactClick;

@@ -62,7 +62,7 @@ namespace App.Documents
                     UserSession.CloseByVorgangsId(af);
             }
             UserSession.CloseByVorgangsId(Document.VorgangsID);
-            vorgangsFormClosingResult?.Invoke(this, (BelStatus, Document.VorgangsID, Document.VorgangsArtCode, t));
+            VorgangsFormClosingResultEvent?.Invoke(this, (BelStatus, Document.VorgangsID, Document.VorgangsArtCode, t));
         }
 
         private void OnCancelClick(object r, EventArgs s)
@@ -88,7 +88,7 @@ namespace App.Documents
             {
                 ShowInfo(StringTable.Text7071(), 5, ImageResources.warnzeichen);
                 if (Parent != null) DialogResult = DialogResult.Yes;
-                okButton.Visible = false;
+                okButton2.Visible = false;
                 if (!Document.FibubelegArt) bBuchen.Visible = true;
                 bBearbeitungFortsetzen.Visible = Document.FibubelegArt;
                 UserSession.FindByVorgangsId(Document.VorgangsID);
@@ -115,7 +115,7 @@ namespace App.Documents
                     BelStatus = Document.Status |= DocumentStatus.unbearbeitet;
             }
             // Only the OK button saves. Other senders just switch the document back to edit mode.
-            if (r as Control == okButton)
+            if (r as Control == okButton2)
             {
                 Document.ExecuteDialog(DialogAction.Speichern);
             }
@@ -140,7 +140,7 @@ namespace App.Documents
             this.WandelButtonPressed = true;
             // The form does not close itself here. The listener receives the wandeln status and
             // the Wandeln action and decides what follows.
-            this.vorgangsFormClosingResult.Invoke(this, (DocumentStatus.wandeln, Document.VorgangsID, Document.VorgangsArtCode, DialogAction.Wandeln));
+            this.VorgangsFormClosingResultEvent.Invoke(this, (DocumentStatus.wandeln, Document.VorgangsID, Document.VorgangsArtCode, DialogAction.Wandeln));
         }
 
         private void OnPositionConvertClick(object r, EventArgs s)
@@ -172,8 +172,8 @@ namespace App.Documents
             {
                 // For financial documents, Buchen and continue-editing are shown in turn,
                 // following whether OK is visible.
-                bBearbeitungFortsetzen.Visible = !okButton.Visible;
-                bBuchen.Visible = okButton.Visible;
+                bBearbeitungFortsetzen.Visible = !okButton2.Visible;
+                bBuchen.Visible = okButton2.Visible;
             }
             else bBuchen.Visible = true;
         }
@@ -214,7 +214,7 @@ namespace App.Documents
                 // is booked only after the user confirms.
                 if (Document.Modus == AccessRight.neu || BelStatus.HasFlag(DocumentStatus.unbearbeitet))
                 {
-                    okButton.PerformClick();
+                    okButton2.PerformClick();
                     msg = StringTable.Text7083();
                 }
                 else 
@@ -288,13 +288,13 @@ namespace App.Documents
                 }
                 // VorgangsidFuerDms overrides the document id as the archive key whenever it is
                 // not empty.
-                ucDMS = new DmsControl(EntityKind.Vorgang, 
+                dmsControl = new DmsControl(EntityKind.Vorgang, 
                     VorgangsidFuerDms.Length == 0
                     ? Document.VorgangsID.ToString()
                     : VorgangsidFuerDms.ToString(), Document, tabDokumente, false, true, true)
                 { Dock = DockStyle.Fill, Visible = true };
-                ucDMS.BringToFront();
-                tabDokumente.Controls.Add(ucDMS);
+                dmsControl.BringToFront();
+                tabDokumente.Controls.Add(dmsControl);
             }
         }
 

@@ -266,7 +266,7 @@ namespace App.Documents
             // Totals are computed once above; turning automatic summing off afterwards leaves
             // later recalculation to explicit UpdateTotals calls.
             Document.SummenrechnenAktiv = false;
-            cancelButton.Click += OnCancelClicked;
+            cancelButton.Click += OnCancelClick;
             if (TopLevel)
             {
                 Program.EndWait();
