@@ -7,6 +7,7 @@ using App.Text;
 using App.Ui;
 using Core;
 using Entities;
+using FlatButton = Grids.FlatButton;
 using System;
 using System.ComponentModel;
 using System.Data;
