@@ -10,6 +10,7 @@ using App.Controls;
 using App;
 using App.Entities;
 using App.Resources;
+using StyledTextBox = App.Archiving.FilterTextBox;
 
 namespace AddressEditor
 {

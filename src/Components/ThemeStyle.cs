@@ -13,5 +13,6 @@ namespace Components
     Chrome,
     IE8,
     VS20102,
+    VS = VisualStudio,
   }
 }

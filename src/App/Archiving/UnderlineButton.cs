@@ -115,20 +115,27 @@ namespace App.Archiving
                 using (Pen pen = new Pen(underlineColor, underlineHeight))
                 {
                     SizeF textSize = pevent.Graphics.MeasureString(this.Text, this.Font);
-                    float textLeft = (this.Width - textSize.Width) / 2f;
-                    float textTop = (this.Height - textSize.Height) / 2f;
-                    // The line sits 2 px below the bottom of the measured text, which is assumed
-                    // to be centred.
-                    float y = textTop + textSize.Height + 2;
-                    float maxWidth = textSize.Width * underlineProgress;
-                    // The line grows from the centre. With a text width of 100 and progress 0.5,
-                    // the line is 50 wide and starts 25 past textLeft.
-                    float startX = textLeft + (textSize.Width - maxWidth) / 2f;
-
+                    RectangleF line = UnderlineBounds(textSize);
+                    float maxWidth = line.Width * underlineProgress;
+                    // The line grows from the centre. With a line width of 100 and progress 0.5,
+                    // the line is 50 wide and starts 25 past its left end.
+                    float startX = line.X + (line.Width - maxWidth) / 2f;
+                    float y = line.Y;
                     pevent.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
                     pevent.Graphics.DrawLine(pen, startX, y, startX + maxWidth, y);
                 }
             }
+        }
+
+        /// <summary>
+        /// Where the full underline lies: under the measured text, which is assumed to be centred,
+        /// 2 px below its bottom. Height is unused.
+        /// </summary>
+        protected virtual RectangleF UnderlineBounds(SizeF textSize)
+        {
+            float textLeft = (this.Width - textSize.Width) / 2f;
+            float textTop = (this.Height - textSize.Height) / 2f;
+            return new RectangleF(textLeft, textTop + textSize.Height + 2, textSize.Width, 0);
         }
 
         protected override void OnClick(EventArgs e)
