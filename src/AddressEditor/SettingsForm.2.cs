@@ -74,6 +74,7 @@ namespace AddressEditor {
         /// </summary>
         private void ShowInfo(object sender, System.EventArgs e) {
             InfoForm regForm = new InfoForm();
+            regForm.Register += (s, a) => { tRegMail.Text = regForm.RegMail; txtRegisterCode.Text = regForm.RegisterCode; RegisterClick(lRegister, a); };
             regForm.StartPosition = FormStartPosition.CenterParent;
             regForm.Show(this);
         }

@@ -187,7 +187,7 @@ namespace App.Archiving
         private Panel pFill;
         private RichTextField tMeldungen;
         private Panel pnlBottom;
-        private CheckBox chAkzept;
+        protected CheckBox chAkzept;
         private Button btnGo;
         private Panel panel3;
         private Button btnClose;

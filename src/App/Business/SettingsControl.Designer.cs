@@ -125,6 +125,7 @@ using App;using App.Ui;using App.Core;using global::Core;using App.Business;usin
       private void OpenRegistrationForm(object sender, EventArgs e)
       {
         RegistrationForm2 cont = new RegistrationForm2();
+        cont.Register += (s, a) => { tRegMail.Text = cont.RegMail; txtRegisterCode.Text = cont.RegisterCode; RegisterByMail(lRegister, a); };
         cont.StartPosition = FormStartPosition.CenterParent;
         cont.Show(this);
       }

@@ -46,6 +46,11 @@ namespace App.Core {
         }
 
         /// <summary>
+        /// The codes GetValues knows, in its order.
+        /// </summary>
+        public static string[] Codes => new[] { StringTable.wC(), StringTable.wc(), StringTable.wD(), StringTable.wd(), StringTable.Sq(), StringTable.SR(), StringTable.SP(), StringTable.Sp(), StringTable.SQ() };
+
+        /// <summary>
         /// Returns a pair: the system value first and the per-user value second. Each value falls
         /// back to its own default when no matching row is found. Unknown codes give null.
         /// </summary>
@@ -119,6 +124,23 @@ namespace App.Core {
         static string Usercommand => string.Format(StringTable.wh(), UserNr);
 
         static string command => StringTable.wI();
+
+        /// <summary>
+        /// Writes value for code f into CurrentTable (per-user or system, by UserNr), adding the row
+        /// when the code has none yet, and saves that table.
+        /// </summary>
+        public static void SetValue(string f, string value) {
+            DataRow row = CurrentTable.Select((UserNr > 0 ? StringTable.wG() : StringTable.StringAt729()) + f + StringTable.GetText393()).FirstOrDefault();
+            if (row == null) {
+                row = CurrentTable.NewRow();
+                row[ColumnName] = f;
+                // The user number column of the per-user settings rows (as in UserSettings).
+                if (UserNr > 0 && CurrentTable.Columns.Contains(StringTable.StringAt730())) row[StringTable.StringAt730()] = UserNr;
+                CurrentTable.Rows.Add(row);
+            }
+            row[ColumnValueName] = value;
+            DS.SaveTable(CurrentTable.TableName, false);
+        }
         #endregion
 
     }
