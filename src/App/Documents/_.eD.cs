@@ -9,7 +9,7 @@ namespace App.Documents
 {
     public class SearchListForm : App.BorderlessForm
     {
-        Core.AppDataSet DS = new Core.AppDataSet(App.Text.StringTable.GetCachedString7346());
+        global::Core.AppDataSet DS = new global::Core.AppDataSet(App.Text.StringTable.GetCachedString7346());
         
         private System.Windows.Forms.Panel pSuchparameter;
         private App.Ui.GridView dgv;
