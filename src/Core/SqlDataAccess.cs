@@ -654,5 +654,115 @@ namespace Core
                 }
             }
         }
+            #region Names the callers use
+
+        /// <summary>A new, unopened connection to the application database.</summary>
+        public SqlConnection Con => GetSqlConnection;
+
+        /// <summary>Runs a statement; false (with an error report unless silent) when it fails.</summary>
+        public bool A(string sql, bool silent) => ExecuteStatement(sql, silent);
+        public bool Execute(string sql, bool silent) => ExecuteStatement(sql, silent);
+        public bool ExecuteNonQuery(string sql, bool silent) => ExecuteStatement(sql, silent);
+        public bool Query(string sql, bool silent) => ExecuteStatement(sql, silent);
+        public bool DbQ(string sql, bool silent) => ExecuteStatement(sql, silent);
+        public bool ExecForQuery(string sql) => ExecuteStatement(sql);
+        public bool DELETE(string sql) => ExecuteStatement(sql);
+
+        /// <summary>The query's rows as a table with the given name (null when it fails).</summary>
+        public DataTable A(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable Execute(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable GetDataTable(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable Query(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable SELECT(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable LoadTable(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable GetTable(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+
+        /// <summary>First row (T = DataRow) or whole table (T = DataTable) of the query.</summary>
+        public T A<T>(string sql, string tableName) => QueryRowOrTable<T>(sql, tableName);
+
+        /// <summary>First row (T = DataRow) or the first value converted to T; default when there is none.</summary>
+        public T A<T>(string sql, SqlCommand command = null) => FirstValue<T>(sql, command);
+        public T B<T>(string sql) => FirstValue<T>(sql);
+        public T QueryFirst<T>(string sql) => FirstValue<T>(sql);
+        public T QuerySingle<T>(string sql) => FirstValue<T>(sql);
+        public T SelectFirst<T>(string sql) => FirstValue<T>(sql);
+        public T GetSingle<T>(string sql) => FirstValue<T>(sql);
+        public T GetScalar<T>(string sql) => FirstValue<T>(sql);
+        public T ExecuteScalar<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
+        public T QueryScalar<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
+        public T ExecForDataSingleValue<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
+
+        private T FirstValue<T>(string sql, SqlCommand command = null)
+        {
+            if (typeof(T) != typeof(DataRow))
+                return QueryConvertedValue<T>(sql, command);
+            return (T)(object)FillTable(sql, new DataTable(), command)?.Select().FirstOrDefault();
+        }
+
+        public DataRow a(string sql) => QueryFirstRow(sql);
+        public DataRow GetRow(string sql) => QueryFirstRow(sql);
+
+        /// <summary>Scalar of a prepared command when it is of type T, else default.</summary>
+        public T A<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
+        public T Execute<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
+        public T DbQ<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
+        public T ExecuteScalar<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
+
+        /// <summary>Scalar of a prepared command converted to T, default when empty or failed.</summary>
+        public T ExecuteScalar<T>(SqlCommand command) => ExecuteScalarOr(command, default(T));
+
+        /// <summary>Runs a prepared command; false with an error report when it fails.</summary>
+        public bool B(SqlCommand command) => ExecuteCommand(command);
+        public bool ExecuteNonQuery(SqlCommand command) => ExecuteCommand(command);
+        public bool ExecCommand(SqlCommand command) => ExecuteCommand(command);
+
+        /// <summary>Runs the statement with @ID set to the bytes.</summary>
+        public bool A(string sql, byte[] data) => SaveBinary(sql, data);
+        public bool InsertBlob(string sql, byte[] data) => SaveBinary(sql, data);
+
+        public bool TryExecute(string sql) => TryExecuteScalar(sql);
+        public bool c(string sql) => TryExecuteScalar(sql);
+
+        /// <summary>The first value of the query as an int; 1 when there is no row.</summary>
+        public int C(string sql) => CountOrDefault(sql);
+
+        /// <summary>Row count of the table under the condition.</summary>
+        public int a(string table, string condition) => GetIntValue(table, condition);
+
+        /// <summary>Whether the query returns a row.</summary>
+        public bool E(string sql) => HasRows(sql);
+        public bool Has(string sql) => HasRows(sql);
+        public bool Exists(string sql, string tableName) => QueryRowOrTable(sql, tableName)?.Rows.Count > 0;
+
+        /// <summary>Whether the first value of the query is true or non-zero (false without rows).</summary>
+        public bool c(string sql, string tableName) => IsTrue(QueryRowOrTable(sql, tableName)?.Select().FirstOrDefault()?[0]);
+
+        /// <summary>Whether the given column of the query's first row is true or non-zero.</summary>
+        public bool C(string sql, string column) => IsTrue(QueryRowOrTable(sql)?.Select().FirstOrDefault()?[column]);
+
+        private static bool IsTrue(object value)
+        {
+            if (value == null || value == DBNull.Value) return false;
+            if (value is bool b) return b;
+            if (value is string s) return s.Trim().Length > 0 && s.Trim() != "0" && !s.Trim().Equals("false", StringComparison.OrdinalIgnoreCase);
+            return Convert.ToDecimal(value) != 0;
+        }
+
+        /// <summary>How many rows of all given tables hold the value in the column (references before a delete).</summary>
+        public int A(string[] tables, string column, object value)
+        {
+            int count = 0;
+            foreach (string table in tables)
+            {
+                SqlCommand command = new SqlCommand("Select Count(*) From " + table + " Where " + column + " = @VAL");
+                command.Parameters.AddWithValue("@VAL", value ?? DBNull.Value);
+                count += ExecuteScalarOr(command, 0);
+            }
+            return count;
+        }
+        public int CountReferences(string[] tables, string column, object value) => A(tables, column, value);
+        public int ExecForData(string[] tables, string column, object value) => A(tables, column, value);
+
+        #endregion
     }
 }
