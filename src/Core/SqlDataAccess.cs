@@ -182,7 +182,7 @@ namespace Core
                 return default(T);
             }
         }
-        private DataTable FillTable(string sql, DataTable table, SqlCommand command = null)
+        public DataTable FillTable(string sql, DataTable table, SqlCommand command = null)
         {
             using (SqlConnection connection = this.GetSqlConnection)
             {
@@ -465,9 +465,10 @@ namespace Core
         {
             return ExecuteQueryCommand(new SqlCommand(sql));
         }
-        public QueryResult ExecuteQueryCommand(SqlCommand command)
+        public QueryResult ExecuteQueryCommand(SqlCommand command) => RunQuery(command, new QueryResult());
+
+        protected T RunQuery<T>(SqlCommand command, T sqlResult) where T : QueryResult
         {
-            QueryResult sqlResult = new QueryResult();
             try
             {
                 using (SqlConnection connection = sqlResult.Connection =
@@ -500,6 +501,7 @@ namespace Core
 
                     using (SqlDataReader sqlDataReader = command.ExecuteReader())
                         sqlResult.Table.Load(sqlDataReader);
+                    sqlResult.RowsCount = sqlResult.Table.Rows.Count;
 
                     sqlResult.Connection.InfoMessage += onInfoMessageDetailed;
                 }
@@ -598,11 +600,13 @@ namespace Core
 
         public QueryResult QueryWithFilter(string table, string condition, string columns = "")
         {
-            return ExecuteQuery(
+            return ExecuteQuery(FilterSql(table, condition, columns));
+        }
+
+        protected static string FilterSql(string table, string condition, string columns) =>
                 "Select distinct " + columns +
                 " from " + table +
-                " where " + condition + StringTable.GetText359());
-        }
+                " where " + condition + StringTable.GetText359();
 
         public bool HasRowsWhere(string table, string condition = "")
         {
@@ -677,11 +681,9 @@ namespace Core
         public DataTable LoadTable(string sql, string tableName) => QueryRowOrTable(sql, tableName);
         public DataTable GetTable(string sql, string tableName) => QueryRowOrTable(sql, tableName);
 
-        /// <summary>First row (T = DataRow) or whole table (T = DataTable) of the query.</summary>
-        public T A<T>(string sql, string tableName) => QueryRowOrTable<T>(sql, tableName);
-
-        /// <summary>First row (T = DataRow) or the first value converted to T; default when there is none.</summary>
-        public T A<T>(string sql, SqlCommand command = null) => FirstValue<T>(sql, command);
+        /// <summary>Whole table (T = DataTable), first row (T = DataRow) or the first value converted to T.</summary>
+        public T A<T>(string sql, string tableName = null) =>
+            typeof(T) == typeof(DataTable) ? QueryRowOrTable<T>(sql, tableName ?? "Default") : FirstValue<T>(sql);
         public T B<T>(string sql) => FirstValue<T>(sql);
         public T QueryFirst<T>(string sql) => FirstValue<T>(sql);
         public T QuerySingle<T>(string sql) => FirstValue<T>(sql);
@@ -692,7 +694,7 @@ namespace Core
         public T QueryScalar<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
         public T ExecForDataSingleValue<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
 
-        private T FirstValue<T>(string sql, SqlCommand command = null)
+        protected T FirstValue<T>(string sql, SqlCommand command = null)
         {
             if (typeof(T) != typeof(DataRow))
                 return QueryConvertedValue<T>(sql, command);
@@ -732,7 +734,7 @@ namespace Core
         /// <summary>Whether the query returns a row.</summary>
         public bool E(string sql) => HasRows(sql);
         public bool Has(string sql) => HasRows(sql);
-        public bool Exists(string sql, string tableName) => QueryRowOrTable(sql, tableName)?.Rows.Count > 0;
+        public bool Exists(string sql, string tableName = "Default") => QueryRowOrTable(sql, tableName)?.Rows.Count > 0;
 
         /// <summary>Whether the first value of the query is true or non-zero (false without rows).</summary>
         public bool c(string sql, string tableName) => IsTrue(QueryRowOrTable(sql, tableName)?.Select().FirstOrDefault()?[0]);
