@@ -182,7 +182,7 @@ namespace Core
                 return default(T);
             }
         }
-        private DataTable FillTable(string sql, DataTable table, SqlCommand command = null)
+        public DataTable FillTable(string sql, DataTable table, SqlCommand command = null)
         {
             using (SqlConnection connection = this.GetSqlConnection)
             {
@@ -465,9 +465,10 @@ namespace Core
         {
             return ExecuteQueryCommand(new SqlCommand(sql));
         }
-        public QueryResult ExecuteQueryCommand(SqlCommand command)
+        public QueryResult ExecuteQueryCommand(SqlCommand command) => RunQuery(command, new QueryResult());
+
+        protected T RunQuery<T>(SqlCommand command, T sqlResult) where T : QueryResult
         {
-            QueryResult sqlResult = new QueryResult();
             try
             {
                 using (SqlConnection connection = sqlResult.Connection =
@@ -500,6 +501,7 @@ namespace Core
 
                     using (SqlDataReader sqlDataReader = command.ExecuteReader())
                         sqlResult.Table.Load(sqlDataReader);
+                    sqlResult.RowsCount = sqlResult.Table.Rows.Count;
 
                     sqlResult.Connection.InfoMessage += onInfoMessageDetailed;
                 }
@@ -598,11 +600,13 @@ namespace Core
 
         public QueryResult QueryWithFilter(string table, string condition, string columns = "")
         {
-            return ExecuteQuery(
+            return ExecuteQuery(FilterSql(table, condition, columns));
+        }
+
+        protected static string FilterSql(string table, string condition, string columns) =>
                 "Select distinct " + columns +
                 " from " + table +
-                " where " + condition + StringTable.GetText359());
-        }
+                " where " + condition + StringTable.GetText359();
 
         public bool HasRowsWhere(string table, string condition = "")
         {
@@ -654,5 +658,113 @@ namespace Core
                 }
             }
         }
+            #region Names the callers use
+
+        /// <summary>A new, unopened connection to the application database.</summary>
+        public SqlConnection Con => GetSqlConnection;
+
+        /// <summary>Runs a statement; false (with an error report unless silent) when it fails.</summary>
+        public bool A(string sql, bool silent) => ExecuteStatement(sql, silent);
+        public bool Execute(string sql, bool silent) => ExecuteStatement(sql, silent);
+        public bool ExecuteNonQuery(string sql, bool silent) => ExecuteStatement(sql, silent);
+        public bool Query(string sql, bool silent) => ExecuteStatement(sql, silent);
+        public bool DbQ(string sql, bool silent) => ExecuteStatement(sql, silent);
+        public bool ExecForQuery(string sql) => ExecuteStatement(sql);
+        public bool DELETE(string sql) => ExecuteStatement(sql);
+
+        /// <summary>The query's rows as a table with the given name (null when it fails).</summary>
+        public DataTable A(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable Execute(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable GetDataTable(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable Query(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable SELECT(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable LoadTable(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+        public DataTable GetTable(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+
+        /// <summary>Whole table (T = DataTable), first row (T = DataRow) or the first value converted to T.</summary>
+        public T A<T>(string sql, string tableName = null) =>
+            typeof(T) == typeof(DataTable) ? QueryRowOrTable<T>(sql, tableName ?? "Default") : FirstValue<T>(sql);
+        public T B<T>(string sql) => FirstValue<T>(sql);
+        public T QueryFirst<T>(string sql) => FirstValue<T>(sql);
+        public T QuerySingle<T>(string sql) => FirstValue<T>(sql);
+        public T SelectFirst<T>(string sql) => FirstValue<T>(sql);
+        public T GetSingle<T>(string sql) => FirstValue<T>(sql);
+        public T GetScalar<T>(string sql) => FirstValue<T>(sql);
+        public T ExecuteScalar<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
+        public T QueryScalar<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
+        public T ExecForDataSingleValue<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
+
+        protected T FirstValue<T>(string sql, SqlCommand command = null)
+        {
+            if (typeof(T) != typeof(DataRow))
+                return QueryConvertedValue<T>(sql, command);
+            return (T)(object)FillTable(sql, new DataTable(), command)?.Select().FirstOrDefault();
+        }
+
+        public DataRow a(string sql) => QueryFirstRow(sql);
+        public DataRow GetRow(string sql) => QueryFirstRow(sql);
+
+        /// <summary>Scalar of a prepared command when it is of type T, else default.</summary>
+        public T A<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
+        public T Execute<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
+        public T DbQ<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
+        public T ExecuteScalar<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
+
+        /// <summary>Scalar of a prepared command converted to T, default when empty or failed.</summary>
+        public T ExecuteScalar<T>(SqlCommand command) => ExecuteScalarOr(command, default(T));
+
+        /// <summary>Runs a prepared command; false with an error report when it fails.</summary>
+        public bool B(SqlCommand command) => ExecuteCommand(command);
+        public bool ExecuteNonQuery(SqlCommand command) => ExecuteCommand(command);
+        public bool ExecCommand(SqlCommand command) => ExecuteCommand(command);
+
+        /// <summary>Runs the statement with @ID set to the bytes.</summary>
+        public bool A(string sql, byte[] data) => SaveBinary(sql, data);
+        public bool InsertBlob(string sql, byte[] data) => SaveBinary(sql, data);
+
+        public bool TryExecute(string sql) => TryExecuteScalar(sql);
+        public bool c(string sql) => TryExecuteScalar(sql);
+
+        /// <summary>The first value of the query as an int; 1 when there is no row.</summary>
+        public int C(string sql) => CountOrDefault(sql);
+
+        /// <summary>Row count of the table under the condition.</summary>
+        public int a(string table, string condition) => GetIntValue(table, condition);
+
+        /// <summary>Whether the query returns a row.</summary>
+        public bool E(string sql) => HasRows(sql);
+        public bool Has(string sql) => HasRows(sql);
+        public bool Exists(string sql, string tableName = "Default") => QueryRowOrTable(sql, tableName)?.Rows.Count > 0;
+
+        /// <summary>Whether the first value of the query is true or non-zero (false without rows).</summary>
+        public bool c(string sql, string tableName) => IsTrue(QueryRowOrTable(sql, tableName)?.Select().FirstOrDefault()?[0]);
+
+        /// <summary>Whether the given column of the query's first row is true or non-zero.</summary>
+        public bool C(string sql, string column) => IsTrue(QueryRowOrTable(sql)?.Select().FirstOrDefault()?[column]);
+
+        private static bool IsTrue(object value)
+        {
+            if (value == null || value == DBNull.Value) return false;
+            if (value is bool b) return b;
+            if (value is string s) return s.Trim().Length > 0 && s.Trim() != "0" && !s.Trim().Equals("false", StringComparison.OrdinalIgnoreCase);
+            return Convert.ToDecimal(value) != 0;
+        }
+
+        /// <summary>How many rows of all given tables hold the value in the column (references before a delete).</summary>
+        public int A(string[] tables, string column, object value)
+        {
+            int count = 0;
+            foreach (string table in tables)
+            {
+                SqlCommand command = new SqlCommand("Select Count(*) From " + table + " Where " + column + " = @VAL");
+                command.Parameters.AddWithValue("@VAL", value ?? DBNull.Value);
+                count += ExecuteScalarOr(command, 0);
+            }
+            return count;
+        }
+        public int CountReferences(string[] tables, string column, object value) => A(tables, column, value);
+        public int ExecForData(string[] tables, string column, object value) => A(tables, column, value);
+
+        #endregion
     }
 }
