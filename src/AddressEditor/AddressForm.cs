@@ -959,7 +959,7 @@ namespace AddressEditor
 
 			// The type is read back from the row, defaulting to 1. This overrides the type passed
 			// to the constructor, including for copies.
-			adressTyp = (AddressKind)global::App.Business.ValueConverter.ToIntOrDefault(dataStore.Tables[TTableName].Rows[0][StringTable.AddressTypeColumn()], 1);
+			adressTyp = (AddressKind)global::App.ValueConverter.ToIntOrDefault(dataStore.Tables[TTableName].Rows[0][StringTable.AddressTypeColumn()], 1);
 
 			// A remark that does not start with the given prefix is shown as plain text instead of
 			// being bound RTF.

@@ -249,7 +249,7 @@ namespace AddressEditor
             else
             {
 
-                int ArtikelCode = App.Business.ValueConverter.ToIntOrDefault(dgvArtikel.Rows[dgvArtikel.iDGV].Cells[StringTable.GetText102()].Value, 0);
+                int ArtikelCode = App.ValueConverter.ToIntOrDefault(dgvArtikel.Rows[dgvArtikel.iDGV].Cells[StringTable.GetText102()].Value, 0);
                 if (ArtikelCode > 0) Artikelstamm_oeffnen(ArtikelCode, false);
             }
         }
@@ -342,13 +342,13 @@ namespace AddressEditor
         }
         private void cmsKopie_Click(object sender, EventArgs e)
         {
-            if (App.Business.ValueConverter.ToIntOrDefault(dgvArtikel.CurrentIndexValue,0) > 0) 
+            if (App.ValueConverter.ToIntOrDefault(dgvArtikel.CurrentIndexValue,0) > 0) 
                 DruckenArtikel(true,Convert.ToInt32(dgvArtikel.CurrentIndexValue));
         }
 
         private void bearbeitenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (App.Business.ValueConverter.ToIntOrDefault(dgvArtikel.CurrentIndexValue,0) > 0)
+            if (App.ValueConverter.ToIntOrDefault(dgvArtikel.CurrentIndexValue,0) > 0)
                 Artikelstamm_oeffnen(Convert.ToInt32(dgvArtikel.CurrentIndexValue), false);
         }
         private void Mi_loeschen_Click(object sender, EventArgs e)
@@ -358,7 +358,7 @@ namespace AddressEditor
 
         private void bearbeitenNeuToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (App.Business.ValueConverter.ToIntOrDefault(dgvArtikel.CurrentIndexValue,0) > 0)
+            if (App.ValueConverter.ToIntOrDefault(dgvArtikel.CurrentIndexValue,0) > 0)
                 kopieArtikel(Convert.ToInt32(dgvArtikel.CurrentIndexValue), false);
 
         }

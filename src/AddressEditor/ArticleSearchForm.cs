@@ -219,7 +219,7 @@ namespace AddressEditor
             }
             else
             {
-                var artnr = ValueConverter.Convert(dgvArtikel.Rows[dgvArtikel.CurrentRowIndex].Cells["Nr"].Value, 0);
+                var artnr = ValueConverter.ConvertTo(dgvArtikel.Rows[dgvArtikel.CurrentRowIndex].Cells["Nr"].Value, 0);
                 if (artnr > 0)
                     editARTIKEL(artnr);
             }

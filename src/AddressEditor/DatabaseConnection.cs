@@ -405,8 +405,8 @@ namespace AddressEditor
                 // messages.
                 Environment.Exit(0);
             }
-            IntegratedSecurity = global::App.Business.ValueConverter.ToBoolOrDefault(Program.IniFile.Read(StringTable.IntegratedSecurityKey(), StringTable.ConnectionSection(), IntegratedSecurity.ToString()), false);
-            Port = global::App.Business.ValueConverter.ToIntOrDefault(Program.IniFile.Read(StringTable.PortKey(), StringTable.ConnectionSection(), Port.ToString()), 0);
+            IntegratedSecurity = global::App.ValueConverter.ToBoolOrDefault(Program.IniFile.Read(StringTable.IntegratedSecurityKey(), StringTable.ConnectionSection(), IntegratedSecurity.ToString()), false);
+            Port = global::App.ValueConverter.ToIntOrDefault(Program.IniFile.Read(StringTable.PortKey(), StringTable.ConnectionSection(), Port.ToString()), 0);
             BackupPfad = Program.IniFile.Read(StringTable.BackupPfadKey(), StringTable.ConnectionSection(), BackupPfad);
             eMail = Program.IniFile.Read(StringTable.CachedString1292(), StringTable.ConnectionSection(), eMail);
             // The connection is attempted with the settings just loaded and without showing
@@ -573,7 +573,7 @@ namespace AddressEditor
             DataRow row = QueryFirstRow(sql, command);
             // An empty result gives default(T), e.g. false for bool and null for string.
             if (row == null) return default(T);
-            else if (StringTable.BooleanTypeNames().Contains(typeof(T).Name.ToLower())) return (T)Convert.ChangeType(global::App.Business.ValueConverter.ToBoolOrDefault(row[0], false), typeof(T));
+            else if (StringTable.BooleanTypeNames().Contains(typeof(T).Name.ToLower())) return (T)Convert.ChangeType(global::App.ValueConverter.ToBoolOrDefault(row[0], false), typeof(T));
             else return (T)Convert.ChangeType(row[0].ToString(), typeof(T));
         }
 

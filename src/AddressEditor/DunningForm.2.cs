@@ -473,7 +473,7 @@ namespace AddressEditor
         {
             // The new date is the letter date plus an offset that defaults to 7 days. A letter
             // dated 1 March with the default gives 8 March.
-            DateTime datenplus7 = Convert.ToDateTime(RowMahnKopf[StringTable.GetText47()]).AddDays(App.Business.ValueConverter.ToIntOrDefault(RowMahnKopf[StringTable.GetText47()], 7));
+            DateTime datenplus7 = Convert.ToDateTime(RowMahnKopf[StringTable.GetText47()]).AddDays(App.ValueConverter.ToIntOrDefault(RowMahnKopf[StringTable.GetText47()], 7));
             // ToShortDateString follows the current culture, so the date text in this statement
             // changes with the user's regional settings.
             AppState.Sql.ExecuteNonQuery(StringTable.CachedText4768() + datenplus7.ToShortDateString() + StringTable.CachedText4769() + kRechnung.ToString(), false);

@@ -59,7 +59,7 @@ namespace AddressEditor {
             GruppenListe.BindDataSource(App.Resources.StringTable.GroupsGridKey(), DS.GetBindingSource(App.Resources.StringTable.GetLiteral4587()), false);
             ReleaseCapture();
             // Shows the first group's rights at load. A missing group ID falls back to 0.
-            if (GruppenListe.Rows.Count > 0) SetSelectGruppe(GruppenListe.Rows[0].Cells[App.Resources.StringTable.RightsCodeColumn()].Value.ToString(), App.SerialNumbers.ValueConverter.Get(GruppenListe.Rows[0].Cells[App.Resources.StringTable.GroupIdColumn()].Value, 0));
+            if (GruppenListe.Rows.Count > 0) SetSelectGruppe(GruppenListe.Rows[0].Cells[App.Resources.StringTable.RightsCodeColumn()].Value.ToString(), App.ValueConverter.Get(GruppenListe.Rows[0].Cells[App.Resources.StringTable.GroupIdColumn()].Value, 0));
             haschanges = false;
         }
 

@@ -110,7 +110,7 @@ namespace AddressEditor
             DataRow belegRow = CoreExtensions.FirstRow(DS.Tables[StringTable.GetText31()],
                                       StringTable.GetText5());
 
-            int vorgangsartcode = App.Business.ValueConverter.ToIntOrDefault(belegRow[StringTable.GetText106()], 0);
+            int vorgangsartcode = App.ValueConverter.ToIntOrDefault(belegRow[StringTable.GetText106()], 0);
             string belegtext = belegRow[StringTable.StringAt592()].ToString();
 
             string belegDateiName = NumberRange.GetLabelById(vorgangsartcode);
@@ -328,7 +328,7 @@ namespace AddressEditor
 
             // The table loaded here is chosen by a value from the first voucher row, which must
             // therefore exist.
-            DS.Tables.Add(LoadTable(App.Business.ValueConverter.ToIntOrDefault(DS.Tables[StringTable.GetText31()].Rows[0][StringTable.CachedString981()], 0)));
+            DS.Tables.Add(LoadTable(App.ValueConverter.ToIntOrDefault(DS.Tables[StringTable.GetText31()].Rows[0][StringTable.CachedString981()], 0)));
 
             DS.Relations.Add(StringTable.aul(),
                              DS.Tables[StringTable.GetText31()].Columns[StringTable.GetText41()],

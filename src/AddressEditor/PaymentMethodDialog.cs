@@ -71,7 +71,7 @@ namespace AddressEditor
                     }
                 }
             }
-            else if (this.DialogResult == System.Windows.Forms.DialogResult.OK) PaymentMethods.CurrentCode = App.Business.ValueConverter.ToIntOrDefault(PaymentMethods.Current.Row[StringTable.CachedString1051()].ToString(), 0);
+            else if (this.DialogResult == System.Windows.Forms.DialogResult.OK) PaymentMethods.CurrentCode = App.ValueConverter.ToIntOrDefault(PaymentMethods.Current.Row[StringTable.CachedString1051()].ToString(), 0);
 
             // Only OK and Yes write to the database; Abort has already returned and Cancel without
             // changes writes nothing.

@@ -240,7 +240,7 @@ namespace AddressEditor
 				return;
 			}
 			this.bOK.Enabled = true;
-			this.PreisgruppeID = App.Business.ValueConverter.ToIntOrDefault(this.dgvPreisGruppen.Rows[rowIndex].Cells[StringTable.GetString2432()].Value, 0);
+			this.PreisgruppeID = App.ValueConverter.ToIntOrDefault(this.dgvPreisGruppen.Rows[rowIndex].Cells[StringTable.GetString2432()].Value, 0);
 			if (this.dgvPreisGruppen.Columns[StringTable.GetString2434()].Equals(this.dgvPreisGruppen.Columns[hitTestInfo.ColumnIndex]))
 			{
 				this.dgvPreisGruppen.Columns[hitTestInfo.ColumnIndex].ReadOnly = false;

@@ -218,7 +218,7 @@ namespace AddressEditor
                 {
                     // Rows whose key is empty or 0 are skipped; only rows with a database key
                     // issue a delete.
-                    if (global::App.Business.ValueConverter.ToIntOrDefault(row[StringTable.GetText104(), DataRowVersion.Original], 0) > 0)
+                    if (global::App.ValueConverter.ToIntOrDefault(row[StringTable.GetText104(), DataRowVersion.Original], 0) > 0)
                         AppState.Sql.c(StringTable.Text4534() + row[StringTable.GetText104(), DataRowVersion.Original]?.ToString());
                 }
 
@@ -258,8 +258,8 @@ namespace AddressEditor
                 foreach (DataRow row in DS.Tables[OP].GetChanges(DataRowState.Modified).AsEnumerable())
                 {
                     int iZahl = 4;
-                    if (global::App.Business.ValueConverter.ToIntOrDefault(row[StringTable.CachedString3788()], 0) == 1) iZahl = 8;
-                    else if (global::App.Business.ValueConverter.ToIntOrDefault(row[StringTable.CachedString3788()], 0) == 2) iZahl = 48;
+                    if (global::App.ValueConverter.ToIntOrDefault(row[StringTable.CachedString3788()], 0) == 1) iZahl = 8;
+                    else if (global::App.ValueConverter.ToIntOrDefault(row[StringTable.CachedString3788()], 0) == 2) iZahl = 48;
                     AppState.Sql.c(StringTable.Text4545() + DateTime.Now.ToShortDateString() + StringTable.Text4546() + row[StringTable.CachedString3788()]?.ToString() + StringTable.Text4547() + row[StringTable.GetText41()]?.ToString() + StringTable.Text4532() + iZahl.ToString() + StringTable.GetString4028() + row[StringTable.GetText41()]?.ToString());
                     DocumentStatus iZahlstatus = (DocumentStatus)iZahl;
                     // Only rows whose mapped flags include komplettbezahlt leave the list; the
@@ -370,8 +370,8 @@ namespace AddressEditor
             int iOPID = 0;
             if (i.Row.RowState == DataRowState.Detached) //neue Zahlung, dann sind noch keine Werte vorhanden
                 iOPID = global::App.ValueConverter.A<int>(opRow[StringTable.GetText41()], 0);
-            else if (i.Row.RowState == DataRowState.Deleted) iOPID = global::App.Business.ValueConverter.ToIntOrDefault(i.Row[StringTable.GetText41(), DataRowVersion.Original], 0);
-            else iOPID = global::App.Business.ValueConverter.ToIntOrDefault(i.Row[StringTable.GetText41()], 0);
+            else if (i.Row.RowState == DataRowState.Deleted) iOPID = global::App.ValueConverter.ToIntOrDefault(i.Row[StringTable.GetText41(), DataRowVersion.Original], 0);
+            else iOPID = global::App.ValueConverter.ToIntOrDefault(i.Row[StringTable.GetText41()], 0);
             // DataTable.Select skips deleted rows. Each payment counts as zahlbetrag minus
             // skontobetrag: for example, 100 with a discount of 2 plus 50 without gives 148.
             double iZahlungSumme = DS.Tables[Zahl].Select(StringTable.StringAt568() + iOPID.ToString()).Sum(row => global::App.ValueConverter.A<double>(row["zahlbetrag"], 0d) - global::App.ValueConverter.A<double>(row["skontobetrag"], 0d));
@@ -390,7 +390,7 @@ namespace AddressEditor
                 // A zero paid amount wins over kpl. When kpl is false and the paid amount reaches
                 // the total, the status stays as it was. The kpl cast needs a non-null value once
                 // something is paid.
-                if (global::App.Business.ValueConverter.ToDoubleOrDefault(i.Row["bereits_bezahlt"], 0d, 10) == 0d)
+                if (global::App.ValueConverter.ToDoubleOrDefault(i.Row["bereits_bezahlt"], 0d, 10) == 0d)
                 {//nichts bezahlt
                     i.Row["ZahlStatus"] = "nichts bezahlt";
                     i.Row[StringTable.CachedString3788()] = 0;
@@ -400,7 +400,7 @@ namespace AddressEditor
                     i.Row["ZahlStatus"] = "bezahlt";
                     i.Row[StringTable.CachedString3788()] = 2;
                 }
-                else if (global::App.Business.ValueConverter.ToDoubleOrDefault(i.Row["bereits_bezahlt"], 0d, 10) < global::App.Business.ValueConverter.ToDoubleOrDefault(i.Row[StringTable.Text4559()], 0d, 10))
+                else if (global::App.ValueConverter.ToDoubleOrDefault(i.Row["bereits_bezahlt"], 0d, 10) < global::App.ValueConverter.ToDoubleOrDefault(i.Row[StringTable.Text4559()], 0d, 10))
                 {
                     i.Row["ZahlStatus"] = "teilweise bezahlt";
                     i.Row[StringTable.CachedString3788()] = 1;
@@ -516,7 +516,7 @@ namespace AddressEditor
             {
                 // Writing through the grid updates the OP row, which then counts as modified for
                 // SaveChanges.
-                dgvOP.SelectedRows[0].Cells[iDateCol].Value = global::App.Business.ValueConverter.ToDateTimeOrDefault(cg.Value, null);
+                dgvOP.SelectedRows[0].Cells[iDateCol].Value = global::App.ValueConverter.ToDateTimeOrDefault(cg.Value, null);
             }
         }
 
@@ -526,7 +526,7 @@ namespace AddressEditor
             // The key is read before Delete, because a deleted row's current values can no longer
             // be read. Unlike the delete column, this removes the payment from the database
             // immediately.
-            int iDel = global::App.Business.ValueConverter.ToIntOrDefault(h[StringTable.GetText104()], 0);
+            int iDel = global::App.ValueConverter.ToIntOrDefault(h[StringTable.GetText104()], 0);
             h.Delete();
             return AppState.Sql.c(StringTable.Text4534() + iDel.ToString());
         }
@@ -539,13 +539,13 @@ namespace AddressEditor
             DataRowView r = (DataRowView)BS_OP.Current;
             // The open amount is the total minus what is already paid. Example: total 1000, paid
             // 200 and a discount of 16 give zahlbetrag 784 and skontobetrag 16.
-            double d = Convert.ToDouble(r[StringTable.Text4573()]) - global::App.Business.ValueConverter.ToDoubleOrDefault(r["bereits_bezahlt"], 0d, 10);
+            double d = Convert.ToDouble(r[StringTable.Text4573()]) - global::App.ValueConverter.ToDoubleOrDefault(r["bereits_bezahlt"], 0d, 10);
             double iSkonto = 0;
             // The first discount applies while its date is today or later. At 13:40 on the
             // discount day the difference is 0.57 days, which floors to 0. A date of yesterday
             // gives 1 and falls through to the second discount, then to none.
-            if (global::System.Math.Floor((DateTime.Now - global::App.Business.ValueConverter.ToDateTimeOrDefault(r["skontodatum"], (DateTime?)null)).TotalDays) <= 0) iSkonto = global::App.Business.ValueConverter.ToDoubleOrDefault(r[StringTable.Text4574()], 0d, 10);
-            else if (global::System.Math.Floor((DateTime.Now - global::App.Business.ValueConverter.ToDateTimeOrDefault(r["skonto2datum"], (DateTime?)null)).TotalDays) <= 0) iSkonto = global::App.Business.ValueConverter.ToDoubleOrDefault(r["skonto2betrag"], 0d, 10);
+            if (global::System.Math.Floor((DateTime.Now - global::App.ValueConverter.ToDateTimeOrDefault(r["skontodatum"], (DateTime?)null)).TotalDays) <= 0) iSkonto = global::App.ValueConverter.ToDoubleOrDefault(r[StringTable.Text4574()], 0d, 10);
+            else if (global::System.Math.Floor((DateTime.Now - global::App.ValueConverter.ToDateTimeOrDefault(r["skonto2datum"], (DateTime?)null)).TotalDays) <= 0) iSkonto = global::App.ValueConverter.ToDoubleOrDefault(r["skonto2betrag"], 0d, 10);
 
 
             DataRowView iZahlung = (DataRowView)BS_Zahl.Current;

@@ -1,5 +1,6 @@
 using System.Data;
 using combit.ListLabel20;
+using App;
 using App.Business;
 using App.Core;
 using App.Invoicing;

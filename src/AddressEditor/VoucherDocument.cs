@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using App.Archiving;
+using App;
 using App.Business;
 using App.Core;
 using App.Invoicing;

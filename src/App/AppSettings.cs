@@ -13,7 +13,7 @@ using App.Core;
 using App.Text;
 using Core;
 using static App.Business.StringExtensions;
-using static App.Business.ValueConverter;
+using static App.ValueConverter;
 using static System.Diagnostics.Process;
 using DayOfWeek = System.DayOfWeek;
 using Font = System.Drawing.Font;

@@ -20,7 +20,7 @@ namespace App
             {
                 // Missing or DBNull values read as false, so a fresh row has everything switched
                 // off.
-                return Business.ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt740()], false);
+                return ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt740()], false);
             }
             set
             {
@@ -33,7 +33,7 @@ namespace App
         {
             get
             {
-                return Business.ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt741()], false);
+                return ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt741()], false);
             }
             set
             {
@@ -44,7 +44,7 @@ namespace App
         {
             get
             {
-                return Business.ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt742()], false);
+                return ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt742()], false);
             }
             set
             {
@@ -56,7 +56,7 @@ namespace App
         {
             get
             {
-                return Business.ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt743()], false);
+                return ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt743()], false);
             }
             set
             {
@@ -68,7 +68,7 @@ namespace App
         {
             get
             {
-                return Business.ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt744()], false);
+                return ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt744()], false);
             }
             set
             {
@@ -80,7 +80,7 @@ namespace App
         {
             get
             {
-                return Business.ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt745()], false);
+                return ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt745()], false);
             }
             set
             {
@@ -92,7 +92,7 @@ namespace App
         {
             get
             {
-                return Business.ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt746()], false);
+                return ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt746()], false);
             }
             set
             {
@@ -104,7 +104,7 @@ namespace App
         {
             get
             {
-                return Business.ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt747()], false);
+                return ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt747()], false);
             }
             set
             {
@@ -116,7 +116,7 @@ namespace App
         {
             get
             {
-                return Business.ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt748()], false);
+                return ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt748()], false);
             }
             set
             {
@@ -128,7 +128,7 @@ namespace App
         {
             get
             {
-                return Business.ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt749()], false);
+                return ValueConverter.ToBoolOrDefault(Row[StringTable.StringAt749()], false);
             }
             set
             {
@@ -141,7 +141,7 @@ namespace App
         {
             get
             {
-                return Business.ValueConverter.ToIntOrDefault(Row[StringTable.StringAt750()], 0);
+                return ValueConverter.ToIntOrDefault(Row[StringTable.StringAt750()], 0);
             }
             set
             {

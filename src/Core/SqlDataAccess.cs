@@ -131,7 +131,7 @@ namespace Core
             {
                 command.Parameters.AddWithValue("@VAL", value ?? DBNull.Value);
                 DataTable result = FillTable(query, new DataTable(), command);
-                return App.Business.ValueConverter.ToIntOrDefault(result.Rows[0][0], 0);
+                return App.ValueConverter.ToIntOrDefault(result.Rows[0][0], 0);
             }
         }
 
@@ -169,7 +169,7 @@ namespace Core
 
                 if ("datetime;datarow".Contains(typeof(T).Name.ToLower()))
                     return table.Rows.Count <= 0 ? default(T) :
-                        (T)Convert.ChangeType(App.Business.ValueConverter.ToBoolOrDefault(table.Rows[0][0], false), typeof(T));
+                        (T)Convert.ChangeType(App.ValueConverter.ToBoolOrDefault(table.Rows[0][0], false), typeof(T));
 
                 return (table?.Rows?.Count ?? 0) <= 0 ? default(T) :
                     (T)Convert.ChangeType(table.Rows[0][0].ToString(), typeof(T));
@@ -215,7 +215,7 @@ namespace Core
             {
                 DataTable result = FillTable(sql, new DataTable());
                 if (result.Rows.Count == 0) return 1;
-                return App.Business.ValueConverter.ToIntOrDefault(result.Rows[0][0], 1);
+                return App.ValueConverter.ToIntOrDefault(result.Rows[0][0], 1);
             }
             catch (Exception ex)
             {

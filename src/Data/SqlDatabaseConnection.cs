@@ -377,7 +377,7 @@ namespace Data
             Instanz		= IniFile.A(StringTable.alC() , StringTable.alo() , Instanz);
             DataBase	= IniFile.A(StringTable.alc() , StringTable.alo() , DataBase);
             User		= IniFile.A(StringTable.LookupString3196() , StringTable.alo() , User);
-            TrustServerCertificate	= ValueConverter.A(IniFile.A(StringTable.alF() , StringTable.alo() , TrustServerCertificate.ToString()) , TrustServerCertificate);
+            TrustServerCertificate	= ValueConverter.ToBoolOrDefault(IniFile.A(StringTable.alF() , StringTable.alo() , TrustServerCertificate.ToString()) , TrustServerCertificate);
             try
             {
                 // If the stored password cannot be read back, the user is told and the process
@@ -390,7 +390,7 @@ namespace Data
                 System.Windows.Forms.MessageBox.Show(StringTable.alR());
                 Environment.Exit(0);
             }
-            IntegratedSecurity  = ValueConverter.A(IniFile.A(StringTable.alP() , StringTable.alo() , IntegratedSecurity.ToString()) , false);
+            IntegratedSecurity  = ValueConverter.ToBoolOrDefault(IniFile.A(StringTable.alP() , StringTable.alo() , IntegratedSecurity.ToString()) , false);
             Port				= ValueConverter.A(IniFile.A(StringTable.ald() , StringTable.alo() , Port.ToString()) , 0);
 
 			BackupPfad			= IniFile.A(StringTable.CachedString2518() , StringTable.alo() , BackupPfad);

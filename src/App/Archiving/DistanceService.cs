@@ -135,10 +135,10 @@ namespace App.Archiving
                         result.StartAdresse = Ergebnis.Origin_Addresses[0];
                         result.ZielAdresse = Ergebnis.Destination_Addresses[0];
                         // ValueConverter falls back to 0 if the value cannot be converted.
-                        result.DistanzMeter = ValueConverter.A<int>(element.Distance.Value, 0);
+                        result.DistanzMeter = ValueConverter.ToIntOrDefault(element.Distance.Value, 0);
                         result.DistanzText = element.Distance.Text;
                         result.DauerText = element.Duration.Text;
-                        result.DauerSekunden = ValueConverter.A<int>(element.Duration.Value, 0);
+                        result.DauerSekunden = ValueConverter.ToIntOrDefault(element.Duration.Value, 0);
                         result.Erfolgreich = true;
                     }
                     else result.Erfolgreich = false;

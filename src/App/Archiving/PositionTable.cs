@@ -158,7 +158,7 @@ namespace App.Archiving
             // limit. A limit above the entered value is rejected.
             if (!ac)
             {
-                if (App.Business.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText131()], 0d, 10) > App.Business.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(ab), 0d, 10))
+                if (App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText131()], 0d, 10) > App.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(ab), 0d, 10))
                 {
                     MessageBox.Show(StringTable.GetText132());
                     ab.Select();
@@ -169,9 +169,9 @@ namespace App.Archiving
             // entered price after the row's discount. For example, a price of 100 with 10%
             // discount gives 90, so a minimum of 95 is rejected and the entry field is reset to
             // 95.
-            if (App.Business.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText133()], 0d, 10) != 0d && !(App.Business.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText133()], 0d, 10) < App.Business.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(aa), 0d, 10) - (App.Business.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(aa), 0d, 10) * (App.Business.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText122()], 0d, 10) / 100))))
+            if (App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText133()], 0d, 10) != 0d && !(App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText133()], 0d, 10) < App.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(aa), 0d, 10) - (App.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(aa), 0d, 10) * (App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText122()], 0d, 10) / 100))))
             {
-                MessageBox.Show(StringTable.GetText134() + App.Business.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText133()], 0d, 10).ToString() + StringTable.GetText135());
+                MessageBox.Show(StringTable.GetText134() + App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText133()], 0d, 10).ToString() + StringTable.GetText135());
                 aa.Text = Row[StringTable.GetText133()].ToString();
                 aa.Select();
                 return false;
@@ -295,10 +295,10 @@ namespace App.Archiving
             DS.SummenrechnenAktiv = true;
             if (aa != null)
             {
-                double NEP = App.Business.ValueConverter.ToDoubleOrDefault(aa[StringTable.GetText105()], 0d, 10);
-                double EPN = App.Business.ValueConverter.ToDoubleOrDefault(aa[StringTable.GetText136()], 0d, 10);
+                double NEP = App.ValueConverter.ToDoubleOrDefault(aa[StringTable.GetText105()], 0d, 10);
+                double EPN = App.ValueConverter.ToDoubleOrDefault(aa[StringTable.GetText136()], 0d, 10);
                 double RA = aa.GetDouble(StringTable.GetText122(), 0d);
-                double PST = App.Business.ValueConverter.ToDoubleOrDefault(aa[StringTable.GetText137()], 0d, 10);
+                double PST = App.ValueConverter.ToDoubleOrDefault(aa[StringTable.GetText137()], 0d, 10);
                 // Derived values are written only when both quantity and net unit price are
                 // non-zero. For quantity 2, price 50, discount 10 and tax 19: the unit price
                 // becomes 45, the line net 90 and the line gross 107.1.

@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 
 using App.Resources;
 using Grids;
-using isNotNull = App.SerialNumbers.ValueConverter;
+using isNotNull = App.ValueConverter;
 using System.Data;
 
 namespace App.Core

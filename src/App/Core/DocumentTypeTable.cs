@@ -8,7 +8,7 @@ using AddressEditor;
 using Data;
 
 using MessageBox = System.Windows.Forms.MessageBox;
-using isNotNull = App.SerialNumbers.ValueConverter;
+using isNotNull = App.ValueConverter;
 
 namespace App.Core
 {

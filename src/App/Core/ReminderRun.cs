@@ -26,7 +26,7 @@ public class ReminderRun
 		{
 			// New ids continue after the highest stored id; an empty table gives 0 and so a first
 			// id of 1.
-			NextMahnungID = global::App.Business.ValueConverter.ToIntOrDefault(AppState.Sql.A("SELECT MAX(MahnungID) FROM[Mahnung]", global::App.Text.StringTable.GetText118()).Rows[0][global::App.Text.StringTable.CachedString1299()], 0) + 1;
+			NextMahnungID = global::App.ValueConverter.ToIntOrDefault(AppState.Sql.A("SELECT MAX(MahnungID) FROM[Mahnung]", global::App.Text.StringTable.GetText118()).Rows[0][global::App.Text.StringTable.CachedString1299()], 0) + 1;
 			if (reminderId > 0)
 			{
 				this.LoadById(reminderId);
@@ -156,7 +156,7 @@ public class ReminderRun
 			System.Data.DataRow reminder = this.GetOrCreateReminder(customerNo, item);
 			// The level comes from the customer's reminder, so every item of one customer gets the
 			// same level, fee and rate.
-			int level = global::App.Business.ValueConverter.ToIntOrDefault(reminder["MahnStufe"], 0);
+			int level = global::App.ValueConverter.ToIntOrDefault(reminder["MahnStufe"], 0);
 			System.Data.DataRow position = MahnungPositionTable.NewRow();
 			position["MahnungID"] = reminder["MahnungID"];
 			position["JTLFibuVorgangID"] = item["JTLFibuVorgangID"];
@@ -182,7 +182,7 @@ public class ReminderRun
 		{
 			int customerNo = System.Convert.ToInt32(item["KundenNr"]);
 			System.Data.DataRow reminder = this.GetOrCreateReminder(customerNo, item);
-			int level = global::App.Business.ValueConverter.ToIntOrDefault(reminder["MahnStufe"], 0);
+			int level = global::App.ValueConverter.ToIntOrDefault(reminder["MahnStufe"], 0);
 			System.Data.DataRow position = MahnungPositionTable.NewRow();
 			position["MahnungID"] = reminder["MahnungID"];
 			position["JTLFibuVorgangID"] = item["JTLFibuVorgangID"];
@@ -227,9 +227,9 @@ public class ReminderRun
 			settings = AppState.Sql.A("SELECT *  FROM [GDIP_V2].[dbo].[tbMahnstufeKeyValueList] where KeyVal = " + customerNo.ToString() + "and KeySection = 'TORDENIA_MAHNUNG'", global::App.Text.StringTable.GetText118()).Rows[0];
 			// Index 0 of each array is the level before any reminder; fee, rate, title and text
 			// are empty there, only the days are configured.
-			Tage = new int[] {global::App.Business.ValueConverter.ToIntOrDefault(settings["KeyFloat"], 0), global::App.Business.ValueConverter.ToIntOrDefault(settings["KeyFloat1"], 0), global::App.Business.ValueConverter.ToIntOrDefault(settings["KeyFloat2"], 0), global::App.Business.ValueConverter.ToIntOrDefault(settings["KeyFloat3"], 0)};
-			Gebuehr = new double[] {0.00d, global::App.Business.ValueConverter.ToDoubleOrDefault(settings["KeyFloat4"], 0.00d, 10), global::App.Business.ValueConverter.ToDoubleOrDefault(settings["KeyFloat5"], 0.00d, 10), global::App.Business.ValueConverter.ToDoubleOrDefault(settings["KeyFloat6"], 0.00d, 10)};
-			Zinssatz = new double[] {0.00d, global::App.Business.ValueConverter.ToDoubleOrDefault(settings["KeyFloat7"], 0.00d, 10), global::App.Business.ValueConverter.ToDoubleOrDefault(settings["KeyFloat8"], 0.00d, 10), global::App.Business.ValueConverter.ToDoubleOrDefault(settings["KeyFloat9"], 0.00d, 10)};
+			Tage = new int[] {global::App.ValueConverter.ToIntOrDefault(settings["KeyFloat"], 0), global::App.ValueConverter.ToIntOrDefault(settings["KeyFloat1"], 0), global::App.ValueConverter.ToIntOrDefault(settings["KeyFloat2"], 0), global::App.ValueConverter.ToIntOrDefault(settings["KeyFloat3"], 0)};
+			Gebuehr = new double[] {0.00d, global::App.ValueConverter.ToDoubleOrDefault(settings["KeyFloat4"], 0.00d, 10), global::App.ValueConverter.ToDoubleOrDefault(settings["KeyFloat5"], 0.00d, 10), global::App.ValueConverter.ToDoubleOrDefault(settings["KeyFloat6"], 0.00d, 10)};
+			Zinssatz = new double[] {0.00d, global::App.ValueConverter.ToDoubleOrDefault(settings["KeyFloat7"], 0.00d, 10), global::App.ValueConverter.ToDoubleOrDefault(settings["KeyFloat8"], 0.00d, 10), global::App.ValueConverter.ToDoubleOrDefault(settings["KeyFloat9"], 0.00d, 10)};
 			Bezeichnung = new string[] {"", settings["KeyValue"].ToString(), settings["KeyValue1"].ToString(), settings["KeyValue2"].ToString()};
 			MahnText = new string[] {"", settings["KeyValue3"].ToString(), settings["KeyValue4"].ToString(), settings["KeyValue5"].ToString()};
 			reminder = MahnungTable.NewRow();
@@ -237,7 +237,7 @@ public class ReminderRun
 			NextMahnungID++;
 			// An item at level 2 gives a reminder at level 3; an item already at level 3 makes the
 			// index 4 fail.
-			level = global::App.Business.ValueConverter.ToIntOrDefault(item["AktiveMahnStufe"], 0);
+			level = global::App.ValueConverter.ToIntOrDefault(item["AktiveMahnStufe"], 0);
 			reminder["MahnStufe"] = level + 1;
 			reminder["MahnungDatum"] = System.DateTime.Now;
 			reminder["KundenNr"] = item["KundenNr"];

@@ -93,7 +93,7 @@ public class ReminderStore
 		{
 			// An empty table gives a new row with no id, so the default becomes 0 and nothing is
 			// selected.
-			return global::App.Business.ValueConverter.ToIntOrDefault(DataRowHelper.FirstOrNewRow(Data.Tables["tbMahnung"])["MahnungID"], 0);
+			return global::App.ValueConverter.ToIntOrDefault(DataRowHelper.FirstOrNewRow(Data.Tables["tbMahnung"])["MahnungID"], 0);
 		}
 	}
 
@@ -120,11 +120,11 @@ public class ReminderStore
 	{
 		// With no matching row FirstOrDefault yields null and the indexer throws, so a match has
 		// to exist.
-		return global::App.Business.ValueConverter.ToIntOrDefault(System.Linq.Enumerable.FirstOrDefault(TablePos.Select("MahnungID = " + reminderId.ToString() + " AND JTLFibuVorgangID =" + documentId.ToString()))["MahnungsPosID"], 0);
+		return global::App.ValueConverter.ToIntOrDefault(System.Linq.Enumerable.FirstOrDefault(TablePos.Select("MahnungID = " + reminderId.ToString() + " AND JTLFibuVorgangID =" + documentId.ToString()))["MahnungsPosID"], 0);
 	}
 
 	public static int GetReminderValue(int reminderId)
 	{
-		return global::App.Business.ValueConverter.ToIntOrDefault(System.Linq.Enumerable.FirstOrDefault(Table.Select("MahnungID = " + reminderId.ToString()))["MahnungID"], 0);
+		return global::App.ValueConverter.ToIntOrDefault(System.Linq.Enumerable.FirstOrDefault(Table.Select("MahnungID = " + reminderId.ToString()))["MahnungID"], 0);
 	}
 }

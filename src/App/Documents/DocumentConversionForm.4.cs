@@ -54,7 +54,7 @@ namespace App.Documents
         }
         private void UpdateLieferNameEnabled ( Object sender, EventArgs e )
         {
-            tLiName.Enabled = (App.Business.ValueConverter.ToIntOrDefault ( lieferNumberBox.Text, 0 ) > 0);
+            tLiName.Enabled = (App.ValueConverter.ToIntOrDefault ( lieferNumberBox.Text, 0 ) > 0);
         }
         private async void bj_Click ( object sender, EventArgs e )
         {

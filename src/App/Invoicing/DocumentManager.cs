@@ -34,7 +34,7 @@ namespace App.Invoicing
         {
             GridView iCellTable = f is DataGridViewCell ? (f as DataGridViewCell).DataGridView as GridView : f as GridView;
             iCellTable.Cursor = Cursors.WaitCursor;
-            Int32 iBelegestammID = App.Business.ValueConverter.ToIntOrDefault ( iCellTable.Rows [ g.RowIndex ].Cells [ StringTable.GetText41 () ].Value, 0 );
+            Int32 iBelegestammID = App.ValueConverter.ToIntOrDefault ( iCellTable.Rows [ g.RowIndex ].Cells [ StringTable.GetText41 () ].Value, 0 );
 
             // Always opens read-only with type 4, whatever the rights of the user.
             DocumentConversionForm f1Planung = new DocumentConversionForm ( iBelegestammID, AccessRight.lesen, 0, 4 );
@@ -140,10 +140,10 @@ namespace App.Invoicing
         {
             // Both flags are read from the same status column; a missing or invalid value counts
             // as 0, with no flags set.
-            Boolean AbStufe25 = ((DocumentStatus)App.Business.ValueConverter.ToIntOrDefault ( Row [ StringTable.ajN () ], 0 )).HasFlag ( DocumentStatus.unbearbeitet );
-            var isArchivpaket = ((DocumentStatus)App.Business.ValueConverter.ToIntOrDefault ( Row [ StringTable.ajN () ], 0 )).HasFlag ( DocumentStatus.Archiv );
+            Boolean AbStufe25 = ((DocumentStatus)App.ValueConverter.ToIntOrDefault ( Row [ StringTable.ajN () ], 0 )).HasFlag ( DocumentStatus.unbearbeitet );
+            var isArchivpaket = ((DocumentStatus)App.ValueConverter.ToIntOrDefault ( Row [ StringTable.ajN () ], 0 )).HasFlag ( DocumentStatus.Archiv );
 
-            return ShowVorgangDialog ( App.ValueConverter.A<Int32> ( Row [ StringTable.GetText106 () ], 0 ), App.Business.ValueConverter.ToIntOrDefault ( Row [ StringTable.GetText41 () ], 0 ), App.Business.ValueConverter.ToIntOrDefault ( Row [ StringTable.CachedString974 () ], 0 ), AbStufe25, isArchivpaket );
+            return ShowVorgangDialog ( App.ValueConverter.A<Int32> ( Row [ StringTable.GetText106 () ], 0 ), App.ValueConverter.ToIntOrDefault ( Row [ StringTable.GetText41 () ], 0 ), App.ValueConverter.ToIntOrDefault ( Row [ StringTable.CachedString974 () ], 0 ), AbStufe25, isArchivpaket );
         }
 
         /// <summary>

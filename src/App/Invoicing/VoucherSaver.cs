@@ -230,7 +230,7 @@ namespace App.Invoicing
                 {
                     // Only an empty number gets a new value from the number range chosen by the
                     // GetText106 column.
-                    prefix = NumberRange.NextNumber(App.Business.ValueConverter.ToIntOrDefault(document.VorgangRow[StringTable.GetText106()], 0));                                              // PnrAnhang aus dem Prifix bestimmen, wenn keine PrNr gegeben ist
+                    prefix = NumberRange.NextNumber(App.ValueConverter.ToIntOrDefault(document.VorgangRow[StringTable.GetText106()], 0));                                              // PnrAnhang aus dem Prifix bestimmen, wenn keine PrNr gegeben ist
                     document.VorgangRow[StringTable.GetText43()] = prefix;
                 }
                 if (document.PositionenTable.Select(StringTable.aKs()).Length != 0)
