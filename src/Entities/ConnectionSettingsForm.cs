@@ -7,6 +7,7 @@ using AddressEditor;
 using App;
 using App.Archiving;
 using App.Business;
+using StringExtensions = App.StringExtensions;
 using App.Core;
 using App.Invoicing;
 using App.Text;

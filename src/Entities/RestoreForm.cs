@@ -1,6 +1,7 @@
 using App;
 using App.Archiving;
 using App.Business;
+using StringExtensions = App.StringExtensions;
 using App.Invoicing;
 using App.Text;
 using App.Ui;

@@ -210,7 +210,7 @@ namespace App.Business
             {
                 // Any failure here, whether creating the folder, listing it or downloading, is
                 // swallowed so the fallback below still runs.
-                StringExtensions.EnsureDirectory(dir, false);
+                App.StringExtensions.EnsureDirectory(dir, false);
                 if (Directory.GetFiles(dir, StringTable.CachedString1273()).Count() == 0)
                 {
                     RemoteFiles.DownloadToFile(SettingsCategory.Berichte, j, null);

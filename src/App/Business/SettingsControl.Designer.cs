@@ -269,7 +269,7 @@ using App;using App.Ui;using App.Core;using global::Core;using App.Business;usin
                 HexColorPicker cC = (col as HexColorPicker);
                 preDefColors += cC.Hexwert + "&" + cC.Text + "|";
             }
-            Program.RegUserColors = StringExtensions.RemoveLastChars(preDefColors, 1);
+            Program.RegUserColors = App.StringExtensions.RemoveLastChars(preDefColors, 1);
         }
       }
       

@@ -10,7 +10,7 @@ using Microsoft.Win32;
 
 namespace App.Business
 {
-    static class Utilities
+    class Utilities
     {
         #region Methods
 

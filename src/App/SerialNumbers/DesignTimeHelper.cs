@@ -1,0 +1,21 @@
+namespace App.SerialNumbers
+{
+    /// <summary>
+    /// The name this part of the program uses for <see cref="App.Business.Utilities"/>
+    /// (IsDesignMode, e-mail pattern, local address check).
+    /// </summary>
+    class DesignTimeHelper : App.Business.Utilities
+    {
+        public static bool IsEmailValid(string email) => MatchesPattern(email);
+
+        /// <summary>
+        /// True for a well-formed e-mail address.
+        /// </summary>
+        public static bool A(string email) => MatchesPattern(email);
+
+        /// <summary>
+        /// True when the host name or address points at this computer.
+        /// </summary>
+        public static bool a(string hostNameOrAddress) => IsLocalAddress(hostNameOrAddress);
+    }
+}
