@@ -11,6 +11,7 @@ namespace AddressEditor
     using System;
     using System.Drawing;
     using System.Windows.Forms;
+    using AccessRights2 = App.Archiving.ConnectionFlags;
 
     public partial class ConnectionSetupForm
     {

@@ -17,6 +17,7 @@ namespace AddressEditor
     using System.IO;
     using System.Threading.Tasks;
     using System.Windows.Forms;
+    using AccessRights2 = App.Archiving.ConnectionFlags;
 
     public partial class ConnectionSetupForm : LicensedForm
     {

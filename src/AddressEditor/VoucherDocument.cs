@@ -15,6 +15,7 @@ using App.Text;
 using App.Ui;
 using Core;
 using Entities;
+using DialogAction = Components.DialogResultAction;
 
 namespace AddressEditor
 {

@@ -4,7 +4,7 @@ namespace App
   /// The codes are explicit and gapped: 1, 11, 30 to 37 and 60 to 61. The VL entries run without
   /// gaps.
   /// </summary>
-  public enum ListKind
+  public enum ViewKind
   {
     Artikelliste = 1,
     AdressArtikel = 11, // 0x0000000B

@@ -15,6 +15,7 @@ using System.Text;
 using System.Windows.Forms;
 using static App.Core.AppContext;
 using static App.Core.AppSettings;
+using AccessRights2 = App.Archiving.ConnectionFlags;
 
 namespace Data
 {

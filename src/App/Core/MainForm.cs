@@ -17,6 +17,7 @@ using App.Ui;
 using AddressEditor;
 using App.Documents;
 using App.Text;
+using DialogAction = Components.DialogResultAction;
 namespace App.Core
 {
     public class MainForm : Form

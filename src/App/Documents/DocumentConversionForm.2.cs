@@ -13,6 +13,7 @@ using App.Text;
 using App.Ui;
 using AddressEditor;
 using Entities;
+using DialogAction = Components.DialogResultAction;
 
 namespace App.Documents;
 

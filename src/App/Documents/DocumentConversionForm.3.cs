@@ -13,6 +13,8 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using MessageResult = Components.ResponseOptions;
+using DialogAction = Components.DialogResultAction;
 
 namespace App.Documents
 {

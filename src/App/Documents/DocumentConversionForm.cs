@@ -16,6 +16,8 @@ using App.Text;
 using App.Ui;
 using Core;
 using Entities;
+using MessageResult = Components.ResponseOptions;
+using DialogAction = Components.DialogResultAction;
 
 namespace App.Documents
 {

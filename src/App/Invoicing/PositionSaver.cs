@@ -13,6 +13,7 @@ using App.Ui;
 using Core;
 using AddressEditor;
 using Entities;
+using DialogAction = Components.DialogResultAction;
 
 namespace App.Invoicing
 {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 using App.Core;
 using Core;
+using MessageResult = Components.ResponseOptions;
 
 namespace App.Ui
 {

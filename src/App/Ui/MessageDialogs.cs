@@ -3,6 +3,7 @@ using App.Text;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using MessageResult = Components.ResponseOptions;
 
 namespace App.Ui
 {
