@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using App.Archiving;
+using App;
 using App.Business;
 using App.Core;
 using App.Invoicing;
@@ -14,6 +15,7 @@ using App.Text;
 using App.Ui;
 using Core;
 using Entities;
+using DialogAction = Components.DialogResultAction;
 
 namespace AddressEditor
 {
