@@ -1,4 +1,3 @@
-using combit.ListLabel20.DataProviders;
 using System;
 using System.Data;
 using System.Data.Odbc;

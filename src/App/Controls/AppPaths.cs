@@ -1,7 +1,6 @@
 using Data;
 using System.ComponentModel.Design;
 using System.ComponentModel.DataAnnotations.Schema;
-using Data.Layout;
 using System.Windows.Forms;
 using App.SerialNumbers;
 

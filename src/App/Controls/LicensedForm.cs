@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 
 using Data;
 using System.ComponentModel.DataAnnotations.Schema;
-using bsCisLayout;
 using App;
 
 namespace App.Controls
