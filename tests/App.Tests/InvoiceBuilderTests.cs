@@ -1,0 +1,64 @@
+// InvoiceBuilder's e-invoice aggregation without database: two lines at 19 % and 7 %, a 10 % line
+// allowance and a fixed document charge at 7 %, run through its line, allowance/charge and per-rate
+// tax steps into an InvoiceDescriptor, then read back from the XML that Save wrote.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using App.Invoicing;
+using Entities;
+using s2industries.ZUGFeRD;
+using Xunit;
+
+public class InvoiceBuilderTests
+{
+    const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Static;
+    static object Call(string name, params object[] args) => typeof(InvoiceBuilder).GetMethod(name, Private).Invoke(null, args);
+    static void Set(string name, object value) => typeof(InvoiceBuilder).GetProperty(name, Private).SetValue(null, value);
+
+    [Fact]
+    public void LinesAdjustmentsAndTaxesPerRateReachTheXml()
+    {
+        MeasureUnit.EinheitenListe = new BindingList<MeasureUnit> { new MeasureUnit { Einheit = "Stk", UnitQuantityCode = "H87" } };
+        Set("Vorgang", new Order
+        {
+            VorgangsPositionen = new BindingList<OrderPosition2>
+            {
+                new OrderPosition2 { Position = 1, ArtikelNr = "A1", Artikeltext = "Eins", Einheit = "Stk", Menge = 2, faktorMenge = 1, Preis = 50m, MwstSatz = 19m, ZuAbschlagCode = 1 },
+                new OrderPosition2 { Position = 2, ArtikelNr = "B2", Artikeltext = "Zwei", Einheit = "Stk", Menge = 4, faktorMenge = 1, Preis = 25m, MwstSatz = 7m },
+            },
+            ZuAbschlagPosition = new BindingList<PriceAdjustment> { new PriceAdjustment { Code = 1, isPercent = true, value = 10m, Type = new Core.CodeEntry { isAllowance = true } } },
+            ZuAbschlagBeleg = new BindingList<PriceAdjustment> { new PriceAdjustment { value = 5m, vatRate = 7m, vatCode = "S", Type = new Core.CodeEntry() } },
+        });
+        InvoiceBuilder.TotalLineAmount = InvoiceBuilder.TotalChargeAmountBelegebene = InvoiceBuilder.TotalAllowanceAmountBelegebene = 0;
+        foreach (string dict in new[] { "ChargeAmountsPerTaxRate", "AllowanceAmountsPerTaxRate" })
+            ((IDictionary)typeof(InvoiceBuilder).GetProperty(dict, Private).GetValue(null)).Clear();
+
+        var d = InvoiceDescriptor.CreateInvoice("R-1", new DateTime(2024, 3, 1), CurrencyCodes.EUR);
+        Set("AggregatedTaxes", Call("AddLineItems", d));
+        Call("AddDocumentAllowancesAndCharges", CurrencyCodes.EUR, d);
+        Call("AddTaxSummaries", d);
+        d.SetTotals(InvoiceBuilder.TotalLineAmount, InvoiceBuilder.TotalChargeAmountBelegebene, InvoiceBuilder.TotalAllowanceAmountBelegebene,
+            InvoiceBuilder.TotalTaxBasisAmount, InvoiceBuilder.TotalTaxAmount, InvoiceBuilder.TotalGrandAmount, 0, InvoiceBuilder.TotalGrandAmount, 0);
+        string path = Path.GetTempFileName();
+        d.Save(path, ZUGFeRDVersion.Version23, Profile.Basic, ZUGFeRDFormats.CII);
+
+        XNamespace ram = "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:100";
+        XDocument x = XDocument.Load(path);
+        File.Delete(path);
+        var lines = x.Descendants(ram + "IncludedSupplyChainTradeLineItem").ToList();
+        Assert.Equal(new[] { "90.00", "100.00" }, lines.Select(l => l.Descendants(ram + "LineTotalAmount").Single().Value));
+        Assert.Equal(new[] { "19.00", "7.00" }, lines.Select(l => l.Descendants(ram + "RateApplicablePercent").Single().Value));
+        Assert.Equal("10.00", lines[0].Descendants(ram + "ActualAmount").Single().Value);
+        var settlement = x.Descendants(ram + "ApplicableHeaderTradeSettlement").Single();
+        Assert.Equal(new[] { "19.00 90.00 17.10", "7.00 105.00 7.35" }, settlement.Elements(ram + "ApplicableTradeTax")
+            .Select(t => t.Element(ram + "RateApplicablePercent").Value + " " + t.Element(ram + "BasisAmount").Value + " " + t.Element(ram + "CalculatedAmount").Value));
+        var sum = settlement.Element(ram + "SpecifiedTradeSettlementHeaderMonetarySummation");
+        Assert.Equal(new[] { "190.00", "5.00", "0.00", "195.00", "24.45", "219.45", "219.45" },
+            new[] { "LineTotalAmount", "ChargeTotalAmount", "AllowanceTotalAmount", "TaxBasisTotalAmount", "TaxTotalAmount", "GrandTotalAmount", "DuePayableAmount" }
+            .Select(n => sum.Element(ram + n).Value));
+    }
+}
