@@ -23,6 +23,8 @@ namespace combit.ListLabel20
         public string AutoProjectFile { get; set; }
         public LlProject AutoProjectType { get; set; } = LlProject.List;
         public string LicensingInfo { get; set; }
+        /// <summary>Whether the variables are offered as fields too; kept for the engine that is not here.</summary>
+        public bool AddVarsToFields { get; set; }
         public object DataSource { get; private set; }
         public string DataMember { get; private set; }
 

@@ -244,6 +244,8 @@ namespace App.Invoicing
                 return engine;
             }
         }
+        /// <summary>The engine under the short name the print callers use.</summary>
+        public ListLabel LL => ListLabelEngine;
         #endregion
         #endregion
 
