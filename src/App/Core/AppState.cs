@@ -16,6 +16,9 @@ using App;
 using App.Business;
 namespace App.Core
 {
+    using aW = App.RightsPanel;
+    using aw = App.RightsControl;
+
     public class AppState
     {
         private static ModuleAccessChecker _lic;
