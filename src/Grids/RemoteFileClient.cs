@@ -109,7 +109,7 @@ namespace Grids
 		/// <param name="folderTyp"></param>
 		public static void UploadContent(string strFileName, string file, ModuleCategory folderTyp)
 		{
-			string uri = ftpUploadUri + "/" + (folderTyp == ModuleCategory.None ? string.Empty : folderTyp.ToEnumString() + "/") + strFileName;
+			string uri = ftpUploadUri + "/" + (folderTyp == ModuleCategory.none ? string.Empty : folderTyp.ToEnumString() + "/") + strFileName;
 
 			// ContentLength must be the UTF-8 byte count, not the character count: "ä" is one
 			// character but two bytes.
@@ -160,7 +160,7 @@ namespace Grids
 		{
 			// Same as UploadContent, with the category first, and the error message shows the full
 			// URI.
-			string uri = ftpUploadUri + "/" + (folderTyp == ModuleCategory.None ? string.Empty : folderTyp.ToEnumString() + "/") + strFileName;
+			string uri = ftpUploadUri + "/" + (folderTyp == ModuleCategory.none ? string.Empty : folderTyp.ToEnumString() + "/") + strFileName;
 
 			byte[] newFileData = Encoding.UTF8.GetBytes(file);
 			FtpWebRequest request = (FtpWebRequest)WebRequest.Create(new Uri(uri));
@@ -205,7 +205,7 @@ namespace Grids
 		/// <returns></returns>
 		public static bool FetchToFile(ModuleCategory folderTyp, string is_FileName, string savetoPath = null)
 		{
-			string is_url = ftpUri + "/" + (folderTyp == ModuleCategory.None ? string.Empty : folderTyp.ToEnumString() + "/") + is_FileName;
+			string is_url = ftpUri + "/" + (folderTyp == ModuleCategory.none ? string.Empty : folderTyp.ToEnumString() + "/") + is_FileName;
 
 			string ws_SaveAs = ((savetoPath == null) ? folderTyp.ToEnumString() + "\\" + is_FileName : savetoPath);
 
@@ -266,7 +266,7 @@ namespace Grids
 			if (encoding == null)
 				encoding = Encoding.UTF8;
 
-			string is_url = ftpUri + "/" + (folderTyp == ModuleCategory.None ? string.Empty : folderTyp.ToEnumString() + "/") + file;
+			string is_url = ftpUri + "/" + (folderTyp == ModuleCategory.none ? string.Empty : folderTyp.ToEnumString() + "/") + file;
 
 			try
 			{

@@ -161,7 +161,7 @@ namespace App.Entities
         /// per database name from msdb. Both are left joins, so a database with no backup still
         /// appears, with NULL for that column.
         /// </summary>
-        static string DatabasesCommand
+        protected static string DatabasesCommand
         {
             // The size comes from sys.master_files, which counts 8 KB pages, so sum * 8 / 1024
             // gives MB. For example, 1280 pages across data and log files become 10.00 MB. Every
