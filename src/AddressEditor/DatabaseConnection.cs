@@ -168,6 +168,16 @@ namespace AddressEditor
             return command;
         }
 
+        /// <summary>A new, unopened connection to the application database (master: to the server only).</summary>
+        public SqlConnection A(bool master) => CreateConnection(master);
+
+        public SqlConnection CreateConnection(bool master = false) => new SqlConnection(master ? MasterConnectionstring : Connectionstring);
+
+        public SqlConnection connection => CreateConnection(false);
+
+        /// <summary>Database access over this program's connection.</summary>
+        public Grids.SqlAccess SQL => new Grids.SqlAccess();
+
         private bool integratedsecurity = false;
         private ConnectionFlags state = ConnectionFlags.nothing;
         private bool master = false;
