@@ -22,6 +22,8 @@ namespace Core
 
         public BindingSource GetDataSource(string name) => GetBindingSource(name);
 
+        public BindingSource GetTable(string name) => GetBindingSource(name);
+
         /// <summary>Writes the table's changes to the database; true when saved or nothing changed.</summary>
         public bool A(string name, bool errMsg) => SaveTable(name, errMsg);
 
