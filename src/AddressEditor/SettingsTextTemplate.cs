@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 namespace AddressEditor
 {
 	[GeneratedCode("Microsoft.VisualStudio.TextTemplating", "16.0.0.0")]
-	public class SettingsTextTemplate : App.Core.TextTransformationBase
+	public class SettingsTextTemplate : App.Core.TextTemplateBase
 	{
 		public virtual string TransformText()
 		{

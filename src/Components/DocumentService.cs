@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using static App.Resources.StringTable;
+using OrderKind = Entities.ProcessType;
 
 namespace Components
 {

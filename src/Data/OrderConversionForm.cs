@@ -14,6 +14,8 @@ using App.Resources;
 using App.SerialNumbers;
 using Components;
 using Grids;
+using OrderKind = Entities.ProcessType;
+using PositionItem = Entities.OrderPosition;
 
 namespace Data
 {

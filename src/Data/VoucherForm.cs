@@ -15,6 +15,7 @@ using Components;
 using System.ComponentModel;
 using App.Resources;
 using Grids;
+using OrderKind = Entities.ProcessType;
 
 
 namespace Data

@@ -18,6 +18,7 @@ using int64 = System.Int64;
 using uint16 = System.UInt16;
 using uint32 = System.UInt32;
 using uint64 = System.UInt64;
+using OrderKind = Entities.ProcessType;
 
 namespace App.Entities
 {

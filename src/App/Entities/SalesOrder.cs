@@ -8,6 +8,7 @@ using App.Documents;
 using App.Resources;
 using Data;
 using CurrencyCodes = s2industries.ZUGFeRD.CurrencyCodes;
+using OrderKind = Entities.ProcessType;
 
 namespace App.Entities
 {

@@ -1,0 +1,11 @@
+using System;
+
+namespace App.Core
+{
+    /// <summary>
+    /// Event data of <see cref="StatusChangedHandler"/>; the sender carries the new status.
+    /// </summary>
+    public class bL : EventArgs
+    {
+    }
+}
