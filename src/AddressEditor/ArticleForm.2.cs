@@ -12,6 +12,7 @@ using Grids;
 using Data;
 using App.Entities;
 using App.Resources;
+using Entities;
 
 
 namespace AddressEditor

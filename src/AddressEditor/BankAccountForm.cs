@@ -9,6 +9,7 @@ using App;
 using App.Controls;
 using App.Entities;
 using App.Resources;
+using Entities;
 
 namespace AddressEditor
 {

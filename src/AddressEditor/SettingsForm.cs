@@ -13,6 +13,7 @@ using App.Entities;
 using System.Data.OleDb;
 
 using App.Controls;
+using Entities;
 
 namespace AddressEditor
 {

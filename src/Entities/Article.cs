@@ -602,6 +602,9 @@ namespace Entities
 			}
 		}
 
+		/// <summary>The article held in row (FromDataRow).</summary>
+		public static Article FromRow(global::System.Data.DataRow row) => FromDataRow(row);
+
 		public static Article FromDataRow(global::System.Data.DataRow row)
 		{
 			return global::Core.ListLoader.a<Article>(row);

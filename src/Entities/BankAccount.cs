@@ -129,6 +129,9 @@ namespace Entities
             return new BindingList<BankAccount>(LLL);
         }
 
+        /// <summary>The accounts of one address (GetByAddressCode).</summary>
+        public static BindingList<BankAccount> LoadByAddress(int AdressCode) => GetByAddressCode(AdressCode);
+
         /// <summary>
         /// Liste to handle the conntection for single and multi AdressCodes
         /// And in case of DefaultValue combines whenever  the Default and the Liste

@@ -14,6 +14,7 @@ using App.Core;
 using App.SerialNumbers;
 using Data;
 using Grids;
+using Entities;
 
 namespace App.Entities
 {
