@@ -16,6 +16,7 @@ using App.Ui;
 using Core;
 using Entities;
 using DialogAction = Components.DialogResultAction;
+using DeliveryAddressEntry = App.Entities.DocumentAddress;
 
 namespace AddressEditor
 {

@@ -13,6 +13,7 @@ using App.Documents;
 using App.Resources;
 using App.SerialNumbers;
 using Data;
+using Document = AddressEditor.VoucherDocument;
 
 namespace Components
 {

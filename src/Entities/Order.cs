@@ -12,6 +12,7 @@ using App;
 using App.Archiving;
 using App.Core;
 using App.Text;
+using DeliveryAddressEntry = App.Entities.DocumentAddress;
 
 namespace Entities
 {

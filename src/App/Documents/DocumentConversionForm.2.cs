@@ -14,6 +14,7 @@ using App.Ui;
 using AddressEditor;
 using Entities;
 using DialogAction = Components.DialogResultAction;
+using DeliveryAddressEntry = App.Entities.DocumentAddress;
 
 namespace App.Documents;
 

@@ -9,6 +9,7 @@ using App.Core;
 using Entities;
 using s2industries.ZUGFeRD;
 using s2industries.ZUGFeRD.PDF;
+using DeliveryAddressEntry = App.Entities.DocumentAddress;
 
 namespace App.Invoicing
 {
