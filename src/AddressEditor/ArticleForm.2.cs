@@ -167,7 +167,7 @@ namespace AddressEditor
 
             if (tabName == StringTable.GetString5373())
             {
-                this.Arbeitsplan.LoadArticle(this.Artikel, 1);
+                this.Arbeitsplan.Load(this.Artikel, 1);
                 return;
             }
         }

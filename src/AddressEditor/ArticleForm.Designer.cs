@@ -196,7 +196,7 @@ namespace AddressEditor
 			tabStuecke = new System.Windows.Forms.TabPage();
 			uc_StueckListe = new BomControl();
 			tabArbeitsplan = new System.Windows.Forms.TabPage();
-			Arbeitsplan = new WorkPlanControl();
+			Arbeitsplan = new WorkStepPanel();
 			tabProduktion = new System.Windows.Forms.TabPage();
 			tabLieferant = new System.Windows.Forms.TabPage();
 			ArtikelLieferantenUC = new ArticleSupplierControl();

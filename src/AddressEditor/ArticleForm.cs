@@ -91,7 +91,7 @@ namespace AddressEditor
         private Label label5;
         private Label lHinweis;
         private TabPage tabArbeitsplan;
-        private WorkPlanControl Arbeitsplan;
+        private WorkStepPanel Arbeitsplan;
         private Label Preisuebernehmen;
         private ValueTextBox tempfVKPreis;
         private Label label12;

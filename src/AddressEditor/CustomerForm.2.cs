@@ -370,7 +370,7 @@ namespace AddressEditor
         }
         void LoadReminders()
         {
-            Mahnung = new bQ(AdressCode);
+            Mahnung = new ReminderPanel(AdressCode);
             // An adressCode of -1 from bQ hides the reminder grid instead of binding it.
             if (Mahnung.adressCode == -1)
             {

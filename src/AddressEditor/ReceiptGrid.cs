@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using App.Invoicing;
 using App.Text;
 using App.Ui;
+using PaymentDataSet = Data.VoucherDataSet;
 
 
 namespace AddressEditor

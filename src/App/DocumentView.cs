@@ -24,7 +24,7 @@ namespace App
     public class DocumentView : UserControl
     {
         private VoucherDataSet _ds;
-        private PaymentGrid ZahlungsGrid;
+        private ReceiptGrid ZahlungsGrid;
         private LinkedDocumentList vorglink;
         private DataGridViewRow _lastSelectedRow = null;
         private string CellValue = StringTable.c();
@@ -396,7 +396,7 @@ namespace App
 
             // The payment grid is built once, on the first row whose group is in the list, and
             // reused afterwards. The count below is read from the dataset table.
-            if (ZahlungsGrid == null) ZahlungsGrid = new PaymentGrid(tID, tabZahlungen, Data, false, true);
+            if (ZahlungsGrid == null) ZahlungsGrid = new ReceiptGrid(tID, tabZahlungen, Data, false, true);
             int count = Data.Tables[StringTable.Gu()].Rows.Count;
             if (count == 0)
             {

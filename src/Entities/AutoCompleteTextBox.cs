@@ -103,6 +103,42 @@ namespace Entities
         #endregion
 
         /// <summary>
+        /// Query whose rows fill AutoCompleteList in a(); searchColumn names the column taken
+        /// from each row.
+        /// </summary>
+        public string searchColumn { get; set; }
+
+        public string searchCommand { get; set; }
+
+        /// <summary>
+        /// Set by DisableValuesChanged: typing no longer filters or opens the drop-down until B()
+        /// clears it again.
+        /// </summary>
+        private bool valuesChangedDisabled;
+
+        /// <summary>
+        /// Replaces AutoCompleteList with the searchColumn values of the rows searchCommand returns.
+        /// </summary>
+        public void a()
+        {
+            if (this.DesignMode || string.IsNullOrEmpty(searchCommand))
+                return;
+            this.AutoCompleteList = App.Core.AppState.Sql.QueryRowOrTable(searchCommand).Rows.Cast<System.Data.DataRow>()
+                .Select(r => r[searchColumn].ToString()).ToList();
+        }
+
+        public void B()
+        {
+            valuesChangedDisabled = false;
+        }
+
+        public void DisableValuesChanged()
+        {
+            valuesChangedDisabled = true;
+            this.Hide();
+        }
+
+        /// <summary>
         /// The panel is not added to the parent here, since no parent exists yet;
         /// UpdateListBoxBounds adds it once the text is filtered.
         /// </summary>
@@ -247,7 +283,7 @@ namespace Entities
          
             // Filtering is skipped in the designer and while disabled so programmatic text changes
             // there open no drop-down.
-            if (!this.DesignMode && this.Enabled)
+            if (!this.DesignMode && this.Enabled && !valuesChangedDisabled)
                 EditTextChanged();
 
             base.OnTextChanged(e);
