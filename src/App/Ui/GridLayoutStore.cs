@@ -35,13 +35,13 @@ namespace App.Ui
             else if (Type == RegistryStore.RegistryAction.write) RegistryResult = RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.write, Microsoft.Win32.Registry.CurrentUser, RegistryValueName, dgv.Name, Value);
         }
 
-        private GridView dgv { get; set; }
+        private Grids.CustomDataGridView dgv { get; set; }
 
         /// <summary>
         /// The version string is appended to every saved layout; a stored layout with a different
         /// last line is dropped on Load.
         /// </summary>
-        public GridLayoutStore(GridView DataGridView, string IrgendwasNeues)
+        public GridLayoutStore(Grids.CustomDataGridView DataGridView, string IrgendwasNeues)
         {
             Version = IrgendwasNeues;
             dgv = DataGridView;
@@ -169,7 +169,7 @@ namespace App.Ui
         /// Spalte hinzu. Der Spaltentyp wird anhand des Properties-Typen innerhalb des DataSource-Element ermittelt.
         /// Somit sind alle Properties vorhanden, die im DataGridView geholt werden können, auch wenn diese in der Spaltenliste nicht mehr ausgegeben werden.
         /// </summary>
-        private static void AddMissingColumns(GridView dgv)
+        private static void AddMissingColumns(Grids.CustomDataGridView dgv)
         {
             // Only a BindingSource data source is scanned; any other source adds no columns.
             var bs = dgv.DataSource as BindingSource;
