@@ -90,7 +90,7 @@ namespace Grids
 		public void BindDataSource(string version, object _DataSourceClass, bool UseNameAsDataPropertyName = false)
 		{
 			// The designer must not bind data or touch the settings store.
-			if (App.Ui.FileHelpers.isDesignMode) return;
+			if (App.Ui.EnvironmentInfo.isDesignMode) return;
 
 			if (UseNameAsDataPropertyName)
 			{
