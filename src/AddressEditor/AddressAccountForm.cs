@@ -140,7 +140,7 @@ namespace AddressEditor
             // Without a rahmen, every AccountCategory is offered. Otherwise only the categories
             // that ValueConverter.A accepts for the rahmen are offered.
             if (rahmen == AccountCategory.none)
-                EnumExtensions.BindEnumDescriptions<AccountCategory>(cbTyp);
+                App.Archiving.EnumExtensions.BindEnumDescriptions<AccountCategory>(cbTyp);
             else
             {
                 var neu = new List<TypeItem>();
@@ -149,7 +149,7 @@ namespace AddressEditor
                     // none is never offered once a rahmen is given.
                     if (kr == AccountCategory.none) continue;
                     if (ValueConverter.A(rahmen, new[] { kr }))
-                        neu.Add(new TypeItem { Description = EnumExtensions.GetDescription(kr), Name = kr.ToString(), value = (int)kr });
+                        neu.Add(new TypeItem { Description = App.Archiving.EnumExtensions.GetDescription(kr), Name = kr.ToString(), value = (int)kr });
                 }
                 // DisplayMember and ValueMember name TypeItem properties as strings. The typ
                 // binding on SelectedValue depends on the int in value.
