@@ -6,7 +6,7 @@ using Microsoft.Win32;
 using App.Archiving;
 using App.Core;
 using App.Text;
-using DialogFrameForm = App.Ui.BorderlessForm;
+using DialogFrameForm = App.BorderlessForm;
 
 namespace App {
 	/// <summary>

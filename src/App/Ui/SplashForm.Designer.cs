@@ -48,7 +48,7 @@ namespace App.Ui {
 		#region Initialisierung
 
 		private void InitializeComponent() {
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BorderlessForm));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SplashForm));
 			this.headerPanel = new HeaderBar();
 			this.okButton2 = new System.Windows.Forms.Button();
 			this.cancelButton = new System.Windows.Forms.Button();
