@@ -264,7 +264,7 @@ namespace AddressEditor {
             this.dmsZeichnung.Anchor = ( (System.Windows.Forms.AnchorStyles)( ( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left )
                         | System.Windows.Forms.AnchorStyles.Right ) ) );
             this.dmsZeichnung.BackColor = System.Drawing.Color.DarkGray;
-            this.dmsZeichnung.dmsType = App.Business.EntityKind.Zeichnung;
+            this.dmsZeichnung.dmsType = App.SerialNumbers.EntityKind.Zeichnung;
             this.dmsZeichnung.Location = new System.Drawing.Point(13, 153);
             this.dmsZeichnung.Name = "dmsZeichnung";
             this.dmsZeichnung.Padding = new System.Windows.Forms.Padding(1, 0, 1, 1);

@@ -264,7 +264,7 @@ namespace App.Business
             ds = new AppDataSet(StringTable.DataSetName());
             // The archive control is created in code rather than in the designer because it needs
             // the dataset just created; it is bound to the Stamm entity with key 1.
-            ucDMS = new DmsControl(EntityKind.Stamm, 1, ds, tabDokumente, false, true, true) { Dock = DockStyle.Fill, Visible = true };
+            ucDMS = new DmsControl(App.SerialNumbers.EntityKind.Stamm, 1, ds, tabDokumente, false, true, true) { Dock = DockStyle.Fill, Visible = true };
             ucDMS.BringToFront();
             tabDokumente.Controls.Add(ucDMS);
         }

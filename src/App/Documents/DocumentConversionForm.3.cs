@@ -288,7 +288,7 @@ namespace App.Documents
                 }
                 // VorgangsidFuerDms overrides the document id as the archive key whenever it is
                 // not empty.
-                dmsControl = new DmsControl(EntityKind.Vorgang, 
+                dmsControl = new DmsControl(App.SerialNumbers.EntityKind.Vorgang, 
                     VorgangsidFuerDms.Length == 0
                     ? Document.VorgangsID.ToString()
                     : VorgangsidFuerDms.ToString(), Document, tabDokumente, false, true, true)
