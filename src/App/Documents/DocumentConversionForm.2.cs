@@ -541,7 +541,7 @@ public partial class DocumentConversionForm : SplashForm
                         else
                         {
                             if (DialogResult.Yes == MessageDialogs.Show(StringTable.MsgKundenwechselSpeichern(), StringTable.CaptionKundenwechselBeleg(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun))
-                                SaveForm(StringTable.SaveModeQuit());
+                                SelectStatus(StringTable.SaveModeQuit());
                         }
                     }
 

@@ -422,9 +422,9 @@ namespace App.Documents
             if (Document.FibubelegArt)
             {
                 HandleStatusSelection();
-                Bearbeitungsfortsetzung(false);
+                OnContinueEditingClick(this, EventArgs.Empty);
             }
-            else ESCscrdummy(StringTable.GetText5());
+            else SelectStatus(StringTable.GetText5());
             Document.Modus = AccessRight.aendern;
         }
 
@@ -495,7 +495,7 @@ namespace App.Documents
                         }
                         else return;
                     }
-                    Bearbeitungsfortsetzung(false);
+                    OnContinueEditingClick(this, EventArgs.Empty);
                     break;
 
                 default: break;
