@@ -299,6 +299,44 @@ namespace AddressEditor
 			}
 		}
 
+		private async void OnDebounceTickAsync(object sender, EventArgs e)
+		{
+			// Stopped first, so one pause in typing gives one lookup of the typed street.
+			debounceTimer.Stop();
+			var treffer = await DistanceService.SearchAddressAsync(tStrasse1.Text);
+			suggestionBox.Items.Clear();
+			// A failed lookup gives null; then, as with no hits, the list stays hidden.
+			if (treffer == null || treffer.Count == 0)
+			{
+				suggestionBox.Visible = false;
+				return;
+			}
+			foreach (var a in treffer)
+				suggestionBox.Items.Add(new AddressSuggestion
+				{
+					Street = a.Name2,
+					Postcode = a.postalCode,
+					City = a.locality,
+					FederalStateKey = a.federalState?.Key,
+					FederalStateName = a.federalState?.Name
+				});
+			// The list opens right below the street box.
+			suggestionBox.Location = new Point(tStrasse1.Left, tStrasse1.Bottom);
+			suggestionBox.Visible = true;
+			suggestionBox.BringToFront();
+		}
+
+		/// <summary>
+		/// Proposes the next address number for the current address type and clears the error
+		/// colour and hint.
+		/// </summary>
+		private void GetNewAdressNr(object sender, EventArgs e)
+		{
+			tAdressNr.Text = AppState.Sql.ExecuteScalar<string>(StringTable.GetString5587() + ((int)adressTyp).ToString() + StringTable.GetString5588(), (SqlCommand)null);
+			tAdressNr.ForeColor = Color.Black;
+			if (Hinweis != null) Hinweis.Visible = false;
+		}
+
 		private void ShowInfoMessage(object sender, EventArgs e)
 		{
 			ToastService.Show(StringTable.InfoTitle(),
@@ -978,6 +1016,19 @@ namespace AddressEditor
 		{
 			dataStore.Tables[TTableName].ColumnChanged += OnDataColumnChanged;
 			dataStore.Tables[TTableName].RowChanged += OnDataRowChanged;
+		}
+
+		/// <summary>
+		/// Compares the address row with the snapshot in DefaultRow by string form; while they
+		/// differ the address must be saved and the OK button shows gold.
+		/// </summary>
+		private void selectedPLA()
+		{
+			if (DefaultRow == null) return;
+			if (bOK.InvokeRequired) { bOK.Invoke(new Action(selectedPLA)); return; }
+			mussGespeichertwerden = dataStore.Tables[TTableName].Columns.Cast<DataColumn>()
+				.Any(spalte => DefaultRow[spalte].ToString() != AdressRow[spalte].ToString());
+			bOK.ForeColor = mussGespeichertwerden ? Color.Gold : Color.WhiteSmoke;
 		}
 	}
 }

@@ -371,7 +371,7 @@ try
 			this.chkDruckLLstartMitDrucken.CheckedChanged += new System.EventHandler(this.OnLlPrintOnStartChanged);
 
 			cbFarben.Text = Setting.Farbenwerte.ToString();
-			foreach (var z in System.Enum.GetValues(typeof(App.Core.ColorScheme.ColorPalette))) cbFarben.Items.Add(z.ToString());
+			foreach (var z in System.Enum.GetValues(typeof(App.Core.ColorTheme.ThemeKind))) cbFarben.Items.Add(z.ToString());
 			cbFarben.SelectedValueChanged += new System.EventHandler(this.OnColorSelectionChanged);
 			if (this.cbFarben.Text == App.Resources.StringTable.GetLiteral4770()) LoadUserColors();
 

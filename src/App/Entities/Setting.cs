@@ -203,14 +203,14 @@ namespace App.Entities
             }
         }
 
-        public static ColorScheme.ColorPalette Farbenwerte
+        public static ColorTheme.ThemeKind Farbenwerte
         {
             get
             {
                 // NONE marks "not loaded", so the table is read again until a value other than
                 // NONE is cached; text that does not parse falls back to NONE.
-                if (_farbwerte == ColorScheme.ColorPalette.NONE)
-                    _farbwerte = EnumConverter.Parse<ColorScheme.ColorPalette>(ReadString(StringTable.GeneralSettingsType(), StringTable.GetString7043(), StringTable.GetCachedString5070(), DataOperation.Write).ToString(), ColorScheme.ColorPalette.NONE);
+                if (_farbwerte == ColorTheme.ThemeKind.NONE)
+                    _farbwerte = EnumConverter.Parse<ColorTheme.ThemeKind>(ReadString(StringTable.GeneralSettingsType(), StringTable.GetString7043(), StringTable.GetCachedString5070(), DataOperation.Write).ToString(), ColorTheme.ThemeKind.NONE);
 
                 return _farbwerte;
             }
@@ -667,7 +667,7 @@ namespace App.Entities
         /// <summary>
         /// NONE means the palette has not been read yet.
         /// </summary>
-        private static ColorScheme.ColorPalette _farbwerte = ColorScheme.ColorPalette.NONE;
+        private static ColorTheme.ThemeKind _farbwerte = ColorTheme.ThemeKind.NONE;
 
         /// <summary>
         /// Temporärer Status des DMS-Pfads

@@ -31,12 +31,12 @@ public class ColorScheme
 
 
 
-   public ColorScheme(global::App.Core.ColorScheme.ColorPalette f)
+   public ColorScheme(global::App.Core.ColorTheme.ThemeKind f)
    {
 
       switch (f)
       {
-         case global::App.Core.ColorScheme.ColorPalette.ORANGE:
+         case global::App.Core.ColorTheme.ThemeKind.ORANGE:
 
             TextBoxBackground = Color.White;
             TextBoxFont = Color.Black;
@@ -55,7 +55,7 @@ public class ColorScheme
             FussFont = Color.Black;
 
             break;
-         case global::App.Core.ColorScheme.ColorPalette.BLAU:
+         case global::App.Core.ColorTheme.ThemeKind.BLAU:
 
 
             TextBoxBackground = Color.White;
