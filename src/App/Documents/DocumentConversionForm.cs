@@ -484,7 +484,7 @@ namespace App.Documents
                     break;
 
                 // Continue editing may first reset the document to unbearbeitet after
-                // confirmation; cancelling returns before Bearbeitungsfortsetzung runs.
+                // confirmation; cancelling returns before OnContinueEditingClick runs.
                 case var a when a == StringTable.Bpj():
                     if (BelStatus.HasFlag(DocumentStatus.none))
                     {
