@@ -424,9 +424,9 @@ namespace App.Documents
             if (Document.FibubelegArt)
             {
                 HandleStatusSelection();
-                Bearbeitungsfortsetzung(false);
+                OnContinueEditingClick(this, EventArgs.Empty);
             }
-            else ESCscrdummy(StringTable.GetText5());
+            else SelectStatus(StringTable.GetText5());
             Document.Modus = AccessRight.aendern;
         }
 
@@ -486,7 +486,7 @@ namespace App.Documents
                     break;
 
                 // Continue editing may first reset the document to unbearbeitet after
-                // confirmation; cancelling returns before Bearbeitungsfortsetzung runs.
+                // confirmation; cancelling returns before OnContinueEditingClick runs.
                 case var a when a == StringTable.Bpj():
                     if (BelStatus.HasFlag(DocumentStatus.none))
                     {
@@ -497,7 +497,7 @@ namespace App.Documents
                         }
                         else return;
                     }
-                    Bearbeitungsfortsetzung(false);
+                    OnContinueEditingClick(this, EventArgs.Empty);
                     break;
 
                 default: break;
