@@ -17,7 +17,7 @@ using App.Business;
 namespace App.Core
 {
     using aW = App.RightsPanel;
-    using aw = App.RightsControl;
+    using aw = App.Ui.RightsControl;
 
     public class AppState
     {
