@@ -35,7 +35,7 @@ namespace App
             SetStyle(ControlStyles.UserPaint, true);
             this.SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
 
-            this.DropDownButtonImage = Core.ImageResources.dropdown;
+            this.DropDownButtonImage = global::Core.ImageResources.dropdown;
             // Off so the drop-down list is not shrunk to a whole number of item rows.
             IntegralHeight = false;
         }

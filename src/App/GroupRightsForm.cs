@@ -183,7 +183,7 @@ namespace App
     {
       // The layout is stored before any save prompt, so it is kept even when closing is then
       // cancelled.
-      AppSettings.XML.A(this, true, 0);
+      AppSettings.XML.GetWindowBounds(this, true, 0);
       if (this.DialogResult == DialogResult.Cancel)
       {
         // The first row with a pending change triggers a single prompt for the whole table. Every

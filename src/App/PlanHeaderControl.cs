@@ -21,7 +21,7 @@ namespace App {
             label1 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)pLogo).BeginInit();
             SuspendLayout();
-            pLogo.BackgroundImage = Core.ImageResources.BasicPlanHeader;
+            pLogo.BackgroundImage = global::Core.ImageResources.BasicPlanHeader;
             pLogo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             pLogo.Location = new System.Drawing.Point(19, 20);
             pLogo.Name = "pLogo";

@@ -109,7 +109,7 @@ namespace App
                 Rectangle rectangle = new Rectangle(new Point((Screen.PrimaryScreen.WorkingArea.Width - form.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - form.Height) / 2), form.Size);
                 // The default is passed as Rectangle.ToString() text, so it goes through the same
                 // parse as a stored value.
-                string bounds = RegistryHelper.A(RegistryHelper.RegistryAccess.read, Microsoft.Win32.Registry.CurrentUser, form.RegistryPfad, StringTable.ef(), rectangle.ToString());
+                string bounds = RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.read, Microsoft.Win32.Registry.CurrentUser, form.RegistryPfad, StringTable.ef(), rectangle.ToString());
                 var d = System.Text.RegularExpressions.Regex.Match(bounds, StringTable.eG());
                 // Groups 1 to 4 are read as X, Y, Width, Height in that order; int.Parse throws
                 // when a group doesn't hold a number.
@@ -127,7 +127,7 @@ namespace App
             if (loadFormState)
             {
                 Rectangle rectangle = new Rectangle(new Point((Screen.PrimaryScreen.WorkingArea.Width - form.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - form.Height) / 2), form.Size);
-                string bounds = RegistryHelper.A(RegistryHelper.RegistryAccess.read, Microsoft.Win32.Registry.CurrentUser, registryPath, StringTable.ef(), rectangle.ToString());
+                string bounds = RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.read, Microsoft.Win32.Registry.CurrentUser, registryPath, StringTable.ef(), rectangle.ToString());
                 var d = System.Text.RegularExpressions.Regex.Match(bounds, StringTable.eG());
                 rectangle = new Rectangle(int.Parse(d.Groups[1].Value), int.Parse(d.Groups[2].Value), int.Parse(d.Groups[3].Value), int.Parse(d.Groups[4].Value));
                 return rectangle;
@@ -143,29 +143,29 @@ namespace App
         {
             // Bounds are stored as Rectangle.ToString() text, the form that GetFormState parses
             // back.
-            RegistryHelper.A(RegistryHelper.RegistryAccess.write, Microsoft.Win32.Registry.CurrentUser, form.RegistryPfad, StringTable.ef(), form.Bounds.ToString());
+            RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.write, Microsoft.Win32.Registry.CurrentUser, form.RegistryPfad, StringTable.ef(), form.Bounds.ToString());
         }
 
         [DebuggerStepThrough]
         public static void SaveBoundsToKey(System.Windows.Forms.Form f, string registryPfad)
         {
-            RegistryHelper.A(RegistryHelper.RegistryAccess.write, Microsoft.Win32.Registry.CurrentUser, registryPfad, StringTable.ef(), f.Bounds.ToString());
+            RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.write, Microsoft.Win32.Registry.CurrentUser, registryPfad, StringTable.ef(), f.Bounds.ToString());
         }
 
         [DebuggerStepThrough]
         public static void SaveBounds(LicensedForm form)
         {
-            RegistryHelper.A(RegistryHelper.RegistryAccess.write, Microsoft.Win32.Registry.CurrentUser, form.RegistryPfad, StringTable.ef(), form.Bounds.ToString());
+            RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.write, Microsoft.Win32.Registry.CurrentUser, form.RegistryPfad, StringTable.ef(), form.Bounds.ToString());
         }
 
         [DebuggerStepThrough]
         public static void SaveBounds(PersistableWidget form)
         {
-            RegistryHelper.A(RegistryHelper.RegistryAccess.write, Microsoft.Win32.Registry.CurrentUser, form.RegistryPfad, StringTable.ef(), form.Bounds.ToString());
+            RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.write, Microsoft.Win32.Registry.CurrentUser, form.RegistryPfad, StringTable.ef(), form.Bounds.ToString());
         }
 
         public static void SaveParentFormBounds(System.Windows.Forms.UserControl f) {
-            var parent = FormFinder.GetRootForm(f);
+            var parent = App.Archiving.DistanceService.FindParentForm(f);
             // Bounds are not saved while a debugger is attached.
             if (!System.Diagnostics.Debugger.IsAttached)
                 SaveBounds(parent as AppFormBase);
@@ -177,14 +177,14 @@ namespace App
             firstPoint = e.Location;
             // A control without a parent is treated as the form itself; otherwise the bounds of
             // its root form are remembered.
-            perentRect = (sender as Control).Parent == null ? (sender as Form).Bounds : FormFinder.GetRootForm(sender).Bounds;
+            perentRect = (sender as Control).Parent == null ? (sender as Form).Bounds : App.Archiving.DistanceService.FindParentForm(sender).Bounds;
             mouseIsDown = true;
         }
 
         public static void EndDrag(object sender, MouseEventArgs e = null)
         {
             mouseIsDown = false;
-            var form = FormFinder.GetRootForm(sender);
+            var form = App.Archiving.DistanceService.FindParentForm(sender);
             if (perentRect != form.Bounds)
             {
                 perentRect = form.Bounds;
@@ -194,7 +194,7 @@ namespace App
 
         public static void Drag(object sender, MouseEventArgs e)
         {
-            var form = FormFinder.GetRootForm(sender);
+            var form = App.Archiving.DistanceService.FindParentForm(sender);
             if (mouseIsDown)
             {
                 // e.Location is relative to the dragged control, which moves with the form, so the

@@ -341,7 +341,7 @@ namespace App.Business
                 LoadRow = dtKey.NewRow();
                 LoadRow.ItemArray = dtKey.Rows[0].ItemArray.Clone() as object[];
                 bs = new BindingSource(ds, dtKey.TableName);
-                BindKeyData();
+                BindFields();
 
             }
             catch (Exception k)
@@ -430,10 +430,10 @@ namespace App.Business
             // if its name is not among the items.
             cbFarben.Text = AppSettings.Farbenwerte.ToString();
             foreach (var v in Enum.GetValues(typeof(ColorTheme.ThemeKind))) cbFarben.Items.Add(v.ToString());
-            cbFarben.SelectedValueChanged += cbFarben_SelectedValueChanged;
+            cbFarben.SelectedValueChanged += OnColorSchemeChanged;
             // The user colour panel is built only when the stored theme is the user-defined one.
             // Afterwards the SelectedValueChanged handler takes over.
-            if (cbFarben.Text == StringTable.UserColorsName()) ShowUserColors();
+            if (cbFarben.Text == StringTable.UserColorsName()) BuildUserColorEditors();
 
             AppSettings.BindBoxDataSource(cbDayofWeek);
             // The index assumes the combo's items follow the numeric order of the TagderWoche

@@ -31,7 +31,7 @@ namespace App.Ui
                 // The first use on a machine seeds the file from the embedded default, so ReadXml
                 // always finds a schema. Read or write errors only show a message and construction
                 // carries on.
-                if (!File.Exists(XMLFileName)) File.WriteAllText(XMLFileName, Core.ImageResources.dgvHeaders);
+                if (!File.Exists(XMLFileName)) File.WriteAllText(XMLFileName, global::Core.ImageResources.dgvHeaders);
                 if (File.Exists(XMLFileName)) ReadXml(XMLFileName, XmlReadMode.ReadSchema);
             }
             catch (Exception e)

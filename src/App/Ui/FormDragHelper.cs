@@ -29,7 +29,7 @@ namespace App.Ui
             Form iForm = DistanceService.FindParentForm(Window);
 
             if (EnvironmentInfo.isDesignMode == false)
-                return AppSettings.XML.A(iForm, false, 0);
+                return AppSettings.XML.GetWindowBounds(iForm, false, 0);
 
             return Window.Bounds;
         }
@@ -46,7 +46,7 @@ namespace App.Ui
 
 			if (form != null)
 			{
-				iRect = useCurrentBounds ? form.Bounds : AppSettings.XML.A(form, false, 0);
+				iRect = useCurrentBounds ? form.Bounds : AppSettings.XML.GetWindowBounds(form, false, 0);
 			}
 			else
             {
@@ -55,7 +55,7 @@ namespace App.Ui
 
                 if (EnvironmentInfo.isDesignMode == false)
                 {
-                    iRect = useCurrentBounds ? form.Bounds : AppSettings.XML.A(form, false, 0);
+                    iRect = useCurrentBounds ? form.Bounds : AppSettings.XML.GetWindowBounds(form, false, 0);
 
                     // A stored Y of 0 is taken as no saved layout, so the current bounds are used.
                     if (iRect.Y == 0)
@@ -75,13 +75,13 @@ namespace App.Ui
 
         //Store Form-Size and pppsition to XML at Closing.
         public static void SaveFormLayout(System.Windows.Forms.Form form) =>
-            AppSettings.XML.A(form, true, 0);
+            AppSettings.XML.GetWindowBounds(form, true, 0);
 
         public static void SaveControlLayout(System.Windows.Forms.UserControl control)
         {
             Form iForm = DistanceService.FindParentForm(control);
 
-			if (EnvironmentInfo.isDesignMode == false) AppSettings.XML.A(iForm, false, 0);
+			if (EnvironmentInfo.isDesignMode == false) AppSettings.XML.GetWindowBounds(iForm, false, 0);
 		}
 
 		public static void StartDrag(object sender, MouseEventArgs e)
@@ -102,7 +102,7 @@ namespace App.Ui
 
 			if (perentRect != iForm.Bounds)
             {
-				AppSettings.XML.A(iForm, true, 0);
+				AppSettings.XML.GetWindowBounds(iForm, true, 0);
                 perentRect = iForm.Bounds;
             }            
 		}

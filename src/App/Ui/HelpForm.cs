@@ -275,7 +275,7 @@ namespace App.Ui
 					}
 				}
 			}
-			this.Bounds = App.Core.AppSettings.XML.GetFormBounds(this, true, 0);
+			this.Bounds = App.Core.AppSettings.XML.GetWindowBounds(this, true, 0);
 			this.Close();
 		}
 

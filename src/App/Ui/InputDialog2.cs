@@ -2,10 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using App.Invoicing;
+using App.Core;
 
 namespace App.Ui
 {
-	public class InputDialog2 : Form
+	public class InputDialog : Form
 	{
 		public string Inputvalue;
 		public bool Abbruch = false;
@@ -17,12 +18,12 @@ namespace App.Ui
 
 		private System.ComponentModel.IContainer components = null;
 
-		public InputDialog2()
+		public InputDialog()
 		{
 			InitializeComponent();
 		}
 
-		public InputDialog2(string Text, Size groesse, bool bCenter = true)
+		public InputDialog(string Text, Size groesse, bool bCenter = true)
 		{
 			InitializeComponent();
 			lBemerkung.Text = Text;
@@ -35,7 +36,7 @@ namespace App.Ui
 			if (bCenter)	this.CenterToScreen ();
 		}
 
-		public InputDialog2(string Text, string Eingabe, bool bWatermark = false, bool bEncript = false, string Wasserzeichen = "", bool bCenter = true)
+		public InputDialog(string Text, string Eingabe, bool bWatermark = false, bool bEncript = false, string Wasserzeichen = "", bool bCenter = true)
 		{
 			InitializeComponent();
 			lBemerkung.Text = Text;
@@ -52,6 +53,24 @@ namespace App.Ui
 			}
 		}  
 		
+		/// <summary>
+		/// The prompt of MessageDialogs.ShowInput and the API key entry: header and explanation
+		/// stand above the box, the hint below it. After OK, StringResult holds the entry.
+		/// </summary>
+		public InputDialog(string aHeader, string aText, string aInfo, Size aSize, ColorScheme2 colorSet, FormStartPosition position)
+			: this(aInfo, aHeader + Environment.NewLine + aText, false, false, "", false)
+		{
+			if (aSize != Size.Empty) this.Size = aSize;
+			this.StartPosition = position;
+		}
+
+		public InputDialog(string aHeader, string aText, string aInfo, ColorScheme2 colorSet, FormStartPosition position)
+			: this(aHeader, aText, aInfo, Size.Empty, colorSet, position)
+		{
+		}
+
+		public string StringResult { get { return Inputvalue; } }
+
 		private void InitializeComponent()
 		{
 			this.lBemerkung = new System.Windows.Forms.Label();
@@ -102,7 +121,7 @@ namespace App.Ui
 			this.tInput.Size = new System.Drawing.Size(254, 20);
 			this.tInput.TabIndex = 0;
 			// 
-			// InputDialog2
+			// InputDialog
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

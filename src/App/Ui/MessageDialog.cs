@@ -40,6 +40,27 @@ namespace App.Ui
 			Initialize(aText, aHeader, aInfo, aButtons, aButtons[DefaultButton], colorSet, Size);
 		}
 
+		/// <summary>
+		/// The dialog of DialogHelper: the button texts answer Yes, No and Cancel in this order (a
+		/// null aCancel leaves that button out). Text and TextValue are set after construction;
+		/// Text is shown as the header. type is the caller's width format (1 to 3).
+		/// </summary>
+		public MessageDialog(int type, string aYes, string aNo, string aCancel)
+		{
+			string[] texts = aCancel == null ? new[] { aYes, aNo } : new[] { aYes, aNo, aCancel };
+			Initialize(string.Empty, string.Empty, string.Empty, texts, aYes, ColorSet, Size.Empty);
+			foreach (ActionButton b in ButtonPanel.Controls)
+				b.DialogResult = b.Text == aYes ? DialogResult.Yes : b.Text == aNo ? DialogResult.No : DialogResult.Cancel;
+			TextChanged += (s, e) => lHeader.Text = Text;
+		}
+
+		/// <summary>The message text below the header.</summary>
+		public string TextValue
+		{
+			get { return lText.Text; }
+			set { lText.Text = value; AdjustSize(Size.Empty); }
+		}
+
 		private void Initialize<T>(string aText, string aHeader, string aInfo, T[] aButtons, T DefaultButton, ColorScheme2 colorSet, Size aSize)
 		{
 			this.ColorSet = colorSet;

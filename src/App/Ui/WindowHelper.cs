@@ -41,7 +41,7 @@ namespace App.Ui
             _frm.MouseDown += HandleControlMouseDown;
             _frm.MouseMove += HandleControlMouseMove;
             _frm.MouseUp += HandleControlMouseUp;
-            if (!EnvironmentInfo.isDesignMode) return AppSettings.XML.A((Form)_frm.Parent, false, 0);
+            if (!EnvironmentInfo.isDesignMode) return AppSettings.XML.GetWindowBounds((Form)_frm.Parent, false, 0);
             else return _frm.Bounds;
         }
 
