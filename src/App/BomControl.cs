@@ -216,11 +216,11 @@ namespace App
 			}
 			if (stuecklistenl.Count() > 0)
 			{
-				string s = EnumerableExtensions.JoinAsString(stuecklistenl, (int f) => f, false, StringTable.GetCachedString181());
+				string s = EnumerableExtensions.ListingBy(stuecklistenl, (int f) => f, false, StringTable.GetCachedString181());
 				suchtext = StringTable.GetCachedString851() + s + StringTable.GetCachedString193();
 			}
 			ArticleSearchForm dF_search = new ArticleSearchForm(0, MenuSection.Stueckliste, suchtext);
-			bool flag = DialogResult.OK == DialogHost.ShowModal(dF_search);
+			bool flag = DialogResult.OK == App.Ui.DraggableForm.ShowFormDialog(dF_search);
 			if (flag)
 			{
 				// A missing or unconvertible code in the chosen row is read as 0.
@@ -281,7 +281,7 @@ namespace App
 			ItemTreeNode node = (ItemTreeNode)treeView1.SelectedNode;
 			if (node == null) return;
 
-			InputDialog cr = new InputDialog(StringTable.GetCachedString856(), StringTable.GetCachedString857() + node.Artikel?.ArtikelNr + StringTable.GetCachedString858(),  true, false, node.Menge.ToString(), true);
+			App.Ui.InputDialog cr = new App.Ui.InputDialog(StringTable.GetCachedString856(), StringTable.GetCachedString857() + node.Artikel?.ArtikelNr + StringTable.GetCachedString858(),  true, false, node.Menge.ToString(), true);
 			try
 			{
 				if (cr.ShowDialog() == DialogResult.OK)

@@ -730,7 +730,7 @@ namespace App
             frmListeLL.ShowDialog();
             Cursor = Cursors.Hand;
             // Suche im aufrufenden Formular aktualisieren
-            Form f = FormFinder.A(sender);
+            Form f = App.Archiving.DistanceService.FindParentForm(sender);
             // The search is refreshed on the grid that carries the designer name in the calling
             // form.
             CustomDataGridView dgv = f.Controls.OfType<CustomDataGridView>().Where(c => c.Name == StringTable.Ht()).FirstOrDefault();

@@ -115,7 +115,7 @@ namespace App.Business
 
                 // Property lookup is by displayMember name on T. If no property matches, the
                 // custom source stays empty.
-                PropertyInfo property = App.Archiving.TypeHelper.GetProperty(typeof(T), displayMember);
+                PropertyInfo property = typeof(T).GetProperty(displayMember);
 
                 if (property != null)
                 {

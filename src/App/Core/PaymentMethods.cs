@@ -6,6 +6,7 @@ using AddressEditor;
 using App.Archiving;
 using App.Text;
 using Core;
+using App.Business;
 
 namespace App.Core
 {
