@@ -284,12 +284,12 @@ namespace App.Business
             if (iAdresse > 0)
             {
                 _adressCode = iAdresse;
-                drItem = ArticleListForm.Liste.b(ViewKind.ProjektSucheAdresse);
+                drItem = ArticleListForm.Liste.GetRow(ViewKind.ProjektSucheAdresse);
                 chAdresse.Checked = true;
             }
             else
             {
-                drItem = ArticleListForm.Liste.b(ViewKind.ProjektSuche);
+                drItem = ArticleListForm.Liste.GetRow(ViewKind.ProjektSuche);
                 chAdresse.Visible = false;
             }
             // SPTableName takes precedence, and dbTabelle is used only when it is DBNull.
@@ -428,7 +428,7 @@ namespace App.Business
 
         private void chAdresse_CheckedChanged(object sender, EventArgs e)
         {
-            DBSicht = chAdresse.Checked ? ArticleListForm.Liste.A(ViewKind.ProjektSucheAdresse) : ArticleListForm.Liste.A(ViewKind.ProjektSuche);
+            DBSicht = chAdresse.Checked ? ArticleListForm.Liste.GetText(ViewKind.ProjektSucheAdresse) : ArticleListForm.Liste.GetText(ViewKind.ProjektSuche);
 
             Suchen();
         }

@@ -219,7 +219,7 @@ public class ReminderRun
 			{
 				System.Data.DataRow newAddress = Data.Tables[global::App.Text.StringTable.CachedString936()].NewRow();
 				System.Data.DataRow source = AppState.Sql.A("SELECT * FROM [dbo].[XtraViewAdresseMahnung] where [KundenNrExt] = " + customerNo.ToString(), global::App.Text.StringTable.GetText118()).Rows[0];
-				global::Core.AddressCopier.A(source, newAddress);
+				global::Grids.RowCopier.CopyRow(source, newAddress);
 				Data.Tables[global::App.Text.StringTable.CachedString936()].Rows.Add(newAddress);
 			}
 			// The settings row for the customer must exist, since Rows[0] throws when it is

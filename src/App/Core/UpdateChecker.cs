@@ -51,7 +51,7 @@ namespace App.Core
                 // starts.
                 if ((result = updater.RunSecondStage()) != StringTable.l())
                 {
-                    Components.MessageDialog.A(StringTable.GetString2291() + result + StringTable.GetString2292(), StringTable.GetString2293(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
+                    App.Ui.MessageDialogs.Show(StringTable.GetString2291() + result + StringTable.GetString2292(), StringTable.GetString2293(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
                     Environment.Exit(0);
                 }
                 // Numbers 130 to 133 and anything above 145 skip the versioned blocks, so result

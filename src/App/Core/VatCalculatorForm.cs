@@ -12,7 +12,7 @@ namespace App.Core
         {
             InitializeComponent();
             Location = pt;
-            Bounds = global::Components.FormHelper.A(lKopf);
+            Bounds = App.Ui.FormDragHelper.AttachDragging(lKopf);
         }
 
         private void txtBetrag_KeyPress(object sender, KeyPressEventArgs e)
