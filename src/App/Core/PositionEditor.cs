@@ -17,6 +17,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Document = AddressEditor.VoucherDocument;
 
 namespace App.Core
 {
