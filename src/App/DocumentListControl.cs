@@ -544,7 +544,7 @@ namespace App {
                 // Exist
                 if (DMSdoc_Id > 0)
                 {
-                    MessagePopup.Show(this, 3, "Document written into Database", ContentAlignment.BottomCenter, 30, 50);
+                    App.Ui.OverlayMessage.ShowOverlayDefault(this, 3, "Document written into Database", ContentAlignment.BottomCenter, 30, 50);
                     IsDataStored = true;
                 }
             }

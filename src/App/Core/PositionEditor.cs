@@ -990,7 +990,7 @@ namespace App.Core
                 }
             }
 
-            if (DialogResult.Yes == MessageDialog.A(StringTable.GetString1589(), StringTable.GetString1590(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun))
+            if (DialogResult.Yes == App.Ui.MessageDialogs.Show(StringTable.GetString1589(), StringTable.GetString1590(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun))
             {
                 Document.PositionenTable.DBPreis.UpdatePrice(artikelNr, EinzelpreisNetto);
                 return true;
@@ -1018,7 +1018,7 @@ namespace App.Core
         #region Hinweis bei gesperrter Menge
         private void WennMengeclick(object sender, EventArgs e)
         {
-            MessagePopup.A(this, 2, StringTable.GetString1591(), ContentAlignment.BottomCenter, 30, 50);
+            App.Ui.OverlayMessage.ShowOverlayDefault(this, 2, StringTable.GetString1591(), ContentAlignment.BottomCenter, 30, 50);
         }
         #endregion
 
@@ -1149,7 +1149,7 @@ namespace App.Core
             if (CurrentRow == null)
                 return;
 
-            DialogResult statusliste = MessageDialog.A(
+            DialogResult statusliste = App.Ui.MessageDialogs.Show(
                 StringTable.GetString1594()
                 + (DataExtensions.IsIn<OrderStatus>((OrderStatus)DataExtensions.ConvertOrDefault<int>(CurrentRow[StringTable.GetString1595()], 0), new[] { OrderStatus.abgewickelt }) ? StringTable.GetString1597() : StringTable.GetString1596())
                 + StringTable.GetString1598(),
@@ -1273,7 +1273,7 @@ namespace App.Core
             if (rtfBemerkung.Text.Trim().Length < 1)
             {
                 bArtikelBemerkung.Text = Artikelstammbemerkung + StringTable.GetString1602();
-                MessagePopup.A(this.Parent, 1, StringTable.GetString1603(), ContentAlignment.BottomCenter, 20, 50);
+                App.Ui.OverlayMessage.ShowOverlayDefault(this.Parent, 1, StringTable.GetString1603(), ContentAlignment.BottomCenter, 20, 50);
             }
             else
             {
