@@ -176,7 +176,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, "" +
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "" +
                     "Fehler bei der Ausführung von " + sql + ":\n" +
                     "" + ex.ToString()).ShowDialog();
                 return default(T);
@@ -219,7 +219,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, "Fehler Cn -A: e" + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "Fehler Cn -A: e" + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
                 return 1;
             }
         }
@@ -251,7 +251,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + command).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + command).ShowDialog();
                 command.Connection.Close();
                 return false;
             }
@@ -275,7 +275,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, $"SQL-Probleme " + command).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, $"SQL-Probleme " + command).ShowDialog();
                 return defaultValue;
             }
             finally
@@ -295,7 +295,7 @@ namespace Core
             catch (Exception ex)
             {
                 if (!silent)
-                    new aL(aL.bcj.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
+                    new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
                 return false;
             }
             finally
@@ -315,7 +315,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
                 return false;
             }
             finally
@@ -342,7 +342,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
                 return false;
             }
             finally
@@ -361,7 +361,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, command.CommandText).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, command.CommandText).ShowDialog();
                 return false;
             }
             finally
@@ -381,7 +381,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, $"Errormeldungen: Cn -A").ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, $"Errormeldungen: Cn -A").ShowDialog();
                 return false;
             }
             return true;
@@ -396,7 +396,7 @@ namespace Core
             }
             catch (SqlException ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, string.Empty).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, string.Empty).ShowDialog();
                 return false;
             }
             finally

@@ -1012,7 +1012,7 @@ namespace Core
 			{
 				// The wait cursor is ended before the modal dialog so the user can work with it.
 				Program.EndWait();
-				new ErrorReportDialog( ErrorReportDialog.ErrorSource.DatenbankUpdate, h.exception,  StringTable.UpdateErrorPrefix()+Updateversion+ StringTable.FatalErrorLabel()+h.FatalError+ StringTable.StatementLabel()+f).ShowDialog();
+				new ErrorReportForm( ErrorReportForm.ErrorSource.DatenbankUpdate, h.exception,  StringTable.UpdateErrorPrefix()+Updateversion+ StringTable.FatalErrorLabel()+h.FatalError+ StringTable.StatementLabel()+f).ShowDialog();
 				return StringTable.UpdateFailedText();
 			}
 			else if(h.Message.Contains(g))

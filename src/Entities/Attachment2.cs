@@ -275,10 +275,10 @@ public class Attachment2 : EntityBase
 			cmdText = StringTable.GetString6634();
 		}
 		SqlCommand sqlCommand = new SqlCommand(cmdText);
-		SqlParameterExtensions.AddBoolParameter(sqlCommand.Parameters, StringTable.StringAt528(), ID, null);
-		SqlParameterExtensions.AddBoolParameter(sqlCommand.Parameters, StringTable.GetText41(), VorgangsID, null);
+		SqlParameterExtensions.AddIntParameter(sqlCommand.Parameters, StringTable.StringAt528(), ID, null);
+		SqlParameterExtensions.AddIntParameter(sqlCommand.Parameters, StringTable.GetText41(), VorgangsID, null);
 		sqlCommand.Parameters.AddWithValue(StringTable.GetText47(), SqlDbType.Date).Value = Datum;
-		SqlParameterExtensions.AddBoolParameter(sqlCommand.Parameters, StringTable.StringAt730(), UserNr, null);
+		SqlParameterExtensions.AddIntParameter(sqlCommand.Parameters, StringTable.StringAt730(), UserNr, null);
 		SqlParameter sqlParameter = sqlCommand.Parameters.AddWithValue(StringTable.GetString6630(), SqlDbType.VarBinary);
 		// Null content is stored as DBNull so the parameter still has a value.
 		object value = PdfDatei;
@@ -287,7 +287,7 @@ public class Attachment2 : EntityBase
 			value = DBNull.Value;
 		}
 		sqlParameter.Value = value;
-		SqlParameterExtensions.AddBoolParameter(sqlCommand.Parameters, StringTable.GetString6629(), DruckTyp, null);
+		SqlParameterExtensions.AddIntParameter(sqlCommand.Parameters, StringTable.GetString6629(), DruckTyp, null);
 		// These sizes match the MaxLength attributes: 250, 250 and 5 characters.
 		SqlParameterExtensions.AddSizedParameter(sqlCommand.Parameters, StringTable.GetText49(), 250, Bemerkung, SqlDbType.NVarChar);
 		SqlParameterExtensions.AddSizedParameter(sqlCommand.Parameters, StringTable.FileNameColumn(), 250, filename, SqlDbType.NVarChar);

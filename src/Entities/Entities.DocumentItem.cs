@@ -1,3 +1,4 @@
+using App.Archiving;
 namespace Entities
 {
     using App;
@@ -73,12 +74,12 @@ namespace Entities
 
             SqlCommand command = new SqlCommand(query);
 
-            command.Parameters.AddBoolParameter("@Id", this.Id);
+            command.Parameters.AddIntParameter("@Id", this.Id);
             command.Parameters.AddSizedParameter("@Typ", 3, this.Typ, SqlDbType.NVarChar);
-            command.Parameters.AddBoolParameter("@MCode", this.ParentId);
-            command.Parameters.AddBoolParameter("@SCode", this.ArtikelCode);
-            command.Parameters.AddBoolParameter("@Position", this.Position);
-            command.Parameters.AddBoolParameter("@Menge", this.Menge);
+            command.Parameters.AddIntParameter("@MCode", this.ParentId);
+            command.Parameters.AddIntParameter("@SCode", this.ArtikelCode);
+            command.Parameters.AddIntParameter("@Position", this.Position);
+            command.Parameters.AddDecimalParameter("@Menge", this.Menge);
             command.Parameters.AddParameterWithDefault("@Bem", SqlDbType.NVarChar, this.Bemerkung);
 
             var id = AppState.Sql.QueryCommandValue<int>(command);

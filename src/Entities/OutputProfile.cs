@@ -165,7 +165,7 @@ namespace Entities
             SqlCommand cmd = new SqlCommand(StringTable.GetString6434());
 
             // Code is passed through the boolean-parameter helper with a nullable int.
-            SqlParameterExtensions.AddBoolParameter(cmd.Parameters,
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters,
                 "Code", (int?)Code,
                 null);
 

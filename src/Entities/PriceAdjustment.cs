@@ -161,12 +161,12 @@ namespace Entities
 
             SqlCommand cmd = new SqlCommand(sql);
 
-            SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.GetText41(), VorgangsID, null);
-            SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.GetString4845(), TypeCode, null);
-            SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.CachedString1136(), Code, null);
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.GetText41(), VorgangsID, null);
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.GetString4845(), TypeCode, null);
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString1136(), Code, null);
             SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.GetString4871(), isPercent, null);
-            SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.GetString3676(), value, null);
-            SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.GetString6155(), vatRate, null);
+            SqlParameterExtensions.AddDecimalParameter(cmd.Parameters, StringTable.GetString3676(), value, null);
+            SqlParameterExtensions.AddDecimalParameter(cmd.Parameters, StringTable.GetString6155(), vatRate, null);
             // The parameter is sized to 2 characters, so a longer vatCode is cut or rejected by
             // the database.
             SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6154(), 2, vatCode, SqlDbType.NVarChar);
