@@ -258,7 +258,7 @@ namespace Entities
             }
             // Joins the ids of marked items with a separator to form the IN-style list of the
             // delete statement. For example, 3 and 7 give "3<sep>7".
-            var del = App.Archiving.ListGrouper.A(DeletetdListe, f => f.Id, true, App.Text.StringTable.GetText37());
+            var del = App.Controls.EnumerableExtensions.ListingBy(DeletetdListe, f => f.Id, true, App.Text.StringTable.GetText37());
             if (del.Length > 0)
             {
                 global::App.Core.AppState.Sql.A(App.Text.StringTable.GetString6649() + del + App.Text.StringTable.GetText40(), false);

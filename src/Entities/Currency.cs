@@ -242,7 +242,7 @@ namespace Entities
                 return;
             }
 
-            string l1 = ListGrouper.ToText<Currency, string>(DeletetdListe, D => D.WaehrungsCode, true, StringTable.GetText37());
+            string l1 = App.Controls.EnumerableExtensions.ListingBy<Currency, string>(DeletetdListe, D => D.WaehrungsCode, true, StringTable.GetText37());
 
             if(l1.Length > 0) {
                 // Deletes run before inserts and updates. The queue is cleared only after Execute

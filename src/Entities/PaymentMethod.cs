@@ -224,7 +224,7 @@ namespace Entities
                 return;
             }
 
-            var uid = ListGrouper.A(DeletetdListe, f => f.ZahlungsArtCode, false, StringTable.GetText37());
+            var uid = App.Controls.EnumerableExtensions.ListingBy(DeletetdListe, f => f.ZahlungsArtCode, false, StringTable.GetText37());
             if (uid.Length > 0)
             {
                 // This is a soft delete: rows are flagged isDeleted and isDirty, not removed.

@@ -258,7 +258,7 @@ namespace Entities
 
             // The codes are joined into a single list, so all deletions go out in one statement.
             // An empty list gives an empty string, and the delete is then skipped.
-            string asd = ListGrouper.Join(DeletetdListe, t => t.ZahlungszielCode, false, App.Text.StringTable.GetText37());
+            string asd = App.Controls.EnumerableExtensions.ListingBy(DeletetdListe, t => t.ZahlungszielCode, false, App.Text.StringTable.GetText37());
 
             if (asd.Length > 0)
             {
