@@ -27,7 +27,7 @@ namespace Core
                 {
                     // The list is loaded once and cached for the life of the process, with no
                     // reload path.
-                    _liste = ListLoader.LoadList<Country>(StringTable.GetCountryListQuery());
+                    _liste = ListLoader.ToObjectList<Country>(StringTable.GetCountryListQuery());
                 }
 
                 return _liste;

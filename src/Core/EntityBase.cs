@@ -29,5 +29,10 @@ namespace Core
 
         /// <summary>Removes the validation messages of the property.</summary>
         protected void a(string propertyName) => RemoveError(propertyName);
+
+        /// <summary>Raises PropertyChanged for a value set through its field.</summary>
+        protected void Changed(string propertyName) => OnPropertyChanged(propertyName);
+
+        protected void b(string propertyName) => OnPropertyChanged(propertyName);
     }
 }

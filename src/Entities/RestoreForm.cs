@@ -90,7 +90,7 @@ namespace Entities
          DefaultPath = PathSettings.Load(Connectionstring);
 
          //Pfade prüfen
-         if (DefaultPath.BackupPath.IsEmpty())
+         if (DefaultPath.BackupPath.IsEmptyOrWhitespace())
             DefaultPath.BackupPath = DefaultPaths.Backup;
 
          // This is checked before the controls exist, but the warning and the fallback to Et_Load
@@ -266,7 +266,7 @@ namespace Entities
       private void datenbankErstellenToolStripMenuItem_Click(object sender, EventArgs e)
       {
          /*Datenbank erstellen */
-         if (txtDatenbankname.Text.IsEmpty())
+         if (txtDatenbankname.Text.IsEmptyOrWhitespace())
          {
             menuSTRIP1.ShowInfoTimed("Für die neue Datenbank muss ein neuer (eindeutiger) Datenbankname eingegeben werden!", 3000, null);
             return;
@@ -343,7 +343,7 @@ namespace Entities
       {
          // Red marks the same two cases that block creation in
          // datenbankErstellenToolStripMenuItem_Click: an empty name or one that already exists.
-         txtDatenbankname.ForeColor = txtDatenbankname.Text.IsEmpty() || DatenbankExist() ? Color.Red : Color.Black;
+         txtDatenbankname.ForeColor = txtDatenbankname.Text.IsEmptyOrWhitespace() || DatenbankExist() ? Color.Red : Color.Black;
       }
 
       private bool DatenbankExist()

@@ -87,6 +87,7 @@ namespace Grids
 		/// An unset Version is stored as empty, so later calls reuse the same settings key.
 		/// </summary>
 		public void BindData(object _DataSourceClass) { this.BindDataSource(Version ?? (Version = strings.Forms.Empty), _DataSourceClass); }
+		public void BindData(string version, object _DataSourceClass) { this.BindDataSource(version, _DataSourceClass); }
 		public void BindDataSource(string version, object _DataSourceClass, bool UseNameAsDataPropertyName = false)
 		{
 			// The designer must not bind data or touch the settings store.
