@@ -671,6 +671,7 @@ namespace Core
         public bool DbQ(string sql, bool silent) => ExecuteStatement(sql, silent);
         public bool ExecForQuery(string sql) => ExecuteStatement(sql);
         public bool DELETE(string sql) => ExecuteStatement(sql);
+        public bool ExecuteNonQuery(string sql) => ExecuteStatement(sql);
 
         /// <summary>The query's rows as a table with the given name (null when it fails).</summary>
         public DataTable A(string sql, string tableName) => QueryRowOrTable(sql, tableName);
@@ -690,6 +691,7 @@ namespace Core
         public T SelectFirst<T>(string sql) => FirstValue<T>(sql);
         public T GetSingle<T>(string sql) => FirstValue<T>(sql);
         public T GetScalar<T>(string sql) => FirstValue<T>(sql);
+        public T Get<T>(string sql) => FirstValue<T>(sql);
         public T ExecuteScalar<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
         public T QueryScalar<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
         public T ExecForDataSingleValue<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
@@ -703,6 +705,7 @@ namespace Core
 
         public DataRow a(string sql) => QueryFirstRow(sql);
         public DataRow GetRow(string sql) => QueryFirstRow(sql);
+        public DataRow ExecuteDataRow(string sql) => QueryFirstRow(sql);
 
         /// <summary>Scalar of a prepared command when it is of type T, else default.</summary>
         public T A<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
