@@ -169,7 +169,7 @@ namespace Core
         private void dgvPreisGruppen_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == dgvPreisGruppen.Columns[StringTable.GetText136()].Index)
-                _preisgruppenPreis = dgvPreisGruppen.CurrentCell.Value.ToDoubleOrDefault(0.00, 10);
+                _preisgruppenPreis = App.ValueConverter.ToDoubleOrDefault(dgvPreisGruppen.CurrentCell.Value, 0.00, 10);
 
             // The change handler is attached here and detached at the end of its own run, so it
             // reacts to the first value change after a cell is entered.
@@ -182,10 +182,10 @@ namespace Core
             // An empty or unparsable value counts as 0.00, so clearing a zero price writes
             // nothing.
             if (e.ColumnIndex == dgvPreisGruppen.Columns[StringTable.GetText136()].Index)
-                if (_preisgruppenPreis != dgvPreisGruppen.CurrentCell.Value.ToDoubleOrDefault(0.00, 10))
+                if (_preisgruppenPreis != App.ValueConverter.ToDoubleOrDefault(dgvPreisGruppen.CurrentCell.Value, 0.00, 10))
                 {
                     SqlCommand cmd = new SqlCommand(StringTable.CachedText2791());
-                    cmd.Parameters.Add(new SqlParameter(StringTable.GetString2420(), dgvPreisGruppen.CurrentCell.Value.ToDoubleOrDefault(0.00, 10)));
+                    cmd.Parameters.Add(new SqlParameter(StringTable.GetString2420(), App.ValueConverter.ToDoubleOrDefault(dgvPreisGruppen.CurrentCell.Value, 0.00, 10)));
                     cmd.Parameters.Add(new SqlParameter(StringTable.CachedText2792(), dgvPreisGruppen.Rows[e.RowIndex].Cells[StringTable.CachedText2793()].Value));
                     cmd.Parameters.Add(new SqlParameter(StringTable.GetString2421(), Artikelcode));
                     AppState.Sql.B(cmd);
@@ -201,7 +201,7 @@ namespace Core
             if (dgvSpezAdrPreis.CurrentCell == null) { return; }
 
             if (e.ColumnIndex == dgvSpezAdrPreis.Columns[StringTable.GetText136()].Index)
-                _preisgruppenPreis = dgvSpezAdrPreis.CurrentCell.Value.ToDoubleOrDefault(0.00, 10);
+                _preisgruppenPreis = App.ValueConverter.ToDoubleOrDefault(dgvSpezAdrPreis.CurrentCell.Value, 0.00, 10);
 
             dgvSpezAdrPreis.CellValueChanged += dgvSpezAdrPreis_CellValueChanged;
         }
@@ -213,7 +213,7 @@ namespace Core
             // Only edits in the price column are saved, and only when the value differs from the
             // one captured in CellEnter.
             if (e.ColumnIndex == dgvSpezAdrPreis.Columns[StringTable.GetText136()].Index)
-                if (_preisgruppenPreis != dgvSpezAdrPreis.CurrentCell.Value.ToDoubleOrDefault(0.00, 10))
+                if (_preisgruppenPreis != App.ValueConverter.ToDoubleOrDefault(dgvSpezAdrPreis.CurrentCell.Value, 0.00, 10))
                 {
                     SqlCommand cmd = new SqlCommand(StringTable.CachedText2794());
                     // This grid passes the raw cell value, while the group grid passes the parsed

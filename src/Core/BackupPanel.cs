@@ -54,8 +54,8 @@ namespace Core
                 connect = f;
             if (string.IsNullOrEmpty(txt_BackupPath.Text))
             {
-                txt_BackupPath.Text = BackupConfigReader.Read(connect.Connectionstring).BackupPath;
-                txt_BackupPath.Text = BackupConfigReader.Read(connect.Connectionstring).BackupPath;
+                txt_BackupPath.Text = global::Entities.PathSettings.FromConnection(connect.Connectionstring).BackupPath;
+                txt_BackupPath.Text = global::Entities.PathSettings.FromConnection(connect.Connectionstring).BackupPath;
             }
         }
         private void btnSicherungErstellen_Click(object f, EventArgs g)

@@ -350,8 +350,8 @@ namespace Data
 			IniFile.a(StringTable.ald() , Port.ToString() , StringTable.alo());
 			IniFile.a(StringTable.alc() , DataBase , StringTable.alo());
 			IniFile.a(StringTable.LookupString3196() , User , StringTable.alo());
-			// The password is stored through ag.A, and MarkChanged reads it back through ag.a.
-			IniFile.a(StringTable.DT() , ag.A(Password , string.Empty) , StringTable.alo());
+			// The password is stored through CryptoHelper.Encrypt, and MarkChanged reads it back through CryptoHelper.Decrypt.
+			IniFile.a(StringTable.DT() , CryptoHelper.Encrypt(Password , string.Empty) , StringTable.alo());
 			IniFile.a(StringTable.alP() , IntegratedSecurity.ToString() , StringTable.alo());
 			IniFile.a(StringTable.alF() , TrustServerCertificate.ToString() , StringTable.alo());
 			IniFile.a(StringTable.CachedString2518() , BackupPfad , StringTable.alo());
@@ -383,7 +383,7 @@ namespace Data
             {
                 // If the stored password cannot be read back, the user is told and the process
                 // exits with code 0.
-                Password = ag.a(IniFile.A(StringTable.DT() , StringTable.alo() , ag.A(Password??StringTable.alp() , string.Empty)) , string.Empty) ;
+                Password = CryptoHelper.Decrypt(IniFile.A(StringTable.DT() , StringTable.alo() , CryptoHelper.Encrypt(Password??StringTable.alp() , string.Empty)) , string.Empty) ;
             }
             catch (Exception e)
             {

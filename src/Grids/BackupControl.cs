@@ -65,8 +65,8 @@ namespace Grids {
             // goes through the property so the label and button follow.
             connect ??= m;
             if (string.IsNullOrEmpty(txt_BackupPath.Text)) {
-                txt_BackupPath.Text = BackupSettingsProvider.FromConnectionString(connect.Connectionstring).BackupPath;
-                txt_BackupPath.Text = BackupSettingsProvider.FromConnectionString(connect.Connectionstring).BackupPath;
+                txt_BackupPath.Text = global::Entities.PathSettings.FromConnection(connect.Connectionstring).BackupPath;
+                txt_BackupPath.Text = global::Entities.PathSettings.FromConnection(connect.Connectionstring).BackupPath;
             }
         }
         private void BtnSavePath_Click(object sender, EventArgs e) {
