@@ -176,7 +176,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, "" +
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "" +
                     "Fehler bei der Ausführung von " + sql + ":\n" +
                     "" + ex.ToString()).ShowDialog();
                 return default(T);
@@ -219,7 +219,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, "Fehler Cn -A: e" + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "Fehler Cn -A: e" + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
                 return 1;
             }
         }
@@ -251,7 +251,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + command).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + command).ShowDialog();
                 command.Connection.Close();
                 return false;
             }
@@ -275,7 +275,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, $"SQL-Probleme " + command).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, $"SQL-Probleme " + command).ShowDialog();
                 return defaultValue;
             }
             finally
@@ -295,7 +295,7 @@ namespace Core
             catch (Exception ex)
             {
                 if (!silent)
-                    new aL(aL.bcj.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
+                    new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
                 return false;
             }
             finally
@@ -315,7 +315,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
                 return false;
             }
             finally
@@ -342,7 +342,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, "Fehler bei der Ausführung von " + sql + Environment.NewLine + Environment.NewLine + ex.ToString()).ShowDialog();
                 return false;
             }
             finally
@@ -361,7 +361,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, command.CommandText).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, command.CommandText).ShowDialog();
                 return false;
             }
             finally
@@ -381,7 +381,7 @@ namespace Core
             }
             catch (Exception ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, $"Errormeldungen: Cn -A").ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, $"Errormeldungen: Cn -A").ShowDialog();
                 return false;
             }
             return true;
@@ -396,7 +396,7 @@ namespace Core
             }
             catch (SqlException ex)
             {
-                new aL(aL.bcj.DatenbankUpdate, ex, string.Empty).ShowDialog();
+                new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, ex, string.Empty).ShowDialog();
                 return false;
             }
             finally
@@ -671,6 +671,7 @@ namespace Core
         public bool DbQ(string sql, bool silent) => ExecuteStatement(sql, silent);
         public bool ExecForQuery(string sql) => ExecuteStatement(sql);
         public bool DELETE(string sql) => ExecuteStatement(sql);
+        public bool ExecuteNonQuery(string sql) => ExecuteStatement(sql);
 
         /// <summary>The query's rows as a table with the given name (null when it fails).</summary>
         public DataTable A(string sql, string tableName) => QueryRowOrTable(sql, tableName);
@@ -690,6 +691,7 @@ namespace Core
         public T SelectFirst<T>(string sql) => FirstValue<T>(sql);
         public T GetSingle<T>(string sql) => FirstValue<T>(sql);
         public T GetScalar<T>(string sql) => FirstValue<T>(sql);
+        public T Get<T>(string sql) => FirstValue<T>(sql);
         public T ExecuteScalar<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
         public T QueryScalar<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
         public T ExecForDataSingleValue<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
@@ -703,6 +705,7 @@ namespace Core
 
         public DataRow a(string sql) => QueryFirstRow(sql);
         public DataRow GetRow(string sql) => QueryFirstRow(sql);
+        public DataRow ExecuteDataRow(string sql) => QueryFirstRow(sql);
 
         /// <summary>Scalar of a prepared command when it is of type T, else default.</summary>
         public T A<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
