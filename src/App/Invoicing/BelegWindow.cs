@@ -19,7 +19,7 @@ namespace App.Invoicing
     /// List window for sales or purchase documents with one tab per type. It is built by
     /// CreateWindow and embedded in a host form.
     /// </summary>
-    public class BelegWindow : BaseForm
+    public class BelegWindow : SplashForm
     {
 
         public virtual bool IsVerkauf { get; set; }       // ist es ein Verkaufsbeleg

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace App.Invoicing
 {
     /// <summary>How DocumentTabControl draws its tab headers.</summary>
-    public enum ThemeStyle { None, Default, VS, Rounded }
+    public enum ThemeStyle { None, Default, VS, Rounded, VS2010 }
 
     /// <summary>
     /// The colours and sizes DocumentTabControl draws its tab headers with.
@@ -186,7 +186,7 @@ namespace App.Invoicing
             TextRenderer.DrawText(g, page.Text, Font, text, fore, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
         }
 
-        /// <summary>Outline of one header: VS slants the right edge, Rounded rounds the top corners.</summary>
+        /// <summary>Outline of one header: VS slants the right edge, Rounded and VS2010 round the top corners.</summary>
         private GraphicsPath TabPath(Rectangle r)
         {
             GraphicsPath path = new GraphicsPath();
@@ -196,7 +196,7 @@ namespace App.Invoicing
                 int slant = r.Height / 2;
                 path.AddPolygon(new[] { new Point(r.Left, r.Bottom), new Point(r.Left, r.Top), new Point(r.Right - slant, r.Top), new Point(r.Right, r.Bottom) });
             }
-            else if (DisplayStyle == ThemeStyle.Rounded && radius > 0)
+            else if ((DisplayStyle == ThemeStyle.Rounded || DisplayStyle == ThemeStyle.VS2010) && radius > 0)
             {
                 path.AddLine(r.Left, r.Bottom, r.Left, r.Top + radius);
                 path.AddArc(r.Left, r.Top, radius * 2, radius * 2, 180, 90);

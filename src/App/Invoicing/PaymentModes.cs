@@ -396,7 +396,7 @@ namespace App.Invoicing
         /// </summary>
         private void DruckLL_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Bounds = global::App.Core.AppSettings.XML.A(this, true, 0);
+            this.Bounds = global::App.Core.AppSettings.XML.GetWindowBounds(this, true, 0);
             e.Cancel = !PreviewControl.CanClose();
 
             // Mail already produced its own file and Abbruch produced nothing, so only print and
@@ -409,7 +409,7 @@ namespace App.Invoicing
 
                     LlExportTarget lt = LlExportTarget.Pdf;
                     // Export
-                    DruckResultFile = af.A(AppState.UserAppData + PrParameter.ExportName + StringTable.GetString3846(), false);
+                    DruckResultFile = FileHelper.GetAvailableFilePath(AppState.UserAppData + PrParameter.ExportName + StringTable.GetString3846(), false);
 
                     ExportConfiguration export = new ExportConfiguration(lt, DruckResultFile, GetCurrentFilePath()); // LL-Projekt 
                     int? druckVariable = ListLabelEngine.Variables == null
@@ -610,7 +610,7 @@ namespace App.Invoicing
                     }
 
                     dateiTemp = FormPath + StringTable.GetText179() + Path.GetFileName(file);
-                    dateiTemp = af.A(dateiTemp, false);
+                    dateiTemp = FileHelper.GetAvailableFilePath(dateiTemp, false);
                     // File.Copy without overwrite throws when the target exists; the catch reports
                     // this and stops the loop.
                     File.Copy(file, dateiTemp); //Einfügen

@@ -9,6 +9,16 @@ using App.Resources;
 /// </summary>
 public class ColorScheme
 {
+   /// <summary>
+   /// The stored palettes; NONE means none was chosen (or read) yet.
+   /// </summary>
+   public enum ColorPalette
+   {
+      NONE,
+      ORANGE,
+      BLAU,
+   }
+
    public ColorScheme()
    {
    }
@@ -31,12 +41,12 @@ public class ColorScheme
 
 
 
-   public ColorScheme(global::App.Core.ColorScheme.ColorPalette f)
+   public ColorScheme(ColorPalette f)
    {
 
       switch (f)
       {
-         case global::App.Core.ColorScheme.ColorPalette.ORANGE:
+         case ColorPalette.ORANGE:
 
             TextBoxBackground = Color.White;
             TextBoxFont = Color.Black;
@@ -55,7 +65,7 @@ public class ColorScheme
             FussFont = Color.Black;
 
             break;
-         case global::App.Core.ColorScheme.ColorPalette.BLAU:
+         case ColorPalette.BLAU:
 
 
             TextBoxBackground = Color.White;

@@ -1,7 +1,7 @@
 namespace App.SerialNumbers
 {
   /// <summary>
-  /// These are implicit values from Read = 0 to Exists = 5. Inserting a member shifts those after
+  /// These are implicit values from Read = 0 to Load = 6. Inserting a member shifts those after
   /// it.
   /// </summary>
   public enum DataOperation
@@ -12,5 +12,6 @@ namespace App.SerialNumbers
     Update,
     Refresh,
     Exists,
+    Load,
   }
 }
