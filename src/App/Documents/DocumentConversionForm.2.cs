@@ -649,8 +649,8 @@ public partial class DocumentConversionForm : SplashForm
             return;
         if (tAdrAnreiseMin.DataBindings.Count == 0 && Document.AdressRow != null)
         {
-            tAdrAnreiseMin.DataBindings.Add(DistanceService.CreateFormattedBinding(Document.GetColumnValue(StringTable.CachedString936()), StringTable.ColumnAnreise(), StringTable.AnreiseMinFormat(), 1000.0, 1));
-            tAdrAnreiseSec.DataBindings.Add(DistanceService.CreateFormattedBinding(Document.GetColumnValue(StringTable.CachedString936()), StringTable.ColumnAnreiseSekunden(), StringTable.AnreiseSecFormat(), 60.0, 0));
+            tAdrAnreiseMin.DataBindings.Add(DistanceService.CreateFormattedBinding(Document.GetBindingSource(StringTable.CachedString936()), StringTable.ColumnAnreise(), StringTable.AnreiseMinFormat(), 1000.0, 1));
+            tAdrAnreiseSec.DataBindings.Add(DistanceService.CreateFormattedBinding(Document.GetBindingSource(StringTable.CachedString936()), StringTable.ColumnAnreiseSekunden(), StringTable.AnreiseSecFormat(), 60.0, 0));
         }
         cbeRechnungCode.SelectedValueChanged += OnRechnungCodeChanged;
         btn_eRechnungsForm.Click += OnRechnungCodeEditClick;

@@ -409,9 +409,9 @@ namespace App.Documents
             {
                 var c = dlg.Current;
                 if (c == null) return;
-                // The profile from the dialog is matched by kAuf_Code against the combo's own
+                // The profile from the dialog is matched by Code against the combo's own
                 // items, and the combo is set only when it holds that profile.
-                var found = cbeRechnungCode.Items.OfType<OutputProfile>().FirstOrDefault(item => item.kAuf_Code == c.kAuf_Code);
+                var found = cbeRechnungCode.Items.OfType<OutputProfile>().FirstOrDefault(item => item.Code == c.Code);
                 if (found != null) cbeRechnungCode.SelectedValue = found.Code;
             }
         }

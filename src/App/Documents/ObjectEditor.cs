@@ -213,7 +213,7 @@ namespace App.Documents
             this.rtfDSBeschreibung = new App.Invoicing.RichTextField();
             this.tDSName = new App.Invoicing.LabeledTextBox();
             this.tDSBez = new App.Invoicing.LabeledTextBox();
-            this.comboBOX1 = new Core.ComboBoxEx();
+            this.comboBOX1 = new global::Core.ComboBoxEx();
             this.label1 = new System.Windows.Forms.Label();
             this.pObjekt = new System.Windows.Forms.Panel();
             this.panel1 = new System.Windows.Forms.Panel();

@@ -91,7 +91,7 @@ namespace App.Documents
             Relations.Add(new DataRelation(global::App.Text.StringTable.VorgangDetailsRelationName(), Tables[global::App.Text.StringTable.GetText31()].Columns[global::App.Text.StringTable.GetText41()], Tables[global::App.Text.StringTable.StringAt607()].Columns[global::App.Text.StringTable.GetText41()]));
             // The item binding source follows the first binding source through the named relation,
             // so it shows the rows for the current transaction.
-            bsVorgang = new BindingSource(GetTable(global::App.Text.StringTable.CachedString936()), global::App.Text.StringTable.VorgangRelationName());
+            bsVorgang = new BindingSource(Tables[global::App.Text.StringTable.CachedString936()], global::App.Text.StringTable.VorgangRelationName());
             bsVorgangsPos = new BindingSource(bsVorgang, global::App.Text.StringTable.VorgangsPosRelationName());
         }
 

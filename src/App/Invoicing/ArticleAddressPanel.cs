@@ -80,7 +80,7 @@ namespace App.Invoicing
 				{
 					DS.a(StringTable.GetString2374(), _cmd_ArtikelAdresse, true, null, true);
 				}
-				return DS.GetColumnValue(StringTable.GetString2374());
+				return DS.GetBindingSource(StringTable.GetString2374());
 			}
 		}
 

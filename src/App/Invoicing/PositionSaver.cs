@@ -213,7 +213,7 @@ namespace App.Invoicing
             // to 1.
             var vat = ArticleIdDefaults.A(mwstNr);
             decimal mwSt = vat.mwstsatz;
-            SqlParameterExtensions.AddBoolParameter(ausBelegDelete.Parameters, StringTable.GetText137(), new decimal?(mwSt), null);
+            SqlParameterExtensions.AddDecimalParameter(ausBelegDelete.Parameters, StringTable.GetText137(), new decimal?(mwSt), null);
             SqlParameterExtensions.AddParameterFromRow(ausBelegDelete.Parameters, StringTable.Uc(), SqlDbType.Int, row, 1);
             SqlParameterExtensions.AddParameterFromRow(ausBelegDelete.Parameters, StringTable.Ud(), SqlDbType.NVarChar, row, null);
             SqlParameterExtensions.AddParameterFromRow(ausBelegDelete.Parameters, StringTable.GetText122(), SqlDbType.Float, row, 0);
