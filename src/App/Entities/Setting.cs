@@ -16,6 +16,7 @@ using App.Controls;
 using App.Core;
 using App.Resources;
 using App.SerialNumbers;
+using EnumConverter = App.SerialNumbers.EnumConverter;
 using Grids;
 
 namespace App.Entities

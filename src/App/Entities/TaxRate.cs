@@ -9,6 +9,7 @@ namespace App.Entities
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using EnumConverter = global::App.SerialNumbers.EnumConverter;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Data;

@@ -60,7 +60,7 @@ namespace App.Invoicing {
 
         private void bCalendar() {
 
-            CalendarDialog f = new CalendarDialog(this);
+            DatePickerForm f = new DatePickerForm(this);
             // Limits are only set on the calendar when they form a real range; with both left at
             // default, the calendar keeps its own limits.
             if (this.ValueMaxDate > this.ValueMinDate) {

@@ -14,7 +14,7 @@ using Entities;
 
 namespace App.Invoicing
 {
-    public class PrintHistoryForm : BaseForm
+    public class PrintHistoryForm : AppFormBase
     {
         private AppDataSet DS { get; set; }
 

@@ -91,7 +91,7 @@ namespace App.Invoicing
             if (AppState.Sql.QueryConvertedValue<int>(string.Format(StringTable.ajK(), MandantenNr), null) > 0)
             {
                 DialogResult m = System.Windows.Forms.MessageBox.Show(StringTable.ajk(), StringTable.ajL(), MessageBoxButtons.YesNoCancel);
-                if(m == DialogResult.Yes)       Entities.Order.CheckSqlUser();
+                if(m == DialogResult.Yes)       global::Entities.Order.CheckSqlUser();
                 else if(m == DialogResult.Cancel) return false;
             }
 

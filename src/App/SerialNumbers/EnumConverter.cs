@@ -1,0 +1,15 @@
+namespace App.SerialNumbers
+{
+  using App.Business;
+
+  /// <summary>
+  /// Enum member from its name as stored in a text column or setting; the given default when the
+  /// text is empty or names no member.
+  /// </summary>
+  public static class EnumConverter
+  {
+    public static T A<T>(string value, T defaultValue) where T : struct => value.ParseEnumOrDefault(defaultValue);
+
+    public static T Parse<T>(string value, T defaultValue) where T : struct => value.ParseEnumOrDefault(defaultValue);
+  }
+}
