@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using App.Archiving;
 
-namespace App
+namespace App.Controls
 {
     /// <summary>
     /// Reads a column of a row as T, with the given value for a missing row, column or DBNull
