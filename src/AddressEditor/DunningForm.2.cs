@@ -144,7 +144,7 @@ namespace AddressEditor
             {
                 // The open-items table is filled only once. Later reloads go through RefillTable.
                 if (!DS.Tables.Contains(KundenMitOP)) DS.FillTable(KundenMitOP, KundenOPCommand, false, null, true);
-                return DS.BindingSource(KundenMitOP);
+                return DS.GetBindingSource(KundenMitOP);
             }
         }
         string KundenOPCommand
@@ -165,7 +165,7 @@ namespace AddressEditor
                 {
                     DS.FillTable(MahnKopf, StringTable.CachedText4728() + AdressCode.ToString() + StringTable.CachedText4729(), false, null, true);
                 }
-                return DS.BindingSource(MahnKopf);
+                return DS.GetBindingSource(MahnKopf);
             }
         }
 
@@ -175,7 +175,7 @@ namespace AddressEditor
             {
                 // Needs a current row in the header table. If the table is empty, Current is null
                 // and this throws.
-                return ((DataRowView)DS.BindingSource(MahnKopf).Current).Row;
+                return ((DataRowView)DS.GetBindingSource(MahnKopf).Current).Row;
             }
         }
 
@@ -353,9 +353,9 @@ namespace AddressEditor
             // Each branch swaps one SQL fragment for the other. If the command lacks the fragment
             // being replaced, Replace leaves it unchanged.
             if (chkFaellig.CheckState == CheckState.Checked)
-                DS.RefillTable(KundenMitOP, KundenOPCommand.Replace(StringTable.CachedText4750(), StringTable.CachedText4751()), false);
+                DS.RefreshTable(KundenMitOP, KundenOPCommand.Replace(StringTable.CachedText4750(), StringTable.CachedText4751()), false);
             else
-                DS.RefillTable(KundenMitOP, KundenOPCommand.Replace(StringTable.CachedText4751(), StringTable.CachedText4750()), false);
+                DS.RefreshTable(KundenMitOP, KundenOPCommand.Replace(StringTable.CachedText4751(), StringTable.CachedText4750()), false);
         }
 
         /// <summary>
@@ -366,13 +366,13 @@ namespace AddressEditor
             get
             {
                 // Re-queried on every read; null when the address has no row.
-                return (AppState.Sql.FillTable(StringTable.CachedText4752() + AdressCode.ToString(), StringTable.GetText118()).Select().FirstOrDefault());
+                return (AppState.Sql.QueryRowOrTable(StringTable.CachedText4752() + AdressCode.ToString(), StringTable.GetText118()).Select().FirstOrDefault());
             }
         }
 
         private void DunningForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Bounds = App.Core.AppSettings.XML.PutBounds(this, true, 0);
+            this.Bounds = App.Core.AppSettings.XML.GetWindowBounds(this, true, 0);
         }
 
         private void bDruck_Click(object sender, EventArgs e)
@@ -462,8 +462,8 @@ namespace AddressEditor
                 Rechnung_fkMahnung(dRow.Field<int>(StringTable.GetText41()));
             }
             // The header is saved before its items.
-            DS.SaveData(StringTable.CachedText4759(), false);
-            DS.SaveData(StringTable.CachedText4763(), false);
+            DS.SaveTable(StringTable.CachedText4759(), false);
+            DS.SaveTable(StringTable.CachedText4763(), false);
         }
 
         /// <summary>
@@ -515,7 +515,7 @@ namespace AddressEditor
                         { StringTable.StringAt592(), StringTable.CachedString912() }, { StringTable.CachedText4770(), AppState.UserLogin } };
             param.MailFrom = new List<string>();
             // Rows[0] throws when the current user has no row.
-            string userMail = AppState.Sql.FillTable(StringTable.CachedText4771() + AppState.UserNr.ToString(), StringTable.GetText118()).Rows[0][StringTable.CachedString1292()].ToString();
+            string userMail = AppState.Sql.QueryRowOrTable(StringTable.CachedText4771() + AppState.UserNr.ToString(), StringTable.GetText118()).Rows[0][StringTable.CachedString1292()].ToString();
             // Only addresses matching the pattern are offered: the user's own first, then the
             // company's.
             if (Utilities.MatchesPattern(userMail)) param.MailFrom.Add(userMail);
@@ -523,7 +523,7 @@ namespace AddressEditor
             if (Utilities.MatchesPattern(firmenMail)) param.MailFrom.Add(firmenMail);
             param.MailTo = new List<string>();
             // The ?. guards only against a null reference; DBNull turns into an empty string here.
-            DataTable kontakte = AppState.Sql.FillTable(StringTable.CachedText4772() + dRow[StringTable.CachedString974()]?.ToString(), StringTable.GetText118());
+            DataTable kontakte = AppState.Sql.QueryRowOrTable(StringTable.CachedText4772() + dRow[StringTable.CachedString974()]?.ToString(), StringTable.GetText118());
             foreach (DataRow kontakt in kontakte.Select())
             {
                 if (Utilities.MatchesPattern(kontakt[StringTable.CachedString1292()].ToString())) param.MailTo.Add(kontakt[StringTable.CachedString1292()].ToString());

@@ -215,7 +215,7 @@ public class EmployeeForm : BaseForm
 		}
 		// The field is filled only while it is still null, so a list already set is reused. The
 		// grid and editors work on the list that ListSync.Copy returns.
-		BS.DataSource = Mitarbeiterliste ?? (Mitarbeiterliste = ListSync.Copy<BindingList<User2>>(User2.Liste));
+		BS.DataSource = Mitarbeiterliste ?? (Mitarbeiterliste = BindingListExtensions.CloneObject<BindingList<User2>>(User2.Liste));
 		MitarbeiterListe.SetDataSource(StringTable.GetText83(), BS, false);
 		BindControls();
 		// An empty list skips the first rights display.
@@ -261,7 +261,7 @@ public class EmployeeForm : BaseForm
 
 	private void EmployeeForm_FormClosing(object sender, FormClosingEventArgs e)
 	{
-		AppSettings.XML.SaveWindowState(this, true, 0);
+		AppSettings.XML.GetWindowBounds(this, true, 0);
 		// Only an OK result saves, and then every user in the list is written, edited or not. The
 		// window state is stored on every close, before this check.
 		if (base.DialogResult == DialogResult.OK)
@@ -646,7 +646,7 @@ public class EmployeeForm : BaseForm
 		this.hAllgemeine.UseVisualStyleBackColor = false;
 		this.TabMain.Controls.Add(this.tabPage1);
 		this.TabMain.Controls.Add(this.tabRechte);
-		this.TabMain.DisplayStyle = ThemeStyle.VS2010;
+		this.TabMain.DisplayStyle = ThemeStyle.VS;
 		this.TabMain.DisplayStyleProvider.BorderColor = System.Drawing.Color.DimGray;
 		this.TabMain.DisplayStyleProvider.BorderColorHot = System.Drawing.SystemColors.ControlDark;
 		this.TabMain.DisplayStyleProvider.BorderColorSelected = System.Drawing.Color.DimGray;

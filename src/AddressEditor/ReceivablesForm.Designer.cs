@@ -1514,7 +1514,7 @@ namespace AddressEditor
             // 
             this.TAB.Controls.Add(this.tabZahl);
             this.TAB.Controls.Add(this.tabMahn);
-            this.TAB.DisplayStyle = App.Invoicing.ThemeStyle.VS2010;
+            this.TAB.DisplayStyle = App.Invoicing.ThemeStyle.VS;
             this.TAB.DisplayStyleProvider.BorderColor = System.Drawing.Color.DimGray;
             this.TAB.DisplayStyleProvider.BorderColorHot = System.Drawing.Color.DimGray;
             this.TAB.DisplayStyleProvider.BorderColorSelected = System.Drawing.Color.DimGray;

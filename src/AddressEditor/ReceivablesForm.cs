@@ -189,7 +189,7 @@ namespace AddressEditor
         private void OnFormClosing(object h, FormClosingEventArgs i)
         {
             // Bounds are stored only for a top-level window, not when the form is embedded.
-            if (this.TopLevel) Bounds = global::App.Core.AppSettings.XML.A(this, true, 0);
+            if (this.TopLevel) Bounds = global::App.Core.AppSettings.XML.GetWindowBounds(this, true, 0);
         }
 
         private void SaveChanges()
@@ -234,7 +234,7 @@ namespace AddressEditor
                     SqlParameterExtensions.AddParameterFromRow(cmd.Parameters, "Zahlungsart_ID", SqlDbType.Int, row, null, null);
                     SqlParameterExtensions.AddParameterFromRow(cmd.Parameters, "auszugs_nr", SqlDbType.NVarChar, row, null, null);
                     SqlParameterExtensions.AddParameterFromRow(cmd.Parameters, "bemerkung", SqlDbType.NVarChar, row, null, null);
-                    AppState.Sql.a(cmd);
+                    AppState.Sql.ExecuteCommand(cmd);
                 }
             // Some values go into the command text and the rest go in as parameters. The date is
             // sent as Date, so any time part is dropped, unlike the DateTime used for updates
@@ -248,7 +248,7 @@ namespace AddressEditor
                     cmd.Parameters.Add("@skontobetrag", SqlDbType.Float).Value = row["skontobetrag"];
                     cmd.Parameters.Add("@auszugs_nr", SqlDbType.NVarChar).Value = row["auszugs_nr"];
                     cmd.Parameters.Add("@bemerkung", SqlDbType.NVarChar).Value = row["bemerkung"];
-                    AppState.Sql.a(cmd);
+                    AppState.Sql.ExecuteCommand(cmd);
                 }
 
             // GetChanges returns a copy, so removing rows from the live table below does not
@@ -699,7 +699,7 @@ namespace AddressEditor
             {
                 // The file name depends only on the document id, so opening the same document
                 // again writes to the same file.
-                string tmpfile = global::App.af.A(AppState.UserAppData + @"\Mahndokument" + iPDF_id.ToString() + ".pdf", true);
+                string tmpfile = global::App.FileHelper.GetAvailableFilePath(AppState.UserAppData + @"\Mahndokument" + iPDF_id.ToString() + ".pdf", true);
                 c.Open();
                 SqlCommand iCom = c.CreateCommand();
                 iCom.CommandText = "SELECT MahnDokument_Data FROM MahnDokument_basicPLAN WHERE MahnDokument_ID=@id";
