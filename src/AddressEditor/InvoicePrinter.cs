@@ -117,7 +117,7 @@ namespace AddressEditor
 
             Druck = new PaymentModes(CreatePrintParameter(adresse,
                              DS.Tables[StringTable.GetText31()].Rows[0],
-                             belegtext)) { Druckart = PaymentModes.bao.Beleg };
+                             belegtext)) { Druckart = PaymentModes.PrintKind.Beleg };
             Druck.PDFSendNotEncrypted = true;
             Druck.PrParameter.VorgangsArtCode = vorgangsartcode;
             Druck.PrParameter.VorgangsID = VorgangsID;
@@ -141,9 +141,9 @@ namespace AddressEditor
             Druck.Text = StringTable.CachedString1109() + belegtext;
             Druck.FormPath = StringTable.aUS() + belegDateiName;
 
-            Druck.LL.Variables.AddFromDataRow(adresse, StringTable.aUs());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(adresse, StringTable.aUs());
 
-            Druck.LL.AddVarsToFields = true;
+            Druck.ListLabelEngine.AddVarsToFields = true;
 
             // Falls back to a second query when the first returns no row; if both are empty,
             // Rows[0] throws.
@@ -154,20 +154,20 @@ namespace AddressEditor
                 belegRow_ = AppState.Sql.A(string.Format(StringTable.aUU(), VorgangsID),
                                          StringTable.aUt());
             }
-            Druck.LL.Variables.AddFromDataRow(belegRow_.Rows[0], StringTable.aUt());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(belegRow_.Rows[0], StringTable.aUt());
 
             DataTable vorgangsPos = AppState.Sql.A(string.Format(StringTable.aUu(), belegRow.GetInt(StringTable.CachedString974(), 0), belegRow.GetInt(StringTable.RD(), 0)), StringTable.GetText118());
             // An empty result still yields a blank row, so the report variables exist with empty
             // values instead of being missing.
             DataRow vorgangsPosRow = vorgangsPos.Rows.Count == 0 ? vorgangsPos.NewRow() : vorgangsPos.Rows[0];
-            Druck.LL.Variables.AddFromDataRow(vorgangsPosRow, StringTable.StringAt599());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(vorgangsPosRow, StringTable.StringAt599());
             
-            Druck.LL.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUV(), belegRow.GetInt(StringTable.GetText106(), 0))), StringTable.StringAt592());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUV(), belegRow.GetInt(StringTable.GetText106(), 0))), StringTable.StringAt592());
             // Single quotes are doubled because the value is spliced into the SQL text.
-            Druck.LL.Variables.AddFromDataRow(AppState.Sql.a(StringTable.aUv() + belegRow.GetString(StringTable.CachedString986(), StringTable.CachedString987()).Replace("'", "''") + StringTable.GetText393()), StringTable.StringAt598());
-            Druck.LL.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUW(), belegRow.GetInt(StringTable.StringAt730(), 0))), StringTable.CachedString931());
-            Druck.LL.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUw(), belegRow.GetInt(StringTable.CachedString983(), 0))), StringTable.OQ());
-            Druck.LL.Variables.AddFromDataRow(AppState.Sql.a(StringTable.aUX() + belegRow.GetString(StringTable.CachedString988(), StringTable.CachedString989()).Replace("'", "''") + StringTable.GetText393()), StringTable.aUx());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(StringTable.aUv() + belegRow.GetString(StringTable.CachedString986(), StringTable.CachedString987()).Replace("'", "''") + StringTable.GetText393()), StringTable.StringAt598());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUW(), belegRow.GetInt(StringTable.StringAt730(), 0))), StringTable.CachedString931());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUw(), belegRow.GetInt(StringTable.CachedString983(), 0))), StringTable.OQ());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(StringTable.aUX() + belegRow.GetString(StringTable.CachedString988(), StringTable.CachedString989()).Replace("'", "''") + StringTable.GetText393()), StringTable.aUx());
 
             // Charges minus allowances, e.g. 12.00 charges and 2.50 allowances give 9.50.
             decimal chargesSumme = eRechnung.TotalChargeAmountBelegebene - eRechnung.TotalAllowanceAmountBelegebene;
@@ -175,17 +175,17 @@ namespace AddressEditor
             // Gross over taxable amounts, e.g. basis 100.00 plus tax 19.00 gives 119.00.
             decimal bruttosteuerpflichtigergesamt = eRechnung.TotalTaxBasisAmount + eRechnung.TotalTaxAmount;
 
-            Druck.LL.Variables.Add(StringTable.aUY(), string.Format(StringTable.aUy(), eRechnung.TotalLineAmount));
-            Druck.LL.Variables.Add(StringTable.aUZ(), string.Format(StringTable.aUz(), chargesSumme));
-            Druck.LL.Variables.Add(StringTable.auA(), string.Format(StringTable.aUy(), eRechnung.TotalTaxBasisAmount));
-            Druck.LL.Variables.Add(StringTable.aua(), string.Format(StringTable.aUy(), eRechnung.TotalTaxAmount));
-            Druck.LL.Variables.Add(StringTable.auB(), string.Format(StringTable.aUy(), bruttosteuerpflichtigergesamt));
+            Druck.ListLabelEngine.Variables.Add(StringTable.aUY(), string.Format(StringTable.aUy(), eRechnung.TotalLineAmount));
+            Druck.ListLabelEngine.Variables.Add(StringTable.aUZ(), string.Format(StringTable.aUz(), chargesSumme));
+            Druck.ListLabelEngine.Variables.Add(StringTable.auA(), string.Format(StringTable.aUy(), eRechnung.TotalTaxBasisAmount));
+            Druck.ListLabelEngine.Variables.Add(StringTable.aua(), string.Format(StringTable.aUy(), eRechnung.TotalTaxAmount));
+            Druck.ListLabelEngine.Variables.Add(StringTable.auB(), string.Format(StringTable.aUy(), bruttosteuerpflichtigergesamt));
 
-            Druck.LL.SetDataBinding(DS, StringTable.GetText31());
+            Druck.ListLabelEngine.SetDataBinding(DS, StringTable.GetText31());
             // A preselected payment mode prints straight away with no dialog, so the accounting
             // copy, archiving and cleanup below are skipped.
             if(shortcut != 0)
-                Druck.A(shortcut);
+                Druck.RunDirectAction(shortcut);
             else
             {
                 App.ValueConverter.a(AppState.UserAppData, new[] { StringTable.akZ(), StringTable.GetText444(), StringTable.Ws() });
@@ -260,7 +260,7 @@ namespace AddressEditor
             {
                 // The description stays null when no entry matches the category code; CategoryCode
                 // must have a value or .Value throws.
-                var steuername = ET.Liste.FirstOrDefault(f => f.Code == steuersatz.CategoryCode.Value.ToString())?.Beschreibung;
+                var steuername = App.Documents.CodeEntry.Liste.FirstOrDefault(f => f.Code == steuersatz.CategoryCode.Value.ToString())?.Beschreibung;
                 dt.Rows.Add(VorgangsID,
                             steuersatz.BasisAmount,
                             steuersatz.LineTotalBasisAmount,
@@ -353,29 +353,29 @@ namespace AddressEditor
             return DS;
         }
 
-        private PaymentModes.baq CreatePrintParameter(DataRow firmenRow, DataRow vorgangsRow, string belegtext)
+        private PaymentModes.PrintParameters CreatePrintParameter(DataRow firmenRow, DataRow vorgangsRow, string belegtext)
         {
-            var parameter = new PaymentModes.baq();
+            var parameter = new PaymentModes.PrintParameters();
             // Index 0 throws if the number range table has no entry for this process type.
             var belegDateiInfo = NumberRange.Table.Select($"{StringTable.XZ()}{System.Convert.ToInt32(vorgangsRow[StringTable.GetText106()].ToString()).ToString()}")[0];
             // Primäre Geschäftsparameter
-            parameter.A(StringTable.GetText41(), vorgangsRow[StringTable.GetText41()].ToString());
-            parameter.A(StringTable.GetText43(), vorgangsRow[StringTable.GetText43()].ToString());
-            parameter.A(StringTable.StringAt592(), belegtext);
-            parameter.A(StringTable.atT(), AppState.UserLogin);
-            parameter.a(belegDateiInfo.GetString(StringTable.xm(), StringTable.GetText5()));
-            parameter.a(AppState.Sql.A<string>(StringTable.att() + AppState.UserNr, null));
-            parameter.a(AppState.StammDatenRow.GetString(StringTable.CachedString1292(), StringTable.GetText5()));
-            parameter.A(vorgangsRow.GetString(StringTable.aKP(), firmenRow.GetString(StringTable.aKP(), StringTable.GetText5())));
-            parameter.A(AppState.Sql.A<string>(string.Format(StringTable.auo(), vorgangsRow.GetInt(StringTable.CachedString974(), 0), vorgangsRow.GetInt(StringTable.RD(), 0)), null));
-            parameter.A(firmenRow.GetString(StringTable.CachedString1292(), StringTable.GetText5()));
+            parameter.AddValue(StringTable.GetText41(), vorgangsRow[StringTable.GetText41()].ToString());
+            parameter.AddValue(StringTable.GetText43(), vorgangsRow[StringTable.GetText43()].ToString());
+            parameter.AddValue(StringTable.StringAt592(), belegtext);
+            parameter.AddValue(StringTable.atT(), AppState.UserLogin);
+            parameter.AddMailFrom(belegDateiInfo.GetString(StringTable.xm(), StringTable.GetText5()));
+            parameter.AddMailFrom(AppState.Sql.A<string>(StringTable.att() + AppState.UserNr, null));
+            parameter.AddMailFrom(AppState.StammDatenRow.GetString(StringTable.CachedString1292(), StringTable.GetText5()));
+            parameter.AddMailTo(vorgangsRow.GetString(StringTable.aKP(), firmenRow.GetString(StringTable.aKP(), StringTable.GetText5())));
+            parameter.AddMailTo(AppState.Sql.A<string>(string.Format(StringTable.auo(), vorgangsRow.GetInt(StringTable.CachedString974(), 0), vorgangsRow.GetInt(StringTable.RD(), 0)), null));
+            parameter.AddMailTo(firmenRow.GetString(StringTable.CachedString1292(), StringTable.GetText5()));
             // The consent value is only set when recipients exist; 2 is used when the column is
             // empty.
             if (parameter.MailTo.Count > 0)
                 parameter.MailSendConfirmed = (ConsentResponse)firmenRow.GetInt(StringTable.auP(), 2);
 
             parameter.AnzahlKopien = belegDateiInfo.GetInt(StringTable.xL(), 0);
-            parameter.A(belegDateiInfo.GetString(StringTable.xM(), StringTable.GetText118()) + vorgangsRow.GetInt(StringTable.GetText43(), 0).ToString(),
+            parameter.SetMailData(belegDateiInfo.GetString(StringTable.xM(), StringTable.GetText118()) + vorgangsRow.GetInt(StringTable.GetText43(), 0).ToString(),
                         belegDateiInfo.GetString(StringTable.aup(), StringTable.auQ()),
                         belegDateiInfo.GetString(StringTable.auq(), StringTable.GetText5()),
                         System.Convert.ToBoolean(belegDateiInfo[StringTable.xN()]),
