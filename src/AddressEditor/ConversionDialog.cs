@@ -710,7 +710,7 @@ namespace AddressEditor
             // 
             this.TabMain.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.TabMain.Controls.Add(this.tabRechte);
-            this.TabMain.DisplayStyle = ThemeStyle.VS2010;
+            this.TabMain.DisplayStyle = ThemeStyle.VS;
             this.TabMain.DisplayStyleProvider.BorderColor = Color.DimGray;
             this.TabMain.DisplayStyleProvider.BorderColorHot = SystemColors.ControlDark;
             this.TabMain.DisplayStyleProvider.BorderColorSelected = Color.DimGray;

@@ -90,7 +90,7 @@ namespace AddressEditor
             var cmd = new SqlCommand("INSERT INTO #dTemp (DMSdoc_Id,dd) VALUES('-',@dd)");
             // The file content goes in as a parameter and is never formatted into the SQL text.
             cmd.Parameters.Add("@dd", SqlDbType.VarBinary).Value = doc;
-            App.Core.AppState.Sql.a(cmd);
+            App.Core.AppState.Sql.ExecuteCommand(cmd);
             int rc = App.Core.AppState.Sql.C("SELECT Count(DMSdoc_Id) AS rc FROM #dTemp");
             // The "rc>0" term makes the UPDATE match nothing when #dTemp is empty.
             App.Core.AppState.Sql.A(string.Format("UPDATE DMS SET daten=a.dd FROM #dTemp a WHERE Dateiname='{1}' AND {0}>0", rc, Convert.ToString(row["Dateiname"]).Replace("'", "''")), false);
@@ -259,7 +259,7 @@ namespace AddressEditor
       dgv.BorderStyle = BorderStyle.None;
       dgv.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
       dgv.Columns.AddRange(new DataGridViewColumn[] { dSel, dDMSdoc_Id, dTyp, dDMSType, dBezeichnung, dDateiname, dangelegt });
-      dgv.CurrentIndexColumn = -1;
+      dgv.CurrentIndexColumn = null;
       dgv.DefaultCellStyle = null;
       dgv.Dock = DockStyle.Fill;
       dgv.EditMode = DataGridViewEditMode.EditProgrammatically;

@@ -28,7 +28,7 @@ namespace AddressEditor
 
             // Binds to the table just loaded under the same name; the designer columns pick their
             // fields from it through DataPropertyName.
-            dgv.BindDataSource(StringTable.GetText42(), DS.GetTable(StringTable.GetString5941()), false);
+            dgv.BindDataSource(StringTable.GetText42(), DS.Tables[StringTable.GetString5941()], false);
         }
 
         #region *** Designer ***

@@ -83,7 +83,7 @@ namespace AddressEditor
                 dataRow[StringTable.GetString5760()] = true;
                 dataRow[StringTable.GetString5758()] = Math.Round(ValueConverter.ToDoubleOrDefault(VorgangRow[StringTable.GetText160()], 0d, 10) + ValueConverter.ToDoubleOrDefault(VorgangRow[StringTable.CachedString3761()], 0d, 10) - BezahltWert, 2);
                 DS.Tables[TZahlungen].Rows.Add(dataRow);
-                DS.BindControls(TZahlungen,
+                DS.AddBindings(TZahlungen,
                     new AppDataSet.ControlBinding(tBetrag, StringTable.GetString5758(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.StringAt694(), null),
                     new AppDataSet.ControlBinding(chkRestzahlung, StringTable.GetString5760(), BindableProperty.Checked, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null),
                     new AppDataSet.ControlBinding(tZahldatum, StringTable.GetString5759(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null),

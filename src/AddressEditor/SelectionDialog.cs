@@ -14,7 +14,7 @@ namespace AddressEditor {
                 return;
             rtfText.FontDefaultStyle = rtfText.Font = App.Core.AppSettings.DefaultRtfFont;
             // Paired with SaveFormLayout on closing, which stores the bounds restored here.
-            Bounds = App.Ui.FormDragHelper.GetDragBounds( Header );
+            Bounds = App.Ui.FormDragHelper.AttachDragging( Header );
             SetupDistinctGrid( DGVZeichnung );
             SetupVersionsGrid( dgvZeichnungVersionen );
             BindControls();

@@ -3,11 +3,11 @@ using System.CodeDom.Compiler;
 namespace AddressEditor
 {
 	[GeneratedCode("Microsoft.VisualStudio.TextTemplating", "16.0.0.0")]
-	public class SettingsTextTemplate : App.Core.TextTransformationBase
+	public class SettingsTextTemplate : App.Core.TextTemplateBase
 	{
 		public virtual string TransformText()
 		{
-			A(App.Text.StringTable.Bdm());
+			Write(App.Text.StringTable.Bdm());
 			return GenerationEnvironment.ToString();
 		}
 	}

@@ -576,7 +576,7 @@ namespace AddressEditor
             // 
             this.TAB.Controls.Add(this.tabAllgemein);
             this.TAB.Controls.Add(this.tabLink);
-            this.TAB.DisplayStyle = ThemeStyle.VS2010;
+            this.TAB.DisplayStyle = ThemeStyle.VS;
             this.TAB.DisplayStyleProvider.BorderColor = System.Drawing.Color.DimGray;
             this.TAB.DisplayStyleProvider.BorderColorHot = System.Drawing.SystemColors.ControlDark;
             this.TAB.DisplayStyleProvider.BorderColorSelected = System.Drawing.Color.DimGray;
