@@ -176,26 +176,26 @@ namespace AddressEditor
 		private BindingSource LoadArticleMembers(int priceGroupId)
 		{
 			string filter = string.Format(StringTable.GetString5723(), priceGroupId);
-			this.preisGruppe.Store.LoadTable(StringTable.GetString2378(), filter, false, null);
-			return this.preisGruppe.Store.GetBindingSource(StringTable.GetString2378());
+			this.preisGruppe.DS.LoadTable(StringTable.GetString2378(), filter, false, null);
+			return this.preisGruppe.DS.GetBindingSource(StringTable.GetString2378());
 		}
 
 		private BindingSource LoadAddressMembers(int priceGroupId)
 		{
-			this.preisGruppe.Store.LoadTable(StringTable.CachedString936(), string.Format(StringTable.GetString5724(), priceGroupId), false, null);
-			return this.preisGruppe.Store.GetBindingSource(StringTable.CachedString936());
+			this.preisGruppe.DS.LoadTable(StringTable.CachedString936(), string.Format(StringTable.GetString5724(), priceGroupId), false, null);
+			return this.preisGruppe.DS.GetBindingSource(StringTable.CachedString936());
 		}
 
 		private void dgvPreisGruppen_DeleteColumnClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
 			// Any article or address row that holds this ID blocks deletion.
-			int count = AppState.Sql.CountReferences(new string[] {StringTable.GetString2378(), StringTable.CachedString936()}, StringTable.GetString2432(), this.dgvPreisGruppen.GetCellValue(e.RowIndex, StringTable.GetString2432()));
+			int count = AppState.Sql.CountReferences(new string[] {StringTable.GetString2378(), StringTable.CachedString936()}, StringTable.GetString2432(), this.dgvPreisGruppen.Rows[e.RowIndex].GetCellValue<object>(StringTable.GetString2432()));
 			if (count > 0)
 			{
 				MessageBox.Show(StringTable.CachedString977());
 				return;
 			}
-			if (DialogResult.Yes == MessageBox.Show(StringTable.GetString5725() + this.dgvPreisGruppen.GetCellValue(e.RowIndex, StringTable.GetString2434()), StringTable.CachedString979() + this.dgvPreisGruppen.SelectedRows[0].Cells[StringTable.GetString2434()].Value.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
+			if (DialogResult.Yes == MessageBox.Show(StringTable.GetString5725() + this.dgvPreisGruppen.Rows[e.RowIndex].GetCellValue<object>(StringTable.GetString2434()), StringTable.CachedString979() + this.dgvPreisGruppen.SelectedRows[0].Cells[StringTable.GetString2434()].Value.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
 			{
 				DataRowView dataRowView = (DataRowView)this.preisGruppe.BindingSource.Current;
 				try

@@ -13,14 +13,14 @@ namespace AddressEditor
     public ReportPrinter(object source, object owner = null)
     {
       // ShowDialog blocks, so the busy indicator stays on until the print dialog closes.
-      App.BusyIndicator.A(owner, true);
+      App.ControlHelpers.SetWaitCursor(owner, true);
       Druck = new PaymentModes();
       // Any other source must be a boxed int formular id, or the cast throws.
       if (source is DataSet) 
         PrintDataSet((DataSet)source);
       else
         LoadTable((int)source);
-      App.BusyIndicator.A(owner, false);
+      App.ControlHelpers.SetWaitCursor(owner, false);
 
     }
     public void LoadTable(int formularId)
@@ -32,11 +32,11 @@ namespace AddressEditor
       // The main table needs at least one row; its first row supplies the ids for the three
       // variable groups, with 0 for an empty value.
       DataRow rm = vm.Tables[StringTable.CachedString936()].Rows[0];
-      Druck.LL.Variables.AddFromDataRow(base.LoadTable(ValueConverter.ToIntOrDefault(rm[StringTable.CachedString981()], 0)).Rows[0], StringTable.CachedString982());
-      Druck.LL.Variables.AddFromDataRow(base.LoadRow(ValueConverter.ToIntOrDefault(rm[StringTable.CachedString983()], 0)), StringTable.StringAt600());
-      Druck.LL.Variables.AddFromDataRow(LoadDetailRow(ValueConverter.ToIntOrDefault(rm[StringTable.CachedString985()], 0)), StringTable.aAK());
+      Druck.ListLabelEngine.Variables.AddFromDataRow(base.LoadTable(ValueConverter.ToIntOrDefault(rm[StringTable.CachedString981()], 0)).Rows[0], StringTable.CachedString982());
+      Druck.ListLabelEngine.Variables.AddFromDataRow(base.LoadRow(ValueConverter.ToIntOrDefault(rm[StringTable.CachedString983()], 0)), StringTable.StringAt600());
+      Druck.ListLabelEngine.Variables.AddFromDataRow(LoadDetailRow(ValueConverter.ToIntOrDefault(rm[StringTable.CachedString985()], 0)), StringTable.aAK());
       // Variables are added before the data binding and the dialog.
-      Druck.LL.SetDataBinding(vm, StringTable.CachedString936());
+      Druck.ListLabelEngine.SetDataBinding(vm, StringTable.CachedString936());
       Druck.ShowDialog();
     }
 
@@ -46,7 +46,7 @@ namespace AddressEditor
       Druck.Text = StringTable.aUO();
       Druck.FormPath = StringTable.aUo();
       Druck.autoMastermode = LlAutoMasterMode.AsVariables;
-      Druck.LL.SetDataBinding(data);
+      Druck.ListLabelEngine.SetDataBinding(data);
       Druck.ShowDialog();
     }
 
