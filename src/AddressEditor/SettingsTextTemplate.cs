@@ -7,7 +7,7 @@ namespace AddressEditor
 	{
 		public virtual string TransformText()
 		{
-			A(App.Text.StringTable.Bdm());
+			Write(App.Text.StringTable.Bdm());
 			return GenerationEnvironment.ToString();
 		}
 	}
