@@ -4,6 +4,7 @@ using Xunit;
 
 namespace App.Tests
 {
+    [Collection("StringTable")]
     public class StringTableTests
     {
         [Fact]
@@ -16,8 +17,7 @@ namespace App.Tests
                 App.Text.StringTable.Cache = null;
                 Assert.Throws<NullReferenceException>(() => App.Text.StringTable.GetText0());
 
-                App.Text.StringTable.Cache = Enumerable.Repeat(string.Empty, 10000).ToArray();
-                App.Resources.StringTable.Cache = Enumerable.Repeat(string.Empty, 10000).ToArray();
+                HiddenStrings.Fill();
                 Assert.Equal(string.Empty, App.Text.StringTable.GetText0());
                 Assert.Equal(string.Empty, App.Resources.StringTable.CachedString4132());
                 // a name that only App.Text declares is handed on to it
