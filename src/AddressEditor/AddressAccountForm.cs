@@ -14,6 +14,7 @@ using App.Text;
 using App.Ui;
 using Core;
 using Entities;
+using AddressEntry = App.Entities.AccountEntry;
 
 namespace AddressEditor
 {

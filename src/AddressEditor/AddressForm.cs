@@ -17,6 +17,9 @@ using App.Text;
 using App.Ui;
 using Core;
 using Entities;
+using AddressEntry = App.Entities.AccountEntry;
+using AddressContact = App.Entities.ContactPerson;
+using AdressListItem = App.Entities.AddressBookEntry;
 
 namespace AddressEditor
 {

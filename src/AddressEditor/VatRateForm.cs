@@ -14,6 +14,8 @@ using App.Text;
 using App.Ui;
 using System.Data;
 using static App.Text.StringTable;
+using ArticleIdDefaults = App.Entities.TaxRate;
+using VatRate = App.Entities.TaxCode;
 
 namespace AddressEditor
 {

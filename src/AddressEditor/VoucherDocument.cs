@@ -17,6 +17,7 @@ using Core;
 using Entities;
 using DialogAction = Components.DialogResultAction;
 using DeliveryAddressEntry = App.Entities.DocumentAddress;
+using AddressContact = App.Entities.ContactPerson;
 
 namespace AddressEditor
 {

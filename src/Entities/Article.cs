@@ -1,5 +1,7 @@
 using System.Linq;
 using App.Text;
+using ArticleIdDefaults = App.Entities.TaxRate;
+using ArticleGroupDefaults = App.Entities.ArticleGroup;
 
 namespace Entities
 {

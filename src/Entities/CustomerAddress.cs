@@ -12,6 +12,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
+using AddressContact = App.Entities.ContactPerson;
+using AdressListItem = App.Entities.AddressBookEntry;
 
 namespace Entities
 {

@@ -13,6 +13,8 @@ using App.Archiving;
 using App.Core;
 using App.Text;
 using DeliveryAddressEntry = App.Entities.DocumentAddress;
+using AddressContact = App.Entities.ContactPerson;
+using AdressListItem = App.Entities.AddressBookEntry;
 
 namespace Entities
 {

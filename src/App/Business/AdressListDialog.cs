@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using App.Text;
+using AdressListItem = App.Entities.AddressBookEntry;
 
 namespace App.Business
 {

@@ -13,6 +13,7 @@ using App.Ui;
 using App.Invoicing;
 using AddressEditor;
 using Entities;
+using AdressListItem = App.Entities.AddressBookEntry;
 
 namespace App.Business
 {

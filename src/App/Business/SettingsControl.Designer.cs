@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using App;using App.Ui;using App.Core;using global::Core;using App.Business;using App.Invoicing;using App.Text;using App.Archiving;using Entities;using AddressEditor;
+using AdressListItem = global::App.Entities.AddressBookEntry;
     public partial class SettingsControl : UserControl
     {
       #region Methods

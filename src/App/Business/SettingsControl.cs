@@ -15,6 +15,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using AdressListItem = App.Entities.AddressBookEntry;
 
 namespace App.Business
 {

@@ -10,6 +10,8 @@ using App.Text;
 using App.Ui;
 using Core;
 using Entities;
+using ArticleIdDefaults = App.Entities.TaxRate;
+using ArticleGroupDefaults = App.Entities.ArticleGroup;
 
 namespace App.Core {
 

@@ -15,6 +15,7 @@ using AddressEditor;
 using Entities;
 using DialogAction = Components.DialogResultAction;
 using DeliveryAddressEntry = App.Entities.DocumentAddress;
+using AddressContact = App.Entities.ContactPerson;
 
 namespace App.Documents;
 

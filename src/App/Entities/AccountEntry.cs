@@ -98,6 +98,28 @@ namespace App.Entities
             set => name1 = value;
         }
 
+        /// <summary>The key under the name the account dialog binds (Id).</summary>
+        [NotMapped]
+        public int kz
+        {
+            get => Id;
+            set => Id = value;
+        }
+
+        [NotMapped]
+        public int typ
+        {
+            get => fibusachkonto_typ;
+            set => fibusachkonto_typ = value;
+        }
+
+        [NotMapped]
+        public string bez
+        {
+            get => Description;
+            set => Description = value;
+        }
+
         private string typBezeichnung;
 
         [NotMapped]
@@ -203,6 +225,15 @@ namespace App.Entities
             
         }
 
+
+        /// <summary>Deletes the queued ids and saves the changed entries (SaveList).</summary>
+        public static void A(List<AccountEntry> liste, List<int> DelList) => SaveList(liste, DelList);
+
+        /// <summary>Liste takes the stored rows again (ClearErrors).</summary>
+        public static void A() => ClearErrors();
+
+        /// <summary>The row with the accounts preset for the address (LoadRow).</summary>
+        public static DataRow GetFibuAccounts(int AdressCode) => LoadRow(AdressCode);
 
         public static AccountEntry FindById(int id)
         {

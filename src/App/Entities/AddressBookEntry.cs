@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
@@ -27,6 +28,10 @@ namespace App.Entities
             get { return id; }
             set { this.SetField<int>(ref id, value, StringTable.EI()); }
         }
+
+        /// <summary>The key under the name the delivery address callers use (Id).</summary>
+        [NotMapped]
+        public int LieferanschriftId => Id;
 
         int adresscode;
         public int AdressCode
@@ -296,6 +301,16 @@ namespace App.Entities
         /// customer.
         /// </summary>
         static BindingList<AddressBookEntry> Liste;
+
+        public static BindingList<AddressBookEntry> LoadForAddress(int AdressId) => LoadByAddress(AdressId);
+
+        public static BindingList<AddressBookEntry> LoadList(int AdressId) => LoadByAddress(AdressId);
+
+        public static BindingList<AddressBookEntry> GetLieferanschriften(int AdressId) => LoadByAddress(AdressId);
+
+        public static BindingList<AddressBookEntry> A(int AdressId) => LoadByAddress(AdressId);
+
+        public static BindingList<AddressBookEntry> FillCombo(ComboBox Control, int AdressId) => BindComboBox(Control, AdressId);
 
         public static AddressBookEntry LoadById(int Id)
         {

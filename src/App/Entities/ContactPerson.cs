@@ -340,6 +340,17 @@ namespace App.Entities
             }
         }
         
+        /// <summary>The contact of the address with this number (FindByKey).</summary>
+        public static ContactPerson A( int adressCode, int ansprechpartnernr ) => FindByKey( adressCode, ansprechpartnernr );
+
+        public static BindingList<ContactPerson> LoadForAddress( int adressCode ) => LoadList( adressCode );
+
+        public static BindingList<ContactPerson> GetAnsprechpartner( int adressCode ) => LoadList( adressCode );
+
+        public static List<ContactPerson> FillCombo( ComboBox cbAnsprechpartner, int adressCode ) => BindComboBox( cbAnsprechpartner, adressCode );
+
+        public static void OnSelectionChanged( object sender, EventArgs e ) => OnDefaultSelected( sender, e );
+
         /// <summary>
         /// The item itself is excluded, so the new default is not cleared along with the others.
         /// </summary>

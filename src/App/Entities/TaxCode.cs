@@ -49,6 +49,13 @@ namespace App.Entities
         }
         
 
+        [NotMapped]
+        public string bez
+        {
+            get => Description;
+            set => Description = value;
+        }
+
         private bool steuer;
 
 
@@ -144,6 +151,15 @@ namespace App.Entities
         private static List<TaxCode> DeleteListe { get => deleteListe; set => deleteListe = value; }
 
         private static List<TaxCode> deleteListe;
+
+        /// <summary>Removes the row from Liste and queues its deletion (ClearErrors).</summary>
+        public void DeleteRow() => ClearErrors();
+
+        /// <summary>Discards the edits: Liste takes the stored rows again.</summary>
+        public static void Load() => MarkUnchanged();
+
+        /// <summary>Writes the queued deletions and the rows of Liste (MarkChanged).</summary>
+        public static void CommitChanges() => MarkChanged();
 
         public static void MarkUnchanged()
         {

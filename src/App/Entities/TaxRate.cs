@@ -309,6 +309,30 @@ namespace App.Entities
             return Liste.FirstOrDefault(a => a.Id2 == fibuSteuer_id);
         }
 
+        /// <summary>The rate with this id (FindById).</summary>
+        public static TaxRate A(int id) => FindById(id);
+
+        [NotMapped]
+        public int id => Id;
+
+        [NotMapped]
+        public decimal mwstsatz => VatRate;
+
+        [NotMapped]
+        public string mwstbez => VatDescription;
+
+        /// <summary>
+        /// Reloads Liste from the table and binds the box to it again, so rates saved elsewhere
+        /// are offered.
+        /// </summary>
+        public static void DataSource_Clear(ComboBox cb)
+        {
+            cb.DataSource = null;
+            Liste = null;
+            if (_bs != null) _bs.DataSource = Liste;
+            FillComboBox(cb);
+        }
+
         /// <summary>
         /// Id 0 marks the row for saving in MarkChanged. Setting isDefault to false leaves the
         /// current default untouched.

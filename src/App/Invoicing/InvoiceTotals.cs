@@ -6,6 +6,7 @@ using App.Business;
 using App.Text;
 using Entities;
 using s2industries.ZUGFeRD;
+using ArticleIdDefaults = App.Entities.TaxRate;
 
 namespace App.Invoicing;
 

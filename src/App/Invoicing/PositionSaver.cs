@@ -14,6 +14,7 @@ using Core;
 using AddressEditor;
 using Entities;
 using DialogAction = Components.DialogResultAction;
+using ArticleIdDefaults = App.Entities.TaxRate;
 
 namespace App.Invoicing
 {
