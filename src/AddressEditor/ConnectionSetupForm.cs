@@ -18,6 +18,7 @@ namespace AddressEditor
     using System.Threading.Tasks;
     using System.Windows.Forms;
     using AccessRights2 = App.Archiving.ConnectionFlags;
+    using IniSettings = global::App.Ui.IniFile;
 
     public partial class ConnectionSetupForm : LicensedForm
     {

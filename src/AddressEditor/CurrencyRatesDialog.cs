@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using RateStore = Entities.Currency;
 
 namespace AddressEditor
 {

@@ -15,6 +15,7 @@ using App.SerialNumbers;
 using Components;
 using Data;
 using Grids;
+using RateStore = Entities.Currency;
 
 namespace AddressEditor
 {

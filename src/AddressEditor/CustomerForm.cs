@@ -16,6 +16,8 @@ using App;
 using Components;
 using App.Controls;
 using App.Resources;
+using RateStore = Entities.Currency;
+using ExportExtension = Entities.OutputProfile;
 
 namespace AddressEditor {
     public partial class CustomerForm : LicensedForm {

@@ -19,6 +19,8 @@ using App.SerialNumbers;
 using Components;
 using Grids;
 using AppContext = App.Core.AppContext;
+using ExportExtension = Entities.OutputProfile;
+using IInvoiceGenerator = App.Invoicing.InvoiceBuilder;
 
 namespace Data
 {
@@ -812,7 +814,7 @@ namespace Data
             {
                string zfpdfpath = AppSettings.UserAppData + PrParameter.ExportName + PrParameter.eRechnungExtName.Prefix + StringTable.CachedString2883();
                // The generator reads email_Docpath, so the PDF export above must come first.
-               PrParameter.eRechnungGenerator.Generate(zfpdfpath, email_Docpath);
+               PrParameter.eRechnungGenerator.EmbedInPdf(zfpdfpath, email_Docpath);
                if (System.IO.File.Exists(zfpdfpath))
                {
                   attmails.Add(new Attachment(zfpdfpath));

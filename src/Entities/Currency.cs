@@ -202,6 +202,31 @@ namespace Entities
             }
         }
 
+        /// <summary>The currency with this code, else the default (FindByCode).</summary>
+        public static Currency A(string Code) => FindByCode(Code);
+
+        /// <summary>Opens the currency list and selects the chosen one in the box (SelectCurrency).</summary>
+        public static void A(ComboBox comboBox, bool editelements) => SelectCurrency(comboBox, editelements);
+
+        public static void FillComboBox(ComboBox comboBox, BindingSource BS = null, string key = nameof(WaehrungsCode)) => BindComboBox(comboBox, BS, key);
+
+        public static void FillCombo(ComboBox comboBox, BindingSource BS = null, string key = nameof(WaehrungsCode)) => BindComboBox(comboBox, BS, key);
+
+        /// <summary>Adds a new rate, or the given one, to Liste (AddNew).</summary>
+        public static Currency EditRate(Currency NewCR) => AddNew(NewCR);
+
+        /// <summary>Fetches the latest ECB rates and saves them (UpdateRates).</summary>
+        public static void Read_EZB_LATEST(bool aktualisieren) => UpdateRates(aktualisieren);
+
+        /// <summary>The date line of the latest ECB rates (GetEcbRateDate).</summary>
+        public static string RateDateString() => GetEcbRateDate();
+
+        /// <summary>Edits are dropped: Liste takes the stored rows again (Refresh).</summary>
+        public static void DB_has_changed() => Refresh();
+
+        /// <summary>Writes the queued deletes and all entries of Liste (SaveChanges).</summary>
+        public static void UpdateWaehrungList() => SaveChanges();
+
         public static Currency DefaultItem
         {
             get

@@ -194,6 +194,10 @@ namespace Entities
             ComboBoxBinder.BindEnumerable(ComboPdf, "Code", "Bezeichnung", PreFilter, 0);
         }
 
+        public static void FillComboBox(ComboBox ComboPdf) => BindProfileCombo(ComboPdf);
+
+        public static void FillInvoiceCodes(ComboBox ComboPdf) => BindProfileCombo(ComboPdf);
+
         bool isdefault = false;
         private bool IsDefaultTrue(OutputProfile f) => !f.Equals(this) && f.isDefault;
     }

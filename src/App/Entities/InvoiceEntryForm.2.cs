@@ -13,6 +13,8 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using PrintAction = Data.PrintDialog.PrintAction;
+using RateStore = Entities.Currency;
+using ExportExtension = Entities.OutputProfile;
 
 namespace App.Entities
 {

@@ -12,6 +12,8 @@ using AddressEditor;
 using Components;
 using Data;
 using Grids;
+using RateStore = Entities.Currency;
+using ExportExtension = Entities.OutputProfile;
 
 namespace App.Entities
 {

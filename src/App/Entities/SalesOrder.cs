@@ -9,6 +9,8 @@ using App.Resources;
 using Data;
 using CurrencyCodes = s2industries.ZUGFeRD.CurrencyCodes;
 using OrderKind = Entities.ProcessType;
+using RateStore = Entities.Currency;
+using PaymentOption = Entities.PaymentMethod;
 
 namespace App.Entities
 {

@@ -312,6 +312,9 @@ namespace App.Entities
         /// <summary>The rate with this id (FindById).</summary>
         public static TaxRate A(int id) => FindById(id);
 
+        /// <summary>The rate with its e-invoice tax category and type for this id (FindById).</summary>
+        public static TaxRate FromId(int id) => FindById(id);
+
         [NotMapped]
         public int id => Id;
 
