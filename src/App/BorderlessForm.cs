@@ -270,6 +270,10 @@ namespace App
         }
         
         [Browsable(true)]
+        [Description("Hierbei wird ein 1px DimGraySchwarz und 5x Weiss Rahmen gezogen")]
+        public bool PaddingWithBorder { get; set; }
+
+        [Browsable(true)]
         [Description("Zeichnet einen Verlauf in den Hintergrund")]
         public bool ZeichneVerlaufHintergrund
         {
@@ -304,6 +308,14 @@ namespace App
                         e.Graphics.FillPath(brush, path);
                     }
                 }
+            }
+            if (PaddingWithBorder)
+            {
+                // A 1 px dim grey outline, then a 5 px white frame drawn inside it from 2 px in.
+                using (Pen outerPen = new Pen(Color.DimGray, 1))
+                    e.Graphics.DrawRectangle(outerPen, 0, 0, ClientSize.Width - 1, ClientSize.Height - 1);
+                using (Pen framePen = new Pen(Color.White, 5) { Alignment = System.Drawing.Drawing2D.PenAlignment.Inset })
+                    e.Graphics.DrawRectangle(framePen, 2, 2, ClientSize.Width - 5, ClientSize.Height - 5);
             }
             base.OnPaint(e);
         }

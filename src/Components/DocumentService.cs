@@ -197,7 +197,7 @@ end
             ZielbelegTyp = token + 1;
             PositionenArchivieren = false;
 
-            SessionRecord vartVorgangsart = SessionRecord.Find(userNr);
+            Core.UserSession vartVorgangsart = Core.UserSession.FindByVorgangsId(userNr);
 
             if (vartVorgangsart == null)
                 return false;

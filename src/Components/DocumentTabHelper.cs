@@ -92,7 +92,7 @@ namespace Components
                     }
                     catch (Exception x)
                     {
-                        _ = new ErrorLogEntry(ActionDescription.VorgangListeDel001, x, StringTable.EmptyText(), StringTable.GetCachedString1029());
+                        _ = new App.Business.ErrorReport(App.Business.TaskCode.VorgangListeDel001, x, StringTable.EmptyText(), StringTable.GetCachedString1029());
                         return false;
                     }
 

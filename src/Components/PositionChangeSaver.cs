@@ -48,7 +48,7 @@ namespace Components
 
             if (mode == DialogResultAction.Buchen)
             {
-                foreach (int id in DS.gesperrteVorBelege) SessionRecord.Unlock(id);
+                foreach (int id in DS.gesperrteVorBelege) Core.UserSession.CloseByVorgangsId(id);
                 DS.gesperrteVorBelege.Clear();
             }
         }

@@ -27,6 +27,8 @@ namespace Core
         /// <summary>Adds a validation message for the property.</summary>
         protected void A(string propertyName, string error) => AddError(propertyName, error);
 
+        protected void OnError(string propertyName, string error) => AddError(propertyName, error);
+
         /// <summary>Removes the validation messages of the property.</summary>
         protected void a(string propertyName) => RemoveError(propertyName);
 

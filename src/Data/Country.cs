@@ -23,7 +23,7 @@ namespace Data
 
         public static void BindComboBox(ComboBox comboBox, BindingSource bindingSource, string dataMember = "Code")
         {
-            ComboBinder.A<Country>(comboBox, StringTable.GetCachedString1011(), StringTable.bn(), Liste, 0);
+            App.Business.ComboBoxBinder.BindEnumerable<Country>(comboBox, StringTable.GetCachedString1011(), StringTable.bn(), Liste, 0);
             // The binding is added only when the box has none, so rebinding the same box does not
             // add a second one.
             if (bindingSource != null && comboBox.DataBindings.Count == 0)

@@ -205,7 +205,7 @@ namespace Data
             // When _auswahloeffnen is true, both filters are passed empty. Otherwise the current
             // box contents narrow the search.
             AddressSearchForm Form = new AddressSearchForm(MenuSection.Einkauf, _auswahloeffnen ? "" : tLName1.Text, _auswahloeffnen ? "" :  tAdressNr.Text, 0);
-            if (DialogResult.OK == DialogHost.A(Form))
+            if (DialogResult.OK == App.Ui.DraggableForm.ShowFormDialog(Form))
             {
                 if (Form.iAdressCode > 0)
                     ApplySupplier(AppSettings.Sql.B<DataRow>($"SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND Adresscode={Form.iAdressCode}"));
@@ -235,7 +235,7 @@ namespace Data
             // without a supplier.
             if(LieferantAdressCode == 0)
             {
-                MessageDialog.A("Kein Lieferant", StringTable.CachedString3356(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
+                App.Ui.MessageDialogs.Show("Kein Lieferant", StringTable.CachedString3356(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
                 return;
             }
             // Deleted rows and rows with TypeId 5 do not count as something to convert.

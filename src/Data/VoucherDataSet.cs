@@ -144,6 +144,10 @@ namespace Data
 				DS.BindFromInfo(SuchValuesRow.Table.TableName, new CustomDataSet.BindingInfo(textBox, dataMember, target, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.c(), null));
 			}
 
+			public void A(object control, string dataMember = "") => BindTextBox(control, dataMember);
+
+			public double[] A(CustomDataGridView grid) => CalculateTotals(grid);
+
 			public double[] CalculateTotals(CustomDataGridView grid)
 			{
 				return CalculateTotals(grid, false);

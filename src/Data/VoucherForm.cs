@@ -98,7 +98,7 @@ namespace Data
         {
             InitializeComponent();
             // The designer constructs the form too and must not reach the runtime setup.
-            if (IsDesignMode) return;
+            if (DesignTimeHelper.IsDesignMode) return;
 
             // InitializeComponent adds no tab pages, so this binds only if pages exist before
             // CreateForm adds them.
@@ -485,7 +485,7 @@ namespace Data
             var dgv = GetCurrentGrid();
             if (dgv.SelectedRows.Count == 0)
             {
-                MessagePopup.A(this, 2, StringTable.CachedString3476(), ContentAlignment.MiddleCenter, 30, 50);
+                App.Ui.OverlayMessage.ShowOverlayDefault(this, 2, StringTable.CachedString3476(), ContentAlignment.MiddleCenter, 30, 50);
                 return null;
             }
 
@@ -536,7 +536,7 @@ namespace Data
         {
             var tab = GetCurrentGrid().Parent as DocumentView;
             if (tab.dgvBeleg.SelectedRows.Count == 0)
-                MessagePopup.A(this, 2, StringTable.CachedString3484(), ContentAlignment.MiddleCenter, 30, 50);
+                App.Ui.OverlayMessage.ShowOverlayDefault(this, 2, StringTable.CachedString3484(), ContentAlignment.MiddleCenter, 30, 50);
             else
             {
                 var cell = tab.dgvBeleg.SelectedRows[0].Cells[StringTable.Hx()];

@@ -161,7 +161,7 @@ namespace Entities
             this.ZuAbschlagCode = ZuAbschlagCode;
             Netto = netto;
             // Only entries whose Code matches ZuAbschlagCode are shown and edited.
-            ListSync.A(ZuAbschlagListe, ds.ZuAbschlagPosition.Where((PriceAdjustment f) => f.Code == this.ZuAbschlagCode), true);
+            global::App.BindingListExtensions.AddRange(ZuAbschlagListe, ds.ZuAbschlagPosition.Where((PriceAdjustment f) => f.Code == this.ZuAbschlagCode), true);
             BSZuAbschlag = new BindingSource();
             BSZuAbschlag.DataSource = ZuAbschlagListe;
             InitializeComponent();
@@ -297,12 +297,12 @@ namespace Entities
             ListLoader.A(DS.ZuAbschlagPosition, (PriceAdjustment fs) => fs.Code == ZuAbschlagCode);
             if (DeleteListe.Count > 0)
             {
-                global::App.Archiving.P.A(DS.ZuAbschlagDeleteListe, DeleteListe, (int f) => f);
+                global::App.Controls.CollectionExtensions.AddDistinct(DS.ZuAbschlagDeleteListe, DeleteListe, (int f) => f);
             }
             // An empty list is not passed on.
             if (ZuAbschlagListe.Count > 0)
             {
-                ListSync.A(DS.ZuAbschlagPosition, ZuAbschlagListe, false);
+                global::App.BindingListExtensions.AddRange(DS.ZuAbschlagPosition, ZuAbschlagListe, false);
             }
         }
 

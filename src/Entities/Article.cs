@@ -1,5 +1,7 @@
 using System.Linq;
 using App.Text;
+using ArticleIdDefaults = App.Entities.TaxRate;
+using ArticleGroupDefaults = App.Entities.ArticleGroup;
 
 namespace Entities
 {
@@ -573,7 +575,7 @@ namespace Entities
 			}
 			else
 			{
-				article.MwstId = ArticleIdDefaults.Default.id;
+				article.MwstId = ArticleIdDefaults.Default.Id2;
 				article.TaxReason = ArticleIdDefaults.Default.TaxCodeDescription;
 				article.ArtikelGruppenCode = ArticleGroupDefaults.Default.ArtikelGruppenCode;
 				article.Einheit = MeasureUnit.Default.Einheit;
@@ -625,7 +627,7 @@ namespace Entities
 				}
 				else
 				{
-					MwstId = mwst.id;
+					MwstId = mwst.Id2;
 				}
 			}
 

@@ -312,6 +312,17 @@ namespace Entities
             set { SetValue(ref belegezahlungsartcode, value, App.Text.StringTable.StringAt750()); }
         }
 
+        App.ValidationFlags rechtekontrolle;
+
+        /// <summary>
+        /// Switches of the rights check: aktiv, strikt (empty entry denies), ignoreDBA.
+        /// </summary>
+        public App.ValidationFlags RechteKontrolle
+        {
+            get { return rechtekontrolle; }
+            set { SetValue(ref rechtekontrolle, value); }
+        }
+
 
         /// <summary>
         /// Stored as a Bit column, like the other flags.

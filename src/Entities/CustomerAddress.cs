@@ -690,6 +690,12 @@ namespace Entities
             return item;
         }
 
+        /// <summary>The number is taken already: the column gets the notice as its error.</summary>
+        private void PropertyChangedTrigger(string propertyName, string notice) => AddError(propertyName, notice);
+
+        /// <summary>The number is free: an earlier duplicate notice on the column is cleared.</summary>
+        private void LetzteAdressnrspeichern(string propertyName) => RemoveError(propertyName);
+
         /// <summary>
         /// Holds the list of existing address numbers, filled from the database on first read and
         /// kept for the life of this object. Numbers added by other users after the first read are

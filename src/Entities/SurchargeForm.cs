@@ -78,11 +78,11 @@ namespace Entities
             DS = DSatz;
             VorgangsID = DSatz.VorgangsID;
             Netto = DataRowExtensions2.GetDouble(DSatz.VorgangRow, StringTable.GetText160(), 0d);
-            ListSync.A<PriceAdjustment>(ZuAbschlagListe, DSatz.ZuAbschlagBeleg, true);
+            global::App.BindingListExtensions.AddRange<PriceAdjustment>(ZuAbschlagListe, DSatz.ZuAbschlagBeleg, true);
             BSZuAbschlag = new BindingSource();
             BSZuAbschlag.DataSource = ZuAbschlagListe;
             InitializeComponent();
-            ComboBoxBinder.BindEnumerable<CategoryItem>(cbCategory, StringTable.CachedString1136(), StringTable.StringAt511(), CategoryItem.Liste, StringTable.GetText5(), 0);
+            ComboBoxBinder.BindEnumerable<Classification>(cbCategory, StringTable.CachedString1136(), StringTable.StringAt511(), Classification.Liste, StringTable.GetText5(), 0);
             dgv.A(StringTable.GetText82(), BSZuAbschlag, false);
             SetupBindings();
             
@@ -221,11 +221,11 @@ namespace Entities
             ListLoader.A<PriceAdjustment>(DS.ZuAbschlagBeleg, f => f.Code == 0);
             if (DeleteListe.Count > 0)
             {
-                P.A<int>(DS.ZuAbschlagDeleteListe, DeleteListe, w => w);
+                global::App.Controls.CollectionExtensions.AddDistinct<int>(DS.ZuAbschlagDeleteListe, DeleteListe, w => w);
             }
             if (ZuAbschlagListe.Count > 0)
             {
-                ListSync.A<PriceAdjustment>(DS.ZuAbschlagBeleg, ZuAbschlagListe, false);
+                global::App.BindingListExtensions.AddRange<PriceAdjustment>(DS.ZuAbschlagBeleg, ZuAbschlagListe, false);
             }
         }
 

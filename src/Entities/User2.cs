@@ -151,6 +151,24 @@ namespace Entities
 			set => A(ref rechtecode, value, StringTable.StringAt857());
 		}
 
+		private global::Data.ModuleRegistry rechte;
+
+		/// <summary>
+		/// The employee's rights: RechteCode plus the rights of his groups, read on first use.
+		/// </summary>
+		public global::Data.ModuleRegistry Rechte
+		{
+			get
+			{
+				if (rechte == null)
+				{
+					rechte = new global::Data.ModuleRegistry();
+					global::App.Controls.GroupSettings.ResetAndApply(rechte, UserNr, RechteCode);
+				}
+				return rechte;
+			}
+		}
+
 		[MaxLength(20, ErrorMessage = "Der Benutzer darf nicht größer als 20 Zeichen sein")]
 		public string UserLogin
 		{
