@@ -108,7 +108,7 @@ namespace Entities
                 });
                 // This query binds order.VorgangsID, which is the value just read back from the
                 // header row.
-                order.VorgangsPositionen = p.A(connection.Query<OrderPosition2>("SELECT vorgang.* FROM vorgang WHERE vorgang.vorgangsid = @VorgangsID", new
+                order.VorgangsPositionen = global::App.Controls.BindingListExtensions.ToBindingList(connection.Query<OrderPosition2>("SELECT vorgang.* FROM vorgang WHERE vorgang.vorgangsid = @VorgangsID", new
                 {
                     order.VorgangsID
                 }));
