@@ -575,7 +575,7 @@ namespace Entities
 			}
 			else
 			{
-				article.MwstId = ArticleIdDefaults.Default.id;
+				article.MwstId = ArticleIdDefaults.Default.Id2;
 				article.TaxReason = ArticleIdDefaults.Default.TaxCodeDescription;
 				article.ArtikelGruppenCode = ArticleGroupDefaults.Default.ArtikelGruppenCode;
 				article.Einheit = MeasureUnit.Default.Einheit;
@@ -627,7 +627,7 @@ namespace Entities
 				}
 				else
 				{
-					MwstId = mwst.id;
+					MwstId = mwst.Id2;
 				}
 			}
 
