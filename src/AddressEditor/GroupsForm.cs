@@ -86,7 +86,7 @@ namespace AddressEditor {
         /// Answering Cancel keeps the form open.
         /// </summary>
         private void P_FormClosing(object f, System.Windows.Forms.FormClosingEventArgs g) {
-            App.Core.ColorRegistry.XML.SaveFormState(this, true, 0);
+            App.Core.AppSettings.XML.GetWindowBounds(this, true, 0);
             if (DialogResult == System.Windows.Forms.DialogResult.Cancel) {
                 foreach (System.Data.DataRow item in DS.Tables[App.Resources.StringTable.GetLiteral4587()].Rows) {
                     switch (item.RowState) {

@@ -152,7 +152,7 @@ namespace AddressEditor {
             appDataSet.SaveTable(StringTable.GetLiteral4760(), false);
             GlobalSettings.Row = dtKey.Rows[0];
             // Indexes 0 to 2 use the built-in values; any later entry uses the user colour string.
-            ColorRegistry.CustomColor = cbFarben.SelectedIndex < 3 ? new ColorScheme(Setting.Farbenwerte) : new ColorScheme(AppContext.RegUserColors);
+            App.Core.AppSettings.CustomColor = cbFarben.SelectedIndex < 3 ? new ColorTheme(Setting.Farbenwerte) : new ColorTheme(AppContext.RegUserColors);
             Close();
         }
 

@@ -270,7 +270,7 @@ namespace Data
       }
       private void PrintDialog_FormClosing(object sender, FormClosingEventArgs e)
       {
-          Bounds = ColorRegistry.XML.MDISet(this, true, 0);
+          Bounds = App.Core.AppSettings.XML.GetWindowBounds(this, true, 0);
          // Closing is cancelled while the preview control refuses to close.
          e.Cancel = !PreviewControl.CanClose();
          if (Drucktyp != App.SerialNumbers.PrintAction.Mail && Drucktyp != App.SerialNumbers.PrintAction.Abbruch)

@@ -26,7 +26,7 @@ namespace Grids
 		public CustomDataGridView() { this.Initialize(); this.Invalidate(); }
 
 		private void Initialize() {
-			App.Core.ColorRegistry.CustomColor.Apply(this);
+			App.Core.AppSettings.CustomColor.ApplyGridTheme(this);
 			MultiSelect = true;
 			TabStop = false;
 			AllowUserToOrderColumns = true;

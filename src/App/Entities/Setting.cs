@@ -220,7 +220,7 @@ namespace App.Entities
                 // Stored as the enum name; the getter parses it back by name.
                 WriteSetting(StringTable.GeneralSettingsType(), StringTable.GetString7043(), value.ToString());
                 // The palette takes effect for the whole application before the cache is updated.
-                ColorRegistry.CustomColor = new ColorScheme(value);
+                App.Core.AppSettings.CustomColor = new ColorTheme(value);
                 _farbwerte = value;
             }
         }
