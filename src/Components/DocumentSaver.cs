@@ -14,6 +14,9 @@ using App.Entities;
 using App.Resources;
 using App.SerialNumbers;
 using Grids;
+using Document = AddressEditor.VoucherDocument;
+using DocumentState = App.Business.DocumentStatus;
+using RecordAction = App.Business.AccessRight;
 
 namespace Components
 {
@@ -54,19 +57,19 @@ namespace Components
             {
                 // All ids go into one statement. The list is cleared afterwards so the same
                 // entries are not deleted again on the next save.
-                string belege = EnumerableExtensions.JoinToString(Daten.ZuAbschlagDeleteListe, delegate (int x) { return x; }, false, StringTable.Separator());
-                AppSettings.Sql.Run(StringTable.CachedString2795() + belege + StringTable.ListEnd(), false);
+                string belege = EnumerableExtensions.ListingBy(Daten.ZuAbschlagDeleteListe, delegate (int x) { return x; }, false, StringTable.Separator());
+                AppSettings.Sql.ExecuteStatementWithDefault(StringTable.CachedString2795() + belege + StringTable.ListEnd(), false);
                 Daten.ZuAbschlagDeleteListe.Clear();
             }
 
             // Belegstück Speichern
             if (Daten.ZuAbschlagBeleg.Count > 0)
             {
-                foreach (DocumentCharge item in Daten.ZuAbschlagBeleg)
+                foreach (Entities.PriceAdjustment item in Daten.ZuAbschlagBeleg)
                 {
-                    item.MarkUnchanged();
+                    item.Save();
                 }
-                Daten.ZuAbschlagBeleg = DocumentCharge.LoadByProcessKindOne(Daten.VorgangsID);
+                Daten.ZuAbschlagBeleg = Entities.PriceAdjustment.LoadAllowances(Daten.VorgangsID);
             }
 
             // Position Speichern
@@ -91,11 +94,11 @@ namespace Components
                     foreach (var zap in Daten.ZuAbschlagPosition.Where(zapp => zapp.Code == zacode))
                     {
                         zap.Code = code;
-                        zap.MarkUnchanged();
+                        zap.Save();
                     }
                 }
 
-                Daten.ZuAbschlagPosition = DocumentCharge.LoadByProcessKindTwo(Daten.VorgangsID);
+                Daten.ZuAbschlagPosition = Entities.PriceAdjustment.LoadCharges(Daten.VorgangsID);
             }
 
             // Runs before the status flags below, which build on the status it sets.
@@ -131,7 +134,7 @@ namespace Components
             SqlCommand cmd = SQLUpdateVorgang(Daten);
 
             cmd.CommandText = StringTable.CachedString2797();
-            AppSettings.Sql.Run(cmd);
+            AppSettings.Sql.ExecuteCommandWithMessage(cmd);
 
             Daten.RefreshTable(StringTable.ProcessTableName(), StringTable.Empty(), true);
 
@@ -257,7 +260,7 @@ namespace Components
                 // Lieferadresse speichern
                 if (Daten.LieferanschriftAktiv)
                 {
-                    Daten.Lieferanschrift.Save();
+                    Daten.Lieferanschrift.ClearErrors();
                 }
 
                 // Belegname ergänzen
@@ -306,7 +309,7 @@ namespace Components
             //Den Beleg in den Eingang
             DateTime datum = (DateTime)Daten.VorgangRow[StringTable.DateColumn()];
             int StandardZiel = PaymentTermTable.GetTermValue(Convert.ToInt32(Daten.VorgangRow[StringTable.CachedString2834()]), PaymentTermTable.PaymentTermField.Zielnetto);
-            int TageGewaerung = DataStore.GetGraceDays(Convert.ToInt32(Daten.AdressRow[StringTable.GetCachedString980()]));
+            int TageGewaerung = ReminderStore.GetReminderValue(Convert.ToInt32(Daten.AdressRow[StringTable.GetCachedString980()]));
 
             Daten.VorgangRow[StringTable.DueDateColumn()] = datum.AddDays(TageGewaerung + StandardZiel);
 
@@ -332,7 +335,7 @@ namespace Components
                 // Answering No marks the document paid and archived, switches it to read-only and
                 // returns without saving the table. Answering Yes continues with unbearbeitet and
                 // teilbezahlt.
-                if (DialogResult.No == MessageDialog.Show(StringTable.CachedString2838(), StringTable.CachedString2839(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun))
+                if (DialogResult.No == App.Ui.MessageDialogs.Show(StringTable.CachedString2838(), StringTable.CachedString2839(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun))
                 {
                     Daten.Status = DocumentState.komplettbezahlt | DocumentState.Archiv;
                     Daten.Modus = RecordAction.lesen;
@@ -344,7 +347,7 @@ namespace Components
 
             tmpRow[StringTable.CachedString2840()] = Daten.VorgangRow[StringTable.DateColumn()];
             tmpRow[StringTable.CachedString2841()] = AppSettings.UserNr;
-            tmpRow[StringTable.CachedString2842()] = DataStore.GetGraceDays(Convert.ToInt32(Daten.AdressRow[StringTable.GetCachedString980()]));
+            tmpRow[StringTable.CachedString2842()] = ReminderStore.GetReminderValue(Convert.ToInt32(Daten.AdressRow[StringTable.GetCachedString980()]));
             tmpRow[StringTable.CachedString2803()] = Daten.VorgangRow[StringTable.DueDateColumn()];
 
 
