@@ -21,7 +21,7 @@ namespace Core
         /// An ActionColumn supplies its CType; any other owning column falls back to the Standard
         /// set.
         /// </summary>
-        private ImageCache.CellImageSet Group
+        internal virtual ImageCache.CellImageSet Group
         {
             get
             {

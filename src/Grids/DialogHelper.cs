@@ -2,6 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using App.Resources;
+using App.Ui;
+using SaveCancelDialog = App.Ui.MessageDialog;
+using SaveChoiceDialog = App.Ui.ConfirmDialog;
+using ValueSelectDialog = App.Ui.ValueInputDialog;
 
 namespace Grids {
     /// <summary>

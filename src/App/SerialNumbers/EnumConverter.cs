@@ -11,5 +11,8 @@ namespace App.SerialNumbers
     public static T A<T>(string value, T defaultValue) where T : struct => value.ParseEnumOrDefault(defaultValue);
 
     public static T Parse<T>(string value, T defaultValue) where T : struct => value.ParseEnumOrDefault(defaultValue);
+
+    /// <summary>The member's folder path from its BR (Description) attribute; the name when it has none.</summary>
+    public static string ToEnumString(this System.Enum value) => App.Archiving.EnumExtensions.GetDescription(value);
   }
 }
