@@ -318,13 +318,13 @@ namespace Data
          get
          {
 
-            string startbutton = (string)RegistryHelper.Value(RegistryHelper.RegistryAccess.read, Microsoft.Win32.Registry.CurrentUser, Application.ProductName, "PrintDialogStartWith", "btnfertig");
+            string startbutton = RegistryStore.AccessKeyValue(RegistryStore.RegistryAction.read, Microsoft.Win32.Registry.CurrentUser, Application.ProductName, "PrintDialogStartWith", "btnfertig");
 
             return startbutton;
          }
          set
          {
-            RegistryHelper.Value(RegistryHelper.RegistryAccess.write, Microsoft.Win32.Registry.CurrentUser, Application.ProductName, "PrintDialogStartWith", value);
+            RegistryStore.AccessKeyValue(RegistryStore.RegistryAction.write, Microsoft.Win32.Registry.CurrentUser, Application.ProductName, "PrintDialogStartWith", value);
 
          }
 
@@ -471,7 +471,7 @@ namespace Data
             }
             catch (Exception ex)
             {
-               MessageDialog.Show("PrintDialog_Click, NeueVorlage\n" + ex.Message, "Fehler", MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
+               App.Ui.MessageDialogs.Show("PrintDialog_Click, NeueVorlage\n" + ex.Message, "Fehler", MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
                durchlauf = 2;
                return;
             }
@@ -591,7 +591,7 @@ namespace Data
                ListLabelEngine.Print(ProjectType, projectpfad, false, LlPrintMode.Preview, LlBoxType.NormalMeter, "", false, "");
             }
             catch (LL_Expression_Exception) {
-                MessageDialog.Show("Die Datei konte nicht gedruckt werden - prüfen Sie die Datenbankeingaben bitte. Bei Bedarf melden Sie sich bitte bei support@vendor.example", "Druckvorlage", MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
+                App.Ui.MessageDialogs.Show("Die Datei konte nicht gedruckt werden - prüfen Sie die Datenbankeingaben bitte. Bei Bedarf melden Sie sich bitte bei support@vendor.example", "Druckvorlage", MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
             }
          }
       }
@@ -812,7 +812,7 @@ namespace Data
             {
                string zfpdfpath = AppSettings.UserAppData + PrParameter.ExportName + PrParameter.eRechnungExtName.Prefix + StringTable.CachedString2883();
                // The generator reads email_Docpath, so the PDF export above must come first.
-               PrParameter.eRechnungGenerator.Generate(zfpdfpath, email_Docpath);
+               PrParameter.eRechnungGenerator.EmbedInPdf(zfpdfpath, email_Docpath);
                if (System.IO.File.Exists(zfpdfpath))
                {
                   attmails.Add(new Attachment(zfpdfpath));
@@ -1577,8 +1577,8 @@ namespace Data
          {
             get { return DataRowReader.GetValue(AdressRow, StringTable.CachedString2823(), ""); }
          }
-         public IInvoiceGenerator eRechnungGenerator { get; set; }
-         public ExportExtension eRechnungExtName { get; set; }
+         public App.Invoicing.InvoiceBuilder eRechnungGenerator { get; set; }
+         public Entities.OutputProfile eRechnungExtName { get; set; }
          public int AnzahlKopien { get; set; }
          public int VorgangsArtCode
          {
@@ -1682,7 +1682,7 @@ namespace Data
          public void LoadAddresses(DataRow adresse, DataRow vorgang)
          {
             AddMailTo(DataRowReader.GetValue(vorgang, StringTable.CachedString2823(), DataRowReader.GetValue(adresse, StringTable.CachedString2823(), "")));
-            AddMailTo(AppSettings.Sql.GetScalar<string>(string.Format(StringTable.LoadString7477(), DataRowReader.GetValue(vorgang, StringTable.GetCachedString970(), 0), DataRowReader.GetValue(vorgang, StringTable.CachedString2800(), 0)), null));
+            AddMailTo(AppSettings.Sql.GetScalar<string>(string.Format(StringTable.LoadString7477(), DataRowReader.GetValue(vorgang, StringTable.GetCachedString970(), 0), DataRowReader.GetValue(vorgang, StringTable.CachedString2800(), 0))));
             AddMailTo(DataRowReader.GetValue(adresse, StringTable.GetCachedString1191(), ""));
             if (MailTo.Count > 0) MailSendConfirmed = (ApprovalState)DataRowReader.GetValue(adresse, StringTable.GetString5597(), 2);
          }
