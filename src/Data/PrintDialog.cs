@@ -272,7 +272,7 @@ namespace Data
       }
       private void PrintDialog_FormClosing(object sender, FormClosingEventArgs e)
       {
-          Bounds = ColorRegistry.XML.MDISet(this, true, 0);
+          Bounds = App.Core.AppSettings.XML.GetWindowBounds(this, true, 0);
          // Closing is cancelled while the preview control refuses to close.
          e.Cancel = !PreviewControl.CanClose();
          if (Drucktyp != App.SerialNumbers.PrintAction.Mail && Drucktyp != App.SerialNumbers.PrintAction.Abbruch)
@@ -320,13 +320,13 @@ namespace Data
          get
          {
 
-            string startbutton = (string)RegistryHelper.Value(RegistryHelper.RegistryAccess.read, Microsoft.Win32.Registry.CurrentUser, Application.ProductName, "PrintDialogStartWith", "btnfertig");
+            string startbutton = RegistryStore.AccessKeyValue(RegistryStore.RegistryAction.read, Microsoft.Win32.Registry.CurrentUser, Application.ProductName, "PrintDialogStartWith", "btnfertig");
 
             return startbutton;
          }
          set
          {
-            RegistryHelper.Value(RegistryHelper.RegistryAccess.write, Microsoft.Win32.Registry.CurrentUser, Application.ProductName, "PrintDialogStartWith", value);
+            RegistryStore.AccessKeyValue(RegistryStore.RegistryAction.write, Microsoft.Win32.Registry.CurrentUser, Application.ProductName, "PrintDialogStartWith", value);
 
          }
 
@@ -473,7 +473,7 @@ namespace Data
             }
             catch (Exception ex)
             {
-               MessageDialog.Show("PrintDialog_Click, NeueVorlage\n" + ex.Message, "Fehler", MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
+               App.Ui.MessageDialogs.Show("PrintDialog_Click, NeueVorlage\n" + ex.Message, "Fehler", MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
                durchlauf = 2;
                return;
             }
@@ -593,7 +593,7 @@ namespace Data
                ListLabelEngine.Print(ProjectType, projectpfad, false, LlPrintMode.Preview, LlBoxType.NormalMeter, "", false, "");
             }
             catch (LL_Expression_Exception) {
-                MessageDialog.Show("Die Datei konte nicht gedruckt werden - prüfen Sie die Datenbankeingaben bitte. Bei Bedarf melden Sie sich bitte bei support@vendor.example", "Druckvorlage", MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
+                App.Ui.MessageDialogs.Show("Die Datei konte nicht gedruckt werden - prüfen Sie die Datenbankeingaben bitte. Bei Bedarf melden Sie sich bitte bei support@vendor.example", "Druckvorlage", MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
             }
          }
       }
@@ -1579,8 +1579,8 @@ namespace Data
          {
             get { return DataRowReader.GetValue(AdressRow, StringTable.CachedString2823(), ""); }
          }
-         public IInvoiceGenerator eRechnungGenerator { get; set; }
-         public ExportExtension eRechnungExtName { get; set; }
+         public App.Invoicing.InvoiceBuilder eRechnungGenerator { get; set; }
+         public Entities.OutputProfile eRechnungExtName { get; set; }
          public int AnzahlKopien { get; set; }
          public int VorgangsArtCode
          {
@@ -1684,7 +1684,7 @@ namespace Data
          public void LoadAddresses(DataRow adresse, DataRow vorgang)
          {
             AddMailTo(DataRowReader.GetValue(vorgang, StringTable.CachedString2823(), DataRowReader.GetValue(adresse, StringTable.CachedString2823(), "")));
-            AddMailTo(AppSettings.Sql.GetScalar<string>(string.Format(StringTable.LoadString7477(), DataRowReader.GetValue(vorgang, StringTable.GetCachedString970(), 0), DataRowReader.GetValue(vorgang, StringTable.CachedString2800(), 0)), null));
+            AddMailTo(AppSettings.Sql.GetScalar<string>(string.Format(StringTable.LoadString7477(), DataRowReader.GetValue(vorgang, StringTable.GetCachedString970(), 0), DataRowReader.GetValue(vorgang, StringTable.CachedString2800(), 0))));
             AddMailTo(DataRowReader.GetValue(adresse, StringTable.GetCachedString1191(), ""));
             if (MailTo.Count > 0) MailSendConfirmed = (ApprovalState)DataRowReader.GetValue(adresse, StringTable.GetString5597(), 2);
          }
