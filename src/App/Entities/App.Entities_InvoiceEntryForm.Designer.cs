@@ -10,14 +10,21 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace App.Entities
+namespace App.Documents
 {
-	public partial class InvoiceEntryForm : BaseForm
+	// The other version's control names for the types DocumentConversionForm declares its fields with.
+	using UnderlineLabel = App.Archiving.ButtonField;
+	using StyledComboBox = global::Core.ComboBoxEx;
+	using CustomDataGridView = App.Ui.GridView;
+	using BorderedGroupBox = App.Archiving.GroupBox;
+	using ValueTextBox2 = App.Invoicing.ValueTextBox;
+
+	public partial class DocumentConversionForm : App.Ui.SplashForm
 	{
 		private void InitializeComponent()
 		{
 			components = new Container();
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(InvoiceEntryForm));
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(DocumentConversionForm));
 			DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle();
 			DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
 			lSummen = new Label();
@@ -53,7 +60,7 @@ namespace App.Entities
 			lbl_Vorgangsdatum = new HelpLabel();
 			cbAnsprechpartner = new StyledComboBox();
 			lbl_Kundenbemerkungen = new Label();
-			remarkBox = new RichTextEditor();
+			rtfBem = new RichTextEditor();
 			tVorgangsNr = new ValueTextBox();
 			lFreifeld1 = new HelpLabel();
 			tFreifeld1 = new ValueTextBox();
@@ -108,7 +115,7 @@ namespace App.Entities
 			cbFibuKz = new StyledComboBox();
 			tSteuernummer = new ValueTextBox();
 			tMaileRechnung = new ValueTextBox();
-			paymentTypeCombo = new StyledComboBox();
+			cbZahlArt = new StyledComboBox();
 			tAdrName1 = new ValueTextBox();
 			cbZahlBed = new StyledComboBox();
 			tAdrPLZ = new ValueTextBox();
@@ -123,7 +130,7 @@ namespace App.Entities
 			cbAdrAP = new StyledComboBox();
 			cbeRechnungCode = new StyledComboBox();
 			label5 = new Label();
-			tAdrNr = new SearchTextBox();
+			adressNumberBox = new IAutoCompleteTarget();
 			lblZahlungsziel = new UnderlineLabel();
 			pLieferAdr = new Panel();
 			pLieferanschrift = new Panel();
@@ -154,7 +161,7 @@ namespace App.Entities
 			label18 = new Label();
 			tLiStrasse1 = new ValueTextBox();
 			label16 = new Label();
-			tLiNr = new ValueTextBox();
+			lieferNumberBox = new ValueTextBox();
 			tLiStrasse2 = new ValueTextBox();
 			tLiPLZ = new ValueTextBox();
 			tLiOrt = new ValueTextBox();
@@ -320,8 +327,8 @@ namespace App.Entities
 			bOK.Size = new Size(127, 29);
 			bOK.Text = StringTable.GetString6742();
 			bOK.TextImageRelation = TextImageRelation.ImageBeforeText;
-			bOK.VisibleChanged += new EventHandler(UpdateButtonVisibility);
-			bOK.Click += new EventHandler(HandleOkClick);
+			bOK.VisibleChanged += new EventHandler(OnOkVisibleChanged);
+			bOK.Click += new EventHandler(OnContinueEditingClick);
 			bESC.AutoSize = true;
 			bESC.FlatAppearance.BorderSize = 0;
 			bESC.FlatAppearance.MouseDownBackColor = Color.Transparent;
@@ -333,7 +340,7 @@ namespace App.Entities
 			bESC.Text = StringTable.CancelText();
 			bESC.TextAlign = ContentAlignment.MiddleCenter;
 			bESC.TextImageRelation = TextImageRelation.ImageBeforeText;
-			bESC.Click += new EventHandler(HandleCloseClick);
+			bESC.Click += new EventHandler(OnCloseClicked);
 			lSummen.BackColor = Color.DimGray;
 			lSummen.Dock = DockStyle.Fill;
 			lSummen.Font = new Font(StringTable.FontName(), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -414,7 +421,7 @@ namespace App.Entities
 			bBearbeitungFortsetzen.TextImageRelation = TextImageRelation.ImageBeforeText;
 			bBearbeitungFortsetzen.UseVisualStyleBackColor = true;
 			bBearbeitungFortsetzen.Visible = false;
-			bBearbeitungFortsetzen.Click += new EventHandler(UpdateButtonsForStatus);
+			bBearbeitungFortsetzen.Click += new EventHandler(OnBelStatusChanged);
 			bBuchen.AutoSize = true;
 			bBuchen.BackgroundImageLayout = ImageLayout.None;
 			bBuchen.Cursor = Cursors.Hand;
@@ -436,7 +443,7 @@ namespace App.Entities
 			bBuchen.Text = StringTable.GetString6753();
 			bBuchen.TextAlign = ContentAlignment.MiddleRight;
 			bBuchen.UseVisualStyleBackColor = true;
-			bBuchen.Click += new EventHandler(HandleBookClick);
+			bBuchen.Click += new EventHandler(OnBuchenClick);
 			Kopf2.AutoSize = true;
 			Kopf2.BackColor = Color.FromArgb(55, 103, 142);
 			Kopf2.Controls.Add(btnBelegstatus);
@@ -465,7 +472,7 @@ namespace App.Entities
 			btnBelegstatus.TextAlign = ContentAlignment.MiddleLeft;
 			btnBelegstatus.TextImageRelation = TextImageRelation.ImageBeforeText;
 			btnBelegstatus.UseVisualStyleBackColor = true;
-			btnBelegstatus.Click += new EventHandler(this.OnDocumentStatusClick);
+			btnBelegstatus.Click += new EventHandler(this.OnEditClicked);
 			msMain.Dock = DockStyle.Fill;
 			msMain.ImageScalingSize = new Size(20, 20);
 			msMain.InfoCheckbox = false;
@@ -506,7 +513,7 @@ namespace App.Entities
 			miDrucken.Padding = new Padding(4, 0, 10, 0);
 			miDrucken.Size = new Size(101, 29);
 			miDrucken.Text = StringTable.GetString6764();
-			miDrucken.Click += new EventHandler(HandlePrintClick);
+			miDrucken.Click += new EventHandler(OnPrintClick);
 			druckarchivToolStripMenuItem.Font = new Font(StringTable.FontName(), 8.25f);
 			druckarchivToolStripMenuItem.ForeColor = Color.White;
 			druckarchivToolStripMenuItem.Image = (Image)resources.GetObject(StringTable.GetString6765());
@@ -514,7 +521,7 @@ namespace App.Entities
 			druckarchivToolStripMenuItem.Padding = new Padding(4, 0, 10, 0);
 			druckarchivToolStripMenuItem.Size = new Size(118, 29);
 			druckarchivToolStripMenuItem.Text = StringTable.GetString6767();
-			druckarchivToolStripMenuItem.Click += new EventHandler(HandleDetailClick);
+			druckarchivToolStripMenuItem.Click += new EventHandler(OnPrintHistoryClick);
 			miWandeln.Font = new Font(StringTable.FontName(), 8.25f);
 			miWandeln.ForeColor = Color.White;
 			miWandeln.Image = (Image)resources.GetObject(StringTable.GetString6768());
@@ -524,7 +531,7 @@ namespace App.Entities
 			miWandeln.Size = new Size(106, 29);
 			miWandeln.Text = StringTable.GetString6770();
 			miWandeln.ToolTipText = StringTable.GetString6771();
-			miWandeln.Click += new EventHandler(HandleConvertClick);
+			miWandeln.Click += new EventHandler(OnConvertClick);
 			miBestellung.Font = new Font(StringTable.FontName(), 8.25f);
 			miBestellung.ForeColor = Color.White;
 			miBestellung.Image = (Image)resources.GetObject(StringTable.GetString6772());
@@ -535,7 +542,7 @@ namespace App.Entities
 			miBestellung.Text = StringTable.GetString1424();
 			miBestellung.ToolTipText = StringTable.GetString6774();
 			miBestellung.Visible = false;
-			miBestellung.Click += new EventHandler(HandlePositionEdit);
+			miBestellung.Click += new EventHandler(OnPositionConvertClick);
 			toolStripMenuItem1.Font = new Font(StringTable.FontName(), 8.25f);
 			toolStripMenuItem1.ForeColor = Color.White;
 			toolStripMenuItem1.Name = StringTable.GetString1524();
@@ -546,7 +553,7 @@ namespace App.Entities
 			TAB.Controls.Add(tabTexte);
 			TAB.Controls.Add(tabSeller);
 			TAB.Controls.Add(tabDokumente);
-			TAB.DisplayStyle = ThemeStyle.VS20102;
+			TAB.DisplayStyle = App.Invoicing.ThemeStyle.VS2010;
 			TAB.DisplayStyleProvider.BorderColor = Color.DimGray;
 			TAB.DisplayStyleProvider.BorderColorHot = Color.FromArgb(155, 167, 183);
 			TAB.DisplayStyleProvider.BorderColorSelected = Color.DimGray;
@@ -585,7 +592,7 @@ namespace App.Entities
 			TAB.Size = new Size(1021, 564);
 			TAB.TabIndex = 75;
 			TAB.TabStop = false;
-			TAB.Selecting += new TabControlCancelEventHandler(HandleTabSelecting);
+			TAB.SelectedIndexChanged += new EventHandler(OnTabSelectedIndexChanged);
 			tabAllgemein.BackColor = Color.WhiteSmoke;
 			tabAllgemein.Controls.Add(grp_Rechnungdetails);
 			tabAllgemein.Controls.Add(grpAdressen);
@@ -619,7 +626,7 @@ namespace App.Entities
 			pAllgemeinKopf.Controls.Add(lbl_Vorgangsdatum);
 			pAllgemeinKopf.Controls.Add(cbAnsprechpartner);
 			pAllgemeinKopf.Controls.Add(lbl_Kundenbemerkungen);
-			pAllgemeinKopf.Controls.Add(remarkBox);
+			pAllgemeinKopf.Controls.Add(rtfBem);
 			pAllgemeinKopf.Controls.Add(tVorgangsNr);
 			pAllgemeinKopf.Controls.Add(lFreifeld1);
 			pAllgemeinKopf.Controls.Add(tFreifeld1);
@@ -650,7 +657,7 @@ namespace App.Entities
 			lblBelegstatus.UnderlineColor = Color.Gold;
 			lblBelegstatus.UnderlineHeight = 2;
 			lblBelegstatus.UnderlineHorizontelMargin = 3;
-			lblBelegstatus.Click += new EventHandler(OnDocumentStatusClick);
+			lblBelegstatus.Click += new EventHandler(OnEditClicked);
 			label13.BackColor = Color.Gray;
 			label13.Font = new Font(StringTable.FontName(), 8.25f);
 			label13.ForeColor = SystemColors.Control;
@@ -756,7 +763,7 @@ namespace App.Entities
 			lBemerkung.UnderlineColor = Color.Gold;
 			lBemerkung.UnderlineHeight = 2;
 			lBemerkung.UnderlineHorizontelMargin = 3;
-			lBemerkung.Click += new EventHandler(HandleRemarkClick);
+			lBemerkung.Click += new EventHandler(OnBemerkungVorlageClick);
 			labBemerkungAusKunde.BackColor = Color.Gray;
 			labBemerkungAusKunde.Cursor = Cursors.Hand;
 			labBemerkungAusKunde.FlatStyle = FlatStyle.Flat;
@@ -770,7 +777,7 @@ namespace App.Entities
 			labBemerkungAusKunde.TextAlign = ContentAlignment.MiddleLeft;
 			labBemerkungAusKunde.UnderlineColor = Color.MidnightBlue;
 			labBemerkungAusKunde.UnderlineHeight = 2;
-			labBemerkungAusKunde.Click += new EventHandler(LoadRemark);
+			labBemerkungAusKunde.Click += new EventHandler(OnAdressBemerkungClick);
 			lbl_Vorgangsdatum.BackColor = Color.Gray;
 			lbl_Vorgangsdatum.Font = new Font(StringTable.FontName(), 8.25f);
 			lbl_Vorgangsdatum.ForeColor = Color.WhiteSmoke;
@@ -802,21 +809,21 @@ namespace App.Entities
 			lbl_Kundenbemerkungen.TabIndex = 195;
 			lbl_Kundenbemerkungen.Text = StringTable.CustomerRemarkMarker();
 			lbl_Kundenbemerkungen.Visible = false;
-			remarkBox.BackColor = Color.White;
-			remarkBox.BackgroundColorOnEnter = true;
-			remarkBox.BorderColor = Color.DimGray;
-			remarkBox.BorderSize = 1;
-			remarkBox.BorderStyle = BorderStyle.None;
-			remarkBox.BStyle = BorderStyle.FixedSingle;
-			remarkBox.FontDefaultStyle = new Font(StringTable.FontName(), 9f);
-			remarkBox.FontDefaultUseStammSettings = true;
-			remarkBox.Location = new Point(133, 150);
-			remarkBox.Name = StringTable.GetString6798();
-			remarkBox.Size = new Size(341, 200);
-			remarkBox.TabIndex = 114;
-			remarkBox.Text = StringTable.EmptyString();
-			remarkBox.TextModus = RichTextEditor.TextMode.RTFOnly;
-			remarkBox.UseRTF = true;
+			rtfBem.BackColor = Color.White;
+			rtfBem.BackgroundColorOnEnter = true;
+			rtfBem.BorderColor = Color.DimGray;
+			rtfBem.BorderSize = 1;
+			rtfBem.BorderStyle = BorderStyle.None;
+			rtfBem.BStyle = BorderStyle.FixedSingle;
+			rtfBem.FontDefaultStyle = new Font(StringTable.FontName(), 9f);
+			rtfBem.FontDefaultUseStammSettings = true;
+			rtfBem.Location = new Point(133, 150);
+			rtfBem.Name = StringTable.GetString6798();
+			rtfBem.Size = new Size(341, 200);
+			rtfBem.TabIndex = 114;
+			rtfBem.Text = StringTable.EmptyString();
+			rtfBem.TextModus = RichTextEditor.TextMode.RTFOnly;
+			rtfBem.UseRTF = true;
 			tVorgangsNr.BorderColor = Color.DarkGray;
 			tVorgangsNr.BorderStyle = BorderStyle.FixedSingle;
 			tVorgangsNr.Enabled = false;
@@ -978,7 +985,7 @@ namespace App.Entities
 			lblZuAbschlag.UnderlineColor = Color.Gold;
 			lblZuAbschlag.UnderlineHeight = 2;
 			lblZuAbschlag.UnderlineHorizontelMargin = 3;
-			lblZuAbschlag.Click += new EventHandler(OnAllowanceChargeClick);
+			lblZuAbschlag.Click += new EventHandler(OpenSettingsDialog);
 			btnNeu.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
 			btnNeu.Cursor = Cursors.Hand;
 			btnNeu.FlatAppearance.BorderSize = 0;
@@ -995,7 +1002,7 @@ namespace App.Entities
 			btnNeu.TextAlign = ContentAlignment.MiddleRight;
 			btnNeu.TextImageRelation = TextImageRelation.ImageBeforeText;
 			btnNeu.UseVisualStyleBackColor = true;
-			btnNeu.Click += new EventHandler(OnAllowanceChargeClick);
+			btnNeu.Click += new EventHandler(OpenSettingsDialog);
 			dgvZuAbschlag.AllowDrop = true;
 			dgvZuAbschlag.AllowUserToAddRows = false;
 			dgvZuAbschlag.AllowUserToDeleteRows = false;
@@ -1134,7 +1141,7 @@ namespace App.Entities
 			lLieferAdr.UnderlineColor = Color.FromArgb(164, 131, 70);
 			lLieferAdr.UnderlineHeight = 2;
 			lLieferAdr.UnderlineHorizontelMargin = 2;
-			lLieferAdr.Click += new EventHandler(OnLieferAdrClick);
+			lLieferAdr.Click += new EventHandler(OnDeliveryAdressClick);
 			pAdr.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
 			pAdr.Controls.Add(btn_eRechnungsForm);
 			pAdr.Controls.Add(btnDistanzOverMaps);
@@ -1160,7 +1167,7 @@ namespace App.Entities
 			pAdr.Controls.Add(btnZahlBed);
 			pAdr.Controls.Add(panel3);
 			pAdr.Controls.Add(label5);
-			pAdr.Controls.Add(tAdrNr);
+			pAdr.Controls.Add(adressNumberBox);
 			pAdr.Controls.Add(lblZahlungsziel);
 			pAdr.Font = new Font(StringTable.FontName(), 9f);
 			pAdr.Location = new Point(11, 22);
@@ -1195,7 +1202,7 @@ namespace App.Entities
 			btnDistanzOverMaps.TextAlign = ContentAlignment.MiddleLeft;
 			btnDistanzOverMaps.UnderlineColor = Color.SpringGreen;
 			btnDistanzOverMaps.UnderlineHeight = 2;
-			btnDistanzOverMaps.Click += new EventHandler(HandleSaveAsync);
+			btnDistanzOverMaps.Click += new EventHandler(bj_Click);
 			label70.BackColor = Color.Gray;
 			label70.Cursor = Cursors.Hand;
 			label70.Font = new Font(StringTable.FontName(), 8.25f);
@@ -1221,7 +1228,7 @@ namespace App.Entities
 			btnLand.UnderlineColor = Color.Gold;
 			btnLand.UnderlineHeight = 2;
 			btnLand.UnderlineHorizontelMargin = 3;
-			btnLand.Click += new EventHandler(RefreshCountries);
+			btnLand.Click += new EventHandler(OnLandButtonClick);
 			label27.BackColor = Color.Gray;
 			label27.Font = new Font(StringTable.FontName(), 8.25f);
 			label27.ForeColor = SystemColors.Control;
@@ -1245,7 +1252,7 @@ namespace App.Entities
 			btnDistanzAdresse.TextAlign = ContentAlignment.MiddleLeft;
 			btnDistanzAdresse.UnderlineColor = Color.SpringGreen;
 			btnDistanzAdresse.UnderlineHeight = 2;
-			btnDistanzAdresse.Click += new EventHandler(HandleSaveAsync);
+			btnDistanzAdresse.Click += new EventHandler(bj_Click);
 			label11.BackColor = Color.Gray;
 			label11.Font = new Font(StringTable.FontName(), 8.25f);
 			label11.ForeColor = SystemColors.Control;
@@ -1282,7 +1289,7 @@ namespace App.Entities
 			bAdrSuchen.Text = StringTable.GetString6837();
 			bAdrSuchen.TextAlign = ContentAlignment.BottomCenter;
 			bAdrSuchen.UseVisualStyleBackColor = false;
-			bAdrSuchen.Click += new EventHandler(this.OnAdressDialogClick);
+			bAdrSuchen.Click += new EventHandler(this.OnAdressSearchClick);
 			btnVersandArt.BackColor = Color.Gray;
 			btnVersandArt.Cursor = Cursors.Hand;
 			btnVersandArt.FlatStyle = FlatStyle.Flat;
@@ -1343,7 +1350,7 @@ namespace App.Entities
 			lblAdrNr.UnderlineColor = Color.Gold;
 			lblAdrNr.UnderlineHeight = 2;
 			lblAdrNr.UnderlineHorizontelMargin = 3;
-			lblAdrNr.Click += new EventHandler(OnAdressDialogClick);
+			lblAdrNr.Click += new EventHandler(OnAdressSearchClick);
 			label31.BackColor = Color.Gray;
 			label31.Font = new Font(StringTable.FontName(), 8.25f);
 			label31.ForeColor = Color.WhiteSmoke;
@@ -1435,7 +1442,7 @@ namespace App.Entities
 			panel3.Controls.Add(cbFibuKz);
 			panel3.Controls.Add(tSteuernummer);
 			panel3.Controls.Add(tMaileRechnung);
-			panel3.Controls.Add(paymentTypeCombo);
+			panel3.Controls.Add(cbZahlArt);
 			panel3.Controls.Add(tAdrName1);
 			panel3.Controls.Add(cbZahlBed);
 			panel3.Controls.Add(tAdrPLZ);
@@ -1530,19 +1537,19 @@ namespace App.Entities
 			tMaileRechnung.ValueMinDate = new DateTime(0L);
 			tMaileRechnung.ValueRegExKey = StringTable.GetString6847();
 			tMaileRechnung.ValueTyp = ValueTextBox.ValueKind.UstId;
-			paymentTypeCombo.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-			paymentTypeCombo.AutoCompleteSource = AutoCompleteSource.CustomSource;
-			paymentTypeCombo.BorderColor = Color.DimGray;
-			paymentTypeCombo.BorderStyle = ButtonBorderStyle.Solid;
-			paymentTypeCombo.DisplayMember = StringTable.GetString1908();
-			paymentTypeCombo.FlatStyle = FlatStyle.System;
-			paymentTypeCombo.FormattingEnabled = true;
-			paymentTypeCombo.Location = new Point(0, 259);
-			paymentTypeCombo.MaxDropDownItems = 10;
-			paymentTypeCombo.Name = StringTable.GetString6852();
-			paymentTypeCombo.Size = new Size(312, 24);
-			paymentTypeCombo.TabIndex = 65;
-			paymentTypeCombo.ValueMember = StringTable.GetCachedString977();
+			cbZahlArt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+			cbZahlArt.AutoCompleteSource = AutoCompleteSource.CustomSource;
+			cbZahlArt.BorderColor = Color.DimGray;
+			cbZahlArt.BorderStyle = ButtonBorderStyle.Solid;
+			cbZahlArt.DisplayMember = StringTable.GetString1908();
+			cbZahlArt.FlatStyle = FlatStyle.System;
+			cbZahlArt.FormattingEnabled = true;
+			cbZahlArt.Location = new Point(0, 259);
+			cbZahlArt.MaxDropDownItems = 10;
+			cbZahlArt.Name = StringTable.GetString6852();
+			cbZahlArt.Size = new Size(312, 24);
+			cbZahlArt.TabIndex = 65;
+			cbZahlArt.ValueMember = StringTable.GetCachedString977();
 			tAdrName1.BackColor = Color.White;
 			tAdrName1.BorderColor = Color.DarkGray;
 			tAdrName1.BorderStyle = BorderStyle.FixedSingle;
@@ -1693,28 +1700,28 @@ namespace App.Entities
 			label5.Tag = StringTable.AddressTag();
 			label5.Text = StringTable.GetString6861();
 			label5.TextAlign = ContentAlignment.MiddleCenter;
-			tAdrNr.AutoCompleteList = null;
-			tAdrNr.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-			tAdrNr.AutoCompleteSource = AutoCompleteSource.CustomSource;
-			tAdrNr.BorderColor = Color.DarkGray;
-			tAdrNr.BorderStyle = BorderStyle.FixedSingle;
-			tAdrNr.CaseSensitive = false;
-			tAdrNr.ForeColor = Color.Black;
-			tAdrNr.ListpanelWidth = 260;
-			tAdrNr.Location = new Point(142, 4);
-			tAdrNr.MaxLength = 50;
-			tAdrNr.MinTypedCharacters = 2;
-			tAdrNr.Name = StringTable.AdrNrBoxName();
-			tAdrNr.searchColumn = StringTable.SearchColumnName();
-			tAdrNr.searchCommand = StringTable.GetString6862();
-			tAdrNr.SelectedIndex = -1;
-			tAdrNr.SelectItemSplitter = '•';
-			tAdrNr.SelectItemSplitterIndex = 0;
-			tAdrNr.Size = new Size(111, 22);
-			tAdrNr.TabIndex = 2;
-			tAdrNr.Tag = StringTable.AddressTag();
-			tAdrNr.ValueMaxDate = new DateTime(0L);
-			tAdrNr.ValueMinDate = new DateTime(0L);
+			adressNumberBox.AutoCompleteList = null;
+			adressNumberBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+			adressNumberBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+			adressNumberBox.BorderColor = Color.DarkGray;
+			adressNumberBox.BorderStyle = BorderStyle.FixedSingle;
+			adressNumberBox.CaseSensitive = false;
+			adressNumberBox.ForeColor = Color.Black;
+			adressNumberBox.ListpanelWidth = 260;
+			adressNumberBox.Location = new Point(142, 4);
+			adressNumberBox.MaxLength = 50;
+			adressNumberBox.MinTypedCharacters = 2;
+			adressNumberBox.Name = StringTable.AdrNrBoxName();
+			adressNumberBox.searchColumn = StringTable.SearchColumnName();
+			adressNumberBox.searchCommand = StringTable.GetString6862();
+			adressNumberBox.SelectedIndex = -1;
+			adressNumberBox.SelectItemSplitter = '•';
+			adressNumberBox.SelectItemSplitterIndex = 0;
+			adressNumberBox.Size = new Size(111, 22);
+			adressNumberBox.TabIndex = 2;
+			adressNumberBox.Tag = StringTable.AddressTag();
+			adressNumberBox.ValueMaxDate = new DateTime(0L);
+			adressNumberBox.ValueMinDate = new DateTime(0L);
 			lblZahlungsziel.BackColor = Color.Gray;
 			lblZahlungsziel.Cursor = Cursors.Hand;
 			lblZahlungsziel.FlatStyle = FlatStyle.Flat;
@@ -1728,7 +1735,7 @@ namespace App.Entities
 			lblZahlungsziel.TextAlign = ContentAlignment.MiddleLeft;
 			lblZahlungsziel.UnderlineColor = Color.Gold;
 			lblZahlungsziel.UnderlineHeight = 2;
-			lblZahlungsziel.Click += new EventHandler(RefreshPaymentTypes);
+			lblZahlungsziel.Click += new EventHandler(OnZahlArtButtonClick);
 			pLieferAdr.BorderStyle = BorderStyle.FixedSingle;
 			pLieferAdr.Controls.Add(pLieferanschrift);
 			pLieferAdr.Controls.Add(chkLieferAdr);
@@ -1764,7 +1771,7 @@ namespace App.Entities
 			pLieferanschrift.Controls.Add(label18);
 			pLieferanschrift.Controls.Add(tLiStrasse1);
 			pLieferanschrift.Controls.Add(label16);
-			pLieferanschrift.Controls.Add(tLiNr);
+			pLieferanschrift.Controls.Add(lieferNumberBox);
 			pLieferanschrift.Controls.Add(tLiStrasse2);
 			pLieferanschrift.Controls.Add(tLiPLZ);
 			pLieferanschrift.Controls.Add(tLiOrt);
@@ -1790,7 +1797,7 @@ namespace App.Entities
 			btnLiDistanz.TextAlign = ContentAlignment.MiddleLeft;
 			btnLiDistanz.UnderlineColor = Color.SpringGreen;
 			btnLiDistanz.UnderlineHeight = 2;
-			btnLiDistanz.Click += new EventHandler(HandleSaveAsync);
+			btnLiDistanz.Click += new EventHandler(bj_Click);
 			txtLiAnreiseSec.BorderColor = Color.DarkGray;
 			txtLiAnreiseSec.BorderStyle = BorderStyle.FixedSingle;
 			txtLiAnreiseSec.ForeColor = Color.Black;
@@ -1990,7 +1997,7 @@ namespace App.Entities
 			tLiName.ValueMaxDate = new DateTime(0L);
 			tLiName.ValueMinDate = new DateTime(0L);
 			tLiName.WordWrap = false;
-			tLiName.EnabledChanged += new EventHandler(SetLieferFieldsEnabled);
+			tLiName.EnabledChanged += new EventHandler(UpdateDeliveryFieldsEnabled);
 			label12.BackColor = Color.Gray;
 			label12.Font = new Font(StringTable.FontName(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			label12.ForeColor = SystemColors.Control;
@@ -2060,20 +2067,20 @@ namespace App.Entities
 			label16.TabIndex = 103;
 			label16.Text = StringTable.Name2Text();
 			label16.TextAlign = ContentAlignment.MiddleLeft;
-			tLiNr.BorderColor = Color.DarkGray;
-			tLiNr.BorderStyle = BorderStyle.FixedSingle;
-			tLiNr.Enabled = false;
-			tLiNr.ForeColor = Color.Black;
-			tLiNr.Location = new Point(364, 3);
-			tLiNr.MaxLength = 50;
-			tLiNr.Name = StringTable.CachedString3696();
-			tLiNr.ReadOnly = true;
-			tLiNr.Size = new Size(87, 22);
-			tLiNr.TabIndex = 53;
-			tLiNr.TabStop = false;
-			tLiNr.ValueMaxDate = new DateTime(0L);
-			tLiNr.ValueMinDate = new DateTime(0L);
-			tLiNr.WordWrap = false;
+			lieferNumberBox.BorderColor = Color.DarkGray;
+			lieferNumberBox.BorderStyle = BorderStyle.FixedSingle;
+			lieferNumberBox.Enabled = false;
+			lieferNumberBox.ForeColor = Color.Black;
+			lieferNumberBox.Location = new Point(364, 3);
+			lieferNumberBox.MaxLength = 50;
+			lieferNumberBox.Name = StringTable.CachedString3696();
+			lieferNumberBox.ReadOnly = true;
+			lieferNumberBox.Size = new Size(87, 22);
+			lieferNumberBox.TabIndex = 53;
+			lieferNumberBox.TabStop = false;
+			lieferNumberBox.ValueMaxDate = new DateTime(0L);
+			lieferNumberBox.ValueMinDate = new DateTime(0L);
+			lieferNumberBox.WordWrap = false;
 			tLiStrasse2.BorderColor = Color.DarkGray;
 			tLiStrasse2.BorderStyle = BorderStyle.FixedSingle;
 			tLiStrasse2.ForeColor = Color.Black;
@@ -2142,7 +2149,7 @@ namespace App.Entities
 			bLiAdrNr.TextAlign = ContentAlignment.MiddleCenter;
 			bLiAdrNr.UnderlineColor = Color.Gold;
 			bLiAdrNr.UnderlineHeight = 2;
-			bLiAdrNr.Click += new EventHandler(OnLieferSearchClick);
+			bLiAdrNr.Click += new EventHandler(OnDeliveryAdressSearch);
 			chkLieferAdr.AutoSize = true;
 			chkLieferAdr.CheckAlign = ContentAlignment.MiddleRight;
 			chkLieferAdr.ForeColor = SystemColors.ControlText;

@@ -22,6 +22,9 @@ namespace App.Ui
 
         public int BorderRadius { get => borderRadius; set => borderRadius = value; }
 
+        /// <summary>Pixels the top frame line lies below the middle of the caption.</summary>
+        public int BorderTextHigh { get; set; }
+
 
         // Standardkonstruktor der Klasse (Initial werden die Werte gesetzt)
         public RoundedGroupBox()
@@ -50,9 +53,9 @@ namespace App.Ui
 
                 // Fläche in die Gezeichnet werden soll
                 Rectangle gbxRect = new Rectangle(0,
-                                    fontSize.Height / 2,
+                                    fontSize.Height / 2 + BorderTextHigh,
                                     ClientRectangle.Width - 1,
-                                    ClientRectangle.Height - fontSize.Height / 2 - 2);
+                                    ClientRectangle.Height - fontSize.Height / 2 - BorderTextHigh - 2);
 
                 // Die Fläche wird verkleinert um die helle Linie darzustellen
                 Rectangle gbxShadowRect = new Rectangle(1,
