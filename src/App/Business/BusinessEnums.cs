@@ -44,7 +44,16 @@ public enum SearchMode
     Bestellung,
     Mahnung,
     MahnungPos,
-    Suchliste
+    Suchliste,
+    /// <summary>
+    /// The document editor's supplier search (document types 10 to 19): the address search
+    /// shows suppliers as for Einkauf.
+    /// </summary>
+    FibuTilinHaben = Einkauf,
+    /// <summary>
+    /// The document editor's customer search: the address search shows customers as for Vorgang.
+    /// </summary>
+    AdrTyp = Vorgang
 }
 
 /// <summary>
@@ -82,7 +91,18 @@ public enum DocumentStatus : int
     Archiv = 1 << 5,
     inwandlung = 1 << 6,
     gesperrt = 1 << 9,
-    wandeln = 1 << 11
+    wandeln = 1 << 11,
+    /// <summary>
+    /// Bit 0, the open (not yet booked) state that booking and converting clear.
+    /// </summary>
+    offen = unbearbeitet,
+    /// <summary>
+    /// Threshold of a saved document: the document editor compares BelStatus >= Gespeichert where
+    /// the older editor compares the status with > 1.
+    /// </summary>
+    Gespeichert = teilfertig,
+    Drucken = 1 << 7,
+    EMail = 1 << 8
 }
 
 /// <summary>
@@ -177,6 +197,14 @@ public enum PurchaseSearchStartMode
     Wareneingangslieferschein = 13,
     Wareneingangsrechnung = 14,
     Belastungsanzeige = 15,
+
+    /// <summary>
+    /// The purchase types under the names of their sales counterparts (BelegWindow's menu).
+    /// </summary>
+    EkAngebot = Preisanfrage,
+    EkAuftrag = Bestellung,
+    EkLieferschein = Wareneingangslieferschein,
+    EkRechnung = Wareneingangsrechnung,
 
     /// <summary>
     /// Presets start at 16, above the document-type range 11 to 15, so the two never share a value.

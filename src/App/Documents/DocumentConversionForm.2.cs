@@ -15,6 +15,8 @@ using AddressEditor;
 using Entities;
 using DialogAction = Components.DialogResultAction;
 using DeliveryAddressEntry = App.Entities.DocumentAddress;
+using FibuCode = App.Entities.TaxCode;
+using AddressContact = App.Entities.ContactPerson;
 
 namespace App.Documents;
 
@@ -267,7 +269,7 @@ public partial class DocumentConversionForm : SplashForm
         PaymentTerms.FillCombo(cbZahlBed);
         cbAdrAP.DataBindings.Add(StringTable.ComboBindingProperty(), Document.BSVorgang, StringTable.ColumnAdrAnspCode(), true, DataSourceUpdateMode.OnPropertyChanged);
         cbZahlBed.DataBindings.Add(StringTable.ComboBindingProperty(), Document.BSVorgang, StringTable.CachedString981(), true, DataSourceUpdateMode.OnPropertyChanged);
-        FibuCode.BindComboBox(cbFibuKz, Document.BSVorgang, StringTable.ColumnRechtsCode());
+        FibuCode.FillComboBox(cbFibuKz, Document.BSVorgang, StringTable.ColumnRechtsCode());
         ShippingMethods.BindCombo(cbVersandArt, Document.BSVorgang, StringTable.CachedString983());
         Country.BindComboBox(cbLand, Document.BSVorgang, StringTable.CachedString986());
         Currency.BindComboBox(cbWaehrung, Document.BSVorgang, StringTable.CachedString988());
@@ -447,7 +449,7 @@ public partial class DocumentConversionForm : SplashForm
                     VorgangsID = Document.VorgangsID,
                     AdressCode = Document.AdressCode,
                 };
-                DeliveryAddressEntry.Copy(la, Document.Lieferanschrift);
+                DeliveryAddressEntry.CopyFrom(la, Document.Lieferanschrift);
             }
             else
                 ToastService.Show(StringTable.TitleVorgangLieferadresse(), StringTable.MsgVorgangAdressat(), null, 5000);
@@ -596,7 +598,7 @@ public partial class DocumentConversionForm : SplashForm
 
         // Replaces Document.Lieferanschrift each time, while the existing bindings stay attached
         // to the BindingSource created on the first call.
-        Document.Lieferanschrift = DeliveryAddressEntry.FetchLieferanschrift(Document.VorgangsID, Document.AdressCode);
+        Document.Lieferanschrift = DeliveryAddressEntry.FindOrCreate(Document.VorgangsID, Document.AdressCode);
         var BSLieferadresse = new BindingSource();
         BSLieferadresse.DataSource = Document.Lieferanschrift;
 
@@ -604,7 +606,7 @@ public partial class DocumentConversionForm : SplashForm
         // once.
         if (cbLiFibuKZ.Items.Count == 0)
         {
-            FibuCode.BindComboBox(cbLiFibuKZ, BSLieferadresse, StringTable.BasedataRechtsCode());
+            FibuCode.FillComboBox(cbLiFibuKZ, BSLieferadresse, StringTable.BasedataRechtsCode());
             Country.BindComboBox(cbLiLand, BSLieferadresse, StringTable.CachedString986());
             ShippingMethods.BindCombo(cbLiVersandArt, null, StringTable.CachedString983());
         }
@@ -655,7 +657,7 @@ public partial class DocumentConversionForm : SplashForm
         }
         cbeRechnungCode.SelectedValueChanged += OnRechnungCodeChanged;
         btn_eRechnungsForm.Click += OnRechnungCodeEditClick;
-        AddressContact.FillCombo(cbAdrAP, Document.AdressCode);
+        AddressContact.BindComboBox(cbAdrAP, Document.AdressCode);
 
         bBestellVon.Click += OnContactClick;
         vorgangPos.AddRecalculationEvents();
@@ -676,7 +678,7 @@ public partial class DocumentConversionForm : SplashForm
         if (DialogResult.OK == Ap.ShowDialog())
         {
             // Refills cbAnsprechpartner, while ShowAdressDetails fills cbAdrAP.
-            AddressContact.FillCombo(cbAnsprechpartner, Document.AdressCode);
+            AddressContact.BindComboBox(cbAnsprechpartner, Document.AdressCode);
         }
     }
 

@@ -15,6 +15,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using MessageResult = Components.ResponseOptions;
 using DialogAction = Components.DialogResultAction;
+using G = Data.VoucherDialog;
 
 namespace App.Documents
 {
