@@ -81,6 +81,10 @@ namespace App.Documents
         int conversionId = 0;
         bool WandelButtonPressed = false;
         IContainer components = null;
+        // The header bar and its two buttons under the names the Designer part writes.
+        HeaderBar pKopf => headerPanel;
+        Button bOK => okButton2;
+        Button bESC => cancelButton;
         public DocumentStatus BelStatus
         {
             // Before a Document exists the status lives in _belstatustemp; once Document is set,
