@@ -15,6 +15,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using MessageResult = Components.ResponseOptions;
 using DialogAction = Components.DialogResultAction;
+using G = Data.VoucherDialog;
 
 namespace App.Documents
 {
@@ -437,6 +438,19 @@ namespace App.Documents
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>
+    /// The position conversion dialog under the name the document editor writes: the order
+    /// dialog for one position (Data.OrderConversionForm), which reloads the document and the
+    /// position from their ids.
+    /// </summary>
+    public class Dy : Data.OrderConversionForm
+    {
+        public Dy(Order order, OrderPosition2 position)
+            : base(App.Entities.SalesOrder.LoadOrder(order.VorgangsID), DocumentPosition.FetchById(position.id))
+        {
         }
     }
 }
