@@ -715,11 +715,16 @@ namespace Core
 
         /// <summary>Scalar of a prepared command converted to T, default when empty or failed.</summary>
         public T ExecuteScalar<T>(SqlCommand command) => ExecuteScalarOr(command, default(T));
+        public T ExecuteScalar<T>(SqlCommand command, T defaultValue) => ExecuteScalarOr(command, defaultValue);
 
         /// <summary>Runs a prepared command; false with an error report when it fails.</summary>
         public bool B(SqlCommand command) => ExecuteCommand(command);
+        public bool a(SqlCommand command) => ExecuteCommand(command);
         public bool ExecuteNonQuery(SqlCommand command) => ExecuteCommand(command);
         public bool ExecCommand(SqlCommand command) => ExecuteCommand(command);
+
+        /// <summary>Writes the table's changes back through the select statement.</summary>
+        public bool A(DataTable table, string selectSql) => SaveTable(table, selectSql);
 
         /// <summary>Runs the statement with @ID set to the bytes.</summary>
         public bool A(string sql, byte[] data) => SaveBinary(sql, data);

@@ -42,7 +42,7 @@ namespace App.Core
             AdressCode = _adressCode;
 
             string sql = string.Format(@"select * from vAdressPreiseALL where AdressCode = {0} and isVerkaufspreis={1}", AdressCode, Verkaufspreise);
-            AdressPreisTable = AppSettings.Sql.A(sql);
+            AdressPreisTable = AppSettings.Sql.QueryRowOrTable(sql);
 
         }
 

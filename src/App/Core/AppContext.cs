@@ -17,7 +17,7 @@ namespace App.Core
 
         public static IniFile IniFile { get => Program.IniFile; set => Program.IniFile = value; }
 
-        public static MainMenu HauptMenu => Program.HauptMenu;
+        public static ActionMenu HauptMenu => Program.HauptMenu;
 
         public static string RegUserColors { get => Program.RegUserColors; set => Program.RegUserColors = value; }
 
