@@ -1,3 +1,4 @@
+global using UnitCodeMapper = Entities.MeasureUnit;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -99,6 +100,10 @@ namespace Entities
             }
         }
         public static void FillComboBox(ComboBox comboBox) => ComboBoxBinder.BindEnumerable<MeasureUnit>(comboBox, nameof(Einheit), nameof(Bezeichnung), EinheitenListe, 0);
+
+        public static void A(ComboBox comboBox) => FillComboBox(comboBox);
+
+        public static QuantityCodes GetEnum(string unit) => GetQuantityCode(unit);
 
         public static ComboBoxEx BuildUnitForm()
         {

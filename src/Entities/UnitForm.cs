@@ -1,3 +1,4 @@
+global using UnitDialog = Entities.UnitForm;
 using System.ComponentModel;
 using AddressEditor;
 
@@ -9,5 +10,8 @@ namespace Entities
     public class UnitForm : ListEditForm<MeasureUnit>
     {
         public UnitForm(BindingList<MeasureUnit> liste) : base(liste, () => MeasureUnit.Create(), MeasureUnit.SaveAll, MeasureUnit.Reload) { }
+
+        /// <summary>Over the stored unit list.</summary>
+        public UnitForm() : this(MeasureUnit.EinheitenListe) { }
     }
 }

@@ -219,7 +219,7 @@ namespace App.Archiving
             return dd;
         }
 
-        internal void DeletePosition(DataRow aa, GridView ab)
+        internal void DeletePosition(DataRow aa, DataGridView ab)
         {
             if (!ConfirmPositionDelete(aa))
                 return;
@@ -323,6 +323,12 @@ namespace App.Archiving
             DS.VorgangRow.SetField<int>(StringTable.GetText160(), 0);
         }
 
+
+        public DataRow A(ImportItem aa) => AddPositionFromSource(aa);
+        public PriceRecord A(PriceRecord aa) => EnsurePrice(aa);
+        public double A(DataRow aa) => CalculateAllowanceTotal(aa);
+        public void A(DataRow aa, DataGridView ab) => DeletePosition(aa, ab);
+        public void B(DataRow aa) => RecalculateTotals(aa);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private decimal _gesamtEndpreisNetto;

@@ -11,6 +11,8 @@ using App.Ui;
 using Core;
 using Entities;
 
+using PickerDialog = AddressEditor.SalutationForm;
+
 namespace App.Core {
 
     /// <summary>

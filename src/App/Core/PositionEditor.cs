@@ -18,6 +18,8 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Document = AddressEditor.VoucherDocument;
+using J = App.Archiving.PositionTable;
+using Bx = App.ErrorDialog;
 
 namespace App.Core
 {
@@ -489,7 +491,7 @@ namespace App.Core
         {
             // Invoke runs the price call on the UI thread and blocks this worker thread until it
             // returns. The table is only touched from the UI thread.
-            this.Invoke(new Func<AddressPriceList, AddressPriceList>(Document.PositionenTable.A), Document.PositionenTable.DBPreis);
+            this.Invoke(new Func<PriceRecord, PriceRecord>(Document.PositionenTable.A), Document.PositionenTable.DBPreis);
         }
 
         private void SetBindings()
@@ -523,7 +525,7 @@ namespace App.Core
                 new CustomDataSet.BindingInfo(tDispodatum, StringTable.Gl(), BindingTarget.Value, DataSourceUpdateMode.OnPropertyChanged, false, StringTable.fN())
             });
 
-            lblZusatzNr.Text = DataRowReader.A(global::App.aW.Row, StringTable.GetString1554(), StringTable.c());
+            lblZusatzNr.Text = DataRowReader.A(AppSettingsTable.Row, StringTable.GetString1554(), StringTable.c());
 
             Document.PositionBS.EndEdit();
             dgvPosition.SelectionChanged += Position_SelectionChanged;
@@ -696,7 +698,7 @@ namespace App.Core
             if (trrArtikel.Enabled && (dgvPosition.Rows.Count > 0) && (dgvPosition.SelectedRows.Count > 0) &&
                 dgvPosition.SelectedRows[0].Cells[StringTable.bA()].Value.ToString() == StringTable.GetString1545())
             {
-                global::App.ar.A(StringTable.GetString1564(), lHilfe, global::App.ar.bcv.Red, 3);
+                StatusMessage.ShowMessage(StringTable.GetString1564(), lHilfe, StatusMessage.MessageColor.Red, 3);
             }
             else
             {
@@ -846,7 +848,7 @@ namespace App.Core
 
             if (DBRow == null)
             {
-                global::App.ar.A(StringTable.GetString1578(), lHilfe, global::App.ar.bcv.Red, 3);
+                StatusMessage.ShowMessage(StringTable.GetString1578(), lHilfe, StatusMessage.MessageColor.Red, 3);
                 trrArtikel.Text = StringTable.c();
                 return 0;
             }
@@ -908,7 +910,7 @@ namespace App.Core
 
         public void trrEinheit_Click(object sender, EventArgs e)
         {
-            global::AddressEditor.dt EinheitenV = UnitCodeMapper.GetForm;
+            UnitDialog EinheitenV = UnitCodeMapper.GetForm;
 
             if (DialogResult.OK == EinheitenV.ShowDialog())
             {
@@ -1353,7 +1355,7 @@ namespace App.Core
                 positionRow.SetField<int>(StringTable.BO(), posnr);
             }
 
-            var eF = new global::AddressEditor.dw(Document.VorgangsID, posnr, Document, DataRowReader.A(positionRow, StringTable.Bx(), 0.0),
+            var eF = new global::Entities.AllowanceEditForm(Document.VorgangsID, posnr, Document, DataRowReader.A(positionRow, StringTable.Bx(), 0.0),
                 StringTable.GetString1607() + DataRowReader.A(positionRow, StringTable.Bg(), StringTable.c())
                 + StringTable.GetString1608() + DataRowReader.A(positionRow, StringTable.Bx(), 0.0).ToString(StringTable.GetString1609()));
 
