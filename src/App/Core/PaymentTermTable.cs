@@ -7,6 +7,7 @@ using App.Resources;
 using App.SerialNumbers;
 using AddressEditor;
 using Data;
+using ZahlungszielDialog = App.Core.PaymentTermsDialog;
 
 
 namespace App.Core

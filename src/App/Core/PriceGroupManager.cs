@@ -39,6 +39,9 @@ namespace App.Core
         /// <summary>
         /// Reading Table ensures the data is loaded before the binding source is asked for.
         /// </summary>
+        /// <summary>Loads the member tables of a price group (same data set as Table).</summary>
+        public AppDataSet Store => DS;
+
         public BindingSource BindingSource => Table == null ? null : DS.A("Adr_Preisgruppe");
 
         public void Reload()

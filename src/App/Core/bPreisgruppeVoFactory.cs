@@ -9,6 +9,7 @@ using App.Resources;
 using App.SerialNumbers;
 using AddressEditor;
 using Data;
+using VersandartDialog = AddressEditor.ShippingMethodForm;
 
 
 namespace App.Core
