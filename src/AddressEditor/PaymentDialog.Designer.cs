@@ -66,6 +66,13 @@ namespace AddressEditor
             LoadData();
         }
 
+        /// <summary>
+        /// Number and name are read with the voucher in LoadData.
+        /// </summary>
+        public PaymentDialog(int VorgangsID, string vorgangsNr, string name, int Vorgangsartcode) : this(VorgangsID, Vorgangsartcode)
+        {
+        }
+
         private void LoadData()
         {
             try
