@@ -334,6 +334,8 @@ namespace Data
 			}
 		}
 
+		public BindingSource A(string name) => GetBindingSource(name);
+
 		public VoucherDataSet()
 		{
 			DataSetName = StringTable.hc();

@@ -13,6 +13,8 @@ using Entities;
 using ArticleIdDefaults = App.Entities.TaxRate;
 using ArticleGroupDefaults = App.Entities.ArticleGroup;
 
+using PickerDialog = AddressEditor.SalutationForm;
+
 namespace App.Core {
 
     /// <summary>
