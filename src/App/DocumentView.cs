@@ -37,7 +37,7 @@ namespace App
         public Label label8;
         public Label label7;
         public Label label11;
-        public CustomDataGridView dgvBeleg;
+        public App.Ui.GridView dgvBeleg;
         public Label label5;
         public ValueTextBox tTop;
         public HeaderPanel KopfAdressDetails;
@@ -376,7 +376,7 @@ namespace App
                 lbl_Summe.Text = string.Format(StringTable.GU(), dSummen[0], dSummen[1]);
             VoucherSearchPage formBase = Parent as VoucherSearchPage;
             // The caption is updated for every form name except the two listed.
-            if (!DataExtensions.IsIn<string>(Data.DBFormularName, new string[] { StringTable.au(), StringTable.aV() })) formBase.Text = formBase.TextWithCount;
+            if (!DataExtensions.IsIn<string>(Data.DBFormularName, new string[] { StringTable.au(), StringTable.aV() }) && formBase != null) formBase.Text = formBase.TextWithCount;
         }
 
         /// <summary>
@@ -841,7 +841,7 @@ namespace App
             panel1 = new Panel();
             CollapsLinksUnten = new PictureBox();
             splitter1 = new Splitter();
-            dgvBeleg = new CustomDataGridView();
+            dgvBeleg = new App.Ui.GridView();
             VorgangsArt = new DataGridViewTextBoxColumn();
             VorgangsNr = new DataGridViewTextBoxColumn();
             AdressNr = new DataGridViewTextBoxColumn();

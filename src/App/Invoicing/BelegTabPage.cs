@@ -52,7 +52,7 @@ namespace App.Invoicing
         public void Reload()
         {
             if (SearchPanel != null)
-                SearchPanel.SearchData.Suche.Refresh(SearchPanel.GetGrid());
+                SearchPanel.SearchData.Suche.CalculateTotals(SearchPanel.GetGrid());
         }
     }
 }

@@ -117,26 +117,26 @@ namespace App.Invoicing
                 switch(aktArt.VorgangsArtCode)
                 {
                     case (int)DocumentType.Angebot:
-                    case (int)PurchaseSearchStartMode.EkAngebot:
+                    case (int)PurchaseSearchStartMode.Preisanfrage:
                         miArt = window.miAngebot;
                         miNeu = window.miNeuAngebot;
                         artIcon = isVerkauf ? StringTable.GetText82() : StringTable.GetText85();
                         break;
                     case (int)DocumentType.Rechnung:
-                    case (int)PurchaseSearchStartMode.EkRechnung:
+                    case (int)PurchaseSearchStartMode.Wareneingangsrechnung:
                         miArt = window.miRechnung;
                         miNeu = window.miNeuRechnung;
                         artPages = isVerkauf ? StringTable.GetString4013() : StringTable.GetString4012();
                         artIcon = isVerkauf ? StringTable.GetText88() : StringTable.GetText90();
                         break;
                     case (int)DocumentType.Auftrag:
-                    case (int)PurchaseSearchStartMode.EkAuftrag:
+                    case (int)PurchaseSearchStartMode.Bestellung:
                         miArt = window.miAuftrag;
                         miNeu = window.miNeuAuftrag;
                         artIcon = isVerkauf ? StringTable.GetText83() : StringTable.GetText86();
                         break;
                     case (int)DocumentType.Lieferschein:
-                    case (int)PurchaseSearchStartMode.EkLieferschein:
+                    case (int)PurchaseSearchStartMode.Wareneingangslieferschein:
                         miArt = window.miLieferschein;
                         miNeu = window.miNeuLieferschein;
                         artIcon = isVerkauf ? StringTable.GetText84() : StringTable.GetText87();
@@ -246,7 +246,7 @@ namespace App.Invoicing
                             okButton2.PerformClick();
                     break;
                 case Keys.F5:
-                    search.SearchData.Suche.Refresh(search.GetGrid());
+                    search.SearchData.Suche.CalculateTotals(search.GetGrid());
                     break;
                 case Keys.Escape:
                     // Escape goes through the cancel button, whose handler closes the window.
@@ -375,7 +375,7 @@ namespace App.Invoicing
             DocumentStatus archiv = (DocumentStatus)row.Cells[StringTable.CachedString3718()].Value;
             // Only the print and e-mail bits change and Archiv is set; all other status bits are
             // kept.
-            archiv &= ~(DocumentStatus.Drucken | DocumentStatus.EMail); // Druck- und E-Mail-Flag aufheben
+            archiv &= ~(DocumentStatus.unbearbeitet | DocumentStatus.teilfertig); // Druck- und E-Mail-Flag aufheben
             archiv |= DocumentStatus.Archiv;
             AppState.Sql.Execute(StringTable.GetString4027() + ((int)archiv).ToString() + StringTable.GetString4028() + ((int)row.Cells[StringTable.GetText41()].Value).ToString(), false);
             // ggfs noch rechnung in archiv legen, falls vorhanden

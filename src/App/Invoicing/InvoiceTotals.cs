@@ -283,7 +283,7 @@ public class InvoiceTotals
             PositionFilter filter = new PositionFilter();
             filter.pos = item;
             decimal mwstSatz = filter.pos.MwstSatz;
-            ArticleIdDefaults articleIdDefaults = ArticleIdDefaults.A(filter.pos.MwstId);
+            App.Entities.TaxRate articleIdDefaults = App.Entities.TaxRate.FindById(filter.pos.MwstId);
             // The gross line amount is rounded to cents before adjustments are applied. For
             // example, 3 × 1.235 × 1 = 3.705, which Math.Round's default banker's rounding turns
             // into 3.70.

@@ -211,8 +211,8 @@ namespace App.Invoicing
             // The tax rate is looked up from the row's tax number, with 0 used when the number is
             // missing. The rate is passed as a decimal, while the tax number parameter falls back
             // to 1.
-            var vat = ArticleIdDefaults.A(mwstNr);
-            decimal mwSt = vat.mwstsatz;
+            var vat = App.Entities.TaxRate.FindById(mwstNr);
+            decimal mwSt = vat.VatRate;
             SqlParameterExtensions.AddDecimalParameter(ausBelegDelete.Parameters, StringTable.GetText137(), new decimal?(mwSt), null);
             SqlParameterExtensions.AddParameterFromRow(ausBelegDelete.Parameters, StringTable.Uc(), SqlDbType.Int, row, 1);
             SqlParameterExtensions.AddParameterFromRow(ausBelegDelete.Parameters, StringTable.Ud(), SqlDbType.NVarChar, row, null);

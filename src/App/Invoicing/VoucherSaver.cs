@@ -32,9 +32,9 @@ namespace App.Invoicing
         {
             foreach (DataRow row in document.PositionenTable.Select())                   // Gibt es UST-Einträge in Positionen, die nicht Gültig sind?
             {
-                ArticleIdDefaults ust = ArticleIdDefaults.A(DataRowExtensions2.GetInt(row, StringTable.Uc(), 0));
+                App.Entities.TaxRate ust = App.Entities.TaxRate.FindById(DataRowExtensions2.GetInt(row, StringTable.Uc(), 0));
                 if (!ust.aktiv)
-                    if (DialogResult.No == MessageBox.Show(StringTable.aKa() + ust.mwstbez + StringTable.aKB(), StringTable.aKb(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
+                    if (DialogResult.No == MessageBox.Show(StringTable.aKa() + ust.VatDescription + StringTable.aKB(), StringTable.aKb(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
                     {
                         Status = false;
                         return;
@@ -48,7 +48,7 @@ namespace App.Invoicing
             {
                 // The ids to delete are joined into one list for an IN clause. The list is emptied
                 // after use, so the same ids are not deleted again.
-                string inStr = ListGrouper.A(document.ZuAbschlagDeleteListe, id => id, false, StringTable.GetText37());
+                string inStr = App.Controls.EnumerableExtensions.ListingBy(document.ZuAbschlagDeleteListe, id => id, false, StringTable.GetText37());
                 AppState.Sql.ExecuteStatementWithDefault(StringTable.aKC() + inStr + StringTable.GetText40(), false);
                 document.ZuAbschlagDeleteListe.Clear();
             }
@@ -95,12 +95,12 @@ namespace App.Invoicing
             else if (action == DialogAction.Buchen && ValueConverter.A<AccessRight>(document.Modus, AccessRight.aendern))  // vorher vorhanden/änderbar
             {
                 // Buchen clears the offen bit and sets teilfertig. The other status bits are kept.
-                document.Status &= ~DocumentStatus.offen;
+                document.Status &= ~DocumentStatus.unbearbeitet;
                 document.Status |= DocumentStatus.teilfertig;
             }
             else if (action == DialogAction.Wandeln)                                           // Gewandelter Beleg?
             {
-                document.Status &= ~DocumentStatus.offen;                                          // Bit 0 löschen
+                document.Status &= ~DocumentStatus.unbearbeitet;                                          // Bit 0 löschen
                 // VorgangsartCode 2 keeps its status without the Archiv bit when converted.
                 if (document.VorgangsartCode != 2)   // kein Eingangslieferschein 
                     document.Status |= DocumentStatus.Archiv;
@@ -224,7 +224,7 @@ namespace App.Invoicing
             {
                 if (document.LieferanschriftAktiv)
                 {
-                    document.Lieferanschrift.A();
+                    document.Lieferanschrift.ClearErrors();
                 }
                 string prefix = document.VorgangRow[StringTable.GetText43()].ToString();
                 if (prefix.Length < 1)
