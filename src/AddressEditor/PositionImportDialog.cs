@@ -2,9 +2,9 @@ namespace AddressEditor
 {
     /// <summary>
     /// Picks the open positions of a document to take over into a new one: the position dialog of
-    /// DocumentConversionForm (ImportPositionen, BelegKomplettArchivieren, ZielbelegTyp).
+    /// DocumentConvertDialog (ImportPositionen, BelegKomplettArchivieren, ZielbelegTyp).
     /// </summary>
-    public class PositionImportDialog : DocumentConversionForm
+    public class PositionImportDialog : DocumentConvertDialog
     {
         public PositionImportDialog() : base() { }
 

@@ -185,7 +185,7 @@ namespace App.Documents
 
 		public static void BindComboBox(ComboBox cb, string displaymember = "cbBezeichnung")
 		{
-			ComboBinder.A<CodeEntry>(cb, nameof(Code), displaymember, Liste, StringTable.c(), 300);
+			App.Business.ComboBoxBinder.BindEnumerable<CodeEntry>(cb, nameof(Code), displaymember, Liste, StringTable.c(), 300);
 		}
 	}
 }

@@ -218,7 +218,7 @@ namespace App.Entities
         /// Appends a blank entry with Id 0, which SaveList treats as new.
         /// </summary>
         public static void MarkUnchanged() => Liste.Add(new AccountEntry());
-        public static void FillComboBox(ComboBox cb, string displ = "Description") => ComboBinder.A<AccountEntry>(cb, StringTable.BH(), displ, Liste, StringTable.c(), 0);
+        public static void FillComboBox(ComboBox cb, string displ = "Description") => App.Business.ComboBoxBinder.BindEnumerable<AccountEntry>(cb, StringTable.BH(), displ, Liste, StringTable.c(), 0);
         public static DataRow LoadRow(int Konto)
         {
             var row=AppSettings.Sql.a(string.Format(StringTable.GetString7171(), Konto));

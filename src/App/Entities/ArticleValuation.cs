@@ -179,6 +179,6 @@ namespace App.Entities {
 		/// <summary>
 		/// Binds the combo box to Liste, showing Bezeichnung unless g names another property.
 		/// </summary>
-		public static void BindComboBox(System.Windows.Forms.ComboBox f, string g = "Bezeichnung") => ComboBinder.A(f, StringTable.fK(), g, Liste, StringTable.GetString7003(), 300);
+		public static void BindComboBox(System.Windows.Forms.ComboBox f, string g = "Bezeichnung") => App.Business.ComboBoxBinder.BindEnumerable(f, StringTable.fK(), g, Liste, StringTable.GetString7003(), 300);
 	}
 }

@@ -220,7 +220,7 @@ namespace App.Entities
             // The list is loaded only while DataBases is null. After that, connectionString is
             // ignored and the cached list is bound.
             if (DataBases == null) RaiseErrorsChanged(connectionString);
-            ComboBinder.A(comboBox, "DatabaseName", "DatabaseName", DataBases, "", 0);
+            App.Business.ComboBoxBinder.BindEnumerable(comboBox, "DatabaseName", "DatabaseName", DataBases, "", 0);
         }
 
         /// <summary>
@@ -236,7 +236,7 @@ namespace App.Entities
             // DataBases is not changed.
             DataTable t = AppSettings.Sql.A(new SqlCommand(String.Format(DatabasesCommand, $"where d.name in (select DatabaseName from Alternativ_Datenbanken)"), new SqlConnection(connectionString)), "DatabaseName");
             List<DatabaseInfo> l = DataMapper.MapTable<DatabaseInfo>(t);
-            ComboBinder.A(comboBox, "DatabaseName", "DatabaseName", l, "", 0);
+            App.Business.ComboBoxBinder.BindEnumerable(comboBox, "DatabaseName", "DatabaseName", l, "", 0);
             return l;
         }
     }

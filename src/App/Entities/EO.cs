@@ -539,7 +539,7 @@ namespace App.Entities
         public static void BindComboBox(ComboBox comboBox)
         {
             // The value member is the code and the shown text is Beschreibung.
-            ComboBinder.A(comboBox, nameof(ArtikelGruppenCode), nameof(Beschreibung), ArticleGroup.Liste, 0);
+            App.Business.ComboBoxBinder.BindEnumerable(comboBox, nameof(ArtikelGruppenCode), nameof(Beschreibung), ArticleGroup.Liste, 0);
         }
 
         /// <summary>

@@ -229,12 +229,12 @@ namespace App.Entities
         }
 
         [NotMapped]
-        public RateStore Waehrung
+        public global::Entities.Currency Waehrung
         {
             get
             {
-                // This is not cached: every read calls RateStore.A with the current WaehrungsCode.
-                RateStore waehrung = RateStore.A(WaehrungsCode);
+                // This is not cached: every read calls Currency.FindByCode with the current WaehrungsCode.
+                global::Entities.Currency waehrung = global::Entities.Currency.FindByCode(WaehrungsCode);
 
                 return waehrung;
             }
@@ -582,9 +582,9 @@ namespace App.Entities
             set => vorgangsart = value;
         }
 
-        PaymentOption zahlungsart;
+        global::Entities.PaymentMethod zahlungsart;
         [NotMapped]
-        public PaymentOption ZahlungsArt
+        public global::Entities.PaymentMethod ZahlungsArt
         {
             get
             {
@@ -592,7 +592,7 @@ namespace App.Entities
                 // ZahlungsArtCode > 0.
                 if (ZahlungsArtCode > 0)
                 {
-                    zahlungsart = PaymentOption.A(ZahlungsArtCode);
+                    zahlungsart = global::Entities.PaymentMethod.FindByCode(ZahlungsArtCode);
                 }
 
                 return zahlungsart;
@@ -671,9 +671,9 @@ namespace App.Entities
 
             string sql = string.Format(StringTable.GetString7231(), VorgangsArtCode, AusId, AppSettings.UserNr);
 
-            // TableNumber is not part of the SQL text. It is passed alongside the query, wrapped
-            // in bad<int>.
-            int nr = Database2.Scalar<int>(sql, new bad<int>(TableNumber));
+            // TableNumber is not part of the SQL text. It is passed alongside the query as the
+            // parameter object.
+            int nr = Database2.Scalar<int>(sql, new { TableNumber });
 
             return nr;
         }

@@ -220,7 +220,7 @@ namespace App.Entities
                 // Stored as the enum name; the getter parses it back by name.
                 WriteSetting(StringTable.GeneralSettingsType(), StringTable.GetString7043(), value.ToString());
                 // The palette takes effect for the whole application before the cache is updated.
-                ColorRegistry.CustomColor = new ColorScheme(value);
+                ThemeHelper.CustomColor = new ColorScheme(value);
                 _farbwerte = value;
             }
         }
@@ -426,7 +426,7 @@ namespace App.Entities
             // With a dot in AccessibleName, the first two parts are Typ and WertName, e.g.
             // "Druck.Farbe" gives Typ "Druck", WertName "Farbe"; "A.B.C" gives "A"/"B". Without a
             // dot, the form name and control name are used.
-            string Typ = Cb.AccessibleName.Split('.').Length > 1 ? Cb.AccessibleName.Split('.')[0] : FormFinder.FindForm(Cb).Name;
+            string Typ = Cb.AccessibleName.Split('.').Length > 1 ? Cb.AccessibleName.Split('.')[0] : App.Archiving.DistanceService.FindParentForm(Cb).Name;
             string Name = Cb.AccessibleName.Split('.').Length > 1 ? Cb.AccessibleName.Split('.')[1] : Cb.Name;
             // Write mode: the visibility text is saved, and the value stored before this call is
             // returned.
@@ -442,7 +442,7 @@ namespace App.Entities
         {
             // A non-blank AccessibleDescription takes precedence over the desc argument.
             desc = DataExtensions.IsEmptyOrWhitespace(Cb.AccessibleDescription, false) ? desc : Cb.AccessibleDescription;
-            string Typ = FormFinder.FindForm(Cb).Name, Name = Cb.Name;
+            string Typ = App.Archiving.DistanceService.FindParentForm(Cb).Name, Name = Cb.Name;
             // A null AccessibleName counts as empty, so it falls back to the form and control
             // names.
             if ((Cb.AccessibleName ?? StringTable.EmptyText()).Contains(StringTable.DotText()))
@@ -452,7 +452,7 @@ namespace App.Entities
             }
             else
             if (Debugger.IsAttached)
-                Toast.Show(StringTable.GetString7053() + FormFinder.FindForm(Cb).Name + StringTable.SeparatorText() + Cb.Name + StringTable.GetString7054(), StringTable.GetString7055(), ThemeHelper.ToastRED, 7000);
+                Toast.Show(StringTable.GetString7053() + App.Archiving.DistanceService.FindParentForm(Cb).Name + StringTable.SeparatorText() + Cb.Name + StringTable.GetString7054(), StringTable.GetString7055(), ThemeHelper.ToastRED, 7000);
 
             // Types are compared exactly for the toggle and combo branches, so a class derived
             // from one of them is saved by its Text.
@@ -485,7 +485,7 @@ namespace App.Entities
             }
 
             string desc = DataExtensions.IsEmptyOrWhitespace(Cb.AccessibleDescription, false) ? null : Cb.AccessibleDescription;
-            string Typ = Cb.AccessibleName.Split('.').Length > 1 ? Cb.AccessibleName.Split('.')[0] : FormFinder.FindForm(Cb).Name;
+            string Typ = Cb.AccessibleName.Split('.').Length > 1 ? Cb.AccessibleName.Split('.')[0] : App.Archiving.DistanceService.FindParentForm(Cb).Name;
             string Name = Cb.AccessibleName.Split('.').Length > 1 ? Cb.AccessibleName.Split('.')[1] : Cb.Name;
 
             // Same key and value rules as SaveControlValue, except that combo boxes have no Text

@@ -220,7 +220,7 @@ namespace App.Entities
 
         public static void FillComboBox(ComboBox cb, BindingSource bs = null, string CB_ksk_ksk = "FibuKZ")
         {
-            ComboBinder.A<TaxCode>(cb, StringTable.EI(), StringTable.GetString1992(), Liste, 300);
+            App.Business.ComboBoxBinder.BindEnumerable<TaxCode>(cb, StringTable.EI(), StringTable.GetString1992(), Liste, 300);
             // WinForms rejects a second binding on the same property, so the binding is added only
             // when the box has none. OnPropertyChanged pushes each selection to bs at once.
             if (bs != null && cb.DataBindings.Count == 0)

@@ -317,7 +317,7 @@ namespace App.Entities
 
         public static void FillComboBox(ComboBox cb) 
         {
-            ComboBinder.A<TaxRate>(cb, StringTable.BH(), StringTable.fe(), Liste, 0);
+            App.Business.ComboBoxBinder.BindEnumerable<TaxRate>(cb, StringTable.BH(), StringTable.fe(), Liste, 0);
         }
     }
 }

@@ -50,6 +50,12 @@ public class ThemeHelper
       }
    }
    private static ColorScheme _getfarbwerte;
+   /// <summary>The palette of the whole application; setting it replaces the one GetFarbwerte gives.</summary>
+   public static ColorScheme CustomColor
+   {
+      get => GetFarbwerte;
+      set => _getfarbwerte = value;
+   }
    public static System.Drawing.Drawing2D.LinearGradientBrush CreateDarkGradientBrush(Rectangle f)
    {
 
