@@ -12,7 +12,7 @@ namespace App.Controls
       /// The parts are joined directly, with no path separator inserted.
       /// </summary>
       public static string DatabasePath => System.Windows.Forms.Application.StartupPath + M.ks.s;
-      public static string Berichte => ReportLocations.GlobalFormularPath;
+      public static string Berichte => App.Business.FormularManager.GlobalFormularPath;
       public static string Backup => System.Windows.Forms.Application.StartupPath + M.ks.r;
       }
    }

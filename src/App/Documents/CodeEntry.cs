@@ -82,7 +82,7 @@ namespace App.Documents
 		{
 			if (!DataExtensions.IsEmptyOrWhitespace(Code, false))
 			{
-				if (AppSettings.Sql.A((object)code, "[Allowance]", "Code"))
+				if (AppSettings.Sql.A(new[] { "[Allowance]" }, "Code", code) > 0)
 				{
 					Toast.Show("Der " + code + " kann nicht gelöscht werden, da er bereits benutzt wurde.", "Hinweis", Color.Orange, 5000);
 					return;
@@ -90,7 +90,7 @@ namespace App.Documents
 				CodeEntry clone = new CodeEntry();
 				// A copy is queued so later edits to the removed instance do not change what gets
 				// deleted.
-				ObjectCopier.CopyProperties(this, clone);
+				App.Controls.ObjectCopier.CopyProperties(this, clone);
 				if (DeleteListe == null)
 				{
 					DeleteListe = new List<CodeEntry>();
@@ -106,7 +106,7 @@ namespace App.Documents
 		public static void MarkUnchanged()
 		{
 			BindingList<CodeEntry> newlist = DataMapper.QueryBindingList<CodeEntry>(StringTable.LoadString7403());
-			ObjectCopier.CopyProperties<BindingList<CodeEntry>>(newlist, Liste);
+			App.Controls.ObjectCopier.CopyProperties<BindingList<CodeEntry>>(newlist, Liste);
 
 			foreach (CodeEntry item in Liste)
 				((EntityBase)item).MarkUnchanged();

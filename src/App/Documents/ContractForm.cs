@@ -95,7 +95,7 @@ namespace App.Documents
 
             // This runs after both LoadTable calls so that both tables exist when the relation
             // between the two binding sources is built.
-            DS.AddRelation(StringTable.Text6994(), StringTable.GetText104(), StringTable.Text6995(), BSKontrakt, BSKontraktPosition);
+            DS.AddRelationWithSources(StringTable.Text6994(), StringTable.GetText104(), StringTable.Text6995(), BSKontrakt, BSKontraktPosition);
 
             // The controls exist only after this call, so the address label and grid setup must
             // come after it.

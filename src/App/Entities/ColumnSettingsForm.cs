@@ -170,7 +170,7 @@ namespace App.Entities {
         }
 
         private void buttonOK_Click(object sender, EventArgs e) {
-            FormHelper.SaveLayout(this);
+            WindowBoundsStore.SaveBounds(this);
         }
 
         /// <summary>

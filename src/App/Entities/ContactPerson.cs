@@ -222,7 +222,7 @@ namespace App.Entities
         /// </summary>
         public new void MarkUnchanged()
         {
-            var exists = AppSettings.Sql.RecordExists( string.Format( StringTable.GetString7156(), AdressCode, AnsprechpartnerNr ) );
+            var exists = AppSettings.Sql.Exists( string.Format( StringTable.GetString7156(), AdressCode, AnsprechpartnerNr ) );
             var Sql = StringTable.GetInitialSaveSql();
             int id = 0;
             // An existing record uses one command text. Otherwise a scalar is read for this
@@ -288,7 +288,7 @@ namespace App.Entities
         /// </summary>
         public static new void MarkChanged() {
             if( Deleted.Count > 0 ) {
-                var strIDs = EnumerableExtensions.DistinctBy( Deleted, e => e.AnsprechpartnerNr > 0, false );
+                var strIDs = EnumerableExtensions.ListingBy( Deleted, e => e.AnsprechpartnerNr > 0, false );
                 AppSettings.Sql.ExecuteNonQuery( string.Format( StringTable.GetString7162(), Deleted[ 0 ].AdressCode, strIDs ), false );
                 // The list is emptied after the delete, so a second call does not delete again.
                 Deleted.Clear();

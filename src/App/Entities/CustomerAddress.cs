@@ -595,7 +595,7 @@ namespace App.Entities
             cy.Ort = customerAddress.Ort;
             cy.telefon1 = customerAddress.Telefon1;
             cy.telefon2 = customerAddress.Telefon2;
-            cy.Land = CountryLoader.A(customerAddress.LandCode).Land;
+            cy.Land = global::AddressEditor.Country.FindByCode(customerAddress.LandCode).Land;
             cy.UstId = customerAddress.UstID;
             cy.steuernummer = customerAddress.Steuernummer;
             // ?? binds tighter than ?:, so this reads as (eMailBelege ?? false) ? first text :

@@ -234,7 +234,7 @@ namespace App.Entities
         {
             // connectionString is used as given, with no fallback to the default connection.
             // DataBases is not changed.
-            DataTable t = AppSettings.Sql.A(new SqlCommand(String.Format(DatabasesCommand, $"where d.name in (select DatabaseName from Alternativ_Datenbanken)"), new SqlConnection(connectionString)), "DatabaseName");
+            DataTable t = AppSettings.Sql.QueryCommandTable(new SqlCommand(String.Format(DatabasesCommand, $"where d.name in (select DatabaseName from Alternativ_Datenbanken)"), new SqlConnection(connectionString)), "DatabaseName");
             List<DatabaseInfo> l = DataMapper.MapTable<DatabaseInfo>(t);
             App.Business.ComboBoxBinder.BindEnumerable(comboBox, "DatabaseName", "DatabaseName", l, "", 0);
             return l;

@@ -79,12 +79,12 @@ namespace App.Entities
             get { return artikelcode; }
             set
             {
-                // Same rule as AdressCode: no change notification, and Article.A runs only when
+                // Same rule as AdressCode: no change notification, and Article.GetById runs only when
                 // the code actually changes.
                 if (artikelcode != value)
                 {
                     artikelcode = value;
-                    artikel = Article.A(value);
+                    artikel = Article.GetById(value);
                 }
             }
         }
@@ -223,8 +223,8 @@ namespace App.Entities
         [Browsable(false)]
         private Article Artikel
         {
-            // When nothing is cached, Article.A runs on every read and its result is not kept.
-            get => artikel ?? Article.A(ArtikelCode);
+            // When nothing is cached, Article.GetById runs on every read and its result is not kept.
+            get => artikel ?? Article.GetById(ArtikelCode);
         }
 
         private static string commandstring

@@ -137,7 +137,7 @@ namespace App.Entities
 			// form's name and the control's name are used.
 			var h = new
 			{
-				Typ = f.AccessibleName.Split('.').Length > 1 ? f.AccessibleName.Split('.')[0] : FormFinder.A(f).Name,
+				Typ = f.AccessibleName.Split('.').Length > 1 ? f.AccessibleName.Split('.')[0] : App.Archiving.DistanceService.FindParentForm(f).Name,
 				WertName = f.AccessibleName.Split('.').Length > 1 ? f.AccessibleName.Split('.')[1] : f.Name
 			};
 			// The exact type is compared, so a subclass of CheckBox stores its Text. CheckBox and

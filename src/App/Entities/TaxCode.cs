@@ -188,7 +188,7 @@ namespace App.Entities
             SqlParameterExtensions.AddParameter(scmd.Parameters, StringTable.GetCachedString1016(), System.Data.SqlDbType.Bit, item.isDefault, null);
             // A VatId of 0 is stored as NULL.
             SqlParameterExtensions.AddParameter(scmd.Parameters, StringTable.GetString1552(), item.VatId == 0 ? (int?)null : item.VatId, null);
-            AppSettings.Sql.a(scmd);
+            AppSettings.Sql.ExecuteCommand(scmd);
         }
 
 

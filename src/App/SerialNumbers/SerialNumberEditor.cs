@@ -238,8 +238,8 @@ namespace App.SerialNumbers
             global::Data.PrintDialog dao = new global::Data.PrintDialog();
             dao.Text = "BasicPlan Baugruppen Meldeliste";
             dao.FormPath = @"Artikel\Artikel_Seriennummern.fmx";
-            if (!File.Exists(ReportLocations.GlobalFormularPath + dao.FormPath))
-                Directory.CreateDirectory(Path.GetDirectoryName(ReportLocations.GlobalFormularPath + dao.FormPath));
+            if (!File.Exists(App.Business.FormularManager.GlobalFormularPath + dao.FormPath))
+                Directory.CreateDirectory(Path.GetDirectoryName(App.Business.FormularManager.GlobalFormularPath + dao.FormPath));
             dao.autoMastermode = combit.ListLabel20.LlAutoMasterMode.AsVariables;
 
             foreach (System.Data.DataColumn item in AppSettings.StammDaten.Columns)
@@ -259,8 +259,8 @@ namespace App.SerialNumbers
             global::Data.PrintDialog dao = new global::Data.PrintDialog();
             dao.Text = "BasicPlan Baugruppen Meldeliste";
             dao.FormPath = @"Artikel\SeriennummernLabel.lst";
-            if (!File.Exists(ReportLocations.GlobalFormularPath + dao.FormPath))
-                Directory.CreateDirectory(Path.GetDirectoryName(ReportLocations.GlobalFormularPath + dao.FormPath));
+            if (!File.Exists(App.Business.FormularManager.GlobalFormularPath + dao.FormPath))
+                Directory.CreateDirectory(Path.GetDirectoryName(App.Business.FormularManager.GlobalFormularPath + dao.FormPath));
             dao.autoMastermode = combit.ListLabel20.LlAutoMasterMode.AsVariables;
 
             foreach (System.Data.DataColumn item in AppSettings.StammDaten.Columns)
