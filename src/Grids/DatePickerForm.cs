@@ -7,7 +7,7 @@ namespace Grids
 {
     public class DatePickerForm : Form
     {
-        private ValueTextBox textboxDate;
+        private App.Invoicing.ValidatedTextBox textboxDate;
         public DateTime Datum;
         private Label bOk;
         public MonthCalendar Calendar;
@@ -138,7 +138,7 @@ namespace Grids
             // A single-day selection makes SelectionStart the chosen date.
             Calendar.MaxSelectionCount = 1;
         }
-        public DatePickerForm(ValueTextBox textboxDate )
+        public DatePickerForm(App.Invoicing.ValidatedTextBox textboxDate )
         {
             InitializeComponent();
             Calendar.MaxSelectionCount = 1;

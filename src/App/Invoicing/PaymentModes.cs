@@ -1767,8 +1767,8 @@ namespace App.Invoicing
             // picLL
             // 
             this.picLL.Dock = DockStyle.Bottom;
-            this.picLL.Image = ImageResources.LL;
-            this.picLL.InitialImage = ImageResources.LL;
+            this.picLL.Image = global::Data.Icons.LL;
+            this.picLL.InitialImage = global::Data.Icons.LL;
             this.picLL.Location = new System.Drawing.Point(0, 629);
             this.picLL.Name = StringTable.GetString4003();
             this.picLL.Padding = new System.Windows.Forms.Padding(0, 0, 3, 0);

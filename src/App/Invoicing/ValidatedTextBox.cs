@@ -661,14 +661,14 @@ namespace App.Invoicing
                 {
                     // Any open calendar form is closed first, so only one calendar is shown at a
                     // time.
-                    if (frmcheck is global::Core.CU)
+                    if (frmcheck is global::Grids.DatePickerForm)
                     {
                         frmcheck.Close();
                         break;
                     }
                 }
 
-                global::Core.CU frmCalender = new global::Core.CU(this);
+                global::Grids.DatePickerForm frmCalender = new global::Grids.DatePickerForm(this);
                 Form parent = this.FindForm();
 
                 // Limits are applied only when both dates form a real range. When the properties
