@@ -47,7 +47,7 @@ namespace App.Controls
       public string RegistryPfad {
          // Built once from Name on first read and cached, so a later change of Name does not alter
          // it unless the setter is used.
-         get => _registrypfad ?? ( _registrypfad = BasisVariablen.RegPfadStandard ( ) + Name + BasisVariablen.RegSchlüssel );
+         get => _registrypfad ?? ( _registrypfad = App.Text.StringTable.GetText178() + Name + App.Text.StringTable.GetText179() );
          set => _registrypfad = value;
          }
 
@@ -201,9 +201,9 @@ namespace App.Controls
          this.Header.Controls.Add(this.OkButton);
          this.Header.Controls.Add(this.CancelButton);
          this.Header.Dock = System.Windows.Forms.DockStyle.Top;
-         this.Header.Font = new Font(BasisVariablen.SchriftArtStandard, 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+         this.Header.Font = new Font(App.Text.StringTable.GetText6(), 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
          this.Header.ForeColor = SystemColors.Control;
-         this.Header.HeaderText = BasisVariablen.ProgrammName;
+         this.Header.HeaderText = App.Text.StringTable.GetText243();
          this.Header.Linie_Color = System.Drawing.Color.White;
          this.Header.Linie_ColorFuss = System.Drawing.Color.White;
          this.Header.LinieFuss_PosY = -2;
@@ -231,7 +231,7 @@ namespace App.Controls
          this.OkButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
          this.OkButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
          this.OkButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-         this.OkButton.Font = new System.Drawing.Font(BasisVariablen.SchriftArtStandard, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+         this.OkButton.Font = new System.Drawing.Font(App.Text.StringTable.GetText6(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
          this.OkButton.ForeColor = System.Drawing.Color.WhiteSmoke;
          this.OkButton.Location = new System.Drawing.Point(500, 0);
          this.OkButton.Margin = new System.Windows.Forms.Padding(0);
@@ -257,7 +257,7 @@ namespace App.Controls
          this.CancelButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
          this.CancelButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
          this.CancelButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-         this.CancelButton.Font = new System.Drawing.Font(BasisVariablen.SchriftArtStandard, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+         this.CancelButton.Font = new System.Drawing.Font(App.Text.StringTable.GetText6(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
          this.CancelButton.ForeColor = System.Drawing.Color.WhiteSmoke;
          this.CancelButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
          this.CancelButton.Location = new System.Drawing.Point(604, 0);
@@ -279,7 +279,7 @@ namespace App.Controls
          this.BackColor = Color.Silver;
          this.ClientSize = new Size(688, 450);
          this.Controls.Add(this.Header);
-         this.Font = new Font(BasisVariablen.SchriftArtStandard, 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+         this.Font = new Font(App.Text.StringTable.GetText6(), 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
          this.ForeColor = SystemColors.Control;
          FormBorderStyle = FormBorderStyle.None;
          Icon = (System.Drawing.Icon)(resources.GetObject("$this.Icon"));
