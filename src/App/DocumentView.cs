@@ -181,13 +181,13 @@ namespace App
             // Cleared first so a repeated call does not list the document types twice.
             chVorgaenge.Items.Clear();
 
-            Data.Suche.A(tSucheVorgangsNr, StringTable.GG());
-            Data.Suche.A(tSucheName, StringTable.Ei());
-            Data.Suche.A(tSucheOrt, StringTable.Gg());
-            Data.Suche.A(tDatum_von, StringTable.GH());
-            Data.Suche.A(tDatum_bis, StringTable.Gh());
-            Data.Suche.A(tTop, StringTable.GI());
-            Data.Suche.A(tSucheArtikel, StringTable.Gi());
+            Data.Suche.BindTextBox(tSucheVorgangsNr, StringTable.GG());
+            Data.Suche.BindTextBox(tSucheName, StringTable.Ei());
+            Data.Suche.BindTextBox(tSucheOrt, StringTable.Gg());
+            Data.Suche.BindTextBox(tDatum_von, StringTable.GH());
+            Data.Suche.BindTextBox(tDatum_bis, StringTable.Gh());
+            Data.Suche.BindTextBox(tTop, StringTable.GI());
+            Data.Suche.BindTextBox(tSucheArtikel, StringTable.Gi());
 
             dgvBeleg.BindDataSource(StringTable.aW(), Data.BSVorgang, true);
 
@@ -287,7 +287,7 @@ namespace App
             Data.VorgangsID = DataRowReader.a<int>(row, StringTable.Bh(), 0);
             // Binds only on the first call; afterwards the grid follows its binding source and is
             // not rebound.
-            BindPositionGrid(dgvPositionen, Data.A(StringTable.GK()));
+            BindPositionGrid(dgvPositionen, Data.GetBindingSource(StringTable.GK()));
             int iwgId = DataRowReader.a<int>(row, StringTable.Bi(), 0);
             // Missing or null columns fall back to the default text, so every field is always
             // overwritten.
@@ -372,7 +372,7 @@ namespace App
             double[] dSummen = bAlle ? new double[] {
                         DataExtensions.ConvertOrDefault<double>(Data.VorgangTable.Compute(StringTable.GT(), StringTable.c()), 0D),
                         DataExtensions.ConvertOrDefault<double>(Data.VorgangTable.Compute(StringTable.Gt(), StringTable.c()), 0D) }
-                    : Data.Suche.A(dgvBeleg);
+                    : Data.Suche.CalculateTotals(dgvBeleg);
                 lbl_Summe.Text = string.Format(StringTable.GU(), dSummen[0], dSummen[1]);
             VoucherSearchPage formBase = Parent as VoucherSearchPage;
             // The caption is updated for every form name except the two listed.
@@ -698,7 +698,7 @@ namespace App
             _ = new PrintForm(iFormID, null, PrintDialog.PrintAction.None);
 
             // Refreshes the search afterwards so the list reflects any change made while printing.
-            Data.Suche.A(dgvBeleg);
+            Data.Suche.CalculateTotals(dgvBeleg);
         }
 
         #region Listendruck
@@ -714,7 +714,7 @@ namespace App
             PrintDialog frmListeLL = new PrintDialog
             {
                 Text = StringTable.GB() + Data.DBFormularName.ToString(),
-                FormPath = ReportLocations.A(StringTable.Gb() + (Data.DBFormularName == DocumentType.Rechnung.ToString() ? StringTable.Gc() : StringTable.GC()))
+                FormPath = App.Business.FormularManager.GlobalFormularPath + (StringTable.Gb() + (Data.DBFormularName == DocumentType.Rechnung.ToString() ? StringTable.Gc() : StringTable.GC()))
             };
 
             // Fields of the master table reach the report as variables rather than as a table.
@@ -734,7 +734,7 @@ namespace App
             // The search is refreshed on the grid that carries the designer name in the calling
             // form.
             CustomDataGridView dgv = f.Controls.OfType<CustomDataGridView>().Where(c => c.Name == StringTable.Ht()).FirstOrDefault();
-            Data.Suche.A(dgv);
+            Data.Suche.CalculateTotals(dgv);
         }
 
         #endregion
