@@ -79,12 +79,12 @@ namespace App.Entities
             get { return artikelcode; }
             set
             {
-                // Same rule as AdressCode: no change notification, and Article.A runs only when
+                // Same rule as AdressCode: no change notification, and Article.GetById runs only when
                 // the code actually changes.
                 if (artikelcode != value)
                 {
                     artikelcode = value;
-                    artikel = Article.A(value);
+                    artikel = Article.GetById(value);
                 }
             }
         }
@@ -223,8 +223,8 @@ namespace App.Entities
         [Browsable(false)]
         private Article Artikel
         {
-            // When nothing is cached, Article.A runs on every read and its result is not kept.
-            get => artikel ?? Article.A(ArtikelCode);
+            // When nothing is cached, Article.GetById runs on every read and its result is not kept.
+            get => artikel ?? Article.GetById(ArtikelCode);
         }
 
         private static string commandstring
@@ -539,7 +539,7 @@ namespace App.Entities
         public static void BindComboBox(ComboBox comboBox)
         {
             // The value member is the code and the shown text is Beschreibung.
-            ComboBinder.A(comboBox, nameof(ArtikelGruppenCode), nameof(Beschreibung), ArticleGroup.Liste, 0);
+            App.Business.ComboBoxBinder.BindEnumerable(comboBox, nameof(ArtikelGruppenCode), nameof(Beschreibung), ArticleGroup.Liste, 0);
         }
 
         /// <summary>

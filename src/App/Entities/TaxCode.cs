@@ -204,7 +204,7 @@ namespace App.Entities
             SqlParameterExtensions.AddParameter(scmd.Parameters, StringTable.GetCachedString1016(), System.Data.SqlDbType.Bit, item.isDefault, null);
             // A VatId of 0 is stored as NULL.
             SqlParameterExtensions.AddParameter(scmd.Parameters, StringTable.GetString1552(), item.VatId == 0 ? (int?)null : item.VatId, null);
-            AppSettings.Sql.a(scmd);
+            AppSettings.Sql.ExecuteCommand(scmd);
         }
 
 
@@ -236,7 +236,7 @@ namespace App.Entities
 
         public static void FillComboBox(ComboBox cb, BindingSource bs = null, string CB_ksk_ksk = "FibuKZ")
         {
-            ComboBinder.A<TaxCode>(cb, StringTable.EI(), StringTable.GetString1992(), Liste, 300);
+            App.Business.ComboBoxBinder.BindEnumerable<TaxCode>(cb, StringTable.EI(), StringTable.GetString1992(), Liste, 300);
             // WinForms rejects a second binding on the same property, so the binding is added only
             // when the box has none. OnPropertyChanged pushes each selection to bs at once.
             if (bs != null && cb.DataBindings.Count == 0)
