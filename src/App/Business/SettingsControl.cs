@@ -16,6 +16,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using AdressListItem = App.Entities.AddressBookEntry;
+using ArticleRtfForm = Entities.TextEditorForm;
 
 namespace App.Business
 {
