@@ -640,7 +640,7 @@ namespace App {
 
         private void BnomDesign_Click(object sender, EventArgs e)
         {
-            var f = new DocumentSettingsDialog();
+            var f = new DocumentsForm();
             f.ShowDialog();
         }
         #endregion

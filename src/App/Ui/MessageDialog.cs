@@ -61,6 +61,25 @@ namespace App.Ui
 			set { lText.Text = value; AdjustSize(Size.Empty); }
 		}
 
+		/// <summary>
+		/// Shows the message with an OK button and the footer as a check box, unless that box was
+		/// ticked before: the tick is remembered through RegistryStore under section and key.
+		/// </summary>
+		public static void ShowMessageOnce(string section, string key, string title, string text, string footer)
+		{
+			if (RegistryStore.AccessKeyValue(RegistryStore.RegistryAction.readOnly, Microsoft.Win32.Registry.CurrentUser, section, key) == bool.TrueString)
+				return;
+			using (MessageDialog dlg = new MessageDialog(text, title, string.Empty, new[] { MessageResult.OK }, MessageResult.OK, Size.Empty, ColorScheme2.DefaultBraun))
+			{
+				CheckBox cbOnce = new CheckBox { AutoSize = true, Text = footer };
+				dlg.Textpanel.Controls.Add(cbOnce);
+				dlg.AdjustSize(Size.Empty);
+				dlg.ShowDialog();
+				if (cbOnce.Checked)
+					RegistryStore.AccessKeyValue(RegistryStore.RegistryAction.write, Microsoft.Win32.Registry.CurrentUser, section, key, bool.TrueString);
+			}
+		}
+
 		private void Initialize<T>(string aText, string aHeader, string aInfo, T[] aButtons, T DefaultButton, ColorScheme2 colorSet, Size aSize)
 		{
 			this.ColorSet = colorSet;

@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+using App.Entities;
+
+namespace AddressEditor
+{
+    /// <summary>
+    /// Contact persons of one address: lists, adds, edits and deletes them through ContactPerson.
+    /// OK saves; the combo passed in (if any) is then refilled with the stored contacts.
+    /// </summary>
+    public class ContactDialog : ListEditForm<ContactPerson>
+    {
+        private readonly int adressCode;
+        private readonly ComboBox comboBox;
+
+        public ContactDialog(int adressCode, ComboBox comboBox)
+            : base(ContactPerson.LoadForAddress(adressCode), () => new ContactPerson { AdressCode = adressCode }, ContactPerson.MarkChanged, () => ContactPerson.LoadForAddress(adressCode))
+        {
+            this.adressCode = adressCode;
+            this.comboBox = comboBox;
+            // Deleted rows are collected for ContactPerson.MarkChanged, which deletes them on save.
+            dgv.UserDeletingRow += (s, e) => ContactPerson.Deleted.Add((ContactPerson)e.Row.DataBoundItem);
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (DialogResult != DialogResult.OK) ContactPerson.Deleted.Clear();
+            else if (comboBox != null) ContactPerson.BindComboBox(comboBox, adressCode);
+        }
+    }
+}
