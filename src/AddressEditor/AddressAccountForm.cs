@@ -837,8 +837,8 @@ namespace AddressEditor
             lHilfe.Size = new System.Drawing.Size(44, 33);
             lHilfe.TabIndex = 199;
             lHilfe.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lHilfe.UnderlineColor = System.Drawing.Color.PaleTurquoise;
-            lHilfe.UnderlineHeight = 0;
+            lHilfe.FlatAppearance.BorderColor = System.Drawing.Color.PaleTurquoise;
+            lHilfe.FlatAppearance.BorderSize = 0;
             // 
             // kz
             // 

@@ -7,6 +7,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 using App; using App.Controls; using App.SerialNumbers; using App.Core; using App.Entities; using App.Resources; using Grids; using Components; using Data;
+using dD = AddressEditor.ReportPrinter;
+using FormFinder = App.Archiving.DistanceService;
 
 namespace AddressEditor
 {
@@ -722,7 +724,7 @@ namespace AddressEditor
                 // Zielstraße
                 string zielAdresse = string.Format(StringTable.Ea(), row[StringTable.GO()], row[StringTable.Go()], row[StringTable.GetCachedString981()]);
 
-                FormFinder.DistanceResult mapResult = await FormFinder.A(row.Field<int>(StringTable.GetCachedString970()), zielAdresse, true);
+                FormFinder.DistanceResult mapResult = await FormFinder.GetDistanceAsync(row.Field<int>(StringTable.GetCachedString970()), zielAdresse, true);
                 if (mapResult.ZielAdresse != null)
                 {
                     System.Windows.Forms.MessageBox.Show(

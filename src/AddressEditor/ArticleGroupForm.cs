@@ -696,3 +696,14 @@ namespace AddressEditor
         #endregion
     }
 }
+
+namespace AddressEditor
+{
+    /// <summary>
+    /// Names under which grid layouts are stored.
+    /// </summary>
+    internal static class lg
+    {
+        public static string Optionsgruppen => nameof(Optionsgruppen);
+    }
+}

@@ -13,6 +13,7 @@ using App.Resources;
 using Components;
 using Data;
 using Grids;
+using FormFinder = App.Archiving.DistanceService;
 
 namespace AddressEditor
 {
@@ -57,13 +58,13 @@ namespace AddressEditor
         private void Two_Getraenkelieferant()
         {
             // 国家 数据并装载到 cbLand 控件 
-            CountryLoader.FillComboBox(cbLand);
+            Country.BindComboBox(cbLand, null);
 
             // Versandart
             ShippingMethodTable.FillShippingCombo(cbVersandart, null, StringTable.GetCachedString978());
 
             // Anrede
-            SalutationLoader.FillComboBox(cbAnrede);
+            global::Core.Salutation.FillComboBox(cbAnrede);
 
             // fibu 绑定
             TaxCode.FillComboBox(cbfibuKZ, null, StringTable.GetString5557());
@@ -96,8 +97,8 @@ namespace AddressEditor
 
 
             // 绑定路程数据
-            tAnreiseMeter.DataBindings.Add(FormFinder.CreateScaledBinding(BS, StringTable.GetString1568(), StringTable.GetString5569(), 1000.00d, 1));
-            tAnreiseSec.DataBindings.Add(FormFinder.CreateScaledBinding(BS, StringTable.GetString5570(), StringTable.GetString5571(), 60.00d , 0));
+            tAnreiseMeter.DataBindings.Add(FormFinder.CreateFormattedBinding(BS, StringTable.GetString1568(), StringTable.GetString5569(), 1000.00d, 1));
+            tAnreiseSec.DataBindings.Add(FormFinder.CreateFormattedBinding(BS, StringTable.GetString5570(), StringTable.GetString5571(), 60.00d , 0));
 
 
 
@@ -237,7 +238,7 @@ namespace AddressEditor
 
             // The route uses the text boxes rather than the bound entry, so edits that are not yet
             // saved are included.
-            var Erg = await FormFinder.CalculateRouteAsync(lief.Id, $"{tStrasse1.Text}{StringTable.CachedString2542()}{tOrt.Text}{StringTable.AddressSeparator()}{cbLand.Text}", true);
+            var Erg = await FormFinder.GetDistanceAsync(lief.Id, $"{tStrasse1.Text}{StringTable.CachedString2542()}{tOrt.Text}{StringTable.AddressSeparator()}{cbLand.Text}", true);
 
             // A failed result changes nothing and shows no message.
             if (Erg.Erfolgreich)
@@ -280,7 +281,7 @@ namespace AddressEditor
         {
             // A usage count above zero only adds a warning; the user can still confirm the
             // deletion.
-            int x = AppSettings.Sql.CountUsages(StringTable.CachedString4389(), StringTable.LoadString6010(), Current.Id.ToString());
+            int x = AppSettings.Sql.CountWhere(StringTable.CachedString4389(), StringTable.LoadString6010(), Current.Id.ToString());
             if (x > 0)
             {
                 global::App.Core.AppContext.ShowBalloon(StringTable.LoadString6011(), StringTable.LoadString6012(), 5000, ToolTipIcon.Warning);

@@ -14,6 +14,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System;
 using PrintDialog = Data.PrintDialog;
+using DataStore = App.Core.ReminderStore;
 
 namespace AddressEditor
 {
@@ -131,7 +132,7 @@ namespace AddressEditor
         }
 
         private CustomDataSet DS =>
-            DataStore.DS;
+            DataStore.Data;
 
         #endregion Public Eigenschaften
 
@@ -199,7 +200,7 @@ namespace AddressEditor
                     SavePositionChanges(dataTable2);
                 // Saving works on copies and never accepts the rows in the cached set. Dropping
                 // the set keeps it from reporting the same changes again.
-                DataStore.DS = null;
+                DataStore.Data = null;
             }
         }
 
@@ -328,7 +329,7 @@ namespace AddressEditor
                             SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.GetCachedString1016(), SqlDbType.Bit, row);
                             // The insert returns the key from the database, which replaces the
                             // temporary key set by AddMainStufe_Click in the saved copy.
-                            int newId = AppSettings.Sql.A<int>(sqlCommand);
+                            int newId = AppSettings.Sql.ExecuteScalar<int>(sqlCommand);
                             row.SetField(StringTable.BH(), newId);
                             break;
                         }
