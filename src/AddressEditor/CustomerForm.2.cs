@@ -16,6 +16,10 @@ using Components;
 using Data;
 using Grids;
 using RateStore = Entities.Currency;
+using Bx = App.ErrorDialog;
+using dD = AddressEditor.ReportPrinter;
+using dU = AddressEditor.AddressAccountForm;
+using DataStore = App.Core.ReminderStore;
 
 namespace AddressEditor
 {
@@ -367,7 +371,7 @@ namespace AddressEditor
         }
         private void LoadReminderLevels(object s, EventArgs t)
         {
-            DataStore.A(cbMahnStufe, MenuSection.Adressen);
+            DataStore.ChooseReminder(cbMahnStufe, (global::App.Business.SearchMode)MenuSection.Adressen);
         }
         void LoadReminders()
         {
@@ -449,7 +453,7 @@ namespace AddressEditor
         }
         private void SelectSalutation(object s, EventArgs t)
         {
-            SalutationLoader.A(cbAnrede);
+            global::Core.Salutation.Manage(cbAnrede);
         }
 
         void SelectCurrency(object s, EventArgs t)
@@ -540,12 +544,12 @@ namespace AddressEditor
             bool EK = lFibuEK.Equals(sender);
 
             var fO = new Func<AccountEntry, bool>(o =>
-                 EK ? o.KontenArt == Enum.EnumFibuKontenArt.EK :
-                      o.KontenArt == Enum.EnumFibuKontenArt.VK);
+                 EK ? o.typ == (int)global::App.Business.AccountCategory.Kreditoren :
+                      o.typ == (int)global::App.Business.AccountCategory.Debitoren);
 
             BindingList<AccountEntry> _FibuListe = new BindingList<AccountEntry>(AccountEntry.Liste.Where(fO).ToList());
 
-            dU frm = new dU(_FibuListe, (EK ? 3 : 2), AdressRow);
+            dU frm = new dU(_FibuListe, (EK ? global::App.Business.AccountCategory.Kreditoren : global::App.Business.AccountCategory.Debitoren), AdressRow);
             if (DialogResult.OK == frm.ShowDialog())
             {
                 // OK without a selection clears both account fields of that side.
@@ -576,7 +580,7 @@ namespace AddressEditor
 
         private void ReloadCountries(object s, EventArgs t)
         {
-            CountryLoader.B(cbLand);
+            Country.EditCountry(cbLand);
         }
 
         private void OpenSalesDocumentEditor(object s, EventArgs t)
@@ -594,7 +598,7 @@ namespace AddressEditor
             // The menu item's Tag carries the number of copies.
             int AnzahlKopien = Convert.ToInt32((s as ToolStripMenuItem).Tag);
 
-            InvoiceEntryForm f = new InvoiceEntryForm(0, RecordAction.neu, AdressCode, AnzahlKopien);
+            global::App.Documents.DocumentConversionForm f = new global::App.Documents.DocumentConversionForm(0, (global::App.Business.AccessRight)RecordAction.neu, AdressCode, AnzahlKopien);
             f.ShowDialog();
             
             Cursor = Cursors.Arrow;

@@ -30,7 +30,7 @@ namespace AddressEditor {
         !DataExtensions.IsEmptyOrWhitespace(this.tOrt.Text, false) &&
         !DataExtensions.IsEmptyOrWhitespace(this.cbLand.Text, false)
       ) {
-        global::Security2.FormFinder.DistanceResult Result = await global::Security2.FormFinder.A(
+        global::App.Archiving.DistanceService.DistanceResult Result = await global::App.Archiving.DistanceService.GetDistanceAsync(
           this.AdressCode,
           this.tStrasse1.Text + StringTable.CachedString2542() + this.tOrt.Text + StringTable.bm() + this.cbLand.Text,
           true
@@ -56,7 +56,7 @@ namespace AddressEditor {
       global::App.Core.AppContext.c();
       // Tag must hold a boxed int, or the unboxing cast throws. The entry form opens in read-only
       // mode.
-      InvoiceEntryForm entryForm = new InvoiceEntryForm((int) this.btnHistory2Vorgang.Tag, global::App.SerialNumbers.RecordAction.lesen, 0, 4) { StartPosition = FormStartPosition.CenterParent };
+      global::App.Documents.DocumentConversionForm entryForm = new global::App.Documents.DocumentConversionForm((int) this.btnHistory2Vorgang.Tag, (global::App.Business.AccessRight)global::App.SerialNumbers.RecordAction.lesen, 0, 4) { StartPosition = FormStartPosition.CenterParent };
       entryForm.Show();
     }
   }

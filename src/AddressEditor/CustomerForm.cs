@@ -18,6 +18,10 @@ using App.Controls;
 using App.Resources;
 using RateStore = Entities.Currency;
 using ExportExtension = Entities.OutputProfile;
+using PaymentTerm = Entities.PaymentTerm;
+using DataStore = App.Core.ReminderStore;
+using FormFinder = App.Archiving.DistanceService;
+using ContactPersonDialog = AddressEditor.ContactDialog;
 
 namespace AddressEditor {
     public partial class CustomerForm : LicensedForm {
@@ -422,7 +426,7 @@ namespace AddressEditor {
             }
 
             int cbAP1 = 0;
-            if(frmAP.gespeichert) {
+            if(accepted) {
                 var data = ContactPerson.BindComboBox(cbAnsprechpartner1, AdressCode);
                 if((data?.Count ?? 0) == 0) {
                     return;
@@ -438,7 +442,7 @@ namespace AddressEditor {
             // matched to an item when the binding first reads it.
             BindingSource bs = dataSet.GetBindingSource(StringTable.GetCachedString946());
 
-            DataStore.FillComboBox(cbMahnStufe, StringTable.EmptyText(), StringTable.EmptyText());
+            DataStore.BindCombo(cbMahnStufe, StringTable.EmptyText(), StringTable.EmptyText());
             cbMahnStufe.DataBindings.Add(StringTable.GetCachedString1272(), bs, StringTable.GetCachedString980());
 
             PaymentTermTable.FillCombo(paymentTermsCombo);
@@ -453,10 +457,10 @@ namespace AddressEditor {
             VariableFactory.FillComboBox(cbPreisGruppe, StringTable.GetString5555(), StringTable.GetString1877(), dataSet.Tables[StringTable.GetString1872()], StringTable.EmptyText());
             cbPreisGruppe.DataBindings.Add(StringTable.GetCachedString1272(), bs, StringTable.GetString1875());
 
-            SalutationLoader.Fill(cbAnrede);
+            global::Core.Salutation.FillComboBox(cbAnrede);
             cbAnrede.DataBindings.Add(StringTable.GetCachedString1272(), bs, StringTable.GetString1961());
 
-            CountryLoader.BindComboBox(cbLand, bs, StringTable.GetCachedString981());
+            Country.BindComboBox(cbLand, bs, StringTable.GetCachedString981());
             Country.BindComboBox(cbBundesLand, bs, StringTable.GetString5556());
 
             RateStore.FillComboBox(cbWaehrung, null, StringTable.GetCachedString982());
@@ -524,8 +528,8 @@ namespace AddressEditor {
 
             // Both fields are bound through a scaled binding, one with factor 1000 and one decimal
             // place, the other with factor 60 and no decimals.
-            txtAnreiseMeter.DataBindings.Add(FormFinder.CreateScaledBinding(dataSet.GetBindingSource(NameAdressen), StringTable.GetString1568(), StringTable.GetString5569(), 1000d, 1));
-            txtAnreiseSec.DataBindings.Add(FormFinder.CreateScaledBinding(dataSet.GetBindingSource(NameAdressen), StringTable.GetString5570(), StringTable.GetString5571(), 60d, 0));
+            txtAnreiseMeter.DataBindings.Add(FormFinder.CreateFormattedBinding(dataSet.GetBindingSource(NameAdressen), StringTable.GetString1568(), StringTable.GetString5569(), 1000d, 1));
+            txtAnreiseSec.DataBindings.Add(FormFinder.CreateFormattedBinding(dataSet.GetBindingSource(NameAdressen), StringTable.GetString5570(), StringTable.GetString5571(), 60d, 0));
 
             SetEmailDocumentsSelection(true);
             // Subscribed only after all bindings exist, so the handlers do not see the changes
