@@ -198,7 +198,7 @@ namespace AddressEditor
 					if (!Tables.Contains(StringTable.CachedString936()))
 						FillTable(StringTable.CachedString936(), StringTable.CachedString1254() + value, true, null, true);
 					else
-						RefillTable(StringTable.CachedString936(), StringTable.CachedString1254() + value, true);
+						RefreshTable(StringTable.CachedString936(), StringTable.CachedString1254() + value, true);
 					if (Tables[StringTable.CachedString936()].Rows.Count > 0)
 					{
 						// This replaces the cached address row, so AdressRow returns the new
@@ -214,7 +214,7 @@ namespace AddressEditor
 
 						// The two column lists are matched by position. Only the contact and extra
 						// columns differ in name between the address row and the voucher row.
-						AddressCopier.Copy(AdressRow, VorgangRow, new[]
+						global::Grids.RowCopier.CopyMappedRow(AdressRow, VorgangRow, new[]
 						{
 							StringTable.CachedString974(),
 							StringTable.StringAt591(), StringTable.AddressFieldColumn(), StringTable.StringAt572(), StringTable.StringAt593(), StringTable.CachedString1284(), StringTable.StringAt595(), StringTable.CachedString1286(), StringTable.StringAt597(), StringTable.StringAt596(), StringTable.CachedString986(), StringTable.CachedString983(), StringTable.CachedString981(),
@@ -238,9 +238,9 @@ namespace AddressEditor
 				if (VorgangRow[StringTable.GetText43()].ToString().Length > 0)
 				{
 					var sqlCmd = new SqlCommand(StringTable.UpdateAddressSql());
-					SqlParameterExtensions.AddBoolParameter(sqlCmd.Parameters, StringTable.GetText41(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.GetText41(), 0), null);
-					SqlParameterExtensions.AddBoolParameter(sqlCmd.Parameters, StringTable.CachedString974(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString974(), 0), null);
-					SqlParameterExtensions.AddBoolParameter(sqlCmd.Parameters, StringTable.StringAt591(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.StringAt591(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.GetText41(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.GetText41(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.CachedString974(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString974(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.StringAt591(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.StringAt591(), 0), null);
 					// The sizes given here (20, 10, 40, 3, 100) set the NVarChar parameter
 					// lengths. Longer values in the row must fit these sizes.
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.AddressFieldColumn(), 20, DataRowExtensions2.GetString(VorgangRow, StringTable.StringAt591(), StringTable.GetText5()), SqlDbType.NVarChar);
@@ -253,9 +253,9 @@ namespace AddressEditor
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.StringAt596(), 40, DataRowExtensions2.GetString(VorgangRow, StringTable.StringAt596(), StringTable.GetText5()), SqlDbType.NVarChar);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.CachedString986(), 3, DataRowExtensions2.GetString(VorgangRow, StringTable.CachedString986(), StringTable.GetText5()), SqlDbType.NVarChar);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.CachedString988(), 3, DataRowExtensions2.GetString(VorgangRow, StringTable.CachedString988(), StringTable.GetText5()), SqlDbType.NVarChar);
-					SqlParameterExtensions.AddBoolParameter(sqlCmd.Parameters, StringTable.CachedString981(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString981(), 0), null);
-					SqlParameterExtensions.AddBoolParameter(sqlCmd.Parameters, StringTable.CachedString983(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString983(), 0), null);
-					SqlParameterExtensions.AddBoolParameter(sqlCmd.Parameters, StringTable.ContactColumn(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.ContactColumn(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.CachedString981(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString981(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.CachedString983(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString983(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.ContactColumn(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.ContactColumn(), 0), null);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.ExtraColumn(), 20, DataRowExtensions2.GetString(VorgangRow, StringTable.ExtraColumn(), StringTable.GetText5()), SqlDbType.NVarChar);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.AddressExtraColumn(), 20, DataRowExtensions2.GetString(VorgangRow, StringTable.AddressExtraColumn(), StringTable.GetText5()), SqlDbType.NVarChar);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.NoteColumn(), 100, DataRowExtensions2.GetString(VorgangRow, StringTable.NoteColumn(), StringTable.GetText5()), SqlDbType.NVarChar);
@@ -363,8 +363,8 @@ namespace AddressEditor
 					// PositionenTable.
 					if (Tables.Contains(StringTable.GetText31()))
 					{
-						RefillTable(StringTable.GetText31(), filter, true);
-						RefillTable(StringTable.GetText38(), OrderPosition2.BuildListQuery(value, 0), true);
+						RefreshTable(StringTable.GetText31(), filter, true);
+						RefreshTable(StringTable.GetText38(), OrderPosition2.BuildListQuery(value, 0), true);
 					}
 					else
 					{

@@ -89,8 +89,8 @@ public partial class DocumentConversionForm : SplashForm
                                     var noAdrNrAdrAnlegen = MessageDialogs.Show(StringTable.MsgAdrNummerNichtVorhanden() + adrnummer + StringTable.MsgAdrNummerNichtVorhandenEnde(), StringTable.DefaultCaption(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun);
                                     if (noAdrNrAdrAnlegen == DialogResult.Yes)
                                     {
-                                        var adrForm = new AddressForm(0, AddressKind.Kunde, 0);
-                                        // The AddressForm is never shown here, so its DialogResult
+                                        var adrForm = new CustomerForm(0, App.SerialNumbers.PartyType.Kunde, 0);
+                                        // The CustomerForm is never shown here, so its DialogResult
                                         // is read as constructed.
                                         if (DialogResult.OK == adrForm.DialogResult)
                                         {
@@ -422,7 +422,7 @@ public partial class DocumentConversionForm : SplashForm
         // customer for sales documents and as a prospect otherwise.
         if (Document.AdressCode == 0)
             return;
-        var adrForm = new AddressForm(Document.AdressCode, Document.Verkaufsbeleg ? AddressKind.Kunde : AddressKind.Interessent, 0);
+        var adrForm = new CustomerForm(Document.AdressCode, Document.Verkaufsbeleg ? App.SerialNumbers.PartyType.Kunde : App.SerialNumbers.PartyType.Interessent, 0);
         adrForm.BringToFront();
         adrForm.ShowDialog();
     }
