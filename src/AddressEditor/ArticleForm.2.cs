@@ -335,7 +335,7 @@ namespace AddressEditor
                 // A code of 0 means no address was chosen; only a positive code inserts a link.
                 if (searchForm.iAdressCode > 0)
                 {
-                    AppSettings.Sql.ExecuteSql(StringTable.GetString5385() + ArtikelCode + StringTable.GetString1588() +
+                    AppSettings.Sql.ExecuteNonQuery(StringTable.GetString5385() + ArtikelCode + StringTable.GetString1588() +
                         searchForm.iAdressCode + StringTable.GetString5386() +
                         ArtikelCode + StringTable.GetSqlValuesSeparator() + searchForm.iAdressCode + StringTable.GetSqlValuesEnd(), false);
 

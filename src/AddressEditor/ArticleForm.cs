@@ -262,7 +262,7 @@ namespace AddressEditor
             }
 
             Header.HeaderText = string.Format(StringTable.GetCachedString5338(), Artikel.ArtikelRow[StringTable.ArticleNumberColumn()]);
-            int cntDokumente = AppSettings.Sql.Scalar<int>(StringTable.GetCachedString5339() + ArtikelCode, null);
+            int cntDokumente = AppSettings.Sql.QueryScalar<int>(StringTable.GetCachedString5339() + ArtikelCode, null);
             // The document count is appended to the tab title only when at least one document
             // exists.
             if (cntDokumente > 0) tabDokumente.Text += StringTable.GetString1940() + cntDokumente + StringTable.ClosingBracket();
@@ -538,7 +538,7 @@ namespace AddressEditor
         {
             // Takes the next number from the database and flashes a hint about the replaced
             // number.
-            tArtikelNr.Text = AppSettings.Sql.Scalar<string>(StringTable.GetString5359(), null);
+            tArtikelNr.Text = AppSettings.Sql.QueryScalar<string>(StringTable.GetString5359(), null);
             LabelFlasher.Flash(lHinweis, StringTable.GetString5360(), 3);
         }
         /// <summary>

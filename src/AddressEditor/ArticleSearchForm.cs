@@ -49,7 +49,7 @@ namespace AddressEditor
             OkButton.Visible = FromPosition;
             LoadLayout();
             if (noPickMode == MenuSection.Hauptmenue) SendKeys.Send(StringTable.SearchStartKeys());
-            if (AppOptions.ArtikelStartMatchCode) SendKeys.Send(StringTable.SearchStartKeys());
+            if (AppSettingsTable.ArtikelStartMatchCode) SendKeys.Send(StringTable.SearchStartKeys());
         }
 
         int AdressCode { get; set; } = 0;

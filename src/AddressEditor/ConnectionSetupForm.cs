@@ -8,6 +8,7 @@ namespace AddressEditor
     using App.SerialNumbers;
     using Components;
     using Data;
+    using Entities;
     using Grids;
     using m = System.Data;
     using System;
@@ -25,13 +26,13 @@ namespace AddressEditor
         public ConnectionSetupForm()
         {
             InitializeComponent();
-            connect = App.Core.AppContext.Connect;
+            connect = SqlDatabaseConnection.Connection;
             if (connect != null && connect.DataBase == null)
                 connect.DataBase = StringTable.c();
             Shown += async (sender, e) =>
             {
                 if (connect == null)
-                    connect = App.Core.AppContext.Connect;
+                    connect = SqlDatabaseConnection.Connection;
                 if (connect.Status.HasFlag(AccessRights2.DataBase))
                     await disconnect_DataBase();
 

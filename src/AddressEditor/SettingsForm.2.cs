@@ -181,7 +181,7 @@ namespace AddressEditor {
 
         private void CheckDatabase(object sender, System.EventArgs e) {
             if (DialogResult.Yes == MessageBox.Show(StringTable.GetLiteral4792(), StringTable.GetLiteral4793(), MessageBoxButtons.YesNo)) {
-                if (AppSettings.Sql.ExecuteScript(StringTable.GetLiteral4794(), false)) {
+                if (AppSettings.Sql.ExecuteNonQuery(StringTable.GetLiteral4794(), false)) {
                     this.menuSTRIP1.SetTextAndTag(StringTable.GetLiteral4795(), 5000, Icons.konvert);
                 } else {
                     this.menuSTRIP1.SetTextAndTag(StringTable.GetLiteral4796(), 5000, Icons.mw_delete_file);

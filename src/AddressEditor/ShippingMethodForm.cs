@@ -131,7 +131,7 @@ namespace AddressEditor
         {
             var vDRw = (DataRowView)ShippingMethodTable.DataSet.GetBindingSource(TTableName).AddNew();
             // The new code comes from the first cell of the first row of the query result.
-            vDRw[StringTable.GetCachedString978()] = AppSettings.Sql.ExecuteQuery(StringTable.GetString5740(), StringTable.GetQueryTarget()).Rows[0][0];
+            vDRw[StringTable.GetCachedString978()] = AppSettings.Sql.QueryRowOrTable(StringTable.GetString5740(), StringTable.GetQueryTarget()).Rows[0][0];
             vDRw[StringTable.GetCachedString1016()] = false;
             vDRw[StringTable.GetString1881()] = StringTable.GetCachedString1010();
 

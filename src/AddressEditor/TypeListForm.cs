@@ -118,8 +118,8 @@ namespace AddressEditor {
             foreach (var item in items) {
                 // An entry clashes only with another entry whose Id is above zero and has the same
                 // Typ or Bezeichnung. Only the first clash is reported.
-                if (items.Any(i => i != item && (i.Typ == item.Typ || i.Bezeichnung == item.Bezeichnung) && i.Id > 0)) {
-                    Toast.Show(StringTable.GetCachedString5212(), string.Format(StringTable.LoadString5888(), item.Bezeichnung, item.Typ), Color.Orange, 10000);
+                if (items.Any(i => i != item && (i.Type == item.Type || i.Bezeichnung == item.Bezeichnung) && i.Id > 0)) {
+                    Toast.Show(StringTable.GetCachedString5212(), string.Format(StringTable.LoadString5888(), item.Bezeichnung, item.Type), Color.Orange, 10000);
                     result = false;
                     break;
                 }

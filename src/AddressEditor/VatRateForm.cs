@@ -312,7 +312,7 @@ namespace AddressEditor
 
         private void click_lblDistrikt(object sender, EventArgs e)
         {
-            VatPickerDialog f = new VatPickerDialog();
+            App.Entities.TaxRateForm f = new App.Entities.TaxRateForm();
             if (DialogResult.OK == f.ShowDialog())
             {
                 // The list is reloaded before the picked id is assigned. A rate added in the

@@ -37,5 +37,12 @@ namespace Grids
         public bool Exists360(string sql, bool silent) => Exists(sql);
 
         public bool HasValue(string sql, string tableName) => Exists(sql, tableName);
+
+        /// <summary>The first value of the query (a count) as int; 0 when it returns no row.</summary>
+        public int QueryInt(string tableName, string sql)
+        {
+            var table = QueryRowOrTable(sql, tableName);
+            return table?.Rows.Count > 0 ? App.ValueConverter.ToIntOrDefault(table.Rows[0][0], 0) : 0;
+        }
     }
 }
