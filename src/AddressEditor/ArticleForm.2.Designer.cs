@@ -7,7 +7,7 @@ namespace AddressEditor
 private void OpenOperationDialog(object t, System.EventArgs u)
 {
     App.Core.AppContext.c();
-    App.Entities.InvoiceEntryForm eH = new App.Entities.InvoiceEntryForm((int)btnHistory2Vorgang.Tag, App.SerialNumbers.RecordAction.lesen, 0, 4)
+    App.Documents.DocumentConversionForm eH = new App.Documents.DocumentConversionForm((int)btnHistory2Vorgang.Tag, App.Business.AccessRight.lesen, 0, 4)
     {
         StartPosition = System.Windows.Forms.FormStartPosition.CenterParent
     };

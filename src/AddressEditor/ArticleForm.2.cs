@@ -51,7 +51,7 @@ namespace AddressEditor
             // itself keeps its code.
             if (Kopieartikel) article.ArtikelCode = 0;
 
-            article.Save();
+            article.AssignNextCode();
 
         }
         private void OnPictureLoadClick(object sender, EventArgs e)
@@ -168,7 +168,7 @@ namespace AddressEditor
 
             if (tabName == StringTable.GetString5373())
             {
-                this.Arbeitsplan.Load(this.Artikel, 1);
+                this.Arbeitsplan.Load(new ArticleBinding(this.Artikel.ArtikelCode), 1);
                 return;
             }
         }
@@ -330,7 +330,7 @@ namespace AddressEditor
         private void OnAddAddressClick(object sender, EventArgs e)
         {
             AddressSearchForm searchForm = new AddressSearchForm(MenuSection.Artikel, StringTable.GetEmptyText(), StringTable.GetEmptyText(), 0);
-            if (DialogResult.OK == DialogHost.ShowDialog(searchForm))
+            if (DialogResult.OK == App.Ui.DraggableForm.ShowFormDialog(searchForm))
             {
                 // A code of 0 means no address was chosen; only a positive code inserts a link.
                 if (searchForm.iAdressCode > 0)

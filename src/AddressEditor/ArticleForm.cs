@@ -288,7 +288,7 @@ namespace AddressEditor
             var nrDezNachDB = Setting.NachkommaStellenNettoEinzelPreis;
             Artikel.DataStore.BindControl(Artikel.TableName, tArtikelNr, StringTable.ArticleNumberColumn(), BindingTarget.Text, DataSourceUpdateMode.OnPropertyChanged, true, null);
             Artikel.DataStore.BindControl(Artikel.TableName, txt_ZusatzNr, StringTable.GetString1549(), BindingTarget.Text, DataSourceUpdateMode.OnPropertyChanged, true, null);
-            additionalDescLabel.Text = DataRowReader.Get(ActiveRecord.Row, StringTable.GetString1554(), StringTable.EmptyText());
+            additionalDescLabel.Text = DataRowReader.Get(Artikel.ArtikelRow, StringTable.GetString1554(), StringTable.EmptyText());
             // tArtikeltext carries three bindings: a format flag, the plain text and the RTF text,
             // each to its own column.
             Artikel.DataStore.BindControlWithFormat(Artikel.TableName, tArtikeltext, StringTable.GetString1544(), StringTable.EmptyText(), BindingTarget.UseRTF, DataSourceUpdateMode.OnPropertyChanged, true, null);

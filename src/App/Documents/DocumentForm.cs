@@ -132,7 +132,7 @@ namespace App.Documents
         private void OnNewDocumentClick(object sender, EventArgs e)
         {
             // Opens a separate top-level entry form for a new document of this form's kind.
-            var _E = new InvoiceEntryForm(0, B.RecordAction.neu, 0, (int)DS.Typ)
+            var _E = new DocumentConversionForm(0, App.Business.AccessRight.neu, 0, (int)DS.Typ)
             {
                 Dock = DockStyle.Fill,
                 TopLevel = true,
