@@ -60,13 +60,13 @@ namespace AddressEditor {
                 tRegName.Text = regCheckName;
                 tRegKey.Text = regCheckKey;
                 tRegMail.Text = regCheckEmail;
-                AppContext.HauptMenu.SetTextAndTag(StringTable.GetString1368() + regCheckName);
+                AppContext.HauptMenu.A(StringTable.GetString1368() + regCheckName);
             } catch (Exception) {
                 MessageBox.Show(StringTable.GetLiteral4787());
             }
             // This runs after a successful registration and after a caught exception, but not
             // after the early returns above.
-            LabelFlasher.ShowAT(sender as Control, StringTable.GetLiteral4788(), StringTable.GetLiteral4789(), System.Windows.Forms.ToolTipIcon.Info, false);
+            App.Business.NotificationHelper.AttachToolTip(sender as Control, StringTable.GetLiteral4788(), StringTable.GetLiteral4789(), System.Windows.Forms.ToolTipIcon.Info, false);
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace AddressEditor {
             } catch { }
 
             appDataSet.SaveTable(StringTable.GetLiteral4760(), false);
-            GlobalSettings.Row = dtKey.Rows[0];
+            AppSettingsTable.Row = dtKey.Rows[0];
             // Indexes 0 to 2 use the built-in values; any later entry uses the user colour string.
             App.Core.AppSettings.CustomColor = cbFarben.SelectedIndex < 3 ? new ColorTheme(Setting.Farbenwerte) : new ColorTheme(AppContext.RegUserColors);
             Close();
@@ -169,7 +169,7 @@ namespace AddressEditor {
 
         private void EditPassword(object sender, System.EventArgs e) {
             DataRowView drv = (DataRowView)bindingSource.Current;
-            PasswordForm pw = new PasswordForm(drv[StringTable.GetString1362()].ToString());
+            App.Business.PasswordPromptForm pw = new App.Business.PasswordPromptForm(drv[StringTable.GetString1362()].ToString());
             pw.ShowDialog();
 
             // The password column changes only when the dialog returns OK.
@@ -199,7 +199,7 @@ namespace AddressEditor {
             foreach (string item in bg) {
                 var farbe = item.Split('&')[1];
                 var hex = item.Split('&')[0];
-                ColorItemControl bt = new ColorItemControl(hex, farbe) { Width = 250, Name = farbe };
+                global::Core.HexColorPicker bt = new global::Core.HexColorPicker(hex, farbe) { Width = 250, Name = farbe };
                 bt.SetFarben += SaveUserColors;
                 FlowUserFarben.Controls.Add(bt);
             }
@@ -210,7 +210,7 @@ namespace AddressEditor {
             if (FlowUserFarben.Controls.Count > 0) {
                 var val = StringTable.EmptyString();
                 foreach (Control ctrl in FlowUserFarben.Controls) {
-                    ColorItemControl item = (ColorItemControl)ctrl;
+                    global::Core.HexColorPicker item = (global::Core.HexColorPicker)ctrl;
                     val += item.Hexwert + StringTable.GetLiteral4797() + item.Text + StringTable.ColorSeparator();
                 }
                 // This drops the single trailing character left by the separator after the last
@@ -221,12 +221,12 @@ namespace AddressEditor {
 
         private void DeleteRegistry(object sender, System.EventArgs e) {
             if (DialogResult.Yes == MessageBox.Show(StringTable.GetLiteral4798(), StringTable.GetLiteral4799(), MessageBoxButtons.YesNo)) {
-                RegistryHelper.Regedit(RegistryHelper.RegistryAccess.delete, Microsoft.Win32.Registry.CurrentUser, StringTable.RootRegistryNode(), StringTable.GetString1718(), StringTable.EmptyString());
+                RegistryStore.AccessKeyValue(RegistryStore.RegistryAction.delete, Microsoft.Win32.Registry.CurrentUser, StringTable.RootRegistryNode(), StringTable.GetString1718(), StringTable.EmptyString());
             }
         }
 
         private void ShowOptions(object sender, EventArgs e) {
-            OptionsForm ed = new OptionsForm(0);
+            UserForm ed = new UserForm(0);
             ed.ShowDialog();
         }
 
@@ -249,7 +249,7 @@ namespace AddressEditor {
         }
 
         private void EnterApiKey(object sender, EventArgs e) {
-            InputDialog f = new InputDialog(StringTable.GetLiteral4800(), StringTable.GetLiteral4801(), StringTable.GetLiteral4802(), new Size(300, 100), ColorScheme2.Blau, FormStartPosition.CenterParent);
+            App.Ui.InputDialog f = new App.Ui.InputDialog(StringTable.GetLiteral4800(), StringTable.GetLiteral4801(), StringTable.GetLiteral4802(), new Size(300, 100), ColorScheme2.Blau, FormStartPosition.CenterParent);
             if (DialogResult.OK == f.ShowDialog()) {
                 // Empty or whitespace-only input is rejected. A valid key is shown only after the
                 // user confirms with OK.
@@ -277,7 +277,7 @@ namespace AddressEditor {
             form1.ShowDialog();
             // Cancelling leaves FileName empty, so nothing changes.
             if (DataExtensions.IsEmptyOrWhitespace(form1.FileName, false)) return;
-            ReportLocations.Apply(form1.FileName + StringTable.DirectorySeparator(), false);
+            ReportLocations.GlobalFormularPath = form1.FileName + StringTable.DirectorySeparator();
             // The form path is kept with a trailing separator, while the bookkeeping path below is
             // stored without one.
             txtGlobalFormularPath.Text = form1.FileName + StringTable.DirectorySeparator();
@@ -309,7 +309,7 @@ namespace AddressEditor {
                 MessageBox.Show(StringTable.GetLiteral4810() + path + StringTable.GetLiteral4811(), StringTable.GetLiteral4812());
                 return;
             }
-            ReportLocations.Apply(Path.Combine(new string[] { txtGlobalFormularPath.Text }) + StringTable.DirectorySeparator(), false);
+            ReportLocations.GlobalFormularPath = Path.Combine(new string[] { txtGlobalFormularPath.Text }) + StringTable.DirectorySeparator();
         }
         #endregion Events
 

@@ -164,7 +164,7 @@ namespace AddressEditor
 
             if (!Directory.Exists(Path.Combine(txtGlobalFormularPath.Text, StringTable.GE()))) TAB.B(StringTable.GetCachedString5086());
             else if (DialogResult.No == MessageBox.Show(StringTable.GetCachedString5087(), StringTable.GetCachedString5088(), MessageBoxButtons.YesNo)) TAB.B(StringTable.GetCachedString5089());
-            else ReportLocations.A(txtGlobalFormularPath.Text, false);
+            else ReportLocations.GlobalFormularPath = txtGlobalFormularPath.Text;
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace App.Core
         /// Fills the combo with four storage choices; the Id column holds the key stored when the
         /// user selects one.
         /// </summary>
-        public static void BindLevelCombo(ComboBoxEx cb)
+        public static void BindLevelCombo(ComboBox cb)
         {
             DataTable dt_key;
             DataTable table = new DataTable("Keys");
@@ -43,7 +43,7 @@ namespace App.Core
             AppSettingsTable.SetValue<string>("StorageActiveCompany", (string)(sender as ComboBox).SelectedValue);
         }
 
-        public static void BindPropertyCombo(ComboBoxEx cb)
+        public static void BindPropertyCombo(ComboBox cb)
         {
             // ToDataTable builds columns from baj's public properties, which the bind below
             // expects to be named "Id" and "Value".
