@@ -296,7 +296,7 @@ namespace AddressEditor
 			}
 			catch (Exception ex)
 			{
-				new ErrorLogEntry(ex,App.Resources.StringTable.ErrorSource(), App.Resources.StringTable.GetCachedString1029(),true);
+				new App.Business.ErrorReport(ex,App.Resources.StringTable.ErrorSource(), App.Resources.StringTable.GetCachedString1029(),true);
 			}
 			this.lDBStatus.Text = App.Resources.StringTable.GetLiteral4765() + App.Core.AppSettings.Sql.Con.DataSource + App.Resources.StringTable.GetString2507() + App.Core.AppSettings.Sql.Con.Database;
 			InitializeOptions();
@@ -322,12 +322,12 @@ namespace AddressEditor
 		}
 		private void InitializeOptions()
 		{
-			App.Core.DisplayModeOptions.FillLogoDisplayModes(cbLogoDisplayMode);
-			cbLogoDisplayMode.SelectedValue = App.MasterData.Row[App.Resources.StringTable.GetString2063()].ToString();
-			cbLogoDisplayMode.SelectedValueChanged += new EventHandler(App.Core.DisplayModeOptions.OnLogoDisplayModeChanged);
-			App.Core.DisplayModeOptions.FillPageNumberModes(cbeRechnungSeitenzahlAnzeige);
-			cbeRechnungSeitenzahlAnzeige.SelectedValue = App.MasterData.Row[App.Resources.StringTable.GetString2074()].ToString();
-			cbeRechnungSeitenzahlAnzeige.SelectedValueChanged += new EventHandler(App.Core.DisplayModeOptions.OnPageNumberModeChanged);
+			App.Core.ComboBoxHandlers.BindLevelCombo(cbLogoDisplayMode);
+			cbLogoDisplayMode.SelectedValue = App.AppSettingsTable.Row[App.Resources.StringTable.GetString2063()].ToString();
+			cbLogoDisplayMode.SelectedValueChanged += new EventHandler(App.Core.ComboBoxHandlers.SavePageSelection);
+			App.Core.ComboBoxHandlers.BindPropertyCombo(cbeRechnungSeitenzahlAnzeige);
+			cbeRechnungSeitenzahlAnzeige.SelectedValue = App.AppSettingsTable.Row[App.Resources.StringTable.GetString2074()].ToString();
+			cbeRechnungSeitenzahlAnzeige.SelectedValueChanged += new EventHandler(App.Core.ComboBoxHandlers.SaveTypeSelection);
 
 			chRabatt.AutoCheck = chArtRabattOverride.AutoCheck = true;
 			chAdrBelegErstellen.Checked = Setting.AdressenBelegButtonAnzeigen;
@@ -465,8 +465,8 @@ try
 			if (!x.Split('|')[0].ToString().StartsWith(App.Resources.StringTable.GetLiteral4780())) return false;
 			tRegName.Text = x.Split('|')[1];
 			tRegKey.Text = x.Split('|')[2];
-			var z = App.HashHelper.ComputeHash(tRegName.Text + App.Resources.StringTable.Separator() + tRegKey.Text);
-			if (x.Split('|')[3] == App.HashHelper.ComputeHash(x.Split('|')[0].ToString() + App.Resources.StringTable.Separator() + tRegName.Text + App.Resources.StringTable.Separator() + tRegKey.Text))
+			var z = App.CryptoHelper.ComputeMd5(tRegName.Text + App.Resources.StringTable.Separator() + tRegKey.Text);
+			if (x.Split('|')[3] == App.CryptoHelper.ComputeMd5(x.Split('|')[0].ToString() + App.Resources.StringTable.Separator() + tRegName.Text + App.Resources.StringTable.Separator() + tRegKey.Text))
 			{
 				var cb = new SqlCommandBuilder(this.taKey);
 				this.taKey.Update(dtKey);
