@@ -293,7 +293,7 @@ namespace AddressEditor
 
                 switch (NeuProperty)
                 {
-                    case Constants.M_wa_Menge:
+                    case string p when p == Constants.M_wa_Menge:
                         #region Spalte wa_Menge
                         // Caps the entered quantity at the open quantity. Example: typing 8 with 5
                         // open stores 5.
@@ -308,7 +308,7 @@ namespace AddressEditor
                         break;
                     #endregion
 
-                    case Constants.ElektVorgPos_Wandeln:
+                    case string p when p == Constants.ElektVorgPos_Wandeln:
                         #region Spalte wandeln / Boolean
                         // A missing value counts as checked. Unchecking zeroes the quantity and
                         // reopens the position. Checking takes the full open quantity and closes
@@ -326,7 +326,7 @@ namespace AddressEditor
                         break;
                     #endregion
 
-                    case Constants.M_abschliessen:
+                    case string p when p == Constants.M_abschliessen:
                         #region Spalte Status / Boolean
                         // A position with nothing open cannot be marked as closed. Otherwise the
                         // checkbox follows the rows: it is checked only while no row matches

@@ -1,3 +1,4 @@
+using System.Data;
 using System.Data.SqlClient;
 using Core;
 
@@ -44,5 +45,11 @@ namespace Grids
             var table = QueryRowOrTable(sql, tableName);
             return table?.Rows.Count > 0 ? App.ValueConverter.ToIntOrDefault(table.Rows[0][0], 0) : 0;
         }
+
+        /// <summary>The result of the query as a table of the given name.</summary>
+        public DataTable QuerySQL(string sql, string tableName) => QueryRowOrTable(sql, tableName);
+
+        /// <summary>Runs a statement; silent suppresses the error message.</summary>
+        public bool UpdateSQL(string sql, bool silent) => ExecuteNonQuery(sql, silent);
     }
 }
