@@ -581,7 +581,7 @@ namespace Data
             if (adressCode > 0)
             {
                 App.Core.AppContext.c();
-                var f = new InvoiceEntryForm(vgId, mod, code, art);
+                var f = new App.Documents.DocumentConversionForm(vgId, (App.Business.AccessRight)mod, code, art);
                 f.ShowDialog();
 
                 return;
