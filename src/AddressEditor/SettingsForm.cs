@@ -14,6 +14,7 @@ using System.Data.OleDb;
 
 using App.Controls;
 using Entities;
+using OptionsDialog = Entities.TextEditorForm;
 
 namespace AddressEditor
 {
@@ -275,7 +276,7 @@ namespace AddressEditor
 			this.tRegKey.Text = this.dtKey.Rows[0][App.Resources.StringTable.GetString1363()].ToString();
 			this.tRegMail.Text = this.dtKey.Rows[0][App.Resources.StringTable.GetString1364()].ToString();
 
-			CountryLoader.FillComboBox(cbLand);
+			Country.BindComboBox(cbLand, null);
 			this.taModul = new SqlDataAdapter(App.Resources.StringTable.GetLiteral4763(),App.Core.AppSettings.Sql.Con);
 			var cb = new SqlCommandBuilder(this.taModul);
 			this.taModul.Fill(this.dtModul);
@@ -315,7 +316,7 @@ namespace AddressEditor
 			tlaOrt.DataBindings.Add(App.Resources.StringTable.TextProperty(), LieferAdressenBS, App.Resources.StringTable.CityField());
 			tlaBemerkung.DataBindings .Add(App.Resources.StringTable.TextProperty(), LieferAdressenBS, App.Resources.StringTable.RemarkField());
 			
-			CountryLoader.FillComboBox(cblaLandCode);
+			Country.BindComboBox(cblaLandCode, null);
 			App.Core.ShippingMethodTable.FillShippingCombo(cblaVersandArt, null, App.Resources.StringTable.GetCachedString978());
 			cblaLandCode.DataBindings.Add(App.Resources.StringTable.GetCachedString1272(), LieferAdressenBS, App.Resources.StringTable.GetCachedString981()); 
 			cblaVersandArt.DataBindings.Add(App.Resources.StringTable.GetCachedString1272(), LieferAdressenBS, App.Resources.StringTable.GetLiteral4766()); 

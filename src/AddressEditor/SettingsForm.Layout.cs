@@ -1,0 +1,169 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using App.Controls;
+using Grids;
+
+namespace AddressEditor
+{
+    /// <summary>
+    /// The plainest layout of the settings screen: every declared control with its name, stacked
+    /// on the tab page of its topic, and each handler of the screen attached to its control.
+    /// LicensedForm builds its own header with the OK and Esc buttons before this runs.
+    /// </summary>
+    public partial class SettingsForm
+    {
+        private static T N<T>(T c, string name) where T : Control { c.Name = name; return c; }
+
+        // Adds the controls docked to the top, shown in the given order.
+        private static void Stack(Control parent, params Control[] controls)
+        {
+            for (int i = controls.Length - 1; i >= 0; i--) { controls[i].Dock = DockStyle.Top; parent.Controls.Add(controls[i]); }
+        }
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+            tLicText = N(new Components.ValueTextBox(), nameof(tLicText)); btnStartRegister = N(new UnderlineButton(), nameof(btnStartRegister)); rtfBox = N(new RichTextBox(), nameof(rtfBox));
+            tRegName = N(new TextBox(), nameof(tRegName)); tRegKey = N(new TextBox(), nameof(tRegKey)); tRegMail = N(new TextBox(), nameof(tRegMail));
+            label1 = N(new Label(), nameof(label1)); label2 = N(new Label(), nameof(label2)); label3 = N(new Label(), nameof(label3));
+            lRegister = N(new UnderlineButton(), nameof(lRegister)); tName1 = N(new TextBox(), nameof(tName1)); label4 = N(new Label(), nameof(label4));
+            tName2 = N(new TextBox(), nameof(tName2)); label5 = N(new Label(), nameof(label5)); tName3 = N(new TextBox(), nameof(tName3));
+            label7 = N(new Label(), nameof(label7)); tStrasse1 = N(new TextBox(), nameof(tStrasse1)); tStrasse2 = N(new TextBox(), nameof(tStrasse2));
+            tPLZ = N(new TextBox(), nameof(tPLZ)); label9 = N(new Label(), nameof(label9)); label10 = N(new Label(), nameof(label10));
+            label11 = N(new Label(), nameof(label11)); cbLand = N(new StyledComboBox(), nameof(cbLand)); tOrt = N(new TextBox(), nameof(tOrt));
+            label12 = N(new Label(), nameof(label12)); tTelefon = N(new TextBox(), nameof(tTelefon)); label13 = N(new Label(), nameof(label13));
+            tFax = N(new TextBox(), nameof(tFax)); label14 = N(new Label(), nameof(label14)); tMail = N(new TextBox(), nameof(tMail));
+            tMailServer = N(new TextBox(), nameof(tMailServer)); label15 = N(new Label(), nameof(label15)); label16 = N(new Label(), nameof(label16));
+            tMailUser = N(new TextBox(), nameof(tMailUser)); label17 = N(new Label(), nameof(label17)); lSmtpPassword = N(new Label(), nameof(lSmtpPassword));
+            tIban = N(new TextBox(), nameof(tIban)); label19 = N(new Label(), nameof(label19)); label20 = N(new Label(), nameof(label20));
+            tBic = N(new TextBox(), nameof(tBic)); label21 = N(new Label(), nameof(label21)); tUstId = N(new TextBox(), nameof(tUstId));
+            tSteuerNr = N(new TextBox(), nameof(tSteuerNr)); label22 = N(new Label(), nameof(label22)); label23 = N(new Label(), nameof(label23));
+            pbLogo = N(new Components.ThumbnailPictureBox(), nameof(pbLogo)); label24 = N(new Label(), nameof(label24)); cbMailConnector = N(new StyledComboBox(), nameof(cbMailConnector));
+            label18 = N(new Label(), nameof(label18)); TAB = N(new Components.StyledTabControl(), nameof(TAB)); tabStamm = N(new TabPage(), nameof(tabStamm));
+            tabPage2 = N(new TabPage(), nameof(tabPage2)); tabParameter = N(new TabPage(), nameof(tabParameter)); tabInfo = N(new TabPage(), nameof(tabInfo));
+            label26 = N(new Label(), nameof(label26)); IconSetBy = N(new LinkLabel(), nameof(IconSetBy)); panel1 = N(new Panel(), nameof(panel1));
+            tNutzungsbedingungen = N(new Components.RichTextEditor(), nameof(tNutzungsbedingungen)); chkEZBAbfragen = N(new CheckBox(), nameof(chkEZBAbfragen)); chkPreisBruttoRechnen = N(new CheckBox(), nameof(chkPreisBruttoRechnen));
+            chNutzungsKontrolle = N(new App.ToggleSwitch(), nameof(chNutzungsKontrolle)); chRabatt = N(new CheckBox(), nameof(chRabatt)); chArtRabattOverride = N(new CheckBox(), nameof(chArtRabattOverride));
+            chAdressArtikelAuswahl = N(new CheckBox(), nameof(chAdressArtikelAuswahl)); chArtikelSuche = N(new CheckBox(), nameof(chArtikelSuche)); chAdrBelegErstellen = N(new CheckBox(), nameof(chAdrBelegErstellen));
+            label29 = N(new Label(), nameof(label29)); label28 = N(new Label(), nameof(label28)); chDruckBackground = N(new CheckBox(), nameof(chDruckBackground));
+            chNeueAdressNrAuto = N(new CheckBox(), nameof(chNeueAdressNrAuto)); label31 = N(new Label(), nameof(label31)); label30 = N(new Label(), nameof(label30));
+            label33 = N(new Label(), nameof(label33)); chBelegSpeichern = N(new CheckBox(), nameof(chBelegSpeichern)); chBelegUeOhneArchiv = N(new CheckBox(), nameof(chBelegUeOhneArchiv));
+            label34 = N(new Label(), nameof(label34)); tTopBeleg = N(new Components.ValueTextBox(), nameof(tTopBeleg)); label35 = N(new Label(), nameof(label35));
+            cbBelegVK_Tab = N(new StyledComboBox(), nameof(cbBelegVK_Tab)); cbNeuenBelegAdrFenster = N(new CheckBox(), nameof(cbNeuenBelegAdrFenster)); tabDokumente = N(new TabPage(), nameof(tabDokumente));
+            label36 = N(new Label(), nameof(label36)); label37 = N(new Label(), nameof(label37)); cbBelegEK_Tab = N(new StyledComboBox(), nameof(cbBelegEK_Tab));
+            label38 = N(new Label(), nameof(label38)); tDefGweinnSpanne = N(new Components.ValueTextBox(), nameof(tDefGweinnSpanne)); TAB1 = N(new Components.StyledTabControl(), nameof(TAB1));
+            tabAdressen = N(new TabPage(), nameof(tabAdressen)); tabBelege = N(new TabPage(), nameof(tabBelege)); tabMahnung = N(new TabPage(), nameof(tabMahnung));
+            tSignaturManungsDruck = N(new Components.ValueTextBox(), nameof(tSignaturManungsDruck)); label39 = N(new Label(), nameof(label39)); label41 = N(new Label(), nameof(label41));
+            label40 = N(new Label(), nameof(label40)); tEinkaufSucheTage = N(new Components.ValueTextBox(), nameof(tEinkaufSucheTage)); tVerkaufSucheTage = N(new Components.ValueTextBox(), nameof(tVerkaufSucheTage));
+            chOPAdressen = N(new CheckBox(), nameof(chOPAdressen)); lDBAChange = N(new Label(), nameof(lDBAChange)); chBelegSucheSucheMitKeyUp = N(new CheckBox(), nameof(chBelegSucheSucheMitKeyUp));
+            tabArtikel = N(new TabPage(), nameof(tabArtikel)); chAuftragzuEKWandelnPA = N(new CheckBox(), nameof(chAuftragzuEKWandelnPA)); chUpdatePreiseEK = N(new CheckBox(), nameof(chUpdatePreiseEK));
+            chUpdatePreiseVK = N(new CheckBox(), nameof(chUpdatePreiseVK)); dgvAdressTyp = N(new CustomDataGridView(), nameof(dgvAdressTyp)); cbDayofWeek = N(new StyledComboBox(), nameof(cbDayofWeek));
+            label44 = N(new Label(), nameof(label44)); chkUnbearbeitetBelegeAdrAendern = N(new CheckBox(), nameof(chkUnbearbeitetBelegeAdrAendern)); panel2 = N(new Panel(), nameof(panel2));
+            lDBStatus = N(new Label(), nameof(lDBStatus)); chDruckPDFNotCrypted = N(new CheckBox(), nameof(chDruckPDFNotCrypted)); DMS2DBSync = N(new ShapedButton(), nameof(DMS2DBSync));
+            tabAnpassungen = N(new TabPage(), nameof(tabAnpassungen)); label27 = N(new Label(), nameof(label27)); btn_PA_ArtikelRtf = N(new ShapedButton(), nameof(btn_PA_ArtikelRtf));
+            tKontoName = N(new TextBox(), nameof(tKontoName)); tBankname = N(new TextBox(), nameof(tBankname)); label46 = N(new Label(), nameof(label46));
+            label45 = N(new Label(), nameof(label45)); tBLZ = N(new TextBox(), nameof(tBLZ)); label48 = N(new Label(), nameof(label48));
+            label47 = N(new Label(), nameof(label47)); txt_ArtikelZusatzNrBez = N(new Components.ValueTextBox(), nameof(txt_ArtikelZusatzNrBez)); label49 = N(new Label(), nameof(label49));
+            tabDruck = N(new TabPage(), nameof(tabDruck)); label50 = N(new Label(), nameof(label50)); label51 = N(new Label(), nameof(label51));
+            label52 = N(new Label(), nameof(label52)); label6 = N(new Label(), nameof(label6)); tabUserSpezifisch = N(new TabPage(), nameof(tabUserSpezifisch));
+            FlowUserFarben = N(new FlowLayoutPanel(), nameof(FlowUserFarben)); cbFarben = N(new StyledComboBox(), nameof(cbFarben)); label32 = N(new Label(), nameof(label32));
+            label54 = N(new Label(), nameof(label54)); cbLogoDisplayMode = N(new StyledComboBox(), nameof(cbLogoDisplayMode)); label55 = N(new Label(), nameof(label55));
+            cbeRechnungSeitenzahlAnzeige = N(new StyledComboBox(), nameof(cbeRechnungSeitenzahlAnzeige)); label56 = N(new Label(), nameof(label56)); labNeueBelegeMenue = N(new ShapedButton(), nameof(labNeueBelegeMenue));
+            label57 = N(new Label(), nameof(label57)); tNachkommaFormat = N(new App.Core.StyledTextBox(), nameof(tNachkommaFormat)); txtGlobalFormularPath = N(new Components.ValueTextBox(), nameof(txtGlobalFormularPath));
+            dgvLieferanschriften = N(new CustomDataGridView(), nameof(dgvLieferanschriften)); tlaName3 = N(new TextBox(), nameof(tlaName3)); tlaName1 = N(new TextBox(), nameof(tlaName1));
+            tlaName2 = N(new TextBox(), nameof(tlaName2)); label59 = N(new Label(), nameof(label59)); label60 = N(new Label(), nameof(label60));
+            label61 = N(new Label(), nameof(label61)); label62 = N(new Label(), nameof(label62)); tlaOrt = N(new TextBox(), nameof(tlaOrt));
+            tlaStrasse1 = N(new TextBox(), nameof(tlaStrasse1)); tlaStrasse2 = N(new TextBox(), nameof(tlaStrasse2)); tlaTelefon = N(new TextBox(), nameof(tlaTelefon));
+            tlaFax = N(new TextBox(), nameof(tlaFax)); tlaeMail = N(new TextBox(), nameof(tlaeMail)); label63 = N(new Label(), nameof(label63));
+            label64 = N(new Label(), nameof(label64)); label65 = N(new Label(), nameof(label65)); label66 = N(new Label(), nameof(label66));
+            label67 = N(new Label(), nameof(label67)); tlaPLZ = N(new TextBox(), nameof(tlaPLZ)); cblaLandCode = N(new StyledComboBox(), nameof(cblaLandCode));
+            label70 = N(new Label(), nameof(label70)); label68 = N(new Label(), nameof(label68)); label69 = N(new Label(), nameof(label69));
+            btnNeueZeile = N(new Label(), nameof(btnNeueZeile)); tlaBemerkung = N(new TextBox(), nameof(tlaBemerkung)); label71 = N(new Label(), nameof(label71));
+            label72 = N(new Label(), nameof(label72)); cblaVersandArt = N(new StyledComboBox(), nameof(cblaVersandArt)); label73 = N(new Label(), nameof(label73));
+            DistanzAPIKey = N(new Label(), nameof(DistanzAPIKey)); btnSicherungErstellen = N(new UnderlineButton(), nameof(btnSicherungErstellen)); lSicherungMessage = N(new Components.ValueTextBox(), nameof(lSicherungMessage));
+            label58 = N(new Label(), nameof(label58)); label74 = N(new Label(), nameof(label74)); chkDruckLLstartMitDrucken = N(new CheckBox(), nameof(chkDruckLLstartMitDrucken));
+            hilfeButton1 = N(new Components.HelpButton(), nameof(hilfeButton1)); btnBerichtPfadChange = N(new App.UnderlineLabel(), nameof(btnBerichtPfadChange)); btnFibuBelegAblageChange = N(new App.UnderlineLabel(), nameof(btnFibuBelegAblageChange));
+            txtFibuBelegeDateiPfad = N(new Components.ValueTextBox(), nameof(txtFibuBelegeDateiPfad)); label75 = N(new Label(), nameof(label75)); panel3 = N(new Panel(), nameof(panel3));
+            label77 = N(new Label(), nameof(label77)); label8 = N(new Label(), nameof(label8)); txtRegisterCode = N(new TextBox(), nameof(txtRegisterCode));
+            lStandardFontChange = N(new ShapedButton(), nameof(lStandardFontChange)); label25 = N(new Label(), nameof(label25)); FILL = N(new Panel(), nameof(FILL));
+            menuSTRIP1 = N(new Components.InfoMenuStrip(), nameof(menuSTRIP1)); lblDistanceMatrixKeyValue = N(new Label(), nameof(lblDistanceMatrixKeyValue)); panel5 = N(new Panel(), nameof(panel5));
+            BelegeFill = N(new Panel(), nameof(BelegeFill)); belegeLinks = N(new Panel(), nameof(belegeLinks)); label42 = N(new Label(), nameof(label42));
+            label43 = N(new Label(), nameof(label43)); label53 = N(new Label(), nameof(label53));
+            backgroundWorker1 = new BackgroundWorker();
+            dateiToolStripMenuItem = new ToolStripMenuItem { Name = nameof(dateiToolStripMenuItem) };
+            bendenToolStripMenuItem = new ToolStripMenuItem { Name = nameof(bendenToolStripMenuItem) };
+            Adresstypbezeichnung = new DataGridViewTextBoxColumn { Name = nameof(Adresstypbezeichnung) };
+            vonAdressNr = new DataGridViewTextBoxColumn { Name = nameof(vonAdressNr) };
+            bisAdressNr = new DataGridViewTextBoxColumn { Name = nameof(bisAdressNr) };
+            Name1 = new DataGridViewTextBoxColumn { Name = nameof(Name1) };
+            Ort = new DataGridViewTextBoxColumn { Name = nameof(Ort) };
+            isDefault = new DataGridViewCheckBoxColumn { Name = nameof(isDefault) };
+            SuspendLayout();
+
+            TAB.Dock = TAB1.Dock = DockStyle.Fill;
+            TAB.TabPages.AddRange(new[] { tabStamm, tabPage2, tabParameter, tabInfo, tabDokumente, tabAnpassungen, tabDruck, tabUserSpezifisch });
+            TAB1.TabPages.AddRange(new[] { tabAdressen, tabBelege, tabMahnung, tabArtikel });
+            foreach (TabPage page in new[] { tabStamm, tabPage2, tabParameter, tabInfo, tabAnpassungen, tabDruck, tabUserSpezifisch, tabAdressen, tabMahnung, tabArtikel }) page.AutoScroll = true;
+            tabParameter.Controls.Add(TAB1);
+
+            Stack(tabStamm, tName1, tName2, tName3, tStrasse1, tStrasse2, tPLZ, tOrt, cbLand, tTelefon, tFax, tMail,
+                tIban, tBic, tBLZ, tBankname, tKontoName, tUstId, tSteuerNr, pbLogo,
+                tMailServer, tMailUser, cbMailConnector, lSmtpPassword,
+                chRabatt, chArtRabattOverride, chNutzungsKontrolle, chAdressArtikelAuswahl, chArtikelSuche);
+            Stack(tabPage2, dgvLieferanschriften, btnNeueZeile, tlaName1, tlaName2, tlaName3, tlaStrasse1, tlaStrasse2, tlaPLZ, tlaOrt,
+                cblaLandCode, tlaTelefon, tlaFax, tlaeMail, cblaVersandArt, tlaBemerkung);
+            Stack(tabParameter, chkEZBAbfragen, chkPreisBruttoRechnen, lStandardFontChange, DistanzAPIKey, lblDistanceMatrixKeyValue, cbDayofWeek,
+                tNachkommaFormat, tDefGweinnSpanne, lDBStatus, lDBAChange, btnSicherungErstellen, lSicherungMessage);
+            Stack(tabInfo, tNutzungsbedingungen, IconSetBy, tRegName, tRegKey, tRegMail, txtRegisterCode, lRegister, btnStartRegister, tLicText);
+            Stack(tabDokumente, DMS2DBSync);
+            Stack(tabAnpassungen, btn_PA_ArtikelRtf, txtGlobalFormularPath, btnBerichtPfadChange, txtFibuBelegeDateiPfad, btnFibuBelegAblageChange);
+            Stack(tabDruck, chDruckBackground, chDruckPDFNotCrypted, chkDruckLLstartMitDrucken, cbLogoDisplayMode, cbeRechnungSeitenzahlAnzeige);
+            FlowUserFarben.AutoSize = true;
+            Stack(tabUserSpezifisch, cbFarben, FlowUserFarben);
+            Stack(tabAdressen, chNeueAdressNrAuto, chOPAdressen, chAdrBelegErstellen, chkUnbearbeitetBelegeAdrAendern, dgvAdressTyp);
+            // The document page holds a left strip and a filling panel with its settings.
+            BelegeFill.AutoScroll = true;
+            BelegeFill.Dock = DockStyle.Fill;
+            belegeLinks.Dock = DockStyle.Left;
+            tabBelege.Controls.Add(BelegeFill);
+            tabBelege.Controls.Add(belegeLinks);
+            Stack(BelegeFill, tTopBeleg, cbBelegVK_Tab, cbBelegEK_Tab, tVerkaufSucheTage, tEinkaufSucheTage, chBelegSpeichern, chBelegUeOhneArchiv,
+                cbNeuenBelegAdrFenster, chBelegSucheSucheMitKeyUp, chAuftragzuEKWandelnPA, labNeueBelegeMenue);
+            Stack(tabMahnung, tSignaturManungsDruck);
+            Stack(tabArtikel, chUpdatePreiseEK, chUpdatePreiseVK, txt_ArtikelZusatzNrBez);
+
+            dateiToolStripMenuItem.DropDownItems.Add(bendenToolStripMenuItem);
+            menuSTRIP1.Items.Add(dateiToolStripMenuItem);
+            menuSTRIP1.Dock = DockStyle.Top;
+            FILL.Dock = DockStyle.Fill;
+            FILL.Controls.Add(TAB);
+            // Docked below LicensedForm's header: header, then the menu, then the filling panel.
+            Controls.Add(menuSTRIP1);
+            Header.SendToBack();
+            Controls.Add(FILL);
+            FILL.BringToFront();
+            Size = new Size(800, 600);
+
+            Load += LoadData;
+            OkButton.Click += SaveAndClose;
+            CancelButton.Click += CloseForm;
+            bendenToolStripMenuItem.Click += CloseForm;
+            lRegister.Click += RegisterClick;
+            btnStartRegister.Click += ShowInfo;
+            tRegMail.TextChanged += UpdateMailField;
+            pbLogo.Click += PickLogo;
+            lSmtpPassword.Click += EditPassword;
+            lDBAChange.Click += CheckDatabase;
+            labNeueBelegeMenue.Click += ShowOptions;
+            lStandardFontChange.Click += ChooseFont;
+            btnNeueZeile.Click += EditDeliveryAddresses;
+            DistanzAPIKey.Click += EnterApiKey;
+            IconSetBy.LinkClicked += OpenWebsite;
+            btnBerichtPfadChange.Click += BrowseFormularPath;
+            btnFibuBelegAblageChange.Click += BrowseFibuPath;
+            btn_PA_ArtikelRtf.Click += OpenDialog;
+            ResumeLayout(false);
+        }
+    }
+}
