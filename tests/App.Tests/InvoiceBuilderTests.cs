@@ -11,8 +11,10 @@ using System.Xml.Linq;
 using App.Invoicing;
 using Entities;
 using s2industries.ZUGFeRD;
+using App.Tests;
 using Xunit;
 
+[Collection("StringTable")]
 public class InvoiceBuilderTests
 {
     const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Static;
@@ -22,6 +24,7 @@ public class InvoiceBuilderTests
     [Fact]
     public void LinesAdjustmentsAndTaxesPerRateReachTheXml()
     {
+        HiddenStrings.Fill();
         MeasureUnit.EinheitenListe = new BindingList<MeasureUnit> { new MeasureUnit { Einheit = "Stk", UnitQuantityCode = "H87" } };
         Set("Vorgang", new Order
         {
@@ -31,7 +34,7 @@ public class InvoiceBuilderTests
                 new OrderPosition2 { Position = 2, ArtikelNr = "B2", Artikeltext = "Zwei", Einheit = "Stk", Menge = 4, faktorMenge = 1, Preis = 25m, MwstSatz = 7m },
             },
             ZuAbschlagPosition = new BindingList<PriceAdjustment> { new PriceAdjustment { Code = 1, isPercent = true, value = 10m, Type = new Core.CodeEntry { isAllowance = true } } },
-            ZuAbschlagBeleg = new BindingList<PriceAdjustment> { new PriceAdjustment { value = 5m, vatRate = 7m, vatCode = "S", Type = new Core.CodeEntry() } },
+            ZuAbschlagBeleg = new BindingList<PriceAdjustment> { new PriceAdjustment { isPercent = false, value = 5m, vatRate = 7m, vatCode = "S", Type = new Core.CodeEntry() } },
         });
         InvoiceBuilder.TotalLineAmount = InvoiceBuilder.TotalChargeAmountBelegebene = InvoiceBuilder.TotalAllowanceAmountBelegebene = 0;
         foreach (string dict in new[] { "ChargeAmountsPerTaxRate", "AllowanceAmountsPerTaxRate" })
