@@ -2187,6 +2187,7 @@ namespace App.Core
             this.StartPosition = FormStartPosition.Manual;
             this.Text = StringTable.CachedString1209();
             this.FormClosing += new FormClosingEventHandler(this.frmMain_FormClosing);
+            this.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
             this.MainBox.Panel1.ResumeLayout(false);
             this.MainBox.Panel2.ResumeLayout(false);
             this.MainBox.Panel2.PerformLayout();

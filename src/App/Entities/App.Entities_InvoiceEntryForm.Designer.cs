@@ -2232,6 +2232,7 @@ namespace App.Documents
 			btnlWaehrung.UnderlineColor = Color.Gold;
 			btnlWaehrung.UnderlineHeight = 2;
 			btnlWaehrung.UnderlineHorizontelMargin = 3;
+			btnlWaehrung.Click += new EventHandler(OnWaehrungButtonClick);
 			cbWaehrung.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
 			cbWaehrung.AutoCompleteSource = AutoCompleteSource.CustomSource;
 			cbWaehrung.BorderColor = Color.DimGray;
@@ -2319,6 +2320,7 @@ namespace App.Documents
 			tDispodatum.TabStop = false;
 			tDispodatum.ValueMaxDate = new DateTime(0L);
 			tDispodatum.ValueMinDate = new DateTime(0L);
+			tDispodatum.TextChanged += new EventHandler(OnDispoDatumChanged);
 			lWoche.BackColor = Color.Gray;
 			lWoche.Font = new Font(StringTable.FontName(), 8f);
 			lWoche.ForeColor = Color.WhiteSmoke;
