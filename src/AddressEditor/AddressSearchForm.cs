@@ -1185,6 +1185,7 @@ namespace AddressEditor
             dgvAdressen.TabStop = false;
             dgvAdressen.Version = StringTable.CachedString4454();
             dgvAdressen.CellMouseDown += this.dgvAdressen_CellMouseDown;
+            dgvAdressen.RowStateChanged += this.dgvAdressen_RowStateChanged;
             // 
             // AdressNr
             // 

@@ -714,6 +714,7 @@ public partial class CustomerForm : App.Controls.LicensedForm
             this.checkInaktiv.ToggleKreisDurchmesser = 12;
             this.checkInaktiv.ToggleText = "Inaktiv";
             this.checkInaktiv.ToggleTextAbstand = 5;
+            this.checkInaktiv.CheckedChanged += new System.EventHandler(this.UpdateActiveState);
             // 
             // cbMailbelege
             // 

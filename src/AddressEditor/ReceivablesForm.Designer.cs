@@ -749,6 +749,7 @@ namespace AddressEditor
             this.dgvZahlungen.DeleteColumnClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.OnDeleteColumnClick);
             this.dgvZahlungen.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.OnPaymentBindingComplete);
             this.dgvZahlungen.SelectionChanged += new System.EventHandler(this.OnPaymentSelectionChanged);
+            this.dgvZahlungen.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPaymentGridMouseDown);
             // 
             // zahlungsart_id
             // 
