@@ -636,6 +636,7 @@ namespace App
       ShowIcon = false;
       ShowInTaskbar = false;
       StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+      MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form__MouseDown);
       FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Closing);
       Load += new System.EventHandler(this.Form_Load);
       ((System.ComponentModel.ISupportInitialize)(GruppenListe)).EndInit();

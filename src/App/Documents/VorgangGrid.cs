@@ -78,6 +78,7 @@ namespace App.Documents
         {
 
             this.printerColumn = printerColumn;
+            if (printerColumn) PrinterColumnClick += OpenInvoicePrinter;
             if (dockFill) Dock = DockStyle.Fill;
             DS = new AppDataSet();
 
