@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using App.Controls;
 using Grids;
+using static App.ControlHelpers;
 
 namespace AddressEditor
 {
@@ -13,14 +14,6 @@ namespace AddressEditor
     /// </summary>
     public partial class SettingsForm
     {
-        private static T N<T>(T c, string name) where T : Control { c.Name = name; return c; }
-
-        // Adds the controls docked to the top, shown in the given order.
-        private static void Stack(Control parent, params Control[] controls)
-        {
-            for (int i = controls.Length - 1; i >= 0; i--) { controls[i].Dock = DockStyle.Top; parent.Controls.Add(controls[i]); }
-        }
-
         private void InitializeComponent()
         {
             components = new Container();

@@ -12,6 +12,15 @@ namespace App
     /// </summary>
     public class ControlHelpers
     {
+        /// <summary>Gives a control its name and returns it; the plain layout parts create their controls with it.</summary>
+        internal static T N<T>(T c, string name) where T : Control { c.Name = name; return c; }
+
+        /// <summary>Adds the controls docked to the top, shown in the given order.</summary>
+        internal static void Stack(Control parent, params Control[] controls)
+        {
+            for (int i = controls.Length - 1; i >= 0; i--) { controls[i].Dock = DockStyle.Top; parent.Controls.Add(controls[i]); }
+        }
+
         /// <summary>
         /// Try to Convert to SourceType, if it fails return default parameter
         /// Bsp. int x = ControlHelpers.TryInvoke(()=> row.Item["val].ToInt(), 0)

@@ -16,6 +16,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using AdressListItem = App.Entities.AddressBookEntry;
+using static App.ControlHelpers;
 
 namespace App.Business
 {
@@ -25,14 +26,6 @@ namespace App.Business
     /// </summary>
     public partial class SettingsControl
     {
-        private static T N<T>(T c, string name) where T : Control { c.Name = name; return c; }
-
-        // Adds the controls docked to the top, shown in the given order.
-        private static void Stack(Control parent, params Control[] controls)
-        {
-            for (int i = controls.Length - 1; i >= 0; i--) { controls[i].Dock = DockStyle.Top; parent.Controls.Add(controls[i]); }
-        }
-
         private void InitializeComponent()
         {
             components = new Container();
