@@ -288,7 +288,7 @@ namespace App.Entities
         /// </summary>
         public static new void MarkChanged() {
             if( Deleted.Count > 0 ) {
-                var strIDs = EnumerableExtensions.ListingBy( Deleted, e => e.AnsprechpartnerNr > 0, false );
+                var strIDs = EnumerableExtensions.ListingBy( Deleted.Where( e => e.AnsprechpartnerNr > 0 ), e => e.AnsprechpartnerNr, false );
                 AppSettings.Sql.ExecuteNonQuery( string.Format( StringTable.GetString7162(), Deleted[ 0 ].AdressCode, strIDs ), false );
                 // The list is emptied after the delete, so a second call does not delete again.
                 Deleted.Clear();
