@@ -93,7 +93,7 @@ namespace Data
                     Ort = adresse.Ort,
                     telefon1 = adresse.Telefon1,
                     telefon2 = adresse.Telefon2,
-                    Land = AddressEditor.CountryLoader.A(adresse.LandCode).Land,
+                    Land = AddressEditor.Country.FindByCode(adresse.LandCode).Land,
                     UstId = adresse.UstID,
                     steuernummer = adresse.Steuernummer,
                     e_rechnungs_code = adresse.eRechnungCode.ToString(),
