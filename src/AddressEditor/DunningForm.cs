@@ -14,7 +14,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System;
 using PrintDialog = Data.PrintDialog;
-using DataStore = App.Core.ReminderStore;
 
 namespace AddressEditor
 {
@@ -132,7 +131,7 @@ namespace AddressEditor
         }
 
         private CustomDataSet DS =>
-            DataStore.Data;
+            DataStore.DS;
 
         #endregion Public Eigenschaften
 
@@ -182,8 +181,9 @@ namespace AddressEditor
 
                 case DialogResult.OK:
                     // Hands the current level and stage to the caller on OK.
-                    MahnRow = DataStore.CurrentMahn.Row;
-                    MahnPosRow = DataStore.CurrentMahnPos.Row;
+                    // A level without stages hands on no stage.
+                    MahnRow = DataStore.CurrentMahn?.Row;
+                    MahnPosRow = DataStore.CurrentMahnPos?.Row;
                     break;
             }
 
@@ -200,7 +200,7 @@ namespace AddressEditor
                     SavePositionChanges(dataTable2);
                 // Saving works on copies and never accepts the rows in the cached set. Dropping
                 // the set keeps it from reporting the same changes again.
-                DataStore.Data = null;
+                DataStore.DS = null;
             }
         }
 
@@ -502,8 +502,8 @@ namespace AddressEditor
             dataRow2 = DS.Tables[StringTable.GetString2195()].NewRow();
             dataRow2[StringTable.GetCachedString980()] = num;
             // The new stage number is one above the highest number of this level. With stages 1
-            // and 3 it becomes 4.
-            dataRow2[StringTable.CachedString4302()] = DataExtensions.MaxRowValueOrDefault<int>(DS.Tables[StringTable.GetString2195()].Select(string.Format(StringTable.GetCachedString5106(), num)), StringTable.CachedString4302(), 1) + 1;
+            // and 3 it becomes 4; the first stage gets 1.
+            dataRow2[StringTable.CachedString4302()] = DataExtensions.MaxRowValueOrDefault<int>(DS.Tables[StringTable.GetString2195()].Select(string.Format(StringTable.GetCachedString5106(), num)), StringTable.CachedString4302(), 0) + 1;
             // A new stage starts with 7 days and zero fee and interest.
             dataRow2[StringTable.GetString2201()] = 7;
             dataRow2[StringTable.CachedString4308()] = 0;
