@@ -471,9 +471,9 @@ namespace AddressEditor
         /// </summary>
         void Rechnung_fkMahnung(int kRechnung)
         {
-            // The new date is the letter date plus an offset that defaults to 7 days. A letter
-            // dated 1 March with the default gives 8 March.
-            DateTime datenplus7 = Convert.ToDateTime(RowMahnKopf[StringTable.GetText47()]).AddDays(App.ValueConverter.ToIntOrDefault(RowMahnKopf[StringTable.GetText47()], 7));
+            // The new date is the letter date plus the level's days (the tTage column), 7 when
+            // empty. A letter dated 1 March with 14 days gives 15 March.
+            DateTime datenplus7 = Convert.ToDateTime(RowMahnKopf[StringTable.GetText47()]).AddDays(App.ValueConverter.ToIntOrDefault(RowMahnKopf[StringTable.CachedText2757()], 7));
             // ToShortDateString follows the current culture, so the date text in this statement
             // changes with the user's regional settings.
             AppState.Sql.ExecuteNonQuery(StringTable.CachedText4768() + datenplus7.ToShortDateString() + StringTable.CachedText4769() + kRechnung.ToString(), false);

@@ -372,9 +372,10 @@ namespace AddressEditor
                 iOPID = global::App.ValueConverter.A<int>(opRow[StringTable.GetText41()], 0);
             else if (i.Row.RowState == DataRowState.Deleted) iOPID = global::App.ValueConverter.ToIntOrDefault(i.Row[StringTable.GetText41(), DataRowVersion.Original], 0);
             else iOPID = global::App.ValueConverter.ToIntOrDefault(i.Row[StringTable.GetText41()], 0);
-            // DataTable.Select skips deleted rows. Each payment counts as zahlbetrag minus
-            // skontobetrag: for example, 100 with a discount of 2 plus 50 without gives 148.
-            double iZahlungSumme = DS.Tables[Zahl].Select(StringTable.StringAt568() + iOPID.ToString()).Sum(row => global::App.ValueConverter.A<double>(row["zahlbetrag"], 0d) - global::App.ValueConverter.A<double>(row["skontobetrag"], 0d));
+            // DataTable.Select skips deleted rows. A payment is stored with its discount already
+            // taken off, so it settles zahlbetrag plus skontobetrag: 98 with a discount of 2 plus
+            // 50 without gives 150.
+            double iZahlungSumme = DS.Tables[Zahl].Select(StringTable.StringAt568() + iOPID.ToString()).Sum(row => global::App.ValueConverter.A<double>(row["zahlbetrag"], 0d) + global::App.ValueConverter.A<double>(row["skontobetrag"], 0d));
             UpdateOpenAmount(iZahlungSumme, i.Row);
 
             BS_OP.EndEdit();
@@ -462,11 +463,10 @@ namespace AddressEditor
                     }
                     dgvZahlungen.Visible = dgvZahlungen.Rows.Count != 0;
                     DataRowView r = (DataRowView)BS_OP.Current;
-                    if (r == null)
+                    if (r == null || !YesNo)
                     {
                         return;
                     }
-                    // Runs after either answer, so kpl is cleared even when the payment was kept.
                     r["kpl"] = false;
                 }
             }
@@ -570,7 +570,7 @@ namespace AddressEditor
         private void OnPaymentFieldLeave(object h, EventArgs i) //Zahlung änderung
         {
             if (BS_Zahl != null) BS_Zahl.EndEdit();
-            double d = dgvZahlungen.Rows.Cast<DataGridViewRow>().Sum(row => global::App.ValueConverter.A<double>(row.Cells["zahlbetrag"].Value, 0d) - global::App.ValueConverter.A<double>(row.Cells["skontobetrag"].Value, 0d));
+            double d = dgvZahlungen.Rows.Cast<DataGridViewRow>().Sum(row => global::App.ValueConverter.A<double>(row.Cells["zahlbetrag"].Value, 0d) + global::App.ValueConverter.A<double>(row.Cells["skontobetrag"].Value, 0d));
             double g = global::App.ValueConverter.A<double>(opRow[StringTable.Text4573()], 0d);
             // This only ever clears the box; nothing here sets it back.
             if (g > d) chkIstRestbetrag.Checked = false;

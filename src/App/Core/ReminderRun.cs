@@ -161,7 +161,7 @@ public class ReminderRun
 			position["MahnungID"] = reminder["MahnungID"];
 			position["JTLFibuVorgangID"] = item["JTLFibuVorgangID"];
 			position["AktiveMahnStufe"] = level;
-			// The arrays hold four entries, so a level above 3 throws here.
+			// The reminder's level is at most 3, the last of the arrays' four entries.
 			position["Gebuehr"] = Gebuehr[level];
 			position["ZinsSatz"] = Zinssatz[level];
 			MahnungPositionTable.Rows.Add(position);
@@ -235,9 +235,9 @@ public class ReminderRun
 			reminder = MahnungTable.NewRow();
 			reminder["MahnungID"] = NextMahnungID;
 			NextMahnungID++;
-			// An item at level 2 gives a reminder at level 3; an item already at level 3 makes the
-			// index 4 fail.
-			level = global::App.ValueConverter.ToIntOrDefault(item["AktiveMahnStufe"], 0);
+			// An item at level 2 gives a reminder at level 3; an item already at the last level (3)
+			// stays there.
+			level = System.Math.Min(global::App.ValueConverter.ToIntOrDefault(item["AktiveMahnStufe"], 0), Bezeichnung.Length - 2);
 			reminder["MahnStufe"] = level + 1;
 			reminder["MahnungDatum"] = System.DateTime.Now;
 			reminder["KundenNr"] = item["KundenNr"];
