@@ -105,8 +105,8 @@ namespace AddressEditor
             this.SetupGrid(DGV);
             this.BindControls();
 
-            // The edit panel is enabled only if the table already had rows when the window opened;
-            // this is checked once, here.
+            // The edit panel is enabled when the table has rows; on an empty table the first new
+            // row enables it (OnNewClick).
             pUnten.Enabled = DS.Tables[TABLE_Prototype].Rows.Count > 0;
             DS.Tables[TABLE_Prototype].ColumnChanging += new DataColumnChangeEventHandler(this.OnColumnChanging);
 
@@ -218,6 +218,7 @@ namespace AddressEditor
             rn[StringTable.GetText379()] = StringTable.Text4449();
             rn[StringTable.Text4450()] = rn[StringTable.Text4451()] = 0;
             DS.Tables[TabellenName].Rows.Add(rn);
+            pUnten.Enabled = true;
             tApName.Select();
         }
 
@@ -275,7 +276,8 @@ namespace AddressEditor
             if (tAufträge.Length == 0 && MessageDialogs.Show(StringTable.Text4457(), StringTable.Text4458(), MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun) == DialogResult.OK)
             {
                 DataRow DeleteRow = DS.Tables[TabellenName].Select(StringTable.GetString2509() + SelectedRow.Cells[StringTable.GetText378()].Value).FirstOrDefault();
-                DS.Tables[TabellenName].Rows.Remove(DeleteRow);
+                // Marked as deleted, so the next save removes it from the database.
+                DeleteRow.Delete();
             }
             else
             {

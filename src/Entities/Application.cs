@@ -25,15 +25,12 @@ namespace Entities
 		{
 			string scriptError = StringTable.GetText159();
 			
-			while(scriptError == StringTable.GetText159())
-			{
-				// The pre-steps run only while the stored database version is 142 or lower. Above
-				// that, each line yields the success string without touching the database.
-				scriptError = DatenbankVersion   > 142 ? StringTable.GetText159(): ReadPreStepOne();
-				scriptError = DatenbankVersion   > 142 ? StringTable.GetText159(): ReadPreStepTwo();
-				scriptError = DatenbankVersion   > 142 ? StringTable.GetText159(): ReadPreStepThree();
-				return          StringTable.GetText159();
-			}
+			// The pre-steps run only while the stored database version is 142 or lower. The chain
+			// stops at the first step that fails and returns its message.
+			if (DatenbankVersion > 142) return scriptError;
+			scriptError = ReadPreStepOne();
+			if (scriptError == StringTable.GetText159()) scriptError = ReadPreStepTwo();
+			if (scriptError == StringTable.GetText159()) scriptError = ReadPreStepThree();
 			return scriptError;
 		}
 

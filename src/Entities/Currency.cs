@@ -245,8 +245,10 @@ namespace Entities
                 // A currency still referenced by an employee row is kept in the list and not
                 // deleted.
                 bool has = AppState.Sql.Has("select * from mitarbeiter where waehrungscode ='" + (currency.WaehrungsCode ?? "").Replace("'", "''") + "' ");
-                if(has)
+                if(has) {
                     MessageBox.Show("Die zu löschende Währung ist noch im Einsatz und wird daher geschützt!");
+                    return;
+                }
                 else {
                     // Answering No leaves the currency in the list unchanged.
                     if(DialogResult.No == MessageBox.Show("Die zu löschende Währung kann nun nur noch gespeichert werden!\n\nFortsetzen?", "Bitte Bestätigen", MessageBoxButtons.YesNo))
