@@ -337,7 +337,8 @@ namespace AddressEditor
                                 this.FilterAdressNr +
                                 this.FilterNamen +
                                 this.FilterTelefon +
-                                this.FilterMail;
+                                this.FilterMail +
+                                this.FilterOrt;
             // The first call creates the result table. Later calls refresh it in place, so the
             // grid's binding source stays valid.
             if (!DS.Tables.Contains(StringTable.GetCachedString946()))
@@ -477,29 +478,28 @@ namespace AddressEditor
         }
 
         /// <summary>
-        /// The three typed items pass -1, which marks a new address. The top item passes 0 with the
-        /// form's current type and is wired only when a type is fixed.
+        /// Every item passes 0, which marks a new address: the three typed items with their type,
+        /// the top item, wired only when a type is fixed, with the list's type.
         /// </summary>
         private void iAdrNeu(object sender, EventArgs e)
         {
-            if (sender as ToolStripMenuItem == miNeuerKunde) { this.iAdrNeuEditSchreiben(AdressModify: -1, iAdressTyp: 1); }
-            else if (sender as ToolStripMenuItem == miNeuerLieferant) { this.iAdrNeuEditSchreiben(AdressModify: -1, iAdressTyp: 2); }
-            else if (sender as ToolStripMenuItem == miNeuerInteressent) { this.iAdrNeuEditSchreiben(AdressModify: -1, iAdressTyp: 8); }
+            if (sender as ToolStripMenuItem == miNeuerKunde) { this.iAdrNeuEditSchreiben(AdressModify: 0, iAdressTyp: 1); }
+            else if (sender as ToolStripMenuItem == miNeuerLieferant) { this.iAdrNeuEditSchreiben(AdressModify: 0, iAdressTyp: 2); }
+            else if (sender as ToolStripMenuItem == miNeuerInteressent) { this.iAdrNeuEditSchreiben(AdressModify: 0, iAdressTyp: 8); }
             else if (sender as ToolStripMenuItem == miNeueAdresse) { this.iAdrNeuEditSchreiben(AdressModify: 0, iAdressTyp: this.adressTyp); }
         }
 
         /// <summary>
-        /// adressTyp is overwritten here, so later uses of the top item take the type used last.
-        /// Embedded, the editor replaces this form in the same parent and frm_FormClosed restores
-        /// it. Top-level, it is modal, and on OK the returned address is selected.
+        /// The editor opens with the type passed; the list keeps its own type. Embedded, the editor
+        /// replaces this form in the same parent and frm_FormClosed restores it. Top-level, it is
+        /// modal, and on OK the returned address is selected.
         /// </summary>
         private void iAdrNeuEditSchreiben(int AdressModify, int iAdressTyp = 0, int iCopyFrom = 0)
         {
             global::App.Core.AppContext.c();
-            this.adressTyp = iAdressTyp;
-            CustomerForm frm = new CustomerForm(AdressModify, (PartyType)this.adressTyp, iCopyFrom);
+            CustomerForm frm = new CustomerForm(AdressModify, (PartyType)iAdressTyp, iCopyFrom);
 
-            this.neueAdresse = AdressModify == -1;
+            this.neueAdresse = AdressModify == 0;
             if (!TopLevel)
             {
                 frm.FormClosed += this.frm_FormClosed;
@@ -544,7 +544,7 @@ namespace AddressEditor
             {
                 var s = string.Format(
                         StringTable.GetCachedString5286(), 
-                        this.TopZeilen, iAdressCode, FilterAdressTyp, FilterAdressNr, FilterNamen, FilterTelefon, FilterMail, iAdressCode
+                        this.TopZeilen, iAdressCode, FilterAdressTyp, FilterAdressNr, FilterNamen, FilterTelefon, FilterMail + FilterOrt, iAdressCode
                         );
                 this.DS.RefreshTable(StringTable.GetCachedString946(), s, false);
             }
@@ -592,7 +592,7 @@ namespace AddressEditor
             switch (keyData)
             {
                 case Keys.F2:
-                    this.iAdrNeuEditSchreiben(0, iAdressTyp: 0);
+                    this.iAdrNeuEditSchreiben(0, iAdressTyp: this.adressTyp);
                     break;
                 case Keys.Up:
                     if (dgvAdressen.SelectedRows.Count == 1 && dgvAdressen.SelectedRows[0].Index > 0) dgvAdressen.Rows[dgvAdressen.SelectedRows[0].Index - 1].Selected = true;

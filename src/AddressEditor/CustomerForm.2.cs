@@ -272,9 +272,10 @@ namespace AddressEditor
         }
         private void ConfirmAddressClose(object s, FormClosingEventArgs t)
         {
-            // A number marked in ErrorColor closes without a prompt. The number 9999 skips the
-            // prompt for changes, but an empty number (commas ignored) always prompts.
-            if (tAdressNr.ForeColor != ErrorColor)
+            // A number marked in ErrorColor closes without a prompt, unless the address is new and
+            // not yet saved. The number 9999 skips the prompt for changes, but an empty number
+            // (commas ignored) always prompts.
+            if (tAdressNr.ForeColor != ErrorColor || isNewAdress)
             {
                 if ((HasUnsavedChanges() && tAdressNr.Text != "9999") || tAdressNr.Text.Replace(",", "").Length == 0 || tAdressNr.ForeColor == ErrorColor)
                 {
@@ -311,25 +312,29 @@ namespace AddressEditor
 
             try
             {
-                // A failure while stamping the change date is shown in a dialog but does not stop
-                // the save.
-                dataSet.Tables["Einstellungen"].Rows[0]["Aenderung"] = DateTime.Now.ToShortDateString();
-                dataSet.SaveTable("Einstellungen", false);
+                // A failure while stamping the change date on the loaded address row is shown in a
+                // dialog but does not stop the save.
+                dataSet.Tables[NameAdressen].Rows[0]["Aenderung"] = DateTime.Now.ToShortDateString();
             }
             catch (Exception exception)
             {
                 new Bx("", "")
                 {
                     tCatch = { Text = exception.ToString() },
-                    tInfo = { Text = "Folgenden Fehler sind beim Ändern der Einstellungen aufgetreten." }
+                    tInfo = { Text = "Folgenden Fehler sind beim Ändern der Adresse aufgetreten." }
                 }.ShowDialog();
             }
+            // The address table is saved: a new address (code 0) is inserted, a loaded one
+            // updated. A failed save returns false, so the form does not report it saved.
+            if (!dataSet.SaveTable(NameAdressen, false)) return false;
             if (AdressCode == 0)
             {
                 // A new address gets its LfNr from Nummernkreise by search name. An empty result
-                // throws, and the (int) cast needs an int column.
+                // throws, and the (int) cast needs an int column. Accepting the key keeps the
+                // next save an update of the inserted row.
                 dataSet.Tables[NameAdressen].Rows[0]["LfNr"] = AppSettings.Sql.A("Select LfNr From Nummernkreise Where Name='" + dataSet.Tables[NameAdressen].Rows[0]["AdressSuchName"]?.ToString()?.Replace("'", "''") + "'", StringTable.BP()).Rows[0][0];
                 AdressCode = (int)dataSet.Tables[NameAdressen].Rows[0]["LfNr"];
+                dataSet.Tables[NameAdressen].Rows[0].AcceptChanges();
             }
 
             // The saved values are copied into DefaultRow and kept as the baseline.

@@ -269,7 +269,7 @@ namespace AddressEditor {
             }
         }
         #endregion
-        public CustomerForm(int I = -1, PartyType _adressTyp = PartyType.Kunde, int kopiere = 0) {
+        public CustomerForm(int I = 0, PartyType _adressTyp = PartyType.Kunde, int kopiere = 0) {
             AdressCode = I;
             InitializeComponent();
             adressTyp = _adressTyp;
@@ -278,7 +278,7 @@ namespace AddressEditor {
 
             try {
                 dataSet.FillTable(StringTable.GetCachedString946(), string.Format(StringTable.GetString5540(), I), true, null, true);
-                if(I == -1) //Neue Adresse
+                if(I == 0) //Neue Adresse
                 {
                     lAdressNr.ForeColor = ThemeHelper.ButtonFunktion;
                     DataRow Z = dataSet.Tables[NameAdressen].NewRow();
@@ -385,8 +385,8 @@ namespace AddressEditor {
         private void OnDeliveryAddressSelect(object sender, System.EventArgs e) {
 
             // Delivery addresses hang off the address code, so an address that has not been saved
-            // (code below 0) cannot have any yet.
-            if(AdressCode < 0) {
+            // (code 0) cannot have any yet.
+            if(AdressCode < 1) {
                 App.Core.AppContext.ShowBalloon(StringTable.GetString5553(), StringTable.GetString5554(), 5000, ToolTipIcon.Error);
                 return;
             }
@@ -414,7 +414,7 @@ namespace AddressEditor {
         private void OnContactPersonSelect(object sender, System.EventArgs e) {
 
             // Contact people need a saved address code, as with delivery addresses.
-            if(AdressCode < 0) {
+            if(AdressCode < 1) {
                 App.Core.AppContext.ShowBalloon(StringTable.GetString5553(), StringTable.GetString5554(), 5000, ToolTipIcon.Error);
                 return;
             }
@@ -425,15 +425,15 @@ namespace AddressEditor {
                 accepted = true;
             }
 
-            int cbAP1 = 0;
             if(accepted) {
                 var data = ContactPerson.BindComboBox(cbAnsprechpartner1, AdressCode);
                 if((data?.Count ?? 0) == 0) {
                     return;
                 }
             }
-            if(accepted)
-                cbAnsprechpartner1.SelectedValue = cbAP1;
+            // The contact current in the dialog when it closed with OK is selected.
+            if(accepted && frmAP.Current != null)
+                cbAnsprechpartner1.SelectedValue = frmAP.Current.AnsprechpartnerNr;
 
         }
         /// <summary> Binding von Form-Properties auf Datenquelle </summary>

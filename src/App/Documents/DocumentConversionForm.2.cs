@@ -90,9 +90,8 @@ public partial class DocumentConversionForm : SplashForm
                                     if (noAdrNrAdrAnlegen == DialogResult.Yes)
                                     {
                                         var adrForm = new CustomerForm(0, App.SerialNumbers.PartyType.Kunde, 0);
-                                        // The CustomerForm is never shown here, so its DialogResult
-                                        // is read as constructed.
-                                        if (DialogResult.OK == adrForm.DialogResult)
+                                        // The new address is taken once the editor closes with OK.
+                                        if (DialogResult.OK == adrForm.ShowDialog())
                                         {
                                             Document.AdressCode = adrForm.AdressCode;
                                         }
