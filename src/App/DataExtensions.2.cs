@@ -102,23 +102,22 @@ namespace App
 
             try
             {
-                // The target type is the runtime type of defaultValue, and a null defaultValue
-                // lands in the catch. Conversion runs before the empty check, so ("", 5) fails to
-                // convert and returns 0 rather than 5; "42" with 0 gives 42.
-                converted = Convert.ChangeType(value, defaultValue.GetType());
-
+                // The target type is the runtime type of defaultValue. An empty value gives the
+                // default, as does one that fails to convert: ("", 5) and ("x", 5) give 5, "42"
+                // with 0 gives 42.
                 if (value == null || value.ToString() == string.Empty)
                 {
                     return (defaultValue == null || defaultValue.GetType() != typeof(T)) ? default(T) : defaultValue;
                 }
                 else
                 {
+                    converted = Convert.ChangeType(value, defaultValue.GetType());
                     return (T)converted;
                 }
             }
             catch
             {
-                return default(T);
+                return defaultValue;
             }
 
         }
@@ -175,7 +174,7 @@ namespace App
             if (!string.IsNullOrEmpty(text))
             {
 
-                count = text.Length - text.Replace(@"\par", string.Empty).Length;
+                count = text.Length - text.Replace("\n", string.Empty).Length;
 
                 if (text[text.Length - 1] != '\n')
                 {

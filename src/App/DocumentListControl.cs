@@ -503,13 +503,12 @@ namespace App {
             {
                 if (Setting.DMSinPfadSpeichern)
                 {
-                    // EffektState comes from the last DragOver: Copy keeps the source, Move
-                    // removes it, and All, which is set for text, link and mail formats, neither
-                    // copies nor moves.
-                    if (EffektState == DragDropEffects.Copy)
-                        System.IO.File.Copy(Path.GetFullPath(f), SavePath);
-                    else if (EffektState == DragDropEffects.Move)
+                    // EffektState comes from the last DragOver: Move removes the source, every other
+                    // state (Copy, and All for mail attachments saved to the temp folder) copies it.
+                    if (EffektState == DragDropEffects.Move)
                         System.IO.File.Move(Path.GetFullPath(f), SavePath);
+                    else
+                        System.IO.File.Copy(Path.GetFullPath(f), SavePath);
                     // Set for every state that reaches this line without an exception.
                     IsPathStored = true;
                     GetErrorText = StringTable.FY();

@@ -43,11 +43,6 @@ namespace Components
             }
             else
             {
-                if (!(i > 0)) Database2.ExecuteWithLog(string.Format(StringTable.CachedString2855(), (object)g)); else if (j == 0d) Database2.ExecuteWithLog(string.Format(StringTable.CachedString2855(), (object)g)); else if (DataExtensions.IsEmptyOrWhitespace(h, false) && DialogResult.Yes == DialogHelper.AskSaveChangesWithOption(StringTable.CachedString2856(), StringTable.CachedString2857(), 1, StringTable.GetCachedString1007(), StringTable.GetCachedString1008(), false))
-                {
-                    Database2.ExecuteWithLog(string.Format(StringTable.CachedString2855(), (object)g));
-                }
-
                 // A record without the unbearbeitet flag counts as archived, so deleting it needs
                 // the ArchivAendern right; without it the user gets a toast and nothing further
                 // runs.
@@ -79,6 +74,13 @@ namespace Components
                         return true;
                     }
                     else return false;
+                }
+                // A record without address or amount, or without number once confirmed, is deleted
+                // at once, after the right, the reference and the follow-up checks, with no prompt.
+                else if (!(i > 0) || j == 0d || DataExtensions.IsEmptyOrWhitespace(h, false) && DialogResult.Yes == DialogHelper.AskSaveChangesWithOption(StringTable.CachedString2856(), StringTable.CachedString2857(), 1, StringTable.GetCachedString1007(), StringTable.GetCachedString1008(), false))
+                {
+                    Database2.ExecuteWithLog(string.Format(StringTable.CachedString2855(), (object)g));
+                    return true;
                 }
                 else
                 {

@@ -120,7 +120,7 @@ namespace Data
             return true;
         }
 
-        internal void SyncFlag( bool backingStore, bool value ) {
+        internal void SyncFlag( ref bool backingStore, bool value ) {
             if( backingStore == value ) return;
             backingStore = value;
             HasChanges = true;

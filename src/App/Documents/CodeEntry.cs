@@ -62,7 +62,7 @@ namespace App.Documents
 
 					foreach (var item in others)
 					{
-						item.SyncFlag(isdefault, false);
+						item.SyncFlag(ref item.isdefault, false);
 					}
 				}
 				SetField(ref isdefault, value, nameof(isDefault));

@@ -160,7 +160,7 @@ namespace App.Invoicing
                 SqlDataAccess.CreateParameter(StringTable.CachedString986(), SqlDbType.NVarChar, InitialVorgang[StringTable.CachedString986()]),
                 SqlDataAccess.CreateParameter(StringTable.aKI(), SqlDbType.NVarChar, InitialVorgang[StringTable.aKI()]),
                 SqlDataAccess.CreateParameter(StringTable.CachedString988(), SqlDbType.NVarChar, InitialVorgang[StringTable.CachedString988()]),
-                SqlDataAccess.CreateParameter(StringTable.GetText160(), SqlDbType.Money, ValueConverter.A<float>(InitialVorgang[StringTable.GetText160()], 0f)),
+                SqlDataAccess.CreateParameter(StringTable.GetText160(), SqlDbType.Money, ValueConverter.A<decimal>(InitialVorgang[StringTable.GetText160()], 0m)),
                 SqlDataAccess.CreateParameter(StringTable.aKi(), SqlDbType.Money, InitialVorgang[StringTable.aKi()]),
                 SqlDataAccess.CreateParameter(StringTable.aKJ(), SqlDbType.Real, ValueConverter.A<int>(InitialVorgang[StringTable.aKJ()], 1)),
                 SqlDataAccess.CreateParameter(StringTable.StringAt594(), SqlDbType.NVarChar, InitialVorgang[StringTable.StringAt594()]),
