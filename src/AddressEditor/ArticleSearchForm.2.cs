@@ -63,7 +63,9 @@ namespace AddressEditor
 
         private bool FromPosition = false;
         private string Suchparameter = StringTable.CachedText4923();
-        private int ArtikelCode = 0;
+        /// <summary>For the callers that name the section as MenuSection (same members, same order as SearchMode).</summary>
+        public ArticleSearchForm(int AdressCode, App.SerialNumbers.MenuSection Herkunft, string zusatzFilter) : this(AdressCode, (SearchMode)Herkunft, zusatzFilter) { }
+
         public ArticleSearchForm(int AdressCode = 0, SearchMode Herkunft = SearchMode.Hauptmenue,string zusatzFilter = "")
         {
             ZusatzFilter = zusatzFilter;
@@ -155,7 +157,7 @@ namespace AddressEditor
             {
                 string Basissql = string.Format(StringTable.CachedText4926(), TopSuche);
                 // wenn Adressbezug vorhanden bitte AdressCode ausgeben
-                if (ArtikelCode > 0 && chAdresse.Checked)
+                if (AdressCode > 0 && chAdresse.Checked)
                 {
                     return string.Format(StringTable.CachedText4927(), Basissql,AdressCode);
                 }
@@ -174,7 +176,7 @@ namespace AddressEditor
         }
         private void initSuchpar()
         {
-            if (ArtikelCode > 0)
+            if (AdressCode > 0)
             {
                 chAdresse.Checked = FromPosition && AppSettingsTable.AdressArtikelAuswahl;
                 chAdresse.Text = StringTable.CachedText4928() + AdressRow[StringTable.StringAt591()]?.ToString() + StringTable.GetText238() + AdressRow[StringTable.StringAt572()]?.ToString();
@@ -272,7 +274,7 @@ namespace AddressEditor
             if (Artikelcode == 0 && f.DialogResult == DialogResult.OK)
             {
                 ChangedRows = true;
-                if (FromPosition && ArtikelCode>0)
+                if (FromPosition && AdressCode>0)
                 {
                     if (DialogResult.Yes == DialogHelper.ShowConfirmDialog(StringTable.CachedText4936(), StringTable.CachedText4937(), 1, StringTable.CachedText4938(), StringTable.CachedText4939(), false))
 
@@ -295,7 +297,7 @@ namespace AddressEditor
         private void deleteArtikel()
         {
             if (dgvArtikel.SelectedRows.Count != 1) return;
-            int intrelations = AppState.Sql.Count(StringTable.GetText38(), StringTable.CachedText4941() + dgvArtikel.CellValue(dgvArtikel.iDGV, StringTable.GetText102()));
+            int intrelations = AppState.Sql.CountRows(StringTable.GetText38(), StringTable.CachedText4941() + dgvArtikel.CellValue(dgvArtikel.iDGV, StringTable.GetText102()));
             if (intrelations > 0)
             {
                 ToastService.Show(StringTable.CachedText4942(), StringTable.CachedString977(), Color.DarkOrange,7000); return;
@@ -374,7 +376,7 @@ namespace AddressEditor
             if (Artikelcode == 0 && f.DialogResult == DialogResult.OK)
             {
                 ChangedRows = true;
-                if (FromPosition && ArtikelCode > 0)
+                if (FromPosition && AdressCode > 0)
                 {
                     if (DialogResult.Yes == DialogHelper.ShowConfirmDialog(StringTable.CachedText4936(), StringTable.CachedText4937(), 1, StringTable.CachedText4938(), StringTable.CachedText4939(), false))
                     {

@@ -27,8 +27,6 @@ namespace AddressEditor
 
         private DataRow _currentRow;
 
-        public ArticleSearchForm(int AdressCode, App.Business.SearchMode noPickMode, string ZusatzFilter) : this(AdressCode, (MenuSection)noPickMode, ZusatzFilter) { }
-
         public ArticleSearchForm(int AdressCode = 0, MenuSection noPickMode = MenuSection.Hauptmenue, string ZusatzFilter = "")
         {
             this.ZusatzFilter = ZusatzFilter;

@@ -181,8 +181,8 @@ namespace App
 				this.tArtikelNr.Text = _artnode.Artikel.ArtikelNr;
 				this.tMatchCode.Text = _artnode.Artikel.MatchCode;
 				this.rtfBemerkung.Rtf = _artnode.Artikel.Bemerkung;
-				this.tPreisEK.Text = string.Format(StringTable.GetCachedString848(), _artnode.Artikel.Preis);
-				this.tPreisVK.Text = string.Format(StringTable.GetCachedString848(), _artnode.Artikel.PreisEK);
+				this.tPreisEK.Text = string.Format(StringTable.GetCachedString848(), _artnode.Artikel.PreisEK);
+				this.tPreisVK.Text = string.Format(StringTable.GetCachedString848(), _artnode.Artikel.Preis);
 				this.tEinheit.Text = _artnode.Artikel.Einheit;
 				this.pbArtikelBild.ImageLocation = _artnode.Artikel.BildUrl;
 			}
@@ -232,7 +232,7 @@ namespace App
 					return;
 				}
 
-				IEnumerable<BomItem> first = StueckListenItems.Where(f => f.ParentId == parentNode.ParentId && f.ArtikelCode == artCode );
+				IEnumerable<BomItem> first = StueckListenItems.Where(f => f.ParentId == parentNode.Id && f.ArtikelCode == artCode );
 				if (first.Count()>0)
 				{
 					MessageBox.Show(StringTable.GetCachedString853());

@@ -54,6 +54,9 @@ namespace Core
         public void LoadAdditionalTable(string name, string command, bool addCommandBuilder, TableInfo tbl, bool useOcc = true)
             => FillTable(name, command, addCommandBuilder, tbl, useOcc);
 
+        public void AddTable(string name, string command, bool addCommandBuilder, TableInfo tbl, bool useOcc)
+            => FillTable(name, command, addCommandBuilder, tbl, useOcc);
+
         /// <summary>Binds each control to its column of the table's binding source.</summary>
         public void A(string table, params ControlBinding[] bindings) => BindControls(table, bindings);
 

@@ -104,7 +104,7 @@ public class ArticleSupplierControl : UserControl {
 		/// binds to the new BS.
 		/// </summary>
 		private void Liefer(int adressnr, int artikelnr) {
-			artikelLieferanten = AddressArticlePrice.LoadArticles(artikelnr, adressnr);
+			artikelLieferanten = AddressArticlePrice.LoadArticles(adressnr, artikelnr);
 			BS = new BindingSource(artikelLieferanten, StringTable.c());
 			SupplierGrid.BindDataSource(StringTable.GetString2087(), BS, true);
 			SetDataBindings();

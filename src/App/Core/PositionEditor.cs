@@ -218,9 +218,6 @@ namespace App.Core
                   (!document.Verkaufsbeleg || Setting.UpdateVerkaufAdressPreiseVermeiden)) || !AccessControl2.KundenpreiseSpeichern.Akzeptieren)
             {
                 btnAbweichKundenPreis.Visible = true;
-                // The designer already wires Berechne_Preis_Beduetung_Click to this button. From
-                // here on, a click runs both handlers, and each one reaches Update_Adresspreis.
-                btnAbweichKundenPreis.Click += btnAbweichKundenPreis_Click;
             }
 
             dgvPosition.BindDataSource(StringTable.aW(), Document.PositionBS, true);
@@ -793,9 +790,9 @@ namespace App.Core
             DataRow newRow = Document.PositionenTable.NewRow();
             newRow[StringTable.Bh()] = Document.VorgangsID;
             newRow[StringTable.bA()] = IsTextRow ? StringTable.ba() : StringTable.GetString1545();
-            // The number is the row count before the add, plus one. For example, with 3 rows the
-            // new row gets 4. This assumes the existing numbers run 1..Count without gaps.
-            newRow[StringTable.Bg()] = Document.PositionenTable.Rows.Count + 1;
+            // The number is the count of rows not deleted, plus one: deleting renumbers the rest
+            // 1..Count, so with 3 rows left the new row gets 4.
+            newRow[StringTable.Bg()] = Document.PositionenTable.Select().Length + 1;
             // Text rows carry DBNull for unit, price, discount and quantity. Article rows start
             // with the default unit, price 0, discount 0 and quantity 1. The factor is 1 for both
             // kinds.
@@ -1153,15 +1150,15 @@ namespace App.Core
 
             DialogResult statusliste = App.Ui.MessageDialogs.Show(
                 StringTable.GetString1594()
-                + (DataExtensions.IsIn<OrderStatus>((OrderStatus)DataExtensions.ConvertOrDefault<int>(CurrentRow[StringTable.GetString1595()], 0), new[] { OrderStatus.abgewickelt }) ? StringTable.GetString1597() : StringTable.GetString1596())
+                + (((OrderStatus)DataExtensions.ConvertOrDefault<int>(CurrentRow[StringTable.GetString1595()], 0)).HasFlag(OrderStatus.abgewickelt) ? StringTable.GetString1597() : StringTable.GetString1596())
                 + StringTable.GetString1598(),
                 StringTable.GetString1599(), MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun);
 
             if (statusliste == DialogResult.OK)
             {
-                // The status moves by 4 in either direction. It decreases only when the current
-                // value is abgewickelt, and increases otherwise.
-                if (DataExtensions.IsIn<OrderStatus>((OrderStatus)DataExtensions.ConvertOrDefault<int>(CurrentRow[StringTable.GetString1595()], 0), new[] { OrderStatus.abgewickelt }))
+                // The status is a set of flags: the abgewickelt flag (4) is taken off when set and
+                // added otherwise; the other flags stay.
+                if (((OrderStatus)DataExtensions.ConvertOrDefault<int>(CurrentRow[StringTable.GetString1595()], 0)).HasFlag(OrderStatus.abgewickelt))
                     CurrentRow[StringTable.GetString1595()] = DataExtensions.ConvertOrDefault<int>(CurrentRow[StringTable.GetString1595()], 0) - 4;
                 else CurrentRow[StringTable.GetString1595()] = DataExtensions.ConvertOrDefault<int>(CurrentRow[StringTable.GetString1595()], 0) + 4;
             }

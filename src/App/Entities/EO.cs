@@ -239,8 +239,7 @@ namespace App.Entities
         }
 
         /// <summary>
-        /// A cache shared by all callers. It is filled once and kept until a LoadArticles call with
-        /// a weigruppcode of zero or below clears it.
+        /// The list of the last LoadArticles call; a call with no positive code clears it.
         /// </summary>
         private static BindingList<AddressArticlePrice> listeartikel;
 
@@ -258,19 +257,15 @@ namespace App.Entities
                 s = "ap.ArtikelCode";
             }
 
-            // Any weigruppcode of zero or below clears the cache and returns null, whatever
-            // ArtikelANr holds.
-            if (weigruppcode <= 0)
+            // With no positive address or article code the list is cleared and null returned.
+            if (t <= 0)
             {
                 listeartikel = null;
                 return null;
             }
             else
             {
-                // Loaded only when empty, so a later call with a different code still gets the
-                // list cached earlier.
-                if (listeartikel == null)
-                    listeartikel = DataMapper.QueryBindingList<AddressArticlePrice>($"{commandstring}where {s} = {t}");
+                listeartikel = DataMapper.QueryBindingList<AddressArticlePrice>($"{commandstring}where {s} = {t}");
 
                 return listeartikel;
             }

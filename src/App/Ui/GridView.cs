@@ -71,6 +71,7 @@ namespace App.Ui
         public void Set_BindingSource(string version, object source, bool autoColumns) => SetDataSource(version, source, autoColumns);
         public void cbData(string version, object source, bool autoColumns) => SetDataSource(version, source, autoColumns);
         public void A(string version, object source, bool autoColumns = false) => SetDataSource(version, source, autoColumns);
+        public void Fill(string version, object source, bool autoColumns) => SetDataSource(version, source, autoColumns);
 
         /// <summary>Formats the column (width, alignment, header, format, size mode) and shows it.</summary>
         public void FormatColumn(string name, int width, DataGridViewContentAlignment align, bool readOnly, string header, string format, DataGridViewAutoSizeColumnMode sizeMode)
@@ -140,6 +141,7 @@ namespace App.Ui
             return c == null ? -1 : c.Index;
         }
         public int B(string name) => FindColumn(name);
+        public int ColumnIndex(string name) => FindColumn(name);
 
         /// <summary>Value of the named cell in the given row; null outside the grid.</summary>
         public object A(int rowIndex, string column)
@@ -147,6 +149,7 @@ namespace App.Ui
             if (rowIndex < 0 || rowIndex >= Rows.Count || !Columns.Contains(column)) return null;
             return Rows[rowIndex].Cells[column].Value;
         }
+        public object CellValue(int rowIndex, string column) => A(rowIndex, column);
 
         public void ShiftSelection(int step) => MoveSelection(step);
     }
