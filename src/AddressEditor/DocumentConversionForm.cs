@@ -104,9 +104,9 @@ namespace AddressEditor
 
             this.FillZielBelegArten(AusVorgangArt);
 
-            // Source type plus one, e.g. source 1 gives 2. If this differs from the type
-            // preselected in FillZielBelegArten, the setter fetches the positions again.
-            ZielbelegTyp = DataRowReader.ToInt(AusVorgang, Constants.VorgangAVaArt, 0) + 1;
+            // With no target preselected in FillZielBelegArten, source type plus one (source 1
+            // gives 2); the setter fetches the positions.
+            if (ZielbelegTyp == 0) ZielbelegTyp = DataRowReader.ToInt(AusVorgang, Constants.VorgangAVaArt, 0) + 1;
 
             // Einzelpositionen
             dgvPositionen.BindDataSource(StringTable.CachedString4454(), DSBeleg.GetBindingSource(Constants.Table_VorgangPosition), false);
@@ -496,6 +496,8 @@ namespace AddressEditor
             if (AusPosition.Select(StringTable.CachedString3672()).Length == 0)
             {   // Es muss mindestens eine Pos-Übernahme gewählt sein
                 Toast.Show(Strings.Status_Msg_VGTelektVW, StringTable.CachedString4466(), null, 5000);
+                // The button's DialogResult OK would close the dialog anyway.
+                DialogResult = DialogResult.None;
                 return;
             }
             AppContext.ShowWaitCircle();

@@ -327,19 +327,17 @@ namespace App
         /// <param name="e"></param>
         private void chVorgaenge_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            // ItemCheck fires before the check state changes, so CheckedItems still holds the old
-            // set. The item being toggled is therefore appended or cut out by hand. Each code is
-            // followed by the separator, e.g. checked 1 and 3, then unchecking 3 gives 1 plus
-            // separator.
+            // ItemCheck fires before the check state changes, so CheckedIndices still holds the old
+            // set. The item being toggled is therefore left out and appended when checked. Each
+            // code is followed by the separator, e.g. checked 1 and 3, then unchecking 3 gives 1
+            // plus separator.
             string Typen = StringTable.c();
-            foreach (object item in chVorgaenge.CheckedItems)
-                Typen = Typen + DocumentTypeTable.GetCodeByName(item.ToString()).ToString() + StringTable.bm();
+            foreach (int i in chVorgaenge.CheckedIndices)
+                if (i != e.Index) Typen = Typen + DocumentTypeTable.GetCodeByName(chVorgaenge.Items[i].ToString()).ToString() + StringTable.bm();
             // NewValue is a CheckState: Unchecked maps to false, while Checked and Indeterminate
             // both map to true.
             if (Convert.ToBoolean(e.NewValue))
                 Typen = Typen + DocumentTypeTable.GetCodeByName(chVorgaenge.Items[e.Index].ToString()).ToString() + StringTable.bm();
-            else
-                Typen = Typen.Replace(DocumentTypeTable.GetCodeByName(chVorgaenge.Items[e.Index].ToString()).ToString() + StringTable.bm(), StringTable.c());
             // Cuts the trailing separator, which assumes it is one character. When nothing is
             // checked, the fallback string is used instead.
             Data.DBinVorgaenge = Typen.Length > 0 ? Typen.Remove(Typen.Length - 1) : StringTable.EQ();

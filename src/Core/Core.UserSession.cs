@@ -155,14 +155,14 @@ namespace Core
         /// </summary>
         static public UserSession FindByVorgangsId(int Vorgangsid)
         {
-            UserSession z = Liste.Where(a => a.SessionName == "FoxProcess" && a.SessionRow == Vorgangsid.ToString()).FirstOrDefault();
+            UserSession z = Liste.Where(a => a.SessionName == ReferenceKind.Vorgang.ToString() && a.SessionRow == Vorgangsid.ToString()).FirstOrDefault();
             if (z != null) return z;
             Order esVorgang = DapperHelper.QueryFirstOrDefault<Order>($"SELECT VORGANGSNR,VORGANGSID FROM CZ_FOX_Vorgang WHERE VorgangsId = {Vorgangsid}", null);
             if (esVorgang == null) return null;
 
 
 
-            z = DapperHelper.QueryFirstOrDefault<UserSession>($"SELECT * FROM UserSession WHERE InterruptAt > GETDATE() OR LastActivity >= DATEADD(SECOND,-{iTimerSeconds},GETDATE()) AND SessionName='FoxProcess' AND SessionRow='{Vorgangsid}'", null);
+            z = DapperHelper.QueryFirstOrDefault<UserSession>($"SELECT * FROM UserSession WHERE (InterruptAt > GETDATE() OR LastActivity >= DATEADD(SECOND,-{iTimerSeconds},GETDATE())) AND SessionName=@SessionName AND SessionRow='{Vorgangsid}'", new { SessionName = ReferenceKind.Vorgang.ToString() });
             if (z != null)
             {
                 Save(z);
@@ -175,7 +175,7 @@ namespace Core
 
         static public void CloseByVorgangsId(int VorgangsID)
         {
-            UserSession z = Liste.Where(a => a.SessionName == "FoxProcess" && a.SessionRow == VorgangsID.ToString()).FirstOrDefault();
+            UserSession z = Liste.Where(a => a.SessionName == ReferenceKind.Vorgang.ToString() && a.SessionRow == VorgangsID.ToString()).FirstOrDefault();
             if (z != null) z.Remove();
         }
 
@@ -191,7 +191,7 @@ namespace Core
             UserSession z = Liste.Where(a => a.SessionName == item.ToString() && a.SessionRow == Code.ToString()).FirstOrDefault();
             if (z != null) return z;
 
-            z = DapperHelper.QueryFirstOrDefault<UserSession>($"SELECT * FROM UserSession WHERE InterruptAt > GETDATE() OR LastActivity >= DATEADD(SECOND,-{iTimerSeconds},GETDATE()) AND SessionName='{item.ToString()}' AND SessionRow=@SessionRow", new { SessionRow = Code.ToString() });
+            z = DapperHelper.QueryFirstOrDefault<UserSession>($"SELECT * FROM UserSession WHERE (InterruptAt > GETDATE() OR LastActivity >= DATEADD(SECOND,-{iTimerSeconds},GETDATE())) AND SessionName='{item.ToString()}' AND SessionRow=@SessionRow", new { SessionRow = Code.ToString() });
             if (z != null)
             {
                 Save(z);

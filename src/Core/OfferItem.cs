@@ -43,6 +43,7 @@ public class OfferItem
 	private static string selectstring = StringTable.SelectOfferItems();
 
 	private static BindingList<OfferItem> liste;
+	private static (int, int) loaded;
 
 	public DateTime Datum
 	{
@@ -129,15 +130,16 @@ public class OfferItem
 	}
 
 	/// <summary>
-	/// After the first load, the cached list is returned for any key or filter until reload is
-	/// true. For example, Load(5, 1) after Load(3, 1) returns the rows for key 3.
+	/// The cached list is returned for the same key and filter until reload is true; another
+	/// key or filter loads again. For example, Load(5, 1) after Load(3, 1) returns the rows for key 5.
 	/// </summary>
 	public static BindingList<OfferItem> Load(int key, int filter, bool reload = false)
 	{
-		if (liste != null && !reload)
+		if (liste != null && !reload && loaded == (key, filter))
 		{
 			return liste;
 		}
+		loaded = (key, filter);
 		liste = ListLoader.LoadList<OfferItem>(string.Format(selectstring, filter, key));
 		return liste;
 	}

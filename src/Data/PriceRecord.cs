@@ -78,14 +78,15 @@ namespace Data
         }
 
 		/// <summary>
-		/// Static cache shared by all callers. A loaded list is returned unchanged whatever Vorgang
-		/// and Artikel are passed, unless force is true. A null query result leaves the cache
-		/// empty, so the next call queries again.
+		/// Static cache shared by all callers, for the Vorgang and Artikel last loaded, unless force
+		/// is true. A null query result leaves the cache empty, so the next call queries again.
 		/// </summary>
 		private static BindingList<PriceRecord> liste;
+		private static (int, int) loaded;
 		public static BindingList<PriceRecord> Load(int Vorgang, int Artikel, bool force = false)
 		{
-			if (liste != null && !force) return liste;
+			if (liste != null && !force && loaded == (Vorgang, Artikel)) return liste;
+			loaded = (Vorgang, Artikel);
 
 			// The format placeholders take Artikel first, then Vorgang.
 			liste = DataMapper.QueryBindingList<PriceRecord>(string.Format(PriceRecord.selectstring, Artikel, Vorgang));

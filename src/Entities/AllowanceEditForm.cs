@@ -220,9 +220,8 @@ namespace Entities
             }
             else
             {
-                // A Netto of 0 makes this a double division by zero, which yields Infinity or NaN
-                // rather than throwing. With Netto 200, a fixed 10 shows as 5 percent.
-                double num3 = Convert.ToDouble(num) / Netto * 100.0;
+                // With Netto 200, a fixed 10 shows as 5 percent; a Netto of 0 shows 0.
+                double num3 = Netto == 0 ? 0 : Convert.ToDouble(num) / Netto * 100.0;
                 txtGegenwert.Text = num3.ToString(StringTable.GetText164());
             }
 

@@ -41,11 +41,10 @@ namespace Entities
         public string UnitQuantityCode { get => unitquantitycode; set => SetProperty(ref unitquantitycode, value, nameof(UnitQuantityCode)); }
         public static QuantityCodes GetQuantityCode(string unit)
         {
-            // Takes the first entry that either matches the unit or is the default, in list order,
-            // so a default listed earlier wins over an exact match. If nothing matches, d is null.
-            var d= EinheitenListe.FirstOrDefault(e => e.Einheit == unit || e.isDefault);
-            // A code that does not parse as QuantityCodes gives QuantityCodes.Unknown.
-            return d.UnitQuantityCode .ParseEnumOrDefault(QuantityCodes.Unknown);
+            // The exact unit first, else the default; with neither, or a code that does not parse
+            // as QuantityCodes, QuantityCodes.Unknown.
+            var d= EinheitenListe.FirstOrDefault(e => e.Einheit == unit) ?? Default;
+            return d?.UnitQuantityCode .ParseEnumOrDefault(QuantityCodes.Unknown) ?? QuantityCodes.Unknown;
         }
 
         decimal unitquantity;

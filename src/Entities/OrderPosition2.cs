@@ -270,15 +270,15 @@ namespace Entities
         }
 
         /// <summary>
-        /// The discount term is not multiplied by Menge. Example: Menge 3, Preis 10 and Rabatt 10
-        /// give 30 - 1 = 29, not 27.
+        /// Line total after the discount on every unit. Example: Menge 3, Preis 10 and Rabatt 10
+        /// give 30 - 3 = 27.
         /// </summary>
         [NotMapped]
         public decimal RabattGesamtPreis
         {
             get
             {
-                return (Menge * Preis) + (Preis * (-Rabatt / 100));
+                return (Menge * Preis) + Menge * (Preis * (-Rabatt / 100));
             }
             set
             {
@@ -381,8 +381,8 @@ namespace Entities
 
         #region Kundendaten-History
         /// <summary>
-        /// The getter runs a database load on every read and returns that new list, not the cached
-        /// histories field. Bind it with care in grids that read it often.
+        /// The getter returns the list OfferItem.Load holds for this article and address, not the
+        /// histories field; another article or address loads again.
         /// </summary>
         public BindingList<OfferItem> Histories
         {
@@ -407,13 +407,14 @@ namespace Entities
             return AppState.Sql.DbQ(string.Format(StringTable.GetString6752(), id), false);
         }
         /// <summary>
-        /// Runs the merge command with all mapped fields. Save returns the current id, not the
-        /// query result, so a new line keeps -1 here unless id is set elsewhere.
+        /// Runs the merge command with all mapped fields. A new line takes the id the merge
+        /// returns; an update returns none and keeps its id.
         /// </summary>
         public int Save()
         {
             global::System.Data.SqlClient.SqlCommand command = this.CreateMergeCommand(this.MergeCommandText);
             int result = (int)AppState.Sql.DbQ<int>(command, true);
+            if (result > 0) id = result;
             return id;
         }
         private string MergeCommandText => StringTable.GetString6753();

@@ -118,8 +118,6 @@ namespace Entities
 
         /// <summary>
         /// A code of 0, or a code that is not in the list, falls back to the default term's code.
-        /// The final lookup takes the first entry in list order that matches either that code or
-        /// the default flag.
         /// </summary>
         public static PaymentTerm FindByCode(int vID = 0)
         {
@@ -127,7 +125,7 @@ namespace Entities
             int Code = vID;
             if (Code == 0 || Liste.Where(p => p.ZahlungszielCode == Code).Count() == 0)
                 Code = Liste.Where(p => p.isDefault).FirstOrDefault().ZahlungszielCode;
-            var item = Liste.Where(p => p.ZahlungszielCode == Code || p.isDefault).FirstOrDefault();
+            var item = Liste.Where(p => p.ZahlungszielCode == Code).FirstOrDefault();
 
             return item;
         }

@@ -110,9 +110,8 @@ namespace App.Core
 
         public static int istBar
         {
-            // The filter compares column ZahlungsartCode with column istBar. It returns column 0
-            // of the first such row, or 0 if there is none.
-            get { return TableHelper.FindValue<int>(Table,"ZahlungsartCode", "istBar"); }
+            // Column 0 of the first cash row, or 0 if there is none.
+            get { return DataRowHelper.FindValue<int>(Table, "IstBar", "True"); }
         }
     }
 }

@@ -89,10 +89,9 @@ public partial class DocumentConversionForm : SplashForm
                                     var noAdrNrAdrAnlegen = MessageDialogs.Show(StringTable.MsgAdrNummerNichtVorhanden() + adrnummer + StringTable.MsgAdrNummerNichtVorhandenEnde(), StringTable.DefaultCaption(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun);
                                     if (noAdrNrAdrAnlegen == DialogResult.Yes)
                                     {
-                                        var adrForm = new CustomerForm(0, App.SerialNumbers.PartyType.Kunde, 0);
-                                        // The CustomerForm is never shown here, so its DialogResult
-                                        // is read as constructed.
-                                        if (DialogResult.OK == adrForm.DialogResult)
+                                        // -1 opens the editor on a new address.
+                                        var adrForm = new CustomerForm(-1, App.SerialNumbers.PartyType.Kunde, 0);
+                                        if (DialogResult.OK == adrForm.ShowDialog())
                                         {
                                             Document.AdressCode = adrForm.AdressCode;
                                         }

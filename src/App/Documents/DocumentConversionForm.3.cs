@@ -25,8 +25,7 @@ namespace App.Documents
         /// <summary>
         /// Closing releases the locks on the predecessor documents and then on this document, and
         /// reports the status, id, type code and action to the listener. Two early returns skip all
-        /// of that: after the unsaved-changes prompt on Cancel, and when OK must keep the form
-        /// open.
+        /// of that: No in the unsaved-changes prompt on Cancel, and OK when the form stays open.
         /// </summary>
         private void HandleFormClosing(object r, FormClosingEventArgs s)
         {
@@ -40,11 +39,9 @@ namespace App.Documents
                     {
                         if (Document.AdressCode > 0 && DataRowExtensions2.GetString(Document.VorgangRow, StringTable.GetText43(), StringTable.GetText5()) == StringTable.GetText5())
                         {
-                            // Answering No keeps the form open. The method returns here whichever
-                            // button is chosen.
+                            // Answering No keeps the form open; Yes closes it as below.
                             if (DialogResult.No == MessageBox.Show(StringTable.Text7069(), StringTable.Text7070(), MessageBoxButtons.YesNo)) 
-                                s.Cancel = true;
-                            return;
+                            { s.Cancel = true; return; }
                         }
                     }
                 }

@@ -391,8 +391,8 @@ namespace App.Documents
     [NotMapped]
     public decimal RabattGesamtPreis
     {
-      // Preis 10, Menge 3 and Rabatt 5 give 30 - 0.5 = 29.5.
-      get => Menge * Preis + Preis * (-Rabatt / 100);
+      // Preis 10, Menge 3 and Rabatt 5 give 30 - 3 * 0.5 = 28.5.
+      get => Menge * Preis + Menge * (Preis * (-Rabatt / 100));
       set { }
     }
 
@@ -521,7 +521,7 @@ namespace App.Documents
         int code = ArtikelCode ?? -1;
         if (histories == null && lastartikelcode == code)
           histories = global::Data.PriceRecord.Load(code, AdressCode, false);
-        // Every read queries the price records again for the current ArtikelCode and AdressCode.
+        // PriceRecord.Load keeps the records of the last ArtikelCode and AdressCode asked for.
         return global::Data.PriceRecord.Load(ArtikelCode ?? -1, AdressCode, false);
       }
     }
@@ -543,9 +543,11 @@ namespace App.Documents
 
     public new int MarkUnchanged()
     {
-      // Saves this position through the merge. The method returns the Id property as it stands.
+      // Saves this position through the merge. A new position takes the id the merge returns
+      // (scope_identity); an update returns none and keeps its Id.
       var cmd = getCommand(MergeCommandText);
       int i = AppSettings.Sql.ExecuteScalar<int>(cmd, true);
+      if (i > 0) Id = i;
       return Id;
     }
 

@@ -369,10 +369,9 @@ public class InvoiceTotals
     {
         // A percentage amount is based on the total of the net lines, after line adjustments.
         decimal amount = (adjustment.isPercent ? Math.Round(TotalLineAmount * (adjustment.value / 100.0m), 2) : Math.Round(adjustment.value, 2));
-        // For a fixed amount, the percentage is derived as value / TotalLineAmount × 100. With a 0
-        // line total this division throws DivideByZeroException. For example, 5.00 on 200.00 gives
-        // 2.50.
-        decimal percentage = (adjustment.isPercent ? adjustment.value : Math.Round(adjustment.value / TotalLineAmount * 100.0m, 2));
+        // For a fixed amount, the percentage is derived as value / TotalLineAmount × 100; a 0 line
+        // total gives 0. For example, 5.00 on 200.00 gives 2.50.
+        decimal percentage = (adjustment.isPercent ? adjustment.value : (TotalLineAmount == 0 ? 0 : Math.Round(adjustment.value / TotalLineAmount * 100.0m, 2)));
         decimal vatRate = adjustment.vatRate;
         if (adjustment.isAllowance)
         {

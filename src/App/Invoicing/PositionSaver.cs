@@ -84,13 +84,12 @@ namespace App.Invoicing
                             bool lastPosition = DataRowExtensions2.GetBool(ausBeleg, StringTable.Ux(), true);
                             bool ausBelAbfragen = DataRowExtensions2.GetBool(ausBeleg, StringTable.ajN(), true);
                             string ausBelPnr = DataRowExtensions2.GetString(ausBeleg, StringTable.GetText51(), StringTable.GetText5());
-                            // The source voucher is deleted before the user is asked below.
-                            // Answering No then skips only the removal of the copied positions and
-                            // the flag reset.
-                            if (lastPosition) AppState.Sql.TryExecuteScalar(string.Format(StringTable.ajn(), ausVorgangsID));      //  den Vormaterialbeleg löschen, letzte Position
+                            // Answering No leaves the source voucher, its copied positions and
+                            // the flags as they are.
                             if (ausBelAbfragen)                           // Kennung, das der Delete der Position beim Vormaterialbeleg abgefragt wird
-                                if (DialogResult.No == MessageBox.Show(StringTable.ajO() + ausBelPnr + StringTable.ajo()))
+                                if (DialogResult.No == MessageBox.Show(StringTable.ajO() + ausBelPnr + StringTable.ajo(), string.Empty, MessageBoxButtons.YesNo))
                                     continue;                        // diese Position/Vormaterialbeleg unverändert weiter geben.
+                            if (lastPosition) AppState.Sql.TryExecuteScalar(string.Format(StringTable.ajn(), ausVorgangsID));      //  den Vormaterialbeleg löschen, letzte Position
                             // This check always passes because it repeats the outer condition.
                             if (0 < ausVorgangsID)
                                 AppState.Sql.TryExecuteScalar(string.Format(StringTable.ajP(), ausBelPosCopy));		// lösche alle Positionen aus copyTable

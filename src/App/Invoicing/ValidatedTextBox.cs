@@ -415,7 +415,7 @@ namespace App.Invoicing
             {
                 return;
             }
-            if (ValueTyp.HasFlag(ValueKind.None))
+            if (ValueTyp == ValueKind.None)
             { e.Handled = false; return; }
 
 
@@ -432,9 +432,9 @@ namespace App.Invoicing
                         break;
 
                     if (ValueStellenNachKomma == 0)
-                        ValueRegExKey = @"^\d{0,10}$";
+                        ValueRegExKey = @"^[-+]?\d{0,10}$";
                     else
-                        ValueRegExKey = @"^\d{0,10}(\,\d{0,4})?$";
+                        ValueRegExKey = @"^[-+]?\d{0,10}(\,\d{0,4})?$";
 
                     // Replace works on the pattern text, so it changes every occurrence of that
                     // digit character in the pattern, not just one quantifier.
@@ -444,18 +444,19 @@ namespace App.Invoicing
                     if (ValueStellenVorKomma > 0)
                         ValueRegExKey = ValueRegExKey.Replace("0", ValueStellenVorKomma.ToString());
 
-                    // Without ValuePlusMinus the "-+" text is removed from the pattern, so a
+                    // Without ValuePlusMinus the "[-+]?" text is removed from the pattern, so a
                     // leading sign is not accepted.
                     if (ValuePlusMinus == false)
-                        ValueRegExKey = ValueRegExKey.Replace("-+", string.Empty);
+                        ValueRegExKey = ValueRegExKey.Replace("[-+]?", string.Empty);
 
                     break;
 
                 case ValueKind.Money:
-                    ValueRegExKey = @"^[-+]?\d{0," + ValueStellenNachKomma + @"}(\,\{" + ValueCurrencyChar + "?0-9){0,4})?$";
+                    // As for Zahl, with an optional currency sign at the end: "-20,34€".
+                    ValueRegExKey = @"^[-+]?\d{0,10}(\,\d{0,4})?" + ValueCurrencyChar + "?$";
 
                     if (ValueStellenNachKomma == 0)
-                        ValueRegExKey = ValueRegExKey.Replace(@"(\,\{", string.Empty);
+                        ValueRegExKey = ValueRegExKey.Replace(@"(\,\d{0,4})?", string.Empty);
                     else
                         ValueRegExKey = ValueRegExKey.Replace("4", ValueStellenNachKomma.ToString());
 
@@ -463,7 +464,7 @@ namespace App.Invoicing
                         ValueRegExKey = ValueRegExKey.Replace("0", ValueStellenVorKomma.ToString());
 
                     if (ValuePlusMinus == false)
-                        ValueRegExKey = ValueRegExKey.Replace("-+", string.Empty);
+                        ValueRegExKey = ValueRegExKey.Replace("[-+]?", string.Empty);
                     break;
 
                 case ValueKind.RegExKey:
@@ -485,20 +486,20 @@ namespace App.Invoicing
             if (this.SelectionStart == Text.Length)
                 STR = Text + e.KeyChar;
             else if (this.SelectionStart == 0)
-                STR = STR = e.KeyChar + Text;
+                STR = e.KeyChar + Text.Substring(this.SelectionLength);
             else
             {
                 // Text left of the caret. The next line takes the text after the selection, so the
                 // selected part is dropped from the candidate.
                 string str40 = Text.Remove(this.SelectionStart);
-                string str41 = Text.Remove(this.SelectionStart + this.SelectionLength).Remove(0, this.SelectionStart);
+                string str41 = Text.Substring(this.SelectionStart + this.SelectionLength);
                 STR = str40 + e.KeyChar.ToString() + str41;
             }
 
             string oldtext = this.Text;
 
             if (e.KeyChar == 22) // CTRL V
-                STR.Insert(this.SelectionStart, System.Windows.Forms.Clipboard.GetText());
+                STR = Text.Remove(this.SelectionStart, this.SelectionLength).Insert(this.SelectionStart, System.Windows.Forms.Clipboard.GetText());
 
             // When the candidate does not match, the key is swallowed and the text stays
             // unchanged.
@@ -614,7 +615,7 @@ namespace App.Invoicing
                 }
                 else if (this.DataBindings.Count > 0)
                 {
-                    if (!System.Text.RegularExpressions.Regex.IsMatch(Text, "^\\d{0," + ValueStellenNachKomma + @"}(\,\{" + ValueCurrencyChar + "?0-9){0,4})?$"))
+                    if (!System.Text.RegularExpressions.Regex.IsMatch(Text, @"^[-+]?\d{0,10}(\,\d{0," + ValueStellenNachKomma + @"})?" + ValueCurrencyChar + "?$"))
                     {
                         foreach (char zeichen in Text)
                         {

@@ -16,10 +16,11 @@ namespace App.Ui
         public static string GetWeekLabel(DateTime date)
         {
             System.Globalization.Calendar calendar = System.Globalization.CultureInfo.CurrentCulture.Calendar;
-            int calendarWeek = calendar.GetWeekOfYear(date, System.Globalization.CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
-            // The year is the calendar year, not the week-based year, so 1 Jan 2021 yields
-            // "53/2021".
-            int currentYear = calendar.GetYear(date);
+            // ISO 8601: week and year are those of the week's Thursday, so 1 Jan 2021 yields
+            // "53/2020" and 31 Dec 2007 "1/2008".
+            DateTime thursday = date.AddDays(3 - ((int)date.DayOfWeek + 6) % 7);
+            int calendarWeek = calendar.GetWeekOfYear(thursday, System.Globalization.CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
+            int currentYear = calendar.GetYear(thursday);
             return calendarWeek.ToString() + "/" + currentYear.ToString();
         }
     }
