@@ -50,6 +50,29 @@ namespace App.Tests
         }
 
         [Fact]
+        public void AFixedDocumentChargeOnALineTotalOf0EntersTheTotals()
+        {
+            var order = Order(new PriceAdjustment { isPercent = false, value = 5m, vatRate = 19m, Type = new CodeEntry() });
+            foreach (var p in order.VorgangsPositionen) p.Preis = 0m;
+            var totals = new InvoiceTotals(order);
+
+            Assert.Equal(new[] { 0m, 5m, 5m }, new[] { totals.TotalLineAmount, totals.TotalChargeAmountBelegebene, totals.TotalTaxBasisAmount });
+        }
+
+        [Fact]
+        public void AnEInvoiceLineNamesItsPrecedingDocumentOnlyWhenThatIsADeliveryNote()
+        {
+            var order = Order();
+            var p = order.VorgangsPositionen;
+            p[0].VorbelegNr = "L-7"; p[0].VorbelegArtCode = 3; p[0].VorbelegPosition = 2;
+            p[1].VorbelegNr = "A-7"; p[1].VorbelegArtCode = 2;
+            var items = new InvoiceTotals(order).ERechnungParameter.TradeLineItems;
+
+            Assert.Equal("L-7 2", items[0].DeliveryNoteReferencedDocument.ID + " " + items[0].DeliveryNoteReferencedDocument.LineID);
+            Assert.Null(items[1].DeliveryNoteReferencedDocument);
+        }
+
+        [Fact]
         public void AnAdjustmentAtARateNoLineUsesEntersTheBasisButGetsNoTax()
         {
             var totals = new InvoiceTotals(Order(new PriceAdjustment { isPercent = false, value = 10m, vatRate = 0m, Type = new CodeEntry() }), true);

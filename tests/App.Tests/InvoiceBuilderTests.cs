@@ -64,4 +64,36 @@ public class InvoiceBuilderTests
             new[] { "LineTotalAmount", "ChargeTotalAmount", "AllowanceTotalAmount", "TaxBasisTotalAmount", "TaxTotalAmount", "GrandTotalAmount", "DuePayableAmount" }
             .Select(n => sum.Element(ram + n).Value));
     }
+
+    [Fact]
+    public void PaymentTermsComeFromTheOrdersOwnTermBeforeTheDefault()
+    {
+        HiddenStrings.Fill();
+        PaymentTerm.Liste = new BindingList<PaymentTerm>
+        {
+            new PaymentTerm { ZahlungszielCode = 1, isDefault = true, Zielnetto = 10 },
+            new PaymentTerm { ZahlungszielCode = 2, Zielnetto = 30, Zielskonto1 = 10, SkontoWert1 = 2m },
+        };
+        PaymentMethod.Liste = new BindingList<PaymentMethod> { new PaymentMethod { ZahlungsArtCode = 1, isDefault = true, TypeCode = 58 } };
+        Set("Vorgang", new Order { VorgangsDatum = new DateTime(2024, 3, 1), ZahlungszielCode = 2, ZahlungsArtCode = 1 });
+        var d = InvoiceDescriptor.CreateInvoice("R-1", new DateTime(2024, 3, 1), CurrencyCodes.EUR);
+        Call("ApplyPaymentTerms", d, null);
+
+        // Net due after 30 days; the first discount tier only, the second has no days.
+        Assert.Equal(new[] { "03-31", "03-11 CASH 10 2" }, d.PaymentTerms.Select(t => $"{t.DueDate:MM-dd} {t.PaymentTermsType} {t.DueDays} {t.Percentage:0.##}".Trim()));
+        Assert.Equal(1, PaymentTerm.FindByCode(9).ZahlungszielCode);
+    }
+
+    [Fact]
+    public void AUnitTakesItsOwnCodeBeforeTheDefaultAndUnknownWithout()
+    {
+        HiddenStrings.Fill();
+        MeasureUnit.EinheitenListe = new BindingList<MeasureUnit>();
+        var hour = new MeasureUnit { Einheit = "Std", UnitQuantityCode = "HUR", isDefault = true };
+        var piece = new MeasureUnit { Einheit = "Stk", UnitQuantityCode = "H87" };
+        MeasureUnit.EinheitenListe = new BindingList<MeasureUnit> { hour, piece };
+        Assert.Equal(new[] { "H87", "HUR" }, new[] { "Stk", "kg" }.Select(u => MeasureUnit.GetQuantityCode(u).ToString()));
+        MeasureUnit.EinheitenListe = new BindingList<MeasureUnit> { piece };
+        Assert.Equal(QuantityCodes.Unknown, new OrderPosition2 { Einheit = "kg" }.EinheitCode);
+    }
 }
