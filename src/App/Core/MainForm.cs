@@ -2188,6 +2188,9 @@ namespace App.Core
             this.Text = StringTable.CachedString1209();
             this.FormClosing += new FormClosingEventHandler(this.frmMain_FormClosing);
             this.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
+            this.pKopf.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
+            this.MainBox.Panel1.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
+            this.pFooter.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
             this.MainBox.Panel1.ResumeLayout(false);
             this.MainBox.Panel2.ResumeLayout(false);
             this.MainBox.Panel2.PerformLayout();
