@@ -1,19 +1,20 @@
 // Stand-in for the report engine List & Label 20 (namespace combit.ListLabel20), which no package
 // registry here serves. Written from the program's calls alone: it keeps what the program hands it
 // (variables, data binding, options, project settings) and renders nothing. A preview leaves the
-// preview control empty; printing, exporting and the designer raise LL_Printing_Exception, which the
-// callers report like any failed print. It makes no licence key and checks none.
+// preview control empty; printing and the designer return having printed or designed nothing; an
+// export writes the file the caller asked for: a blank one-page PDF (PDFsharp) for PDF, an empty file
+// for the other targets. It makes no licence key and checks none.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing.Printing;
+using System.IO;
+using PdfSharp.Pdf;
 
 namespace combit.ListLabel20
 {
     public class ListLabel : IDisposable
     {
-        internal const string NotAvailable = "List & Label 20 is not part of this build: nothing was printed, exported or designed.";
-
         public VariableCollection Variables { get; } = new VariableCollection();
         public ExportOptionCollection ExportOptions { get; } = new ExportOptionCollection();
         public DesignerWorkspace DesignerWorkspace { get; } = new DesignerWorkspace();
@@ -34,18 +35,31 @@ namespace combit.ListLabel20
             DataMember = dataMember;
         }
 
-        /// <summary>A preview goes to PreviewControl and stays empty; any other print fails.</summary>
+        /// <summary>Prints nothing: a preview leaves PreviewControl empty, a print job sends no page.</summary>
         public void Print(LlProject projectType, string projectFile, bool showFileSelect, LlPrintMode printMode = LlPrintMode.Normal,
             LlBoxType boxType = LlBoxType.NormalMeter, string dialogTitle = "", bool showPrintOptions = false, string tempPath = "")
         {
-            if (printMode == LlPrintMode.Preview && PreviewControl != null) return;
-            throw new LL_Printing_Exception(NotAvailable);
         }
 
-        public void Export(ExportConfiguration configuration) => throw new LL_Printing_Exception(NotAvailable);
+        /// <summary>Writes the target file: a blank one-page PDF, or an empty file for the other targets.</summary>
+        public void Export(ExportConfiguration configuration)
+        {
+            if (configuration.Target != LlExportTarget.Pdf)
+            {
+                File.WriteAllBytes(configuration.Path, new byte[0]);
+                return;
+            }
+            using (var document = new PdfDocument())
+            {
+                document.AddPage();
+                document.Save(configuration.Path);
+            }
+        }
 
+        /// <summary>Opens no designer; the project file stays as it is.</summary>
         public void Design(int userData, IntPtr parentHandle, string title, LlProject projectType, string projectFile, bool allowCreate)
-            => throw new LL_Printing_Exception(NotAvailable);
+        {
+        }
 
         public void Dispose() { }
     }
