@@ -38,9 +38,10 @@ namespace App.Tests
             var cmd = new SqlCommand();
 
             Assert.Equal("x", cmd.Parameters.AddParameterFromRow("@Name", SqlDbType.NVarChar, row, "x").Value);
-            var nr = cmd.Parameters.AddParameterFromRow("@Nr", SqlDbType.Int, row, null, "Nr");
+            // an int that AddWithValue would type as Int goes out as the TinyInt the caller names
+            var nr = cmd.Parameters.AddParameterFromRow("@Nr", SqlDbType.TinyInt, row, null, "Nr");
             Assert.Equal(3, nr.Value);
-            Assert.Equal(SqlDbType.Int, nr.SqlDbType);
+            Assert.Equal(SqlDbType.TinyInt, nr.SqlDbType);
             Assert.Throws<ArgumentException>(() => cmd.Parameters.AddParameterFromRow("@Missing", SqlDbType.Int, row));
         }
     }

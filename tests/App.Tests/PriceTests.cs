@@ -7,13 +7,13 @@ namespace App.Tests
     public class PriceTests
     {
         [Fact]
-        public void PricesWithinATenThousandthOfACentCountAsEqual()
+        public void PricesLessThanAThousandthOfACentApartCountAsEqual()
         {
             var table = new DataTable();
             table.Columns.Add("Netto", typeof(double));
             table.Columns.Add("Liste", typeof(double));
-            Assert.True(table.Rows.Add(1.000004, 1.0).AreColumnsNearlyEqual<double>("Netto", "Liste"));
-            Assert.False(table.Rows.Add(1.01, 1.0).AreColumnsNearlyEqual<double>("Netto", "Liste"));
+            Assert.True(table.Rows.Add(1.0000099, 1.0).AreColumnsNearlyEqual<double>("Netto", "Liste"));
+            Assert.False(table.Rows.Add(1.00001, 1.0).AreColumnsNearlyEqual<double>("Netto", "Liste"));
             Assert.False(table.Rows.Add(1.0, null).AreColumnsNearlyEqual<double>("Netto", "Liste"));
         }
     }
