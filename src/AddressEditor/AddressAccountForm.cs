@@ -302,8 +302,8 @@ namespace AddressEditor
         /// </summary>
         private bool ValidateEntries()
         {
-            // Stops at the first duplicate kz or konto and reports only that one. Two entries that
-            // both still have kz 0 also count as a duplicate kz.
+            // Stops at the first duplicate kz or konto and reports only that one. New entries, which
+            // still have kz 0, are not compared by kz.
             List<AddressEntry> list = ViewList.ToList();
             bool ok = true;
 
@@ -312,7 +312,7 @@ namespace AddressEditor
                 var nachkommendeKonten = list.Where(x => x != hintere_konto);
 
                 // kz is tested before konto, so a pair equal in both is reported by kz.
-                if (nachkommendeKonten.Any(x => x.kz == hintere_konto.kz))
+                if (hintere_konto.kz != 0 && nachkommendeKonten.Any(x => x.kz == hintere_konto.kz))
                 {
                     ToastService.Show("Vorsicht, doppelte Nutzung!",
                         string.Format(StringTable.GetString6025(), hintere_konto.kz), Color.Orange, 7000);
@@ -396,7 +396,10 @@ namespace AddressEditor
         private void DeleteEntry(AddressEntry eh)
         {
             if (eh.kz == 0)
+            {
                 BS.Remove(eh);
+                return;
+            }
 
             // The account stays if either AppState.Sql.E query returns true. The first query runs
             // only for a typ that ValueConverter.A matches against 60 or 70; the second runs for

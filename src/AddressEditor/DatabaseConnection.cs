@@ -312,19 +312,19 @@ namespace AddressEditor
                         case 53:
                         case 11001:
                             ToastService.Show(StringTable.ServerNotFoundMessage(), StringTable.ServerNotFoundCaption(), Color.Firebrick, 5000);
-                            Status &= ~ConnectionFlags.nothing;
+                            Status = ConnectionFlags.nothing;
                             sqlMaster = false;
                             sqlUser = false;
                             break;
                         case -2:
                             ToastService.Show(StringTable.TimeoutMessage(), StringTable.TimeoutCaption(), Color.Firebrick, 5000);
-                            Status &= ~ConnectionFlags.nothing;
+                            Status = ConnectionFlags.nothing;
                             sqlMaster = false;
                             sqlUser = false;
                             break;
                         default:
                             ToastService.Show(string.Format(StringTable.SqlErrorFormat(), ex.Number, ex.Message), StringTable.GetText388(), Color.Firebrick, 5000);
-                            Status &= ~ConnectionFlags.nothing;
+                            Status = ConnectionFlags.nothing;
                             sqlMaster = false;
                             sqlUser = false;
                             break;
@@ -399,8 +399,7 @@ namespace AddressEditor
             Instanz = Program.IniFile.Read(StringTable.InstanzKey(), StringTable.ConnectionSection(), Instanz);
             DataBase = Program.IniFile.Read(StringTable.DataBaseKey(), StringTable.ConnectionSection(), DataBase);
             User = Program.IniFile.Read(StringTable.UserKey(), StringTable.ConnectionSection(), User);
-            // The read value is not assigned, so TrustServerCertificate keeps its current value.
-            Program.IniFile.Read(StringTable.TrustServerCertificateKey(), StringTable.ConnectionSection(), TrustServerCertificate.ToString());
+            TrustServerCertificate = global::App.ValueConverter.ToBoolOrDefault(Program.IniFile.Read(StringTable.TrustServerCertificateKey(), StringTable.ConnectionSection(), TrustServerCertificate.ToString()), true);
             try
             {
                 // The default is the current password encrypted, so a missing key decrypts back to

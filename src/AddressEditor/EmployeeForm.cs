@@ -262,10 +262,12 @@ public class EmployeeForm : BaseForm
 	private void EmployeeForm_FormClosing(object sender, FormClosingEventArgs e)
 	{
 		AppSettings.XML.GetWindowBounds(this, true, 0);
-		// Only an OK result saves, and then every user in the list is written, edited or not. The
-		// window state is stored on every close, before this check.
+		// Only an OK result saves: the queued users are deleted, then every user in the list is
+		// written, edited or not. The window state is stored on every close, before this check.
 		if (base.DialogResult == DialogResult.OK)
 		{
+			foreach (int userNr in Deleteliste)
+				DapperHelper.Execute("DELETE FROM Mitarbeiter WHERE UserNr = @UserNr", new { UserNr = userNr });
 			foreach (User2 user in Mitarbeiterliste)
 			{
 				user.SaveUser();
@@ -456,10 +458,10 @@ public class EmployeeForm : BaseForm
 			{
 				MessageBox.Show(StringTable.CannotDeleteAdminUser());
 			}
-			else if ((int)MessageDialogs.Show(StringTable.DeleteUserQuestionStart() + UserLogin?.ToString() + StringTable.DeleteUserQuestionEnd(), StringTable.DeleteUserTitle(), MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun) == 1)
+			else if ((int)MessageDialogs.Show(StringTable.DeleteUserQuestionStart() + Current.UserLogin + StringTable.DeleteUserQuestionEnd(), StringTable.DeleteUserTitle(), MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun) == 1)
 			{
-				// The number is queued in Deleteliste before the row leaves the list, so the OK
-				// save loop no longer sees this user.
+				// The number is queued in Deleteliste before the row leaves the list; OK deletes
+				// it, and the save loop no longer sees this user.
 				Deleteliste.Add(Current.UserNr);
 				BS.RemoveCurrent();
 			}

@@ -23,7 +23,7 @@ namespace AddressEditor {
             if( filter != "" ) {
                 // Single quotes are doubled so the text cannot end the LIKE literal. MoveFirst
                 // puts the current row inside the filtered set.
-                App.DataTables.BSDistinct.Filter = string.Format( "AND (Titel like '%{0}%')", ( filter ?? "" ).Replace( "'", "''" ) );
+                App.DataTables.BSDistinct.Filter = string.Format( "(Titel like '%{0}%')", ( filter ?? "" ).Replace( "'", "''" ) );
                 App.DataTables.BSDistinct.MoveFirst();
                 App.DataTables.BSDistinct.EndEdit();
             }
@@ -146,7 +146,7 @@ namespace AddressEditor {
             return;
         }
         private void tFilter_TextChanged ( object sender, EventArgs e ) {
-            App.DataTables.BSDistinct.Filter = string.Format( "AND (Titel like '%{0}%')", tFilter.Text.Replace( "'", "''" ) );
+            App.DataTables.BSDistinct.Filter = string.Format( "(Titel like '%{0}%')", tFilter.Text.Replace( "'", "''" ) );
             App.DataTables.BSDistinct.MoveFirst();
             App.DataTables.BSDistinct.EndEdit();
             return;
@@ -208,7 +208,7 @@ namespace AddressEditor {
             App.DataTables.BSAll.RemoveCurrent();
             App.Core.AppState.Sql.Execute( "DELETE FROM dbo.relZeichnung WHERE ID = " + id.ToString(), false );
             if( dgvZeichnungVersionen.Rows.Count == 0 ) {
-                if( DialogResult.No == MessageBox.Show( "Sie haben alle Versionen gelöscht!\r\nSoll der Hauptdatensatz auch gelöscht werden?", "Löschbestätigung", MessageBoxButtons.YesNo ) ) {
+                if( DialogResult.Yes == MessageBox.Show( "Sie haben alle Versionen gelöscht!\r\nSoll der Hauptdatensatz auch gelöscht werden?", "Löschbestätigung", MessageBoxButtons.YesNo ) ) {
                     App.DataTables.BSDistinct.RemoveCurrent();
                 }
             }

@@ -51,11 +51,10 @@ namespace App
                 if (m.Msg == 0x84)
                 {
                     // LParam packs screen x in the low 16 bits and y in the high 16 bits. For
-                    // example, 0x012C00C8 gives x 200 and y 300. Masking without sign extension
-                    // turns coordinates left of or above the primary screen into large positive
-                    // values.
-                    int x = (int)(m.LParam.ToInt64() & 0xFFFF);
-                    int y = (int)((m.LParam.ToInt64() & 0xFFFF0000) >> 16);
+                    // example, 0x012C00C8 gives x 200 and y 300. Both are signed, negative left of
+                    // or above the primary screen.
+                    int x = unchecked((short)(m.LParam.ToInt64() & 0xFFFF));
+                    int y = unchecked((short)((m.LParam.ToInt64() >> 16) & 0xFFFF));
                     Point point = PointToClient(new Point(x, y));
                     Size size = ClientSize;
                     // Corners are tested before plain edges, so a point in the bottom-right 16×16

@@ -54,9 +54,10 @@ namespace App
       // diagonal handle.
       if (m.Msg == 0x0084)
       {
-        // LParam holds screen coordinates, with X in the low word and Y in the high word.
-        int x = (int)(m.LParam.ToInt64() & 0xFFFF);
-        int y = (int)((m.LParam.ToInt64() & 0xFFFF0000) >> 16);
+        // LParam holds screen coordinates, with X in the low word and Y in the high word, both
+        // signed.
+        int x = unchecked((short)(m.LParam.ToInt64() & 0xFFFF));
+        int y = unchecked((short)((m.LParam.ToInt64() >> 16) & 0xFFFF));
         Point pt = PointToClient(new Point(x, y));
         Size clientSize = ClientSize;
         if (pt.X >= clientSize.Width - 16 && pt.Y >= clientSize.Height - 16 && clientSize.Height >= 16)
@@ -292,6 +293,11 @@ namespace App
       DS.A(StringTable.StringAt855()).MoveLast();
     }
 
+    private void MI_Del_Click(object sender, EventArgs e)
+    {
+      if (GruppenListe.CurrentRow != null) GruppenListe_DeleteColumnClick(sender, new DataGridViewCellMouseEventArgs(0, GruppenListe.CurrentRow.Index, 0, 0, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0)));
+    }
+
     private void GruppenListe_DeleteColumnClick(object sender, DataGridViewCellMouseEventArgs e)
     {
       // The group is deleted in the database at once, not when Save is pressed.
@@ -395,6 +401,7 @@ namespace App
       MI_Del.Size = new System.Drawing.Size(208, 22);
       MI_Del.Text = StringTable.StringAt872();
       MI_Del.Visible = false;
+      MI_Del.Click += new System.EventHandler(this.MI_Del_Click);
       //
       // MI_PrintRow
       //

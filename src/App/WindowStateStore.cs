@@ -98,10 +98,9 @@ namespace App {
 				// get last from Registry
 				string rtn = RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.read, Registry.CurrentUser, TargetForm.RegistryPfad, "TargetForm", bounds.ToString());
 				// The stored text is Rectangle.ToString(), e.g.
-				// "{X=560,Y=220,Width=800,Height=600}". The first four digit runs are X, Y, Width
-				// and Height. The pattern takes no minus sign, so a negative X on a left-hand
-				// monitor is read back as positive.
-				MatchCollection mc = Regex.Matches(rtn, @"(\d+)");
+				// "{X=560,Y=220,Width=800,Height=600}". The first four numbers, with their sign (a
+				// left-hand monitor has a negative X), are X, Y, Width and Height.
+				MatchCollection mc = Regex.Matches(rtn, @"(-?\d+)");
 				bounds = new Rectangle(int.Parse(mc[0].Value), int.Parse(mc[1].Value), int.Parse(mc[2].Value), int.Parse(mc[3].Value));
 				return bounds; //window size + Screen width and height
 			} else
@@ -119,7 +118,7 @@ namespace App {
 				string rtn = RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.read, Registry.CurrentUser, Path, "TargetForm", bounds.ToString());
 
 				// The value must hold at least four numbers, or mc[3] throws.
-				MatchCollection mc = Regex.Matches(rtn, @"(\d+)");
+				MatchCollection mc = Regex.Matches(rtn, @"(-?\d+)");
 				bounds = new Rectangle(int.Parse(mc[0].Value), int.Parse(mc[1].Value), int.Parse(mc[2].Value), int.Parse(mc[3].Value));
 
 				return bounds; //window size + Screen width and height  *default*

@@ -232,13 +232,13 @@ namespace Core
             {
                 if (instanceKey != null)
                 {
-                    // The value names under this key are the instance names themselves, including
-                    // MSSQLSERVER for a default instance.
+                    // The value names under this key are the instance names themselves; a default
+                    // instance, listed as MSSQLSERVER, is reached by the server name alone.
                     string[] instanceNames = instanceKey.GetValueNames();
 
                     for (int i = 0; i < instanceNames.Length; i++)
                     {
-                        string instanceName = instanceNames[i];
+                        string instanceName = instanceNames[i].Equals("MSSQLSERVER", StringComparison.OrdinalIgnoreCase) ? "" : instanceNames[i];
 
                         // prüft zunächst, ob in der Liste bereits eine lokale Instanz mit demselben Namen existiert
                         bool exists = Instances.Any(

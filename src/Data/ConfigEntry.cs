@@ -108,10 +108,9 @@ namespace Data
             ConfigEntry m = ConfigEntry.Liste.FirstOrDefault(f => f.WertName == wertname && f.WertSpalte == wertspalte && f.Wert == wert);
             if (m == null)
             {
-                // Keep WertName, WertSpalte and Wert ahead of akzeptiert. Its setter writes the
-                // row at once, before Beschreibung is assigned, so the description is not part of
-                // that first save.
-                m = new ConfigEntry() { WertName = wertname, WertSpalte = wertspalte, Wert = wert, akzeptiert = false, Beschreibung = beschreibung };
+                // Keep WertName, WertSpalte, Wert and Beschreibung ahead of akzeptiert. Its setter
+                // writes the row at once.
+                m = new ConfigEntry() { WertName = wertname, WertSpalte = wertspalte, Wert = wert, Beschreibung = beschreibung, akzeptiert = false };
                 ConfigEntry.Liste.Add(m);
             }
             return m;

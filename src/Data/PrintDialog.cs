@@ -708,7 +708,7 @@ namespace Data
                break;
             case "CSV":
                exportTo = LlExportTarget.Text;
-               suffix = StringTable.CachedString3381();
+               suffix = ".csv";
                break;
             case "XML":
                exportTo = LlExportTarget.Xml;

@@ -184,13 +184,13 @@ namespace Data
             {
                 if (key != null)
                 {
-                    // Each value name is an instance name, and the default instance shows up as
-                    // MSSQLSERVER.
+                    // Each value name is an instance name; the default instance shows up as
+                    // MSSQLSERVER and is reached by the server name alone.
                     string[] names = key.GetValueNames();
                     
                     for (int i = 0; i < names.Length; i++)
                     {
-                        string instanceName = names[i];
+                        string instanceName = names[i].Equals("MSSQLSERVER", StringComparison.OrdinalIgnoreCase) ? "" : names[i];
                         
                         // Check if already in API results using case-insensitive comparison
                         bool alreadyExists = instances.Any(existing =>

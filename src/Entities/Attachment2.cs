@@ -323,7 +323,7 @@ public class Attachment2 : EntityBase
 		// Stripping any directory part means the file is written relative to the current working
 		// directory.
 		text = Path.GetFileName(text);
-		StringExtensions.GetUniqueFileName(text, true);
+		text = StringExtensions.GetUniqueFileName(Path.GetFullPath(text), true);
 		File.WriteAllBytes(text, array);
 		// The file's creation time is set to the attachment date rather than the time of writing.
 		File.SetCreationTime(text, Datum);

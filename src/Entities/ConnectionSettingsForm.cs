@@ -123,11 +123,11 @@ namespace Entities
 
             if (this.connect.TryConnect(this.connect.Connectionstring, this.MeldungenUnterdruecken))
             {
+                this.chk_User.Checked = this.connect.sqlUser;
+                this.chk_Admin.Checked = this.connect.sqlMaster;
                 if (!this.MeldungenUnterdruecken)
                 {
                     ToastService.Show(StringTable.Text6838(), StringTable.CachedText2948(), System.Drawing.Color.ForestGreen);
-                    this.chk_User.Checked = this.connect.sqlUser;
-                    this.chk_Admin.Checked = this.connect.sqlMaster;
                     this.btn_NeueDatenbank.Enabled = true;
                     pnlCreateDB.Enabled = true;
 

@@ -230,7 +230,7 @@ namespace Entities
 
 			if (AnzeigeName == null || global::App.ValueConverter.A(AnzeigeName.Trim(), false))
 			{
-				AnzeigeName = Vorname.Trim() + StringTable.GetText16() + Name.Trim();
+				AnzeigeName = Vorname?.Trim() + StringTable.GetText16() + Name?.Trim();
 				if (global::App.ValueConverter.A(AnzeigeName.Trim(), false)) AnzeigeName = UserLogin ?? StringTable.GetText5();
 			}
 

@@ -63,12 +63,12 @@ namespace App.Ui
                 }
 			}
 
-			// Forces the width to 200 in every case; the height becomes 150 only when the stored
-			// rectangle is smaller than 150×100.
+			// A stored rectangle smaller than 150×100 becomes 200×150 and keeps its X and Y.
 			if (iRect.Height < 100 || iRect.Width < 150)
+			{
 				iRect.Height = 150;
-
-			iRect.Width = 200;
+				iRect.Width = 200;
+			}
 
 			return iRect;
 		}

@@ -145,8 +145,8 @@ namespace App.Ui
                 {
                     // -----Column - .Index-Eigenschaft setzen-----
                     var index = CoreExtensions.ConvertOrDefault<int>(aValuePropColumn[1], 0);
-                    // The stored display index is collected here but never applied in this method.
-                    // Indexes at or beyond the column count are dropped.
+                    // The stored display index is collected here and applied after the loop. Indexes
+                    // at or beyond the column count are dropped.
                     if (index < f.Columns.Count) displayIndexes.Add((column, index));
 
                     // -----Column .HeaderText-Eigenschaft setzen-----
@@ -196,6 +196,8 @@ namespace App.Ui
                     MessageBox.Show(StringTable.LayoutErrorPrefix() + DistanceService.FindParentForm(f).Name + StringTable.GetText179() + f.Name + StringTable.LayoutErrorRowLabel() + aValueROW + StringTable.LayoutErrorMessageLabel() + moo.Message);
                 }
             }
+            // Lowest first, so each later column lands at its own index.
+            foreach ((DataGridViewColumn column, int index) in displayIndexes.OrderBy(x => x.Item2)) column.DisplayIndex = index;
         }
         
         
