@@ -126,7 +126,7 @@ namespace App.Core
             return r;
         }
 
-        static Font _defaultRtfFont = new Font(StringTable.GetText6(), 9, FontStyle.Regular);
+        static Font _defaultRtfFont;
 
         public static Font DefaultRtfFont
         {
@@ -137,12 +137,12 @@ namespace App.Core
                     var row = SettingTable?.Select(StringTable.CachedString1022())
                         .FirstOrDefault();
                     // Stored values shorter than ten characters are not deserialized. The font
-                    // then stays as it was.
+                    // then falls back to the default text font.
                     if (row != null && row[StringTable.StringAt479()].ToString().Length >= 10)
                         _defaultRtfFont = DeserializeFont(row[StringTable.StringAt479()].ToString());
                 }
 
-                return _defaultRtfFont;
+                return _defaultRtfFont ?? (_defaultRtfFont = new Font(StringTable.GetText6(), 9, FontStyle.Regular));
             }
 
             set
@@ -596,11 +596,9 @@ namespace App.Core
 
         public static double StandardGewinnspanne
         {
-            // The default is passed as an int, so a missing row is created with 20. A stored
-            // decimal text is then read through Convert.ToInt32, which rounds it to a whole number
-            // (for example 12.5 becomes 12, 13.5 becomes 14). If the text is not a number,
-            // Convert.ToInt32 throws.
-            get { return ToDoubleOrDefault(GetValue<int>(StringTable.CachedString1060(), 20, 20, StringTable.GetText5()), 0.0, 10); }
+            // A missing row is created with 20; a stored decimal text such as 12.5 is read back
+            // through Convert.ToDouble. If the text is not a number, Convert.ToDouble throws.
+            get { return ToDoubleOrDefault(GetValue<double>(StringTable.CachedString1060(), 20.0, 20, StringTable.GetText5()), 0.0, 10); }
             set { SetValue<double>(StringTable.CachedString1060(), value, 20); }
         }
 
@@ -663,8 +661,9 @@ namespace App.Core
 
         public static void OnNachkommaStellenChanged(object q, EventArgs r)
         {
-            // The text is stored as typed, without checking that it is a number.
-            NachkommaStellenNettoEinzelPreis = (q as TextBox).Text;
+            // The text is stored as typed, without checking that it is a number. The settings
+            // screen's box is a BackupPathBox, which raises TextChanged with itself as sender.
+            NachkommaStellenNettoEinzelPreis = (q as Control).Text;
         }
 
         public static bool PreisBruttoRechnen

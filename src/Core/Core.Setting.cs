@@ -79,15 +79,15 @@ namespace Core
 
 
         /// <summary>
-        /// Empty Wert, zero WertInt and null Beschreibung all mean "leave as is". This overload
-        /// therefore cannot set a value to "" or 0; use the Setting overload for that.
+        /// Null Wert, zero WertInt and null Beschreibung mean "leave as is"; an empty Wert clears
+        /// the text. This overload cannot set WertInt to 0; use the Setting overload for that.
         /// </summary>
-        static void Save(string Typ, string Wertname, string Wert = "", int WertInt = 0, string Beschreibung = null)
+        static void Save(string Typ, string Wertname, string Wert = null, int WertInt = 0, string Beschreibung = null)
         {
 
             var conVal = Liste.FirstOrDefault(f => f.Typ == Typ && f.WertName == Wertname) ?? new Setting { Typ = Typ, WertName = Wertname };
 
-            if (Wert != string.Empty) conVal.Wert = Wert;
+            if (Wert != null) conVal.Wert = Wert;
             if (WertInt != 0) conVal.WertInt = WertInt;
             if (Beschreibung != null) conVal.Beschreibung = Beschreibung;
 

@@ -150,6 +150,18 @@ namespace Core
             }
         }
 
+        /// <summary>
+        /// The selected item's value member as text, for a data binding to a text column: bound to
+        /// a country list (value LandCode, display Land), it carries the code while the name is
+        /// shown. Setting it selects the item with that value; an unknown value selects none.
+        /// </summary>
+        [Browsable(false)]
+        public string aSelectedText
+        {
+            get => SelectedValue?.ToString() ?? string.Empty;
+            set => SelectedValue = value ?? string.Empty;
+        }
+
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
             // The background, including any selection highlight, is drawn before the text so the

@@ -126,7 +126,8 @@ namespace App.Business
             Stack(tabInfo, tNutzungsbedingungen, IconSetBy, tRegName, tRegKey, tRegMail, txtRegisterCode, lRegister, btnStartRegister, tLicText);
             Stack(tabDokumente, DMS2DBSync);
             Stack(tabAnpassungen, btn_PA_ArtikelRtf, txtGlobalFormularPath, btnBerichtPfadChange, berichtpfadSave, txtFibuBelegeDateiPfad, btnFibuBelegAblageChange);
-            Stack(tabDruck, chDruckBackground, chDruckPDFNotCrypted, chkDruckLLstartMitDrucken, cbLogoDisplayMode, cbeRechnungSeitenzahlAnzeige);
+            hilfeButton1.Size = hAllgemeine.Size = new Size(18, 18);
+            Stack(tabDruck, chDruckBackground, chDruckPDFNotCrypted, chkDruckLLstartMitDrucken, hilfeButton1, cbLogoDisplayMode, cbeRechnungSeitenzahlAnzeige);
             FlowUserFarben.AutoSize = true;
             Stack(tabUserSpezifisch, cbFarben, FlowUserFarben, lbl_UserSpezifisch);
             Stack(tabAdressen, tAdressSucheTop, chAdressSucheKeyUp, chNeueAdressNrAuto, chOPAdressen, chAdrBelegErstellen, chkUnbearbeitetBelegeAdrAendern, dgvAdressTyp);
@@ -136,10 +137,15 @@ namespace App.Business
             Stack(tabArtikel, tArtikelSucheTop, chArtikelSucheKeyUp, chUpdatePreiseEK, chUpdatePreiseVK, txt_ArtikelZusatzNrBez);
 
             bOK.Dock = bESC.Dock = DockStyle.Right;
+            // Like the hidden Cancel button of CloseWithSavePrompt, OK ends the host dialog once
+            // its Click (SaveSettings) has run.
+            bOK.DialogResult = DialogResult.OK;
             panel8.Controls.Add(bOK);
             panel8.Controls.Add(bESC);
             panel8.Dock = DockStyle.Bottom;
             pKopf.Dock = DockStyle.Top;
+            hAllgemeine.Dock = DockStyle.Right;
+            pKopf.Controls.Add(hAllgemeine);
             Controls.Add(TAB);
             Controls.Add(pKopf);
             Controls.Add(panel8);
@@ -165,6 +171,8 @@ namespace App.Business
             btnFibuBelegAblageChange.Click += BrowseFormularPath;
             berichtpfadSave.Click += ApplyGlobalFormularPath;
             btn_PA_ArtikelRtf.Click += AP_ArtikelRTf_Click;
+            TAB.SelectedIndexChanged += EndEditBinding;
+            tabUserSpezifisch.DoubleClick += DeleteRegistrySetting;
             ResumeLayout(false);
         }
     }

@@ -479,8 +479,8 @@ namespace App.Core
         }
         #endregion
 
-        static readonly Type m_type = Type.GetTypeFromProgID(StringTable.Wj());
-        static readonly object m_shell = Activator.CreateInstance(m_type);
+        static Type m_type => Type.GetTypeFromProgID(StringTable.Wj());
+        static object m_shell => Activator.CreateInstance(m_type);
         static int _waitCounter = 0;
         #endregion
 

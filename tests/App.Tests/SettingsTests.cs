@@ -1,0 +1,95 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using App.Business;
+using App.Core;
+using Xunit;
+
+namespace App.Tests
+{
+    /// <summary>The settings screen (top menu, master data) and the settings it reads and writes.</summary>
+    [Collection("StringTable")]
+    public class SettingsTests
+    {
+        const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        static object Field(object owner, string name) => owner.GetType().GetField(name, Hidden).GetValue(owner);
+
+        [Fact]
+        public void TheCompanyRowIsBoundAndTheDecimalFormatBoxStoresItsText()
+        {
+            HiddenStrings.Fill();
+            // The preset themes read hidden colour codes; the constructor stops after the layout,
+            // as in the designer, because the rest of it reads the database.
+            AppSettings.CustomColor = new ColorTheme(ColorTheme.ThemeKind.Custom);
+            var context = LicenseManager.CurrentContext;
+            LicenseManager.CurrentContext = new System.ComponentModel.Design.DesigntimeLicenseContext();
+            SettingsControl control;
+            try { control = new SettingsControl(); }
+            finally { LicenseManager.CurrentContext = context; }
+            var form = new Form();
+            form.Controls.Add(control);
+
+            // The settings row with the columns BindFields names; Land holds a country code.
+            var company = new DataTable();
+            foreach (string column in ("RegName RegKey RegMail Firmenname1 Firmenname2 Firmenname3 Strasse1 Strasse2 Land PLZ Ort " +
+                "Telefon Fax Email Reg_MailServer Reg_MailUser MailConnector IBAN BIC BLZ Bankname Kontoname UStId SteuerNr").Split(' '))
+                company.Columns.Add(column);
+            company.Columns.Add("Firmenlogo", typeof(byte[]));
+            foreach (string column in "Rabatt ArtikelRabattOverride NutzungsKontrolle ArtikelErlaubt ArtikelSuche".Split(' '))
+                company.Columns.Add(column, typeof(bool));
+            company.Columns.Add("ArtikelZusatzNrBez");
+            company.Rows.Add(company.Columns.Cast<DataColumn>().Select(c => c.ColumnName == "Land" ? "AT" : c.DataType == typeof(bool) ? (object)true : DBNull.Value).ToArray());
+
+            // cbLand is filled the way Country.BindTable fills it: codes as values, names shown.
+            var cbLand = (global::Core.ComboBoxEx)Field(control, "cbLand");
+            var countries = new DataTable();
+            countries.Columns.Add("LandCode");
+            countries.Columns.Add("Land");
+            countries.Rows.Add("DE", "Deutschland");
+            countries.Rows.Add("AT", "Österreich");
+            ComboBoxBinder.BindDataTable(cbLand, "LandCode", "Land", countries);
+
+            var bs = new BindingSource(company, null);
+            control.GetType().GetField("bs", Hidden).SetValue(control, bs);
+            control.GetType().GetMethod("BindFields", Hidden).Invoke(control, null);
+
+            // Bindings take effect once their controls have handles (the form stays hidden).
+            var bindings = form.BindingContext[bs].Bindings.Cast<Binding>().ToList();
+            bindings.ForEach(b => b.Control.Handle.ToString());
+            Assert.Equal(31, bindings.Count(b => b.IsBinding));
+            Assert.Equal("Österreich", cbLand.Text);
+            cbLand.SelectedIndex = 0;
+            cbLand.DataBindings[0].WriteValue();
+            Assert.Equal("DE", company.Rows[0]["Land"]);
+
+            // Typing in the decimal format box stores the text in the settings table as it is
+            // wired in LoadGeneralSettings; writing the table to the database then fails.
+            var settings = new DataTable("Settings");
+            foreach (string column in "Typ WertName Wert WertInt Beschreibung".Split(' ')) settings.Columns.Add(column);
+            var data = new global::Core.AppDataSet("Settings");
+            data.Tables.Add(settings);
+            typeof(AppSettings).GetField("TableName", Hidden).SetValue(null, "Settings");
+            typeof(AppSettings).GetField("_ds", Hidden).SetValue(null, data);
+            control.tNachkommaFormat.TextChanged += AppSettings.OnNachkommaStellenChanged;
+            Record.Exception(() => control.tNachkommaFormat.UnderlyingTextBox.Text = "3");
+            Assert.Equal("3", settings.Rows[0]["Wert"]);
+        }
+
+        [Fact]
+        public void APathSettingCanBeCleared()
+        {
+            HiddenStrings.Fill();
+            global::Core.Setting.Liste = new System.Collections.Generic.List<global::Core.Setting>
+            {
+                new global::Core.Setting { Typ = "BasisPlan", WertName = "FibuBelegeDateiPfad", Wert = @"C:\Belege" }
+            };
+            // The entry is changed before it is written to the database, which is absent here.
+            Record.Exception(() => global::Core.Setting.FibuBelegeDateiPfad = "");
+            Assert.Equal("", global::Core.Setting.FibuBelegeDateiPfad);
+        }
+    }
+}
