@@ -486,9 +486,7 @@ namespace App.Business
 
 
             foreach (object v in Enum.GetValues(typeof(PurchaseSearchStartMode))) cbBelegEK_Tab.Items.Add(v.ToString());
-            // The last-year test reads the sales start setting, not the purchase one, so the
-            // purchase combo shows the last-year text whenever the sales setting holds it.
-            cbBelegEK_Tab.Text = AppSettings.StartSucheBelegVerkauf.ToString() == StringTable.LastYearName() ? StringTable.CachedString1057() : AppSettings.StartSucheBelegEinkauf.ToString();
+            cbBelegEK_Tab.Text = AppSettings.StartSucheBelegEinkauf.ToString() == StringTable.LastYearName() ? StringTable.CachedString1057() : AppSettings.StartSucheBelegEinkauf.ToString();
             cbBelegEK_Tab.SelectedValueChanged += AppSettings.OnStartSucheBelegEinkaufChanged;
 
             chOPAdressen.Checked = AppSettings.OPAdressenPanelOffen;

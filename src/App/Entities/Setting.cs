@@ -48,12 +48,12 @@ namespace App.Entities
                 if (_defaultRtfFont == null)
                 {
                     var x = SettingTable?.Select(StringTable.GetString7017()).FirstOrDefault();
-                    // Stored text shorter than 10 characters counts as not set, and the cache
-                    // keeps its current value.
+                    // Stored text shorter than 10 characters counts as not set, and the default
+                    // font is used.
                     if (x != null && x[StringTable.WertText()].ToString().Length >= 10)
                         _defaultRtfFont = FontFromBase64(x[StringTable.WertText()].ToString());
                 }
-                return _defaultRtfFont;
+                return _defaultRtfFont ?? (_defaultRtfFont = new Font(StringTable.DefaultFontName(), 9f, FontStyle.Regular));
             }
             set
             {
@@ -123,7 +123,7 @@ namespace App.Entities
         }
 
         /// <summary>
-        /// Write mode: every read saves the default text as the new value; see GetSetting.
+        /// Write mode: the first read stores the default text when no row exists; see GetSetting.
         /// </summary>
         public static string SignaturFuerMahnungSenden { get => ReadString(StringTable.GeneralSettingsType(), StringTable.GetString7019(), StringTable.GetString7020(), DataOperation.Write); }
         
@@ -428,8 +428,8 @@ namespace App.Entities
             // dot, the form name and control name are used.
             string Typ = Cb.AccessibleName.Split('.').Length > 1 ? Cb.AccessibleName.Split('.')[0] : App.Archiving.DistanceService.FindParentForm(Cb).Name;
             string Name = Cb.AccessibleName.Split('.').Length > 1 ? Cb.AccessibleName.Split('.')[1] : Cb.Name;
-            // Write mode: the visibility text is saved, and the value stored before this call is
-            // returned.
+            // Write mode: the visibility text is saved when no value is stored yet, and the stored
+            // value is returned.
             bool x = DataExtensions.ConvertOrDefault<bool>(ReadString(Typ, Name, Default.ToString(), DataOperation.Write, desc), Default);
             return x;
         }
@@ -539,9 +539,9 @@ namespace App.Entities
             // The stored text is converted before any write, e.g. "True" to bool or "5" to int;
             // text that cannot be converted throws FormatException.
             var value = Convert.ChangeType(m.Wert, typeof(T));
-            // Write mode saves the passed value, but the call still returns what was stored
-            // before.
-            if (Modus == DataOperation.Write)
+            // Write mode saves the passed default only for a row not stored yet (Id 0); a stored
+            // value is never overwritten by a read.
+            if (Modus == DataOperation.Write && m.Id == 0)
             {
                 m.Wert = Wert.ToString();
                 Save(m);
@@ -660,10 +660,9 @@ namespace App.Entities
         private static CustomDataSet DS = new CustomDataSet(StringTable.GetString7060());
 
         /// <summary>
-        /// Starting font is 9 pt regular; because it is not null, the getter returns it without
-        /// reading the table.
+        /// Null until the getter has read the table; without a stored font it becomes 9 pt regular.
         /// </summary>
-        private static Font _defaultRtfFont = new Font(StringTable.DefaultFontName(), 9f, FontStyle.Regular);
+        private static Font _defaultRtfFont;
 
         /// <summary>
         /// NONE means the palette has not been read yet.
