@@ -79,8 +79,8 @@ namespace App
         }
         /// <summary>
         /// Reads a setting and creates its row from the defaults on first use. A non-null value
-        /// overwrites it and saves immediately, so the call is a getter and setter in one. On first
-        /// creation a passed value is ignored, and the default is returned.
+        /// overwrites it and saves immediately, so the call is a getter and setter in one; this
+        /// holds for a row just created too.
         /// </summary>
         public static T GetSetting<T>(UserSettings.UserSettingKey key, object value = null)
         {
@@ -100,7 +100,7 @@ namespace App
                 MitarbeiterTable.Rows.Add(row);
                 DS.SaveTable(StringTable.StringAt727(), false);
             }
-            else if (value != null)
+            if (value != null)
             {
                 // Strings go to the text column; everything else goes to the integer column.
                 if (typeof(T) == typeof(string))

@@ -55,7 +55,7 @@ namespace App.Archiving
                 foreach (var fileName in fileEntries)
                 {
                     var datei = File.GetLastWriteTime(fileName);
-                    var anzahl = DateTime.Now.AddMonths(-AnzahlWochen);
+                    var anzahl = DateTime.Now.AddDays(-7 * AnzahlWochen);
                     if (datei < anzahl) File.Delete(fileName);
                 }
             }

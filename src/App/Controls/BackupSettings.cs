@@ -64,7 +64,7 @@ namespace App.Controls
                 foreach (string j in i)
                 {
                     DateTime Created = System.IO.File.GetLastWriteTime(j);
-                    DateTime deleteolderthan = DateTime.Now.AddMonths(-AnzahlWochen);
+                    DateTime deleteolderthan = DateTime.Now.AddDays(-7 * AnzahlWochen);
                     if (Created < deleteolderthan)
                         System.IO.File.Delete(j);
                 }
