@@ -30,7 +30,7 @@ namespace App.Tests
             SettingsControl control;
             try { control = new SettingsControl(); }
             finally { LicenseManager.CurrentContext = context; }
-            var form = new Form();
+            using var form = new Form();
             form.Controls.Add(control);
 
             // The settings row with the columns BindFields names; Land holds a country code.
@@ -72,11 +72,18 @@ namespace App.Tests
             foreach (string column in "Typ WertName Wert WertInt Beschreibung".Split(' ')) settings.Columns.Add(column);
             var data = new global::Core.AppDataSet("Settings");
             data.Tables.Add(settings);
-            typeof(AppSettings).GetField("TableName", Hidden).SetValue(null, "Settings");
-            typeof(AppSettings).GetField("_ds", Hidden).SetValue(null, data);
+            var tableName = typeof(AppSettings).GetField("TableName", Hidden);
+            object oldName = tableName.GetValue(null);
+            tableName.SetValue(null, "Settings");
+            var ds = typeof(AppSettings).GetField("_ds", Hidden);
+            ds.SetValue(null, data);
             control.tNachkommaFormat.TextChanged += AppSettings.OnNachkommaStellenChanged;
-            Record.Exception(() => control.tNachkommaFormat.UnderlyingTextBox.Text = "3");
-            Assert.Equal("3", settings.Rows[0]["Wert"]);
+            try
+            {
+                Record.Exception(() => control.tNachkommaFormat.UnderlyingTextBox.Text = "3");
+                Assert.Equal("3", settings.Rows[0]["Wert"]);
+            }
+            finally { ds.SetValue(null, null); tableName.SetValue(null, oldName); }
         }
 
         [Fact]
