@@ -12,13 +12,12 @@ namespace AddressEditor
         private readonly int adressCode;
         private readonly ComboBox comboBox;
 
+        // Deleted rows are collected for ContactPerson.MarkChanged, which deletes them on save.
         public ContactDialog(int adressCode, ComboBox comboBox)
-            : base(ContactPerson.LoadForAddress(adressCode), () => new ContactPerson { AdressCode = adressCode }, ContactPerson.MarkChanged, () => ContactPerson.LoadForAddress(adressCode))
+            : base(ContactPerson.LoadForAddress(adressCode), () => new ContactPerson { AdressCode = adressCode }, ContactPerson.MarkChanged, () => ContactPerson.LoadForAddress(adressCode), c => { ContactPerson.Deleted.Add(c); return true; })
         {
             this.adressCode = adressCode;
             this.comboBox = comboBox;
-            // Deleted rows are collected for ContactPerson.MarkChanged, which deletes them on save.
-            dgv.UserDeletingRow += (s, e) => ContactPerson.Deleted.Add((ContactPerson)e.Row.DataBoundItem);
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)

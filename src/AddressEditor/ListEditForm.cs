@@ -9,14 +9,16 @@ namespace AddressEditor
 {
     /// <summary>
     /// List dialog over an entity list: the grid shows and edits the list, the add button appends
-    /// an entry made by the entity class, OK saves through the entity class and returns the current
-    /// entry, Esc reloads the stored state.
+    /// an entry made by the entity class (it is hidden when the class makes none), the Delete key
+    /// goes through the entity's delete where it has one, OK saves through the entity class and
+    /// returns the current entry, Esc reloads the stored state.
     /// </summary>
     public class ListEditForm<T> : BaseForm where T : class
     {
         private readonly Func<T> create;
         private readonly Action save;
         private readonly Action reload;
+        private readonly Func<T, bool> delete;
         protected BindingSource BS = new BindingSource();
         protected GridView dgv;
         protected UnderlineButton bAdd;
@@ -28,13 +30,19 @@ namespace AddressEditor
         /// </summary>
         public T Current => BS.Current as T;
 
-        public ListEditForm(BindingList<T> liste, Func<T> create, Action save, Action reload)
+        /// <param name="delete">The entity's delete (asks, checks, queues or deletes); true when the
+        /// entry is to leave the list.</param>
+        public ListEditForm(BindingList<T> liste, Func<T> create, Action save, Action reload, Func<T, bool> delete = null)
         {
             Liste = liste;
             this.create = create;
             this.save = save;
             this.reload = reload;
+            this.delete = delete;
             InitializeComponent();
+            bAdd.Visible = create != null;
+            // The grid's own delete would only drop the entry from the list.
+            if (delete != null) dgv.AllowUserToDeleteRows = false;
             BS.DataSource = Liste;
             dgv.DataSource = BS;
         }
@@ -67,6 +75,10 @@ namespace AddressEditor
             switch (keyData)
             {
                 case Keys.F2: bAdd.PerformClick(); return true;
+                case Keys.Delete when delete != null && Current != null && !dgv.IsCurrentCellInEditMode:
+                    T item = Current;
+                    if (delete(item)) Liste.Remove(item);
+                    return true;
                 case Keys.Escape: bESC.PerformClick(); return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

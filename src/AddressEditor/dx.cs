@@ -4,10 +4,12 @@ using App.Documents;
 namespace AddressEditor
 {
     /// <summary>
-    /// Code entries of documents: lists, edits and saves CodeEntry.Liste.
+    /// Code entries of documents: lists, adds, edits and saves CodeEntry.Liste; a delete goes
+    /// through CodeEntry.ClearErrors (in-use check, delete queue). A new entry is saved once it has
+    /// a code.
     /// </summary>
     public class dx : ListEditForm<CodeEntry>
     {
-        public dx(BindingList<CodeEntry> liste) : base(liste, null, CodeEntry.MarkChanged, CodeEntry.MarkUnchanged) { }
+        public dx(BindingList<CodeEntry> liste) : base(liste, () => new CodeEntry(), CodeEntry.MarkChanged, CodeEntry.MarkUnchanged, c => { c.ClearErrors(); return false; }) { }
     }
 }

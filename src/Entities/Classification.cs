@@ -16,7 +16,7 @@ namespace Entities
 		private static global::System.Collections.Generic.List<Classification> deleteListe;
 		private static global::System.ComponentModel.BindingList<Classification> _list;
 		private bool isdefault = false;
-		private static global::AddressEditor.dy _getForm;
+		private static global::AddressEditor.EntryEditor _getForm;
 		[global::System.ComponentModel.DataAnnotations.Key]
 		public string Code
 		{
@@ -258,11 +258,11 @@ namespace Entities
 			}
 		}
 
-		public static global::AddressEditor.dy GetForm
+		public static global::AddressEditor.EntryEditor GetForm
 		{
 			get
 			{
-				return _getForm ?? (_getForm = new global::AddressEditor.dy(Liste));
+				return _getForm ?? (_getForm = new global::AddressEditor.EntryEditor(Liste));
 			}
 		}
 

@@ -148,6 +148,16 @@ namespace Entities
             }
         }
 
+        /// <summary>
+        /// Takes the stored profiles into the same Liste instance again, dropping unsaved edits.
+        /// </summary>
+        public static void Reload()
+        {
+            IsLoading = true;
+            ListSynchronizer.A(ListLoader.LoadBindingList<OutputProfile>(StringTable.GetString6433()), liste);
+            IsLoading = false;
+        }
+
         private static AddressEditor.ProfileForm _form;
         public static AddressEditor.ProfileForm GetForm => _form ?? (_form = new AddressEditor.ProfileForm());
 

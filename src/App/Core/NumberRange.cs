@@ -7,7 +7,6 @@ using App.Business;
 using App.Text;
 using App.Ui;
 using Core;
-using NumberRangeDialog = AddressEditor.CaseTypeSettingsForm;
 
 namespace App.Core
 {
@@ -108,7 +107,7 @@ namespace App.Core
                 FormatiereNummer = FormatiereNummer.Replace("[JJJJ]", DateTime.Now.ToString("yyyy"));
 
             if (FormatiereNummer.Contains("[JJ]"))
-                FormatiereNummer = FormatiereNummer.Replace("[JJ]", DateTime.Now.ToString("yyyy"));
+                FormatiereNummer = FormatiereNummer.Replace("[JJ]", DateTime.Now.ToString("yy"));
 
             // [M] is replaced before [MMMM] and [MM], and it has no brackets inside them, so those
             // stay intact. [M] gives the month without padding, for example 3.

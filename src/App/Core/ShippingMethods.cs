@@ -7,7 +7,6 @@ using App.Business;
 using App.Text;
 using App.Ui;
 using Core;
-using ShippingSelectDialog = AddressEditor.ShippingMethodForm;
 
 namespace App.Core
 {

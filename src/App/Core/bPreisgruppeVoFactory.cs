@@ -91,17 +91,19 @@ namespace App.Core
         }
         public void SelectPriceGroup(ComboBox _cb)
         {
-            IdNameDialog _dlg = new IdNameDialog(this);
+            // The dialog edits the twin PriceGroupManager's table, so the combo is refilled from it.
+            PriceGroupManager manager = new PriceGroupManager();
+            PriceGroupDialog _dlg = new PriceGroupDialog(manager);
             _dlg.ShowDialog();
 
             // OK refills the list and selects the chosen id if it is above 0. Yes only refills the
             // list. Any other result leaves the combo untouched.
             if (DialogResult.OK == _dlg.DialogResult)
             {
-                FillCombo(_cb);
+                manager.FillComboBox(_cb);
                 if (_dlg.PreisgruppeID > 0) _cb.SelectedValue = _dlg.PreisgruppeID;
             }
-            else if (DialogResult.Yes == _dlg.DialogResult) FillCombo(_cb);
+            else if (DialogResult.Yes == _dlg.DialogResult) manager.FillComboBox(_cb);
         }
 
         /// <summary>
@@ -109,7 +111,7 @@ namespace App.Core
         /// </summary>
         public int ShowPriceGroupDialog(bool _direct)
         {
-            IdNameDialog _dlg = new IdNameDialog(this);
+            PriceGroupDialog _dlg = new PriceGroupDialog(new PriceGroupManager());
             _dlg.ShowDialog();
             if (DialogResult.OK == _dlg.DialogResult)
             {

@@ -106,7 +106,8 @@ namespace App.Documents
 		public static void MarkUnchanged()
 		{
 			BindingList<CodeEntry> newlist = DataMapper.QueryBindingList<CodeEntry>(StringTable.LoadString7403());
-			App.Controls.ObjectCopier.CopyProperties<BindingList<CodeEntry>>(newlist, Liste);
+			DeleteListe = null;
+			App.Archiving.ListSynchronizer.A(newlist, Liste);
 
 			foreach (CodeEntry item in Liste)
 				((EntityBase)item).MarkUnchanged();

@@ -1,3 +1,4 @@
+global using EntityForm = AddressEditor.VatRateForm;
 namespace App.Entities
 {
     using System;
@@ -163,8 +164,13 @@ namespace App.Entities
 
         public static void MarkUnchanged()
         {
+            IsLoading = true;
             var liste1 = DataMapper.QueryBindingList<TaxCode>(StringTable.GetString7184());
-            ObjectCopier.CopyProperties(liste1, Liste);
+            IsLoading = false;
+            // The stored rows replace the items of the same Liste instance, and queued deletions
+            // are dropped with the other edits.
+            DeleteListe = null;
+            global::App.Archiving.ListSynchronizer.A(liste1, Liste);
         }
 
         public static void MarkChanged()
