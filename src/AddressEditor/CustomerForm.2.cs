@@ -368,7 +368,7 @@ namespace AddressEditor
         }
         private void LoadShippingTypes(object s, EventArgs t)
         {
-            ShippingMethodTable.OpenShippingDialog(cbVersandArt, false);
+            ShippingMethods.ShowSelectionDialog(cbVersandArt, false);
         }
         private void LoadPaymentTerms(object s, EventArgs t)
         {

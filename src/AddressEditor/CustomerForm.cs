@@ -287,7 +287,7 @@ namespace AddressEditor {
                     Z[StringTable.GetCachedString981()] = StringTable.CachedString4393();
                     Z[StringTable.GetCachedString982()] = RateStore.DefaultItem.WaehrungsCode;
                     Z[StringTable.GetCachedString977()] = PaymentTerm.DefaultItem.ZahlungszielCode;
-                    Z[StringTable.GetCachedString978()] = ShippingMethodTable.DefaultValue;
+                    Z[StringTable.GetCachedString978()] = ShippingMethods.DefaultValue;
                     DataRowReader.SetValue(Z, StringTable.CachedString4277(), TaxCode.DefaultItem.Id);
                     if(kopiere > 0) {
                         // Only the listed columns are carried over from the source address. The
@@ -448,7 +448,7 @@ namespace AddressEditor {
             PaymentTermTable.FillCombo(paymentTermsCombo);
             paymentTermsCombo.DataBindings.Add(StringTable.GetCachedString1272(), bs, StringTable.GetCachedString977());
 
-            ShippingMethodTable.FillShippingCombo(cbVersandArt, null, StringTable.GetCachedString978());
+            ShippingMethods.BindCombo(cbVersandArt, null, StringTable.GetCachedString978());
             cbVersandArt.DataBindings.Add(StringTable.GetCachedString1272(), bs, StringTable.GetCachedString978());
 
             // The price-group table must be in the data set before the next line reads it from

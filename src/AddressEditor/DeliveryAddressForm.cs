@@ -61,7 +61,7 @@ namespace AddressEditor
             Country.BindComboBox(cbLand, null);
 
             // Versandart
-            ShippingMethodTable.FillShippingCombo(cbVersandart, null, StringTable.GetCachedString978());
+            ShippingMethods.BindCombo(cbVersandart, null, StringTable.GetCachedString978());
 
             // Anrede
             global::Core.Salutation.FillComboBox(cbAnrede);
