@@ -69,5 +69,21 @@ namespace App.Tests
                 Assert.Empty(PaymentTerm.DeletetdListe);
             }
         }
+
+        [Fact]
+        public void TheDeleteKeyInTheTaxRatesGoesThroughTaxRateClearErrors()
+        {
+            // A rate never saved (Id2 0) leaves the list through TaxRate.ClearErrors with no check.
+            App.Entities.TaxRate.Liste = new BindingList<App.Entities.TaxRate> { new App.Entities.TaxRate { Id2 = 5 }, new App.Entities.TaxRate() };
+            using (var f = new App.Entities.TaxRateForm())
+            {
+                f.Show();
+                GridView grid = f.Controls.OfType<GridView>().Single();
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                typeof(App.Entities.TaxRateForm).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new Message(), Keys.Delete });
+                Assert.Equal(new[] { 5 }, App.Entities.TaxRate.Liste.Select(t => t.Id2));
+                Assert.Empty(App.Entities.TaxRate.DeleteListe);
+            }
+        }
     }
 }

@@ -241,7 +241,10 @@ namespace App.Entities
         public static void MarkUnchanged()
         {
             var liste1 = DataMapper.QueryBindingList<TaxRate>(StringTable.GetString7172());
-            ObjectCopier.CopyProperties(liste1, Liste);
+            // The stored rows replace the items of the same Liste instance, and queued deletions
+            // are dropped with the other edits.
+            DeleteListe = null;
+            global::App.Archiving.ListSynchronizer.A(liste1, Liste);
         }
 
 
