@@ -540,8 +540,8 @@ namespace App
             if (dgvPositionen.Columns.Contains(StringTable.Gv()) && e.ColumnIndex == dgvPositionen.Columns[StringTable.Gv()].Index)
             {
                 DataGridViewCell cell = dgvPositionen.Rows[e.RowIndex].Cells[e.ColumnIndex];
-                // A tooltip is set only for texts with at least two line breaks, i.e. three or
-                // more lines.
+                // A tooltip is set only for texts of two or more lines: CountNewlines counts the
+                // line breaks, plus one when the text does not end in a line break.
                 if (DataExtensions.CountNewlines(cell.Value.ToString()) < 2) return;
                 cell.ToolTipText = cell.Value.ToString();
             }

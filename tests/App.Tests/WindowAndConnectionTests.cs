@@ -31,20 +31,29 @@ namespace App.Tests
         public void ALocalDefaultInstanceIsListedUnderTheMachineName()
         {
             HiddenStrings.Fill();
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), nameof(WindowAndConnectionTests))).FullName);
-            using (var hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64))
-            using (var key = hklm.CreateSubKey(@"SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL"))
+            string registry = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName, before = Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH");
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", registry);
+            try
             {
-                key.SetValue("MSSQLSERVER", "MSSQL16.MSSQLSERVER");
-                key.SetValue("SQLEXPRESS", "MSSQL16.SQLEXPRESS");
-            }
+                using (var hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64))
+                using (var key = hklm.CreateSubKey(@"SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL"))
+                {
+                    key.SetValue("MSSQLSERVER", "MSSQL16.MSSQLSERVER");
+                    key.SetValue("SQLEXPRESS", "MSSQL16.SQLEXPRESS");
+                }
 
-            Assert.Equal(new[] { Environment.MachineName, Environment.MachineName + @"\SQLEXPRESS" }, Data.SqlInstance.ListInstances(true).Select(i => i.FullName).OrderBy(n => n));
-            // The other copy's list is searched on the network first (not implemented on Mono); its registry step alone:
-            var found = new List<global::Core.SqlServerInstance>();
-            typeof(global::Core.SqlServerInstance).GetMethod("AddMissingLocalInstances", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { found });
-            Assert.Equal(new[] { "", "SQLEXPRESS" }, found.Select(i => i.InstanceName).OrderBy(n => n));
-            Assert.Contains(found, i => i.FullName == Environment.MachineName);
+                Assert.Equal(new[] { Environment.MachineName, Environment.MachineName + @"\SQLEXPRESS" }, Data.SqlInstance.ListInstances(true).Select(i => i.FullName).OrderBy(n => n));
+                // The other copy's list is searched on the network first (not implemented on Mono); its registry step alone:
+                var found = new List<global::Core.SqlServerInstance>();
+                typeof(global::Core.SqlServerInstance).GetMethod("AddMissingLocalInstances", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { found });
+                Assert.Equal(new[] { "", "SQLEXPRESS" }, found.Select(i => i.InstanceName).OrderBy(n => n));
+                Assert.Contains(found, i => i.FullName == Environment.MachineName);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", before);
+                Directory.Delete(registry, true);
+            }
         }
     }
 }
