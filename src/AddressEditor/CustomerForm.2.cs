@@ -368,6 +368,8 @@ namespace AddressEditor
         }
         private void LoadShippingTypes(object s, EventArgs t)
         {
+            // Without read permission only a toast appears, and no dialog opens.
+            if (!AccessControl2.Versandarten.Lesen) { Toast.ShowDefault(StringTable.GetString1883(), 5000, null, null); return; }
             ShippingMethods.ShowSelectionDialog(cbVersandArt, false);
         }
         private void LoadPaymentTerms(object s, EventArgs t)

@@ -322,7 +322,7 @@ namespace App.Entities
         {
             // isDefault = false is a no-op here because the field already holds false, so no toast
             // appears and Liste is not touched.
-            var av = new AddressBookEntry() { AdressCode = AdressId, LandCode = global::AddressEditor.Country.Default?.LandCode, VersandArtCode = ShippingMethodTable.DefaultValue, isDefault = false };
+            var av = new AddressBookEntry() { AdressCode = AdressId, LandCode = global::AddressEditor.Country.Default?.LandCode, VersandArtCode = ShippingMethods.DefaultValue, isDefault = false };
 
             return av;
         }
