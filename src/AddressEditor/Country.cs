@@ -367,11 +367,8 @@ namespace AddressEditor
     /// </summary>
     public class CountryDialog : ListEditForm<Country>
     {
-        public CountryDialog() : base(Country.Liste, () => new Country(), Country.SaveChanges, Country.ReloadList)
-        {
-            // Rows removed in the grid are deleted from the database on save.
-            dgv.UserDeletingRow += (s, e) => Country.DeletetdListe.Add((Country)e.Row.DataBoundItem);
-        }
+        // The Delete key deletes the country from the database at once, after asking.
+        public CountryDialog() : base(Country.Liste, () => new Country(), Country.SaveChanges, Country.ReloadList, c => c.DeleteWithConfirmation()) { }
 
         public string CurrentLand
         {
