@@ -240,7 +240,9 @@ namespace App.Entities
 
         public static void MarkUnchanged()
         {
+            IsLoading = true;
             var liste1 = DataMapper.QueryBindingList<TaxRate>(StringTable.GetString7172());
+            IsLoading = false;
             // The stored rows replace the items of the same Liste instance, and queued deletions
             // are dropped with the other edits.
             DeleteListe = null;
