@@ -654,8 +654,12 @@ namespace AddressEditor
 				List<AddressContact> contacts = AddressContact.FillCombo(cbAnsprechpartner1, AdressCode);
 				if (contacts.Count > 0)
 				{
-					int ansprechpartnerNr = contacts.FirstOrDefault(IsDefaultEntry).AnsprechpartnerNr;
-					cbAnsprechpartner1.SelectedValue = ansprechpartnerNr;
+					AddressContact defaultContact = contacts.FirstOrDefault(IsDefaultEntry);
+					if (defaultContact != null)
+					{
+						int ansprechpartnerNr = defaultContact.AnsprechpartnerNr;
+						cbAnsprechpartner1.SelectedValue = ansprechpartnerNr;
+					}
 				}
 			}
 		}
