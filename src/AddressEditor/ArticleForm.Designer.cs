@@ -2450,7 +2450,7 @@ namespace AddressEditor
 			this.dgvSpezAdrPreis.TabIndex = 135;
 			this.dgvSpezAdrPreis.TabStop = false;
             this.dgvSpezAdrPreis.DeleteColumnClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.DeleteSpecialPrice);
-            this.dgvSpezAdrPreis.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.BeginSpecialPriceEdit);
+            this.dgvSpezAdrPreis.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.BeginSpecialPriceEdit);
 			// 
 			// Name1
 			// 
