@@ -477,7 +477,7 @@ namespace AddressEditor
             {
                 int prgrid = Artikel.PreisGruppenArtikel.Find(StringTable.GetString1875(), instgci);
                 if (prgrid < 0)
-                    AppSettings.Sql.Execute(StringTable.GetString5356() + instgci.ToString() + StringTable.CachedString2542() + ArtikelCode.ToString() + StringTable.GetString5357() + ValueConverter.ToDouble(Artikel.ArtikelRow[StringTable.NetPriceColumn()], 0d, 10).ToString() + StringTable.GetString5358(), false);
+                    AppSettings.Sql.Execute(StringTable.GetString5356() + instgci.ToString() + StringTable.CachedString2542() + ArtikelCode.ToString() + StringTable.GetString5357() + ValueConverter.ToDouble(Artikel.ArtikelRow[StringTable.NetPriceColumn()], 0d, 10).ToString(System.Globalization.CultureInfo.InvariantCulture) + StringTable.GetString5358(), false);
                 // Runs whether or not a row was inserted.
                 Artikel.SavePriceGroups();
             }
@@ -560,6 +560,8 @@ namespace AddressEditor
                             break;
                         case DialogResult.Cancel:
                             e.Cancel = true;
+                            // The form stays open, so the watcher runs again.
+                            if (!Worker.IsBusy) Worker.RunWorkerAsync();
                             break;
                     }
                 }
@@ -591,18 +593,22 @@ namespace AddressEditor
         /// </summary>
         private void WatchChanges(object sender, DoWorkEventArgs e)
         {
-            while (true)
+            while (!Worker.CancellationPending)
             {
-                if (HasChanges(Artikel.InitialRow, Artikel.ArtikelRow))
+                Invoke((MethodInvoker)delegate
                 {
-                    geaendert = true;
-                    OkButton.ForeColor = Color.Gold;
-                }
-                else
-                {
-                    OkButton.ForeColor = Color.White;
-                    geaendert = false;
-                }
+                    if (Worker.CancellationPending) return;
+                    if (HasChanges(Artikel.InitialRow, Artikel.ArtikelRow))
+                    {
+                        geaendert = true;
+                        OkButton.ForeColor = Color.Gold;
+                    }
+                    else
+                    {
+                        OkButton.ForeColor = Color.White;
+                        geaendert = false;
+                    }
+                });
                 Thread.Sleep(500);
             }
         }
