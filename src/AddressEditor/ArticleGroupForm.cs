@@ -333,11 +333,22 @@ namespace AddressEditor
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Liste.ListChanged -= List_ListChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            Liste.ListChanged -= List_ListChanged;
+            if (Visible && !IsDisposed) Liste.ListChanged += List_ListChanged;
+            base.OnVisibleChanged(e);
         }
 
         #region Windows Form Designer generated code
