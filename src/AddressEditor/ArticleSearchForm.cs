@@ -121,7 +121,7 @@ namespace AddressEditor
         System.Windows.Forms.BindingSource BS_SuchPar { get { return DS.GetBindingSource("suchpar"); } }
         System.Data.DataTable Table_SuchPar { get { return DS.Tables.Contains("suchpar") ? DS.Tables["suchpar"] : null; } }
 
-        string GetArtikelView { get { return "SELECT TOP " + TopSuche.ToString() + " *" + (AdressCode > 0 ? string.Format(", (SELECT TOP1 Nr FROM dbo.ArtikelAdressen a WHERE a.NrArtikel=dbo.Artikel.Nr AND a.NrAdresse={0}) hasAdress", AdressCode) : ", NULL hasAdress") + ", (SELECT CAST(ISNULL(CASE WHEN SUM(L.IST_WERT)<0.000001 THEN 0 ELSE SUM(L.IST_WERT*-1) END, 0) AS int) FROM dbo.LAGER L WHERE L.NR_ARTIKEL=Artikel.Nr) LagerMenge FROM dbo.Artikel" + (chAdresse.Checked && AdressCode > 0 ? string.Format(" WHERE EXISTS(SELECT TOP1 Id FROM dbo.ArtikelAdressen WHERE NrArtikel=Artikel.Nr AND NrAdresse={0})", AdressCode) : ""); } }
+        string GetArtikelView { get { return "SELECT TOP " + TopSuche.ToString() + " *" + (AdressCode > 0 ? string.Format(", (SELECT TOP 1 Nr FROM dbo.ArtikelAdressen a WHERE a.NrArtikel=dbo.Artikel.Nr AND a.NrAdresse={0}) hasAdress", AdressCode) : ", NULL hasAdress") + ", (SELECT CAST(ISNULL(CASE WHEN SUM(L.IST_WERT)<0.000001 THEN 0 ELSE SUM(L.IST_WERT*-1) END, 0) AS int) FROM dbo.LAGER L WHERE L.NR_ARTIKEL=Artikel.Nr) LagerMenge FROM dbo.Artikel" + (chAdresse.Checked && AdressCode > 0 ? string.Format(" WHERE EXISTS(SELECT TOP 1 Id FROM dbo.ArtikelAdressen WHERE NrArtikel=Artikel.Nr AND NrAdresse={0})", AdressCode) : "") + " {0}"; } }
 
         DataRow _adressrow;
 
@@ -164,7 +164,7 @@ namespace AddressEditor
 
         void SuchPar_ColumnChanged(object sender, System.Data.DataColumnChangeEventArgs e)
         {
-            var sql = StringExtensions.FormatWith(GetArtikelView, new object[] { string.Format(@"WHERE (matchCode LIKE '{1}%' OR artText LIKE '%{0}%' OR CAST(Nr AS varchar(63)) = '{0}') {3}", SqlText(SuchParRow["Nr"]), SqlText(SuchParRow["matchCode"]), SqlText(SuchParRow["matchCode"]), ZusatzFilter) });
+            var sql = StringExtensions.FormatWith(GetArtikelView, new object[] { string.Format(@"{4} (matchCode LIKE '{1}%' OR artText LIKE '%{0}%' OR CAST(Nr AS varchar(63)) = '{0}') {3}", SqlText(SuchParRow["Nr"]), SqlText(SuchParRow["matchCode"]), SqlText(SuchParRow["matchCode"]), ZusatzFilter, chAdresse.Checked && AdressCode > 0 ? "AND" : "WHERE") });
             DS.RefreshTable("tar", sql, false);
         }
 
@@ -232,6 +232,7 @@ namespace AddressEditor
 
         private void dgvArtikel_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             editARTIKEL(Convert.ToInt32(dgvArtikel.Rows[e.RowIndex].Cells["Nr"].Value));
         }
 
@@ -245,7 +246,7 @@ namespace AddressEditor
             {
                 ChangedRows = true;
 
-                if (FromPosition && ArtikelCode > 0)
+                if (FromPosition && AdressCode > 0)
                 {
                     if (System.Windows.Forms.DialogResult.Yes == DialogHelper.AskSaveChangesWithOption(StringTable.CachedString4516(), StringTable.CachedString4517(), 1, "Artikel hinzufügen", StringTable.CachedString4519(), false))
                     {
@@ -287,6 +288,7 @@ namespace AddressEditor
 
         private void dgvArtikel_CellDoubleClick_1(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             DruckARTIKEL(true, Convert.ToInt32(dgvArtikel.Rows[e.RowIndex].Cells["Nr"].Value));
         }
 
