@@ -105,7 +105,7 @@ namespace AddressEditor
             // Only the name column is coloured here; edits in other columns return at once.
             if (dgv.CurrentCell != dgv.CurrentCell.OwningRow.Cells[StringTable.fe()]) return;
 
-            if (dgv.CurrentCell.Value.ToString() == StringTable.GetCachedString1010())
+            if (dgv.CurrentCell.Value?.ToString() == StringTable.GetCachedString1010())
             {
                 dgv.CurrentCell.Style.ForeColor = dgv.CurrentCell.Style.SelectionForeColor = System.Drawing.Color.Crimson;
             }
@@ -115,7 +115,7 @@ namespace AddressEditor
                 // holds the same value. Unlike Handle_CellFormatting, this match is exact and
                 // case-sensitive.
                 int count = dgv.Rows.Cast<DataGridViewRow>()
-                    .Where(row => row.Cells[StringTable.fe()].Value.Equals(dgv.CurrentCell.Value)).Count();
+                    .Where(row => object.Equals(row.Cells[StringTable.fe()].Value, dgv.CurrentCell.Value)).Count();
                 dgv.CurrentCell.Style.SelectionForeColor =
                 dgv.CurrentCell.Style.ForeColor = count > 1 ? System.Drawing.Color.Crimson : System.Drawing.Color.Black;
             }
@@ -373,7 +373,7 @@ namespace AddressEditor
             this.cmDGV.Name = StringTable.GetCachedString1019();
             this.cmDGV.Size = new System.Drawing.Size(213, 36);
             this.cmDGV.Opening += new System.ComponentModel.CancelEventHandler(this.dgv_Opening);
-            this.cmDGV.Click += new System.EventHandler(this.bAdd_Click);
+            this.MI_SaveSet.Click += new System.EventHandler(this.bOK_Click);
             // 
             // toolStripSeparator1
             // 
