@@ -64,7 +64,7 @@ namespace AddressEditor
                 }
             };
             txt_Instanz.TextChanged += cport_Instanz_TextChanged;
-            if (connect.Status.HasFlag(AccessRights2.Server))
+            if (connect != null && connect.Status.HasFlag(AccessRights2.Server))
             {
                 lblInstanz.Text = StringTable.LoadString6412() + txt_Instanz.Text;
                 lblInstanz.ForeColor = System.Drawing.Color.DarkGreen;
@@ -396,8 +396,8 @@ namespace AddressEditor
 
                 try
                 {
-                    if (!File.Exists(DefaultPath.BackupPath + StringTable.J() + aktuellerDatenbankName))
-                        RemoteFileClient.FetchToFile(ModuleCategory.Allgemein, StringTable.LoadString6462() + aktuellerDatenbankName, DefaultPath.BackupPath + StringTable.J() + aktuellerDatenbankName);
+                    if (!File.Exists(txtBackupfile.Text))
+                        RemoteFileClient.FetchToFile(ModuleCategory.Allgemein, StringTable.LoadString6462() + aktuellerDatenbankName, txtBackupfile.Text);
                 }
                 catch (UnauthorizedAccessException UEx)
                 {
@@ -436,7 +436,7 @@ namespace AddressEditor
                 connection.Open();
 
                 /// auslesen der Daten   /// Servername und Originale DB Name 
-                var query = StringTable.LoadString6473() + backupfile + StringTable.Ep();
+                var query = StringTable.LoadString6473() + backupfile.Replace("'", "''") + StringTable.Ep();
                 using (var command = new System.Data.SqlClient.SqlCommand(query, connection))
                 {
                     using (var reader = command.ExecuteReader())
@@ -454,7 +454,7 @@ namespace AddressEditor
                 string newMdf = Path.Combine(mdfPath, newDBName + StringTable.LoadString6477());
                 string newLdf = Path.Combine(mdfPath, newDBName + StringTable.LoadString6478());
 
-                query = StringTable.LoadString6479() + newDBName + StringTable.LoadString6480() + backupfile + StringTable.LoadString6481() + oldMdf + StringTable.LoadString6482() + newMdf + StringTable.LoadString6483() + oldLog + StringTable.LoadString6482() + newLdf + StringTable.LoadString6484();
+                query = StringTable.LoadString6479() + newDBName + StringTable.LoadString6480() + backupfile.Replace("'", "''") + StringTable.LoadString6481() + oldMdf + StringTable.LoadString6482() + newMdf + StringTable.LoadString6483() + oldLog + StringTable.LoadString6482() + newLdf + StringTable.LoadString6484();
                 using (var command = new System.Data.SqlClient.SqlCommand(query, connection))
                 {
                     try
