@@ -159,12 +159,16 @@ namespace AddressEditor
             {
                 MessageBox.Show(StringTable.Text4311());
                 Close();
+                Load += (s, a) => Close();
+                return;
             }
 
             else if (!DocumentManager.CheckAccess(IstVk, AccessRights.schreiben, true))
             {
                 MessageBox.Show(StringTable.Text4312());
                 Close();
+                Load += (s, a) => Close();
+                return;
             }
             InitializeComponent();
             this.AusVorgangsID = AusVorgangsID;
