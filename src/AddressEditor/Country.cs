@@ -207,10 +207,10 @@ namespace AddressEditor
                 }
                 catch (SqlException exc)
                 {
-                    // SQL errors are swallowed: outside a debugger a failed row is skipped without
-                    // notice, and the remaining rows are still saved. HasChanges is not reset
+                    // SQL errors are shown to the user: a failed row is skipped, and the remaining
+                    // rows are still saved. HasChanges is not reset
                     // here.
-                    if (System.Diagnostics.Debugger.IsAttached) MessageBox.Show(exc.Message);
+                    MessageBox.Show(exc.Message);
                 }
             }
         }
@@ -357,7 +357,7 @@ namespace AddressEditor
         {
             // Only clicks in the default column are passed on, so the flag is kept unique among
             // the grid rows.
-            if ((sender as GridView).Columns[e.ColumnIndex].Name == StringTable.CachedString995())
+            if (e.ColumnIndex >= 0 && (sender as GridView).Columns[e.ColumnIndex].Name == StringTable.CachedString995())
                 DataRowHelper.MarkSelectedRow(sender as GridView, Table, PriKey);
         }
     }
