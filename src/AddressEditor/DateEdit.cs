@@ -19,7 +19,7 @@ namespace AddressEditor
         public event EventHandler DateChanged;
 
         [Category("Date Edit")]
-        [DefaultValue(true)]
+        [DefaultValue(false)]
         public bool AllowNull { get => _allowNull; set => _allowNull = value; }
 
         private DateTime _value;
@@ -188,7 +188,7 @@ namespace AddressEditor
         /// </summary>
         private void ApplyDate(DateTime dateTime)
         {
-            ForeColor = this.ForeColor;
+            ResetForeColor();
             Text = dateTime.ToShortDateString();
             _value = dateTime;
 
