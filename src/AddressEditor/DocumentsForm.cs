@@ -87,7 +87,7 @@ namespace AddressEditor
           try
           {
             byte[] doc = File.ReadAllBytes(pfad_datei);
-            var cmd = new SqlCommand("INSERT INTO #dTemp (DMSdoc_Id,dd) VALUES('-',@dd)");
+            var cmd = new SqlCommand("DELETE FROM #dTemp; INSERT INTO #dTemp (DMSdoc_Id,dd) VALUES('-',@dd)");
             // The file content goes in as a parameter and is never formatted into the SQL text.
             cmd.Parameters.Add("@dd", SqlDbType.VarBinary).Value = doc;
             App.Core.AppState.Sql.ExecuteCommand(cmd);
