@@ -159,7 +159,7 @@ namespace AddressEditor
 
         private void tFilter_TextChanged(object sender, EventArgs e)
         {
-            DataAccess.BSDistinct.Filter = (string)String.Format(StringTable.amR(), tFilter.Text);
+            DataAccess.BSDistinct.Filter = (string)String.Format(StringTable.amR(), tFilter.Text.Replace("'", "''"));
             DataAccess.BSDistinct.MoveFirst();
             DataAccess.BSDistinct.EndEdit();
         }
