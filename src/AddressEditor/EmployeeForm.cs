@@ -272,7 +272,7 @@ public class EmployeeForm : BaseForm
 			{
 				user.SaveUser();
 			}
-			e.Cancel = true;
+			e.Cancel = false;
 		}
 	}
 
@@ -421,7 +421,7 @@ public class EmployeeForm : BaseForm
 		// Only data rows in the delete column react, and only if that column exists.
 		if (e.RowIndex >= 0 && dgvGruppe.Columns.Contains(StringTable.StringAt507()) && e.ColumnIndex == dgvGruppe.Columns[StringTable.StringAt507()].Index)
 		{
-			DataRow row = ((DataRowView)dgvGruppe.CurrentRow.DataBoundItem).Row;
+			DataRow row = ((DataRowView)dgvGruppe.Rows[e.RowIndex].DataBoundItem).Row;
 			// The dialog offers only Yes and No, so every answer except No removes the group.
 			if (DialogResult.No != MessageBox.Show(StringTable.RemoveGroupQuestion(), StringTable.RemoveGroupTitle(), MessageBoxButtons.YesNo))
 			{
