@@ -145,6 +145,7 @@ namespace AddressEditor
         private bool Datenprüfung()
         {
             var b = BS.DataSource as BindingList<Classification>;
+            if (b == null) return true;
             var r = true;
 
             //Eintrag doppelt
