@@ -167,7 +167,7 @@ namespace AddressEditor {
             // The delete column runs its SQL against the database at once, before any save. The
             // row is then removed from the binding source, so cancelling the dialog does not bring
             // the group back.
-            if (g.ColumnIndex == DeleteCell.Index) { App.Core.AppSettings.Sql.Execute(string.Format(App.Resources.StringTable.GetLiteral4596(), CurrentGruppenID), false); DS.GetBindingSource(App.Resources.StringTable.GetLiteral4587()).Remove(dr); GruppenListe.Refresh(); }
+            if (g.ColumnIndex == DeleteCell.Index) { App.Core.AppSettings.Sql.Execute(string.Format(App.Resources.StringTable.GetLiteral4596(), CurrentGruppenID), false); DS.GetBindingSource(App.Resources.StringTable.GetLiteral4587()).Remove(GruppenListe.Rows[g.RowIndex].DataBoundItem); GruppenListe.Refresh(); return; }
             SetSelectGruppe(App.Controls.DataRowReader.Get(dr, App.Resources.StringTable.RightsCodeColumn(), App.Resources.StringTable.Empty()), CurrentGruppenID);
         }
 
