@@ -104,12 +104,13 @@ namespace AddressEditor
         {
             CodedEntry.Create(null);
             CodedEntry lastStp = Liste.LastOrDefault();
+            if (lastStp != null && BS.DataSource != Liste) BS.Add(lastStp);
         }
 
         private void dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (dgv.CurrentCell != dgv.CurrentCell.OwningRow.Cells[StringTable.CachedString1136()]) return;
-            if (dgv.CurrentCell.Value.ToString() == StringTable.GetText5())
+            if (Convert.ToString(dgv.CurrentCell.Value) == StringTable.GetText5())
             {
                 dgv.CurrentCell.Style.SelectionForeColor = dgv.CurrentCell.Style.ForeColor = Color.Crimson;
             }
@@ -117,7 +118,7 @@ namespace AddressEditor
             {
                 // Counts the rows whose code equals the edited value, the edited row included, so
                 // a count above 1 marks a duplicate: codes A, B, A give 2 for either A.
-                int IDc = dgv.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[StringTable.CachedString1136()].Value.Equals(dgv.CurrentCell.Value)).Count();
+                int IDc = dgv.Rows.Cast<DataGridViewRow>().Where(r => object.Equals(r.Cells[StringTable.CachedString1136()].Value, dgv.CurrentCell.Value)).Count();
                 dgv.CurrentCell.Style.SelectionForeColor = dgv.CurrentCell.Style.ForeColor =
                     IDc > 1 ? Color.Crimson : Color.Black;
             }
