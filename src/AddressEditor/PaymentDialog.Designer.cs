@@ -126,7 +126,7 @@ namespace AddressEditor
 
             tBetrag.Leave += (o, u) =>
             {
-                if (Math.Round(ValueConverter.ToDoubleOrDefault(VorgangRow[StringTable.GetText160()], 0d, 10) + ValueConverter.ToDoubleOrDefault(VorgangRow[StringTable.CachedString3761()], 0d, 10) - BezahltWert) >
+                if (Math.Round(ValueConverter.ToDoubleOrDefault(VorgangRow[StringTable.GetText160()], 0d, 10) + ValueConverter.ToDoubleOrDefault(VorgangRow[StringTable.CachedString3761()], 0d, 10) - BezahltWert, 2) >
                     ValueConverter.ToDoubleOrDefault(ZahlCurrent[StringTable.GetString5758()], 0d, 10))
                 {
                     chkRestzahlung.Checked = false;
@@ -155,7 +155,7 @@ namespace AddressEditor
         {
             if (DialogResult == DialogResult.OK)
             {
-                double test = Math.Round(ValueConverter.ToDoubleOrDefault(ZahlCurrent[StringTable.GetString5758()], 0d, 10));
+                double test = Math.Round(ValueConverter.ToDoubleOrDefault(ZahlCurrent[StringTable.GetString5758()], 0d, 10), 2);
                 if (test == 0 && BezahltWert < (Steuer + Netto))
                 {
                     switch (DialogHelper.ShowConfirmDialog(StringTable.GetString5763(), StringTable.GetString5764(), 2, StringTable.GetString5765(), StringTable.CachedText2698(), false))
