@@ -229,8 +229,15 @@ namespace AddressEditor
         {
             System.Data.DataTable tb = PaymentMethods.Table;
             System.Data.DataRow row = tb.NewRow();
-            // The code comes from MaxPaymentMethodCodeSql before the row is added.
-            row[StringTable.CachedString1051()] = AppState.Sql.ExecForDataSingleValue<int>(StringTable.MaxPaymentMethodCodeSql(), (SqlCommand)null);
+            // The code comes from MaxPaymentMethodCodeSql, raised above codes already in the table, before the row is added.
+            int newCode = AppState.Sql.ExecForDataSingleValue<int>(StringTable.MaxPaymentMethodCodeSql(), (SqlCommand)null);
+            foreach (System.Data.DataRow existing in tb.Rows)
+            {
+                if (existing.RowState == System.Data.DataRowState.Deleted) continue;
+                int existingCode = App.ValueConverter.ToIntOrDefault(existing[StringTable.CachedString1051()], 0);
+                if (existingCode >= newCode) newCode = existingCode + 1;
+            }
+            row[StringTable.CachedString1051()] = newCode;
             row[StringTable.CachedText4845()] = 1;
             row[StringTable.FieldPaymentMethodLabel()] = StringTable.NewPaymentMethodName();
             // The placeholder label is shown in crimson by dgv_CellValueChanged until the user
