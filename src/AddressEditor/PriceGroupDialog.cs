@@ -139,6 +139,7 @@ namespace AddressEditor
 			{
                 foreach (DataRow row in this.preisGruppe.Table.Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) continue;
                     if (this.dgvPreisGruppen.CurrentRow.Cells[StringTable.GetString2432()].Value.ToString() == row[StringTable.GetString2432()].ToString())
                     {
                         row[StringTable.CachedString995()] = true;
@@ -241,7 +242,7 @@ namespace AddressEditor
 			}
 			this.bOK.Enabled = true;
 			this.PreisgruppeID = App.ValueConverter.ToIntOrDefault(this.dgvPreisGruppen.Rows[rowIndex].Cells[StringTable.GetString2432()].Value, 0);
-			if (this.dgvPreisGruppen.Columns[StringTable.GetString2434()].Equals(this.dgvPreisGruppen.Columns[hitTestInfo.ColumnIndex]))
+			if (hitTestInfo.ColumnIndex >= 0 && this.dgvPreisGruppen.Columns[StringTable.GetString2434()].Equals(this.dgvPreisGruppen.Columns[hitTestInfo.ColumnIndex]))
 			{
 				this.dgvPreisGruppen.Columns[hitTestInfo.ColumnIndex].ReadOnly = false;
 				this.dgvPreisGruppen.Rows[hitTestInfo.RowIndex].Cells[hitTestInfo.ColumnIndex].Selected = true;
