@@ -241,7 +241,7 @@ namespace AddressEditor
             // 
             this.BrBetrag.DataPropertyName = "Brutto";
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle6.Format = "d3";
+            dataGridViewCellStyle6.Format = "N2";
             this.BrBetrag.DefaultCellStyle = dataGridViewCellStyle6;
             this.BrBetrag.FillWeight = 60F;
             this.BrBetrag.HeaderText = "Brutto";
