@@ -40,9 +40,13 @@ namespace AddressEditor
                 // Each part is skipped once the database version is above 142, so these scripts
                 // only run against older schemas.
                 res = (DatenbankVersion > 142) ? StringTable.l() : RunSecondStagePart1();
+                if (res != StringTable.l())
+                    return res;
                 res = (DatenbankVersion > 142) ? StringTable.l() : RunSecondStagePart2();
+                if (res != StringTable.l())
+                    return res;
                 res = (DatenbankVersion > 142) ? StringTable.l() : RunSecondStagePart3();
-                return StringTable.l();
+                return res;
             }
             return res;
         }
@@ -553,7 +557,7 @@ namespace AddressEditor
                 s = RunQuery(StringTable.LoadString6308());
                 if (s.Contains(StringTable.LoadString6309()))
                     return StringTable.l();
-                return s = StringTable.l();
+                return s;
             }
             else
                 return s;
