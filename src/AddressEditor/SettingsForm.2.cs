@@ -144,10 +144,14 @@ namespace AddressEditor {
             this.bindingSource.EndEdit();
             SqlCommandBuilder scb = new SqlCommandBuilder(taKey);
             try {
-                // If this update fails, the error is dropped and the settings table, the global
-                // row and the colours are still applied.
+                // If this update fails, the error is shown and nothing further is applied; the
+                // form stays open.
                 this.taKey.Update(this.dtKey);
-            } catch { }
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message);
+                DialogResult = DialogResult.None;
+                return;
+            }
 
             appDataSet.SaveTable(StringTable.GetLiteral4760(), false);
             AppSettingsTable.Row = dtKey.Rows[0];
