@@ -82,7 +82,8 @@ namespace AddressEditor
                 case DialogResult.OK:
                     // The code is read from the current row before Reset runs, so the row the
                     // caller receives is the one selected when OK was pressed.
-                    SelectCode = Convert.ToInt32((ShippingMethodTable.DataSet.GetBindingSource(TTableName).Current as DataRowView)[StringTable.GetCachedString978()]);
+                    DataRowView vCurrent = ShippingMethodTable.DataSet.GetBindingSource(TTableName).Current as DataRowView;
+                    if (vCurrent != null) SelectCode = Convert.ToInt32(vCurrent[StringTable.GetCachedString978()]);
                     ShippingMethodTable.Reset();//hier erst, da Form Closing ggf macht 'Cancel'
                     break;
             }
