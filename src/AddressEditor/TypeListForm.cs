@@ -114,6 +114,7 @@ namespace AddressEditor {
         private bool ValidateEntries() {
             var items = (BindingList<AccountTemplate>)BS.DataSource;
             bool result = true;
+            if (items == null) return result;
 
             foreach (var item in items) {
                 // An entry clashes only with another entry whose Id is above zero and has the same
@@ -140,7 +141,7 @@ namespace AddressEditor {
                 this.SelectionModel = dgv.Rows[info.RowIndex].DataBoundItem as AccountTemplate;
                 if (e.Clicks == 2) OkButton.PerformClick();
 
-                switch (dgv.Columns[info.ColumnIndex].Name) {
+                switch (info.ColumnIndex < 0 ? null : dgv.Columns[info.ColumnIndex].Name) {
                     case "DeleteCell":
                         ConfirmDelete(this.SelectionModel);
                         break;
