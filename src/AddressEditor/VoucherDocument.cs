@@ -243,7 +243,7 @@ namespace AddressEditor
 					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.StringAt591(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.StringAt591(), 0), null);
 					// The sizes given here (20, 10, 40, 3, 100) set the NVarChar parameter
 					// lengths. Longer values in the row must fit these sizes.
-					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.AddressFieldColumn(), 20, DataRowExtensions2.GetString(VorgangRow, StringTable.StringAt591(), StringTable.GetText5()), SqlDbType.NVarChar);
+					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.AddressFieldColumn(), 20, DataRowExtensions2.GetString(VorgangRow, StringTable.AddressFieldColumn(), StringTable.GetText5()), SqlDbType.NVarChar);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.StringAt572(), 20, DataRowExtensions2.GetString(VorgangRow, StringTable.StringAt572(), StringTable.GetText5()), SqlDbType.NVarChar);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.StringAt593(), 20, DataRowExtensions2.GetString(VorgangRow, StringTable.StringAt593(), StringTable.GetText5()), SqlDbType.NVarChar);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.CachedString1284(), 20, DataRowExtensions2.GetString(VorgangRow, StringTable.CachedString1284(), StringTable.GetText5()), SqlDbType.NVarChar);
