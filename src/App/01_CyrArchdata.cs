@@ -152,11 +152,11 @@ namespace App
         cs = new CryptoStream(fs, rijndel.CreateEncryptor(IV, Key), CryptoStreamMode.Write);
         sw = new StreamWriter(cs);     
         try { sw.WriteLine(text); }
-        catch (Exception e) { Console.WriteLine(StringTable.GetText372(), e.Message); }
+        catch (Exception e) { Console.WriteLine(StringTable.GetText372(), e.Message); throw; }
       }
-      catch (CryptographicException e) { Console.WriteLine(StringTable.GetText373(), e.Message); }
-      catch (UnauthorizedAccessException e) { Console.WriteLine(StringTable.GetText374(), e.Message); }
-      catch (Exception e) { Console.WriteLine(StringTable.GetText372(), e.Message); }
+      catch (CryptographicException e) { Console.WriteLine(StringTable.GetText373(), e.Message); throw; }
+      catch (UnauthorizedAccessException e) { Console.WriteLine(StringTable.GetText374(), e.Message); throw; }
+      catch (Exception e) { Console.WriteLine(StringTable.GetText372(), e.Message); throw; }
       finally
       {if (sw != null) { sw.Close(); }
         if (cs != null) { cs.Close(); }
@@ -191,14 +191,14 @@ namespace App
               line += sw.ReadLine() + StringTable.GetText238();
             }
           }
-          catch (Exception e) { Console.WriteLine(StringTable.GetText372(), e.Message); }
+          catch (Exception e) { Console.WriteLine(StringTable.GetText372(), e.Message); return null; }
           finally { sw.Close(); cs.Close(); }
         }
         return line;        
       }
       catch (CryptographicException e) { Console.WriteLine(StringTable.GetText373(), e.Message); return null; }
       catch (UnauthorizedAccessException e) { Console.WriteLine(StringTable.GetText374(), e.Message); return null; }
-      catch (Exception e) { Console.WriteLine(StringTable.GetText372(), e.Message); return e.Message; }      
+      catch (Exception e) { Console.WriteLine(StringTable.GetText372(), e.Message); return null; }      
     }
     internal static System.IO.MemoryStream ReadEncryptedStream(string filename, bool F, string key = "PLACEHOLDER_KEY!")
     {
