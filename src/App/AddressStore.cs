@@ -103,7 +103,7 @@ namespace App
 
 		public void AddRecord()
 		{
-			// The new row is filled with defaults but never added to the table here.
+			// The new row is filled with defaults and then added to the table here.
 			DataRow dataRow = DataSet.Tables[TableName].NewRow();
 			dataRow[StringTable.StringAt591()] = 0;
 			dataRow[StringTable.CachedString981()] = Setting.GetSetting<int>(StringTable.GetText118(), StringTable.CachedString982(), 4);
@@ -114,6 +114,7 @@ namespace App
 			dataRow[StringTable.CachedString985()] = ReminderStore.DefaultValue;
 			dataRow[StringTable.CachedString986()] = Setting.GetSetting<string>(StringTable.GetText118(), StringTable.StringAt598(), StringTable.CachedString987());
 			dataRow[StringTable.CachedString988()] = Setting.GetSetting<string>(StringTable.GetText118(), StringTable.CachedString904(), StringTable.CachedString989());
+			DataSet.Tables[TableName].Rows.Add(dataRow);
 			DataSet.A(TableName).MoveLast();
 		}
 
