@@ -31,7 +31,7 @@ namespace App.Archiving
             // an editable box with placeholder text to write new content.
             if (!ok)
                 if (ReadOnly)
-                    Close();
+                    Load += (s, e) => Close();
                 else
                 {
                     tMeldungen.Text = StringTable.GetText205();
@@ -57,6 +57,7 @@ namespace App.Archiving
             {
                 chAkzept.Text = abmeld1;
                 chAkzept.Checked = false;
+                Akzept_CheckedChanged(chAkzept, EventArgs.Empty);
             }
             if (string.IsNullOrEmpty(RTF))
             {
@@ -88,6 +89,7 @@ namespace App.Archiving
             // overwrites that copy.
             if (!aNew && File.Exists(aDir))
             {
+                InternetFilenamewithSubFolder = aPath + aFile;
                 RTF = File.ReadAllText(aDir);
             }
             else
@@ -115,6 +117,7 @@ namespace App.Archiving
             switch (keyData)
             {
                 case Keys.Enter:
+                    if (!ReadOnly && tMeldungen.Focused) return base.ProcessCmdKey(ref msg, keyData);
                     btnGo.PerformClick();
                     break;
                 case Keys.Escape:
