@@ -81,7 +81,7 @@ namespace App.Archiving
 		public static object GetObjectValue(this DataRow row, string columnName, object defaultValue = null)
 		{
 			var value = row[columnName];
-			if (value == null)
+			if (value == null || value == DBNull.Value)
 			{
 				value = defaultValue;
 				if (defaultValue == null)
