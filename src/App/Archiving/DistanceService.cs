@@ -73,7 +73,9 @@ namespace App.Archiving
 
         public async static Task<DistanceResult> GetDistanceAsync(int AdressCode, string Ziel, bool SichereInTableAdressen = true)
         {
-            var Adress = await FetchDistanceAsync(AdressCode, Ziel);
+            var Adress = SichereInTableAdressen
+                ? await FetchDistanceAsync(AdressCode, Ziel)
+                : await GetGoogleDistanceAsync(AppSettingsTable.Model.KurzAdresse, Ziel ?? StringTable.GetText5());
 
             return Adress;
         }
