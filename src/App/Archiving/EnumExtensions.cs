@@ -51,7 +51,7 @@ namespace App.Archiving
 		{
 			FieldInfo field = value.GetType().GetField(value.ToString());
 
-			DescriptionAttribute attribute = field.GetCustomAttributes(typeof(DescriptionAttribute), false).FirstOrDefault() as DescriptionAttribute;
+			DescriptionAttribute attribute = field?.GetCustomAttributes(typeof(DescriptionAttribute), false).FirstOrDefault() as DescriptionAttribute;
 
 			return attribute != null ? attribute.Description : value.ToString();
 		}
