@@ -316,8 +316,8 @@ namespace App.Archiving
                     aa[StringTable.GetText155()] = (((NEP * (EPN * (1 - RA / 100))) * (1 + PST / 100)));
                 }
                 aa.EndEdit();
-                GesamtEndpreisNetto = App.ValueConverter.ToValue<int>(Compute(StringTable.GetText156(), StringTable.GetText157()), 0);
-                GesamtEndpreisSteuer = App.ValueConverter.ToValue<int>(Compute(StringTable.GetText158(), StringTable.GetText159()), 0) - GesamtEndpreisNetto;
+                GesamtEndpreisNetto = App.ValueConverter.ToValue<decimal>(Compute(StringTable.GetText156(), StringTable.GetText157()), 0m);
+                GesamtEndpreisSteuer = App.ValueConverter.ToValue<decimal>(Compute(StringTable.GetText158(), StringTable.GetText159()), 0m) - GesamtEndpreisNetto;
             }
             DS.SummenrechnenAktiv = false;
             DS.VorgangRow.SetField<int>(StringTable.GetText160(), 0);
