@@ -123,7 +123,7 @@ namespace App {
                         MessageBoxButtons.YesNo))
                     {
                         AppState.Sql.A(StringTable.StringAt770() +
-                            row[StringTable.StringAt760()]?.ToString() + 
+                            row[StringTable.StringAt760()]?.ToString().Replace("'", "''") + 
                             StringTable.StringAt771() + 
                             ValueConverter.ToIntOrDefault(tDBTop.Text, 0).ToString() + 
                             StringTable.StringAt557() + 
