@@ -166,7 +166,7 @@ namespace App
     {
       comboBox.ValueMember = StringTable.StringAt478();
       comboBox.DisplayMember = StringTable.StringAt479();
-      comboBox.DataSource = BoxDataSource;
+      comboBox.DataSource = new DataView(BoxDataSource);
       comboBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
       comboBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
       // The suggestions come from the same display column, so typed text completes to a listed
