@@ -130,13 +130,15 @@ namespace App.Business
 		{
 			// A click in the default column makes the clicked row the default. The edit is then
 			// committed before the change check.
-			if ((sender as GridView).Columns[e.ColumnIndex].Name == StringTable.CachedString995()) DataRowHelper.MarkSelectedRow(sender as GridView, LA.Table, LA.PriKey);
+			if (e.ColumnIndex >= 0 && (sender as GridView).Columns[e.ColumnIndex].Name == StringTable.CachedString995()) DataRowHelper.MarkSelectedRow(sender as GridView, LA.Table, LA.PriKey);
 			LA.BS.EndEdit();
 			UpdateState();
 		}
 		void OnDeleteColumnClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
+			if (e.RowIndex < 0) return;
 			LA.DeleteAddressRow(dgvListe.Rows[e.RowIndex]);
+			UpdateState();
 		}
 		void OnSetDefaultClick(object sender, EventArgs e) { DataRowHelper.MarkSelectedRow(dgvListe, LA.Table, LA.PriKey); UpdateState(); }
 		void UpdateState()
