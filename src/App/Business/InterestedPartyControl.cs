@@ -114,7 +114,7 @@ namespace App.Business
                 tMobilTel.DataBindings.Add(new Binding("Text", bsInteressent, "MobilTel", true));
                 tFax.DataBindings.Add(new Binding("Text", bsInteressent, "Fax", true));
                 teMail.DataBindings.Add(new Binding("Text", bsInteressent, "eMail", true));
-                dtpKontaktDatum.DataBindings.Add(new Binding("EditValue", bsInteressent, "KontaktDatum", true));
+                dtpKontaktDatum.DataBindings.Add(new Binding("Value", bsInteressent, "KontaktDatum", true));
                 tinteressiert.DataBindings.Add(new Binding("Text", bsInteressent, "interessiert", true));
                 tbemerkung.DataBindings.Add(new Binding("Text", bsInteressent, "Bemerkung", true));
             }
@@ -360,7 +360,7 @@ namespace App.Business
                 // The delete runs straight against the database, not through taInt, and only when
                 // the number cell parses as a long.
                 if (long.TryParse(InteressentList.SelectedRows[0].Cells[InteressentList.B("InteressentenNr")].Value?.ToString(), out interessentenNr))
-                    AppState.Sql.c("DELETE FROM Interessent WHERE Id = " + interessentenNr + ";");
+                    AppState.Sql.c("DELETE FROM Interessent WHERE InteressentenNr = " + interessentenNr + ";");
                 // The reload clears the table first, so any edits not yet saved with bOK are lost.
                 FillBestellungen("");
             }
