@@ -344,7 +344,7 @@ namespace App.Business
         {
 
             // Condition -Teile zusammensetzen
-            string condition = DBSicht + WhereID + WhereMatchCode + WhereProjektName + WhereAdresse + WhereAdressNr;
+            string condition = DBSicht.Replace("#kNr", _adressCode.ToString()) + " WHERE " + string.Join(" AND ", Array.FindAll(new[] { WhereID, WhereMatchCode, WhereProjektName, WhereAdresse, WhereAdressNr }, s => s != ""));
 
             // Abfrage starten
             DS.A(DT.TableName, condition, false);
@@ -497,7 +497,7 @@ namespace App.Business
             ProjectForm projectForm = new ProjectForm(pProjekt);
             // Attached before showing so both the modal and embedded paths report back.
             projectForm.FormClosed += ProjectForm_FormClosed;
-            if (isModal)
+            if (isModal || Parent == null)
             {
                 projectForm.ShowDialog();
                 return;
