@@ -216,6 +216,7 @@ namespace App.Business
             }
             else
             {
+                bUebernehmen.Enabled = true;
                 RemoveSelection();
             }
         }
