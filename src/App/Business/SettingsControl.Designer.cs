@@ -182,7 +182,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
 
         SqlCommandBuilder cb = new SqlCommandBuilder(this.taKey);
         try { this.taKey.Update((DataTable)this.dtKey); }
-        catch { }
+        catch (Exception ex) { MessageBox.Show("Es ist ein Fehler aufgetreten!\n" + ex.Message); return; }
         this.ds.A("Stammdaten", false);
 
         //wichtig bei ändern der Logos bzw. der Firmendaten
