@@ -22,8 +22,8 @@ namespace App.Business
                         if (openForm.Text == title)
                         {
                             if (openForm.WindowState == FormWindowState.Minimized)
-                                Application.OpenForms[openForm.Name].WindowState = FormWindowState.Normal;
-                            Application.OpenForms[openForm.Name].BringToFront();
+                                openForm.WindowState = FormWindowState.Normal;
+                            openForm.BringToFront();
                             return false;
                         }
                     }
