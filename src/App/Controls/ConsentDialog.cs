@@ -62,7 +62,7 @@ namespace App.Controls
             if (!result)
             {
                 if(ReadOnly)
-                    Close();
+                    Load += (s, e) => Close();
                 else
                 {
                     //Neu erstellen
@@ -88,6 +88,7 @@ namespace App.Controls
             {
                 chAkzept.Text = akzeptCaption;
                 chAkzept.Checked = false;
+                ChAkzept_CheckedChanged(chAkzept, EventArgs.Empty);
             }
 
             // An empty RTF shows noDocStilltext, or the default text when noDocStilltext is empty
@@ -123,6 +124,7 @@ namespace App.Controls
             var f = System.IO.Path.Combine(InternetFolder ?? StringTable.c(), internetFilename ?? StringTable.c());
             if (!_forceReload && System.IO.File.Exists(f))
             {
+                InternetFilenamewithSubFolder = InternetSubfolder + internetFilename;
                 RTF=System.IO.File.ReadAllText(f);
             }
             else
