@@ -163,7 +163,7 @@ namespace App.Controls
         {
             get { return _recht; }
             // Repaints so the bars reflect the new rights object.
-            set { _recht = value; this.Invalidate(); }
+            set { _recht = value; this.Invalidate(true); }
         }
 
         int _imodul = 0;
@@ -190,7 +190,7 @@ namespace App.Controls
                 {
                     _recht.Persoenlich = value;
                     _recht.RecalculateEffective();
-                    Invalidate();
+                    Invalidate(true);
                 }
             }
         }
