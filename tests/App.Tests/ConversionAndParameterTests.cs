@@ -44,5 +44,16 @@ namespace App.Tests
             Assert.Equal(SqlDbType.TinyInt, nr.SqlDbType);
             Assert.Throws<ArgumentException>(() => cmd.Parameters.AddParameterFromRow("@Missing", SqlDbType.Int, row));
         }
+
+        [Fact]
+        public void AnEmptyRowColumnGoesOutAsTheNamedType()
+        {
+            var table = new DataTable();
+            table.Columns.Add("@Datum", typeof(DateTime));
+            var row = table.Rows.Add(DBNull.Value);
+            var datum = App.Controls.SqlParameterExtensions.AddParameterFromRow(new SqlCommand().Parameters, "@Datum", SqlDbType.Date, row);
+            Assert.Equal(DBNull.Value, datum.Value);
+            Assert.Equal(SqlDbType.Date, datum.SqlDbType);
+        }
     }
 }

@@ -58,7 +58,9 @@ namespace App.Controls
 			object _v = daten[abweichenderName];
 			if (_v == null || _v == DBNull.Value)
 			{
-				return f.AddWithValue(SPname, vorValue ?? DBNull.Value);
+				SqlParameter _leer = f.Add(SPname, typ);
+				_leer.Value = vorValue ?? DBNull.Value;
+				return _leer;
 			}
 			else
 			{
