@@ -96,6 +96,12 @@ namespace App.Controls
             {
                 DialogResult = DialogResult.Cancel;
             }
+            catch (Exception ex)
+            {
+                Success = false;
+                ErrorMessage = ex.Message;
+                DialogResult = DialogResult.Abort;
+            }
             finally
             {
                 sw.Stop();
