@@ -41,7 +41,7 @@ namespace App.Core
             Verkaufspreise = _verkaufspreise;
             AdressCode = _adressCode;
 
-            string sql = string.Format(@"select * from vAdressPreiseALL where AdressCode = {0} and isVerkaufspreis={1}", AdressCode, Verkaufspreise);
+            string sql = string.Format(@"select * from vAdressPreiseALL where AdressCode = {0} and isVerkaufspreis={1}", AdressCode, Verkaufspreise ? 1 : 0);
             AdressPreisTable = AppSettings.Sql.QueryRowOrTable(sql);
 
         }
@@ -99,9 +99,10 @@ namespace App.Core
              "\nÜbernommener Preis: " + oldRow["VK_Preis"]?.ToString() +
                     "\nPreiswerte auch für die nächsten Positionen verwenden?", StringTable.GetString1858(), 1, StringTable.GetString1859(), StringTable.GetString1860(), false))
             {
-                UpdatePrice(ArtikelCode, PreisRow.Field<double>("VK_Preis"));
-                PreisRow["VK_Preis"] = oldRow["VK_Preis"];
-                return PreisRow;
+                UpdatePrice(ArtikelCode, isNotNull.A(oldRow["VK_Preis"],0d,10));
+                DataRow row = PreisRow;
+                row["VK_Preis"] = oldRow["VK_Preis"];
+                return row;
             }
 
             return oldRow;
