@@ -169,6 +169,7 @@ namespace App.Core
             set
             {
                 Sql.ExecuteStatement(StringTable.SK() + ValueConverter.ToBoolOrDefault(value, false).ToString() + StringTable.GetText393(), false);
+                _stammdaten = null;
             }
         }
 
@@ -183,6 +184,7 @@ namespace App.Core
             set
             {
                 Sql.ExecuteStatement(StringTable.Sk() + ValueConverter.ToBoolOrDefault(value, false).ToString() + StringTable.GetText393(), false);
+                _stammdaten = null;
             }
         }
 
