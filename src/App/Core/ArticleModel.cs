@@ -35,6 +35,7 @@ namespace App.Core {
                 if(copy) {
                     row = AppSettings.Sql.B<DataRow>(StringTable.GetString1817() + ArtikelCode.ToString());
                     row[StringTable.GetArticleNameColumn()] = row[StringTable.GetArticleNameColumn()]?.ToString() + StringTable.GetString1818();
+                    row[StringTable.GetArticleKeyColumn()] = this.ArtikelTable.NewRow()[StringTable.GetArticleKeyColumn()];
                 } else {
                     // The property ArtikelCode is still 0 here because the parameter hides it, so
                     // the first ArtikelTable access fills with code 0.
@@ -183,6 +184,9 @@ namespace App.Core {
         public DataTable ArbeitsFolgen {
             get {
                 string arbeitsfolgentable = StringTable.GetString1831();
+                if(!this.DataStore.Tables.Contains(StringTable.GetString1835())) {
+                    DataTable plan = this.Arbeitsplan;
+                }
                 if(!this.DataStore.Tables.Contains(arbeitsfolgentable)) {
                     // The query is built from the operation ids of Arbeitsplan, so that table must
                     // already be in the dataset.
