@@ -115,11 +115,24 @@ public class ArticleSupplierControl : UserControl {
 		private void SetDataBindings() 
 		{
 
-			// Runs on every load; boxes that are already bound only raise a toast while a debugger
-			// is attached, and the bindings below are still added.
+			// Runs on every load; boxes that are already bound raise a toast while a debugger
+			// is attached, and their old bindings are cleared before the bindings below are added.
 			if (tAdressNr.DataBindings.Count > 0)  {
 				if (Debugger.IsAttached) Toast.Show(StringTable.GetString2088(), StringTable.GetString2089(), null, 5000);
 			}
+			tAdressNr.DataBindings.Clear();
+			tName1.DataBindings.Clear();
+			tPLZ.DataBindings.Clear();
+			tOrt.DataBindings.Clear();
+			tTelefon1.DataBindings.Clear();
+			tArtikelNr.DataBindings.Clear();
+			tArtikeltext.DataBindings.Clear();
+			tVKPreis.DataBindings.Clear();
+			tgpartikelnr.DataBindings.Clear();
+			tgpzeichnungsnr.DataBindings.Clear();
+			tgpbarcode.DataBindings.Clear();
+			tgprabatt.DataBindings.Clear();
+			tgppreis.DataBindings.Clear();
 
 			tAdressNr.DataBindings.Add(StringTable.d(),BS, StringTable.GM());
 			tName1.DataBindings.Add(StringTable.d(),BS, StringTable.fZ());
