@@ -747,11 +747,10 @@ namespace App.Core {
         public static DataTable Table => DS.Tables[TableName];
 
         public static void Reload() {
-            // The data set is discarded right after reloading, so the next access builds a new one
-            // and reloads the data. Binding sources handed out earlier keep pointing at the old
-            // one.
+            // The table is saved and then reloaded in the same data set, so binding sources handed
+            // out earlier keep pointing at it.
             DS.A(TableName, false);
-            _ds = null;
+            DS.RefreshTable(TableName, StringTable.CachedString1020() + TableName);
         }
 
         /// <summary>
@@ -795,8 +794,8 @@ namespace App.Core {
         public static string DefaultValue => DataRowHelper.FirstOrNewRow(DS.Tables[TableName])[PriKey].ToString();
 
         public static void EditUnitAndSelect(ComboBox comboBox) {
-            // Throws when nothing is selected, because SelectedValue is null then.
-            string s = comboBox.SelectedValue.ToString();
+            // Stays null when nothing is selected.
+            string s = comboBox.SelectedValue?.ToString();
             UnitDialog f = new UnitDialog();
             f.ShowDialog();
             if (DialogResult.OK == f.DialogResult) {
@@ -806,7 +805,8 @@ namespace App.Core {
             }
             else if (DialogResult.Yes == f.DialogResult) {
                 BindUnitCombo(comboBox);
-                comboBox.SelectedValue = s;
+                if (s != null)
+                    comboBox.SelectedValue = s;
             }
         }
 
