@@ -186,8 +186,27 @@ namespace App.Core
 
                 EnforceConstraints = true;
             }
-            catch
+            catch (Exception exception)
             {
+                if (tableInfo.Source != null)
+                {
+                    tableInfo.Source.RaiseListChangedEvents = true;
+                    tableInfo.Source.ResetBindings(false);
+                }
+
+                if (Tables[tblname].ChildRelations.Count > 0)
+                {
+                    try
+                    {
+                        EnforceConstraints = true;
+                    }
+                    catch (ConstraintException)
+                    {
+                    }
+                }
+
+                var msg = new ErrorReportForm(ErrorReportForm.ErrorSource.ohneAngabe, exception, StringTable.GetString2431() + name + StringTable.GetString2432() + command);
+                msg.ShowDialog();
             }
         }
 
@@ -353,6 +372,7 @@ namespace App.Core
                     Tables[tablename].AcceptChanges();
                     return false;
                 }
+                return false;
             }
             catch (Exception ex)
             {
