@@ -27,7 +27,7 @@ namespace App.Core
 
             // The key value goes into the filter between single quotes. Its column must therefore
             // compare as text.
-            DataRow row = t.Select(Schlüsselspalte + "='" + keyWert + "'").FirstOrDefault();
+            DataRow row = t.Select(Schlüsselspalte + "='" + keyWert.Replace("'", "''") + "'").FirstOrDefault();
             if (row == null)
             {
                 // No match gives default(T), so for int a missing row reads as 0.
