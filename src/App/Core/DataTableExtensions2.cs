@@ -25,9 +25,9 @@ namespace App.Core
             //create DataTable columns
             foreach (PropertyInfo prop in properties)
             {
-                // A nullable property type makes DataColumn throw, as columns cannot be
+                // A nullable property type is mapped to its underlying type, as columns cannot be
                 // Nullable<T>.
-                entityTable.Columns.Add(prop.Name, prop.PropertyType);
+                entityTable.Columns.Add(prop.Name, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType);
             }
             //create DataTable Rows
             foreach (TEntity item in entityList)
