@@ -116,7 +116,7 @@ namespace App.Core
             if (s.Contains("%Year%")) s = s.Replace("%Year%", DateTime.Now.ToString("yyyy"));
             if (s.Contains("%Year%")) s = s.Replace("%Year%", DateTime.Now.ToString("yyyy"));
             if (s.Contains("%Day%")) s = s.Replace("%Day%", DateTime.Now.Day.ToString());
-            if (s.Contains("%Quarter%")) s = s.Replace("%Quarter%", DateTime.Now.ToString("QQ"));
+            if (s.Contains("%Quarter%")) s = s.Replace("%Quarter%", ((DateTime.Now.Month - 1) / 3 + 1).ToString());
             return s;
 
         }
