@@ -49,7 +49,7 @@ namespace App.Core
 			var target = table.Select(App.Text.StringTable.Wu() + row[App.Text.StringTable.WV()] + App.Text.StringTable.GetText393()).FirstOrDefault();
 			foreach (DataColumn column in table.Columns)
 			{
-				target[column] = row[column];
+				target[column] = row[column.ColumnName];
 			}
 			SaveTable(table, App.Text.StringTable.GetText5());
 		}
