@@ -27,6 +27,7 @@ namespace App.Core
         /// </summary>
         private System.Collections.Generic.List<PostalAddress> suggestions = new System.Collections.Generic.List<PostalAddress>();
         private Label loadingLabel; // Neues Label für die Lade-Animation
+        private int requestVersion;
 
         // Event definieren
         [Category("Aktion"), Description("Wird ausgelöst, wenn ein Vorschlag aus der Liste ausgewählt wird")]
@@ -219,6 +220,7 @@ namespace App.Core
 
         private async Task LoadCitiesAsync(string postalCode)
         {
+            int version = ++requestVersion;
             try
             {
                 loadingLabel.Visible = true;
@@ -230,6 +232,8 @@ namespace App.Core
 
                 string apiUrl = $"{StringTable.GetString6192()}{postalCode}";
                 string jsonResponse = await httpClient.GetStringAsync(apiUrl);
+                if (version != requestVersion)
+                    return;
 
                 // A JSON null yields a null list. The loop then throws, and the catch hides the
                 // list.
@@ -237,7 +241,8 @@ namespace App.Core
 
                 suggestions.Clear();
                 listBox.BeginUpdate();
-
+                try
+                {
                 foreach (var dataObject in dataList)
                 {
                     // An entry without FederalState gets an empty state name.
@@ -255,7 +260,11 @@ namespace App.Core
                     listBox.Items.Add(suggestion.DisplayText);
                 }
 
-                listBox.EndUpdate();
+                }
+                finally
+                {
+                    listBox.EndUpdate();
+                }
 
                 // Hier ebenfalls prüfen, ob Vorschläge geladen wurden und ggf. anzeigen
                 if (listBox.Items.Count > 0)
@@ -269,12 +278,14 @@ namespace App.Core
             }
             catch (Exception)
             {
-                listBox.Visible = false;
+                if (version == requestVersion)
+                    listBox.Visible = false;
             }
             finally
             {
-                // Runs on every path, so the loading label never stays visible.
-                loadingLabel.Visible = false;
+                // Runs on every path of the latest request, so the loading label never stays visible.
+                if (version == requestVersion)
+                    loadingLabel.Visible = false;
             }
         }
 
