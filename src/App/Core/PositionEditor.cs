@@ -608,13 +608,13 @@ namespace App.Core
             {
                 var caughtMessage = new Bx(StringTable.c(), StringTable.c());
                 string text = StringTable.GetString1557();
-                // The dumped values come from the table's first row, whichever row is current.
-                if (Document.PositionCurrent.Row != null)
+                // The dumped values come from the current row.
+                if (Document.PositionCurrent?.Row != null)
                 {
                     text = string.Empty;
                     foreach (DataColumn column in Document.PositionCurrent.Row.Table.Columns)
                     {
-                        text = text + column.ColumnName + StringTable.GetString1558() + column.Table.Rows[0][column.ColumnName].ToString() + StringTable.Cz();
+                        text = text + column.ColumnName + StringTable.GetString1558() + Document.PositionCurrent.Row[column.ColumnName].ToString() + StringTable.Cz();
                     }
                 }
                 caughtMessage.tCatch.Text = ex.ToString();
@@ -731,6 +731,7 @@ namespace App.Core
         private void AddNewRow(bool IsTextRow, bool addRightColumn)
         {
             this.Document.PositionBS.MoveLast();
+            if (this.dgvPosition.Rows.Count == 0) return;
             // New rows are always appended, so the last grid row is the one just created.
             this.dgvPosition.Rows[this.dgvPosition.Rows.Count - 1].Selected = true;
 
@@ -999,6 +1000,7 @@ namespace App.Core
 
         private void Berechne_Preis_Beduetung(object sender, EventArgs e)
         {
+            if (dgvPosition.SelectedRows.Count == 0) return;
             var rowView = (dgvPosition.SelectedRows[0]?.DataBoundItem as DataRowView);
             if (rowView == null) return;
 
