@@ -35,9 +35,9 @@ namespace App.Core
             this.Verkaufspreise = Verk;
             this.AdressCode = AdressCode;
             {
-                // The bool is formatted as True or False in the SQL text.
+                // The bool is formatted as 1 or 0 in the SQL text.
                 string Qry = string.Format("SELECT * FROM [View_PreislisteAdressartikel] WHERE (AdressCode = {0}) " +
-                 "and IsVerkaufspreis = {1}", AdressCode, Verkaufspreise);
+                 "and IsVerkaufspreis = {1}", AdressCode, Verkaufspreise ? 1 : 0);
                 // This holds every cached price row for this address and price direction. The
                 // other members look up and patch rows here by article code.
                 AdressPreisTable = AppState.Sql.A(Qry, "Kun_Pre");
@@ -94,14 +94,14 @@ namespace App.Core
                                                + " ihr Einkaufspreis " + ArtikelRow["PreisEkNetto"]?.ToString() + "" +
                                                "Nettopreis. Wollen sie den Grundpreis überschreiben? ", "Preisprüfung", 1, "Ja", "Nein", false) == 6)
                     {
-                        // The stored override receives the price from PreisRow, which was read
-                        // before the next line copies the article price into that row.
-                        UpdatePrice(ArtikelCode, PreisRow.Field<double>("PreisEkNetto"));
+                        // The stored override receives the article price.
+                        UpdatePrice(ArtikelCode, ValueConverter.ToDoubleOrDefault(ArtikelRow["PreisEkNetto"], 0.0, 10));
 
-                        // PreisRow runs a fresh query on each read. This assignment lands on a row
-                        // object that the return below does not reuse.
-                        PreisRow["PreisEkNetto"] = ArtikelRow["PreisEkNetto"];
-                        return PreisRow;
+                        // PreisRow runs a fresh query on each read, so the row is read once and
+                        // the same object is updated and returned.
+                        DataRow resultRow = PreisRow;
+                        resultRow["PreisEkNetto"] = ArtikelRow["PreisEkNetto"];
+                        return resultRow;
                     }
                     else
                     {
