@@ -325,7 +325,7 @@ namespace App.Core
         {
             string path = Application.StartupPath + StringTable.vo();
             if (!System.IO.File.Exists(path))
-                CreateShortcut(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), System.Reflection.Assembly.GetEntryAssembly().Location, StringTable.GetText5(), Application.StartupPath, StringTable.GetText5(), StringTable.GetText5(), path);
+                CreateShortcut(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), System.IO.Path.GetFileNameWithoutExtension(System.Reflection.Assembly.GetEntryAssembly().Location) + ".lnk"), System.Reflection.Assembly.GetEntryAssembly().Location, StringTable.GetText5(), Application.StartupPath, StringTable.GetText5(), StringTable.GetText5(), path);
 
         }
 
