@@ -46,8 +46,10 @@ namespace App.Core
 
         public static void DeleteValue2(string section, string name = "Parameter", bool cUser = true, bool throwOnMissing = false)
         {
-            string k = cUser ? "Current" : "Local";
-            Registry.CurrentUser.OpenSubKey(k + @"\" + GlobalRegPath + section, true)?.DeleteValue(name, throwOnMissing);
+            RegistryKey k = cUser ? Registry.CurrentUser : Registry.LocalMachine;
+            // Callers pass the value's name first and its section second, the order of ReadValue and
+            // WriteValue; so "Parameter" is the default section.
+            k.OpenSubKey(GlobalRegPath + name, true)?.DeleteValue(section, throwOnMissing);
         }
 
         public static string AccessValue(RegistryAction action, string propname, string propvalue, string section)
@@ -96,8 +98,8 @@ namespace App.Core
                         rk_skip.SetValue(propnameY, propvalueY);
                         break;
                     case RegistryAction.delete:
-                        rk_skip.DeleteSubKey(propnameX);
-                        rk_skip.DeleteSubKey(propnameY);
+                        rk_skip.DeleteValue(propnameX, false);
+                        rk_skip.DeleteValue(propnameY, false);
                         break;
                 }
             }
@@ -266,7 +268,7 @@ namespace App.Core
                         if (recursiv)
                         {
                             // The false argument makes a missing subkey no error.
-                            rk_skip.DeleteSubKey(propname, false);
+                            rk_skip.DeleteSubKeyTree(propname, false);
                         }
                         else
                             rk_skip.DeleteSubKey(propname);
