@@ -39,10 +39,11 @@ internal class ReminderGrid
 
 	public void ApplyGridFormat(global::App.Ui.GridView grid)
 	{
-		// Kunde and Bruttowert are hidden by name, so the bound table must contain both columns or
-		// the indexer fails.
+		// Kunde and Bruttowert are hidden by name; a column the bound table does not contain is
+		// skipped.
 		foreach (string column in "Kunde,Bruttowert".Split(','))
-			grid.Columns[column].Visible = false;
+			if (grid.Columns[column] != null)
+				grid.Columns[column].Visible = false;
 		grid.Columns["MahnungDatum"].Width = 75;
 		grid.Columns["MahnungDatum"].HeaderText = "Datum";
 		grid.Columns["MahnungDatum"].DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
