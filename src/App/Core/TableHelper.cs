@@ -33,7 +33,7 @@ namespace App.Core
         {
             // _code is inserted into the filter as given, so a text value must arrive already
             // quoted.
-            DataRow Row = tbl.Select(_priKey +"=" + _code + ";").FirstOrDefault();
+            DataRow Row = tbl.Select(_priKey +"=" + _code).FirstOrDefault();
             if (Row == null) return default(T);
 
             // Returns column 0 of the matched row, not the _priKey column. A value of another type
