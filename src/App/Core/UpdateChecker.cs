@@ -54,9 +54,9 @@ namespace App.Core
                     App.Ui.MessageDialogs.Show(StringTable.GetString2291() + result + StringTable.GetString2292(), StringTable.GetString2293(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
                     Environment.Exit(0);
                 }
-                // Numbers 130 to 133 and anything above 145 skip the versioned blocks, so result
-                // then still holds the value returned by RunSecondStage when it is compared below.
-                if (versionsnummer >= 134 && versionsnummer <= 145)
+                // Numbers above 145 skip the versioned blocks, so result then still holds the
+                // value returned by RunSecondStage when it is compared below.
+                if (versionsnummer >= 130 && versionsnummer <= 145)
                 {
                     RunUpdates(updater, versionsnummer, ref currentStep, ref result);
                 }
@@ -480,7 +480,7 @@ namespace App.Core
                 }
                 ApplyVersion(StringTable.GetString2409(), true);
             }
-            // Outside any version guard: every number from 134 to 145 ends with this stage, and
+            // Outside any version guard: every number from 130 to 145 ends with this stage, and
             // only its success sets the value CheckForUpdate treats as a completed update.
             AppContext.c();
             if ((result = updater.RunFirstStage()) != StringTable.l())
