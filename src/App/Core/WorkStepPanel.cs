@@ -133,7 +133,7 @@ namespace App.Core
          var AFE = Artikel.DS.A(Artikel.ArbeitsFolgen.TableName, ff);
          var ERR = (Artikel.Arbeitsplan.Select(StringTable.GetString2505()).FirstOrDefault() == null);
 
-         DatensicherungOK = (!FE || !AFE) || ERR;
+         DatensicherungOK = FE && AFE && !ERR;
       }
       void DeleteStepClick(System.Object f, System.Windows.Forms.DataGridViewCellMouseEventArgs g)
       {
