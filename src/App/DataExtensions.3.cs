@@ -96,7 +96,7 @@ namespace App
         public static string OrDefaultIfEmpty(this string text, string defaultValue, bool checkWhitespace = false)
         {
             defaultValue = defaultValue != string.Empty ? defaultValue : string.Empty;
-            return !string.IsNullOrEmpty(text) || checkWhitespace && !string.IsNullOrWhiteSpace(text) ? text : defaultValue;
+            return (checkWhitespace ? !string.IsNullOrWhiteSpace(text) : !string.IsNullOrEmpty(text)) ? text : defaultValue;
         }
 
         public static string DetectFileType(this byte[] data)
