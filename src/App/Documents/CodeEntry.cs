@@ -134,6 +134,7 @@ namespace App.Documents
 						}
 					}
 				}
+				DeleteListe.Clear();
 			}
 
 			var l = Liste.Where(x => x.HasChanges || DataExtensions.IsEmptyOrWhitespace(x.Code, false)).ToList();
