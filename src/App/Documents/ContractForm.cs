@@ -84,6 +84,7 @@ namespace App.Documents
             {
                 MessageBox.Show(StringTable.Text6989());
                 Close();
+                return;
             }
 
             DS.LoadTable(StringTable.CachedString1784(), StringTable.Text6990() + AnlageId.ToString(), true, null, true);
@@ -101,6 +102,7 @@ namespace App.Documents
             // come after it.
             InitializeComponent();
 
+            if (AdressRow != null)
             lAdresse.Text =
                 AdressRow[StringTable.StringAt591()]?.ToString() + StringTable.GetText238() +
                 AdressRow[StringTable.StringAt572()]?.ToString() + StringTable.GetText238() +
@@ -116,6 +118,7 @@ namespace App.Documents
         private void InitializeDataGridViews()
         {
             dgvKontrakt.DataSource = BSKontrakt;
+            dgvKontraktPos.DataSource = BSKontraktPosition;
 
             string dgvKontraktVIEW_VERSION = StringTable.GetText42();
 
