@@ -106,9 +106,9 @@ namespace App.Documents
 
         private void OnContinueEditingClick(object r, EventArgs s)
         {
-            // This prompt runs only when the status lacks the none flag and the form is not
-            // cancelling. Confirming adds unbearbeitet to both the document and the form status.
-            if (!BelStatus.HasFlag(DocumentStatus.none) && !(DialogResult == DialogResult.Cancel))
+            // This prompt runs only when the status is neither none nor already unbearbeitet and the
+            // form is not cancelling. Confirming adds unbearbeitet to both the document and the form status.
+            if (BelStatus != DocumentStatus.none && !BelStatus.HasFlag(DocumentStatus.unbearbeitet) && !(DialogResult == DialogResult.Cancel))
             {
                 if (DialogResult.Yes == MessageDialogs.Show(StringTable.Text7072()
                     + (!FibuBelegvorhanden ? StringTable.GetText5() : StringTable.Text7073()), StringTable.Text7074(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun))
@@ -279,7 +279,7 @@ namespace App.Documents
             if (TAB.SelectedTab == tabPos) { vorgangPos.Select(); vorgangPos.Focus(); return; }
             if (TAB.SelectedTab == tabDokumente)
             {
-                if (Document.VorgangRow[StringTable.GetText43()] == null)
+                if (Document.VorgangRow.IsNull(StringTable.GetText43()))
                 {
                     if (DialogResult.Cancel == MessageBox.Show(StringTable.Text7090(), StringTable.Text7091(), MessageBoxButtons.OKCancel)) return;
                     // Before archive files are attached, the document is booked so that it exists
