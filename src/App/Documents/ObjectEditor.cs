@@ -53,7 +53,7 @@ namespace App.Documents
         {
             get
             {
-                if (DS.Tables.Contains(StringTable.GetCachedString7352()))
+                if (!DS.Tables.Contains(StringTable.GetCachedString7352()))
 
                     DS.a(StringTable.GetCachedString7352(), StringTable.GetCachedString7353(), true, (AppDataSet.TableLoadOptions)null, true);
 
@@ -69,7 +69,8 @@ namespace App.Documents
         {
             get
             {
-                var dr = ((DataRowView)BSDataSETs.Current).Row;
+                var current = BSDataSETs.Current;
+                var dr = current == null ? null : ((DataRowView)current).Row;
 
                 if (dr == null)
                 {
@@ -151,6 +152,7 @@ namespace App.Documents
             // current culture's date format.
             dr[StringTable.GetText169()] = StringTable.GetString1748() + System.DateTime.UtcNow.ToString();
             dr[StringTable.GetCachedString7357()] = 1;
+            DS.Tables[StringTable.GetCachedString7352()].Rows.Add(dr);
 
         }
 
