@@ -33,13 +33,14 @@ namespace App.Documents
             set
             {
                 _tooltiptext = value;
+                Quickinfo.SetToolTip(this, _tooltiptext);
             }
         }
         public ToolTipTextBox()
         {
 
-            // The tooltip is bound once in the constructor; later changes to ToolTiptext or
-            // Quickinfo do not reach the control.
+            // The tooltip is bound in the constructor and again when ToolTiptext changes;
+            // later changes to Quickinfo do not reach the control.
             Quickinfo.SetToolTip(this, ToolTiptext);
         }
     }
