@@ -72,6 +72,7 @@ namespace App.Documents
 
         public VorgangGrid()
         {
+            DS = new AppDataSet();
             InitializeGrid ();
         }
         public VorgangGrid(Int32 iVorgangsID, Control panelControl, Boolean printerColumn = true, Boolean dockFill = true)
