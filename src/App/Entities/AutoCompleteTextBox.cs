@@ -16,6 +16,19 @@ namespace App.Entities
         {
             listBox = new ListBox();
             listBox.SelectionMode = SelectionMode.One;
+            listBox.Visible = false;
+            TextChanged += AutoCompleteTextBox_TextChanged;
+            listBox.KeyUp += listBox_KeyUp;
+            listBox.Leave += listBox_Leave;
+            ParentChanged += (s, e) =>
+            {
+                if (Parent != null)
+                {
+                    listBox.SetBounds(Left, Bottom, Width, listBox.Height);
+                    Parent.Controls.Add(listBox);
+                    listBox.BringToFront();
+                }
+            };
         }
 
         private void AutoCompleteTextBox_TextChanged(object sender, EventArgs e)
@@ -47,6 +60,8 @@ namespace App.Entities
 
         private void listBox_KeyUp(object sender, EventArgs e)
         {
+            if (listBox.SelectedIndex < 0)
+                return;
             string auswahl = listBox.Items[listBox.SelectedIndex].ToString();
             if (auswahl.Length > 0)
             {
