@@ -133,11 +133,11 @@ namespace App.Entities
                                        ON S.Id = T.Id  
 
                                        WHEN NOT MATCHED THEN  
-                                       INSERT (Id, BelegDatum, Belegnummer, GesamtBrutto, Gegenpartei, Buchungsart_Id, Bemerkung, Referenz_Id, storniert, Erstellt)  
-                                       VALUES (@Id, @Datum, @Belegnr, @Brutto, @Partei, @Art_Id, @Bemerkung, @RefID, @Isstorno, @erstellt)                       
+                                       INSERT (BelegDatum, Belegnummer, GesamtBrutto, Gegenpartei, Buchungsart_Id, Bemerkung, Referenz_Id, storniert, Erstellt)  
+                                       VALUES (@Datum, @Belegnr, @Brutto, @Partei, @Art_Id, @Bemerkung, @RefID, @Isstorno, @erstellt)                       
 
                                        WHEN MATCHED THEN  
-                                       UPDATE SET Id = @Id, BelegDatum = @Datum, Belegnummer = @Belegnr, GesamtBrutto = @Brutto, Gegenpartei = @Partei, Buchungsart_Id = @Art_Id, 
+                                       UPDATE SET BelegDatum = @Datum, Belegnummer = @Belegnr, GesamtBrutto = @Brutto, Gegenpartei = @Partei, Buchungsart_Id = @Art_Id, 
                                        Bemerkung= @Bemerkung, Referenz_Id = @RefID, storniert = @Isstorno, geaendert = GETDATE();
 
                                        """;
