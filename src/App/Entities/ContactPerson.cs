@@ -231,6 +231,7 @@ namespace App.Entities
             else {
                 id = AppSettings.Sql.ExecuteScalar<int>( string.Format( StringTable.GetString7158(), AdressCode ), null );
                 Sql = string.Format( StringTable.GetString7159(), id );
+                AnsprechpartnerNr = id;
             }
             
             var cmd = new SqlCommand( Sql );
