@@ -29,7 +29,7 @@ namespace Entities
         public static List<RecentConnections> LoadDatabases(ComboBox comboBox, string connectionString)
         {
             List<RecentConnections> list = DataMapper.ReadBindingList<RecentConnections>(
-                new SqlCommand(DatabasesCommand, new SqlConnection(connectionString)))?.ToList() ?? new List<RecentConnections>();
+                new SqlCommand(string.Format(DatabasesCommand, ""), new SqlConnection(connectionString)))?.ToList() ?? new List<RecentConnections>();
             comboBox.DisplayMember = comboBox.ValueMember = nameof(DatabaseName);
             comboBox.DataSource = list;
             return list;

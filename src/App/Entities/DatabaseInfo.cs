@@ -182,8 +182,8 @@ namespace App.Entities
                     "select database_name, max(backup_finish_date) as backup_finish_date from msdb.dbo.backupset " +
                     "where type = 'L' group by database_name) as s on a.database_name = s.database_name and " +
                     "a.backup_finish_date = s.backup_finish_date where type = 'L') as lb on d.name = lb.database_name " +
-                    "left join (select t.name as [table], max(p.rows) as [TableCount] from sys.tables as t inner " +
-                    "join sys.partitions as p on t.object_id = p.object_id where t.is_ms_shipped = 0 group by t.name) as c on d.name = c.[table] " +
+                    "left join (select db_id() as database_id, count(*) as [TableCount] from sys.tables as t " +
+                    "where t.is_ms_shipped = 0) as c on d.database_id = c.database_id {0} " +
                     "group by d.name, u.name, d.compatibility_level, c.TableCount, lb.backup_finish_date, b.backup_finish_date, c.TableCount";
         }
 
