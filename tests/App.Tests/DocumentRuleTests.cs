@@ -45,6 +45,15 @@ namespace App.Tests
             Assert.False(p.HasErrors);
         }
 
+        [Fact]
+        public void APickedDeliveryAddressTakesBothStreetLines()
+        {
+            HiddenStrings.Fill();
+            var target = new App.Entities.DocumentAddress();
+            App.Entities.DocumentAddress.CopyFrom(new App.Entities.AddressBookEntry { Id = 1, Strasse1 = "Hauptstr. 1", Strasse2 = "Hinterhaus" }, target);
+            Assert.Equal(new[] { "Hauptstr. 1", "Hinterhaus" }, new[] { target.Strasse1, target.Strasse2 });
+        }
+
         [Theory]
         [InlineData(ValueKind.None, false, "12", 2, 0, 'a', false)]
         [InlineData(ValueKind.Zahl, false, "12", 2, 0, 'a', true)]

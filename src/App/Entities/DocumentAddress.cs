@@ -192,7 +192,7 @@ namespace App.Entities
             lieferadresse.LandCode = master.LandCode;
             lieferadresse.ustid = master.ustid;
             lieferadresse.Name2 = master.Name2;
-            lieferadresse.Strasse1 = master.Strasse1;
+            lieferadresse.Strasse2 = master.Strasse2;
             lieferadresse.Steuernummer = master.Steuernummer;
             lieferadresse.PLZ = master.PostalCode;
             lieferadresse.eMail = master.eMail;
