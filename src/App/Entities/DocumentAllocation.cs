@@ -232,7 +232,7 @@ namespace App.Entities
             {
                 id = DataRowReader.GetValue(dr, StringTable.Id(), 0),
                 aus_id = 0,
-                Menge = DataRowReader.GetValue(dr, StringTable.Menge(), 0),
+                Menge = (float)DataRowReader.GetValue(dr, StringTable.Menge(), 0.0),
 
                 ArtikelNr = DataRowReader.GetValue(dr, StringTable.ArtikelNr(), StringTable.Empty()),
                 Artikeltext = DataRowReader.GetValue(dr, StringTable.Artikelname(), StringTable.Empty()),
