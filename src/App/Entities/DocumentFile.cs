@@ -155,6 +155,13 @@ namespace App.Entities
             SqlParameterExtensions.AddParameter(cmd.Parameters, StringTable.Bemerkung(), 250, Bemerkung, SqlDbType.NVarChar);
             SqlParameterExtensions.AddParameter(cmd.Parameters, StringTable.CachedString3654(), 250, filename, SqlDbType.NVarChar);
             SqlParameterExtensions.AddParameter(cmd.Parameters, StringTable.CachedString3658(), 5, ext, SqlDbType.NVarChar);
+
+            using (SqlConnection conn = Core.AppContext.Connect.CreateConnection(false))
+            {
+                conn.Open();
+                cmd.Connection = conn;
+                cmd.ExecuteNonQuery();
+            }
         }
 
         /// <summary>
@@ -221,7 +228,7 @@ namespace App.Entities
                 // directory.
                 datei = System.IO.Path.GetFileName(datei);
 
-                StringExtensions.GetUniqueFileName(datei, true);
+                datei = StringExtensions.GetUniqueFileName(System.IO.Path.GetFullPath(datei), true);
                 System.IO.File.WriteAllBytes(datei, data);
                 // The creation time is set to the record's Datum, so the file on disk shows when
                 // it was stored.
