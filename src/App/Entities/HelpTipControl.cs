@@ -26,13 +26,17 @@ namespace App.Entities
         public string ToolTiptext
         {
             get => _tooltiptext;
-            set =>  _tooltiptext = value;
+            set
+            {
+                _tooltiptext = value;
+                Quickinfo.SetToolTip(this, value);
+            }
         }
 
         public HelpTipControl()
         {
-            // The tip text is registered only here, using the value the field holds during
-            // construction.
+            // The tip text is registered here, using the value the field holds during
+            // construction, and again whenever ToolTiptext is set.
             Quickinfo.SetToolTip(this, ToolTiptext);
         }
     }
