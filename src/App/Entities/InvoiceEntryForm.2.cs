@@ -165,7 +165,7 @@ namespace App.Entities
 
     private void HandleOkClick(object sender, EventArgs e)
     {
-      if (!BelStatus.HasFlag(DocumentState.none)
+      if (BelStatus != DocumentState.none
         && DialogResult != DialogResult.Cancel
         && MessageDialog.A(
           StringTable.GetString6713() + (FibuBelegvorhanden ? StringTable.GetString6714() : StringTable.c())
@@ -359,7 +359,7 @@ namespace App.Entities
       }
       else if (TAB.SelectedTab == tabDokumente && documentControl == null)
       {
-        if (Data.VorgangRow[StringTable.BL()] == null)
+        if (Data.VorgangRow.IsNull(StringTable.BL()))
         {
           if (DialogResult.Cancel == System.Windows.Forms.MessageBox.Show(StringTable.GetString6731(), StringTable.GetString6732(), System.Windows.Forms.MessageBoxButtons.OKCancel))
           {
