@@ -102,7 +102,7 @@ namespace App.Entities
                                 // A null column value counts as 0, and any code of 0 or less is
                                 // treated as unknown, which leads to the offer to create a new
                                 // customer.
-                                int iSelected_code = AdressRow[StringTable.GetCachedString970()] == null ? 0 : (int)AdressRow[StringTable.GetCachedString970()];
+                                int iSelected_code = AdressRow[StringTable.GetCachedString970()] == DBNull.Value ? 0 : (int)AdressRow[StringTable.GetCachedString970()];
 
                                 if (iSelected_code > 0) SelectAdress(iSelected_code);
                                 else
@@ -322,7 +322,7 @@ namespace App.Entities
         private void SuppressKeyPress(object sender, KeyEventArgs e)
         {
             e.SuppressKeyPress = true;
-            e.Handled = false;
+            e.Handled = true;
         }
 
 
@@ -375,7 +375,7 @@ namespace App.Entities
         // Button Adresse suchen
         private void OnAdressDialogClick(object sender, EventArgs e)
         {
-            // Only the path that reaches SelectAdress sets the cursor back to the arrow.
+            // Every path sets the cursor back to the arrow.
             Cursor = Cursors.WaitCursor;
             int AdrCode;
             if (lblAdrNr.ForeColor.Name == StringTable.GetString6694())
@@ -391,10 +391,12 @@ namespace App.Entities
                 {
                     AdrCode = SearchAdress(tAdrName1.Text);
                     if (AdrCode > 0) SelectAdress(AdrCode);
+                    else Cursor = Cursors.Arrow;
                     return;
                 }
             }
             // Code 0 means no address, so there is no customer to open.
+            Cursor = Cursors.Arrow;
             if (Data.AdressCode == 0) return;
             CustomerForm D = new CustomerForm(Data.AdressCode, Data.Verkaufsbeleg ? PartyType.Kunde : PartyType.Lieferant, 0); D.BringToFront(); D.ShowDialog();
         }
@@ -577,7 +579,7 @@ namespace App.Entities
 
             chkLieferAdr.Visible = true;
             Data.Lieferanschrift = DocumentAddress.FindOrCreate(Data.VorgangsID, Data.AdressCode);
-            BindingSource BS = new BindingSource();
+            BindingSource BS = tLiName.DataBindings.Count > 0 ? (BindingSource)tLiName.DataBindings[0].DataSource : new BindingSource();
             BS.DataSource = Data.Lieferanschrift;
             if (cbLiFibuKZ.Items.Count == 0)
             {
@@ -621,11 +623,14 @@ namespace App.Entities
                 tAdrAnreiseMin.DataBindings.Add(FormFinder.CreateBinding(Data.GetBindingSource(StringTable.GetCachedString946()), StringTable.GetString1568(), StringTable.GetString5569(), 1000d, 1));
                 tAdrAnreiseSec.DataBindings.Add(FormFinder.CreateBinding(Data.GetBindingSource(StringTable.GetCachedString946()), StringTable.GetString5570(), StringTable.GetString5571(), 60d, 0));
             }
+            cbeRechnungCode.SelectedValueChanged -= HandleInvoiceCodeChanged;
             cbeRechnungCode.SelectedValueChanged += new EventHandler(HandleInvoiceCodeChanged);
+            btn_eRechnungsForm.Click -= HandleInvoiceCodeClick;
             btn_eRechnungsForm.Click += new EventHandler(HandleInvoiceCodeClick);
 
 
             ContactPerson.BindComboBox(cbAdrAP, Data.AdressCode);
+            bBestellVon.Click -= OnBestellVonClick;
             bBestellVon.Click += new EventHandler(OnBestellVonClick);
             vorgangPos.StArt_laden();
 
