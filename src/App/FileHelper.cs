@@ -138,7 +138,7 @@ namespace App
         public static async Task DeleteFileWithRetryAsync(string filePath, int retryDelayMilliseconds = 500, int maxRetries = 10)
         {
             int attempt = 0;
-            while (IsFileLocked(filePath)) // Datei könnte immer noch gesperrt sein
+            while (File.Exists(filePath) && IsFileLocked(filePath)) // Datei könnte immer noch gesperrt sein
             {
                 attempt++;
                 if (attempt >= maxRetries)
