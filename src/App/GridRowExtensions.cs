@@ -18,13 +18,13 @@ namespace App
         }
 
         /// <summary>
-        /// Same reading rules as the overload above.
+        /// Same reading rules as the overload above, except that DBNull maps to defaultValue.
         /// </summary>
         [DebuggerStepThrough]
         public static T GetCellValue<T>(this DataGridViewRow row, string columnName, object defaultValue)
         {
             object value = row.Cells[columnName].Value;
-            return value == System.DBNull.Value ? default(T) : (T)value;
+            return value == System.DBNull.Value ? (T)defaultValue : (T)value;
         }
     }
 
