@@ -35,9 +35,9 @@ namespace App
 				break;
 			case Keys.Escape:
 				base.DialogResult = DialogResult.Cancel;
-				// Ends the whole process with exit code 0, so ShowDialog never returns to its
+				// Closes only this dialog, so ShowDialog returns Cancel to its
 				// caller.
-				Environment.Exit(0);
+				base.Close();
 				break;
 			default:
 				return base.ProcessCmdKey(ref m, keyData);
