@@ -198,6 +198,9 @@ namespace App.Invoicing {
         [DllImport("user32")]
         private static extern IntPtr GetWindowDC(IntPtr hWnd);
 
+        [DllImport("user32")]
+        private static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
+
         protected override void WndProc(ref Message m) {
 
             // The base painting runs first, so the custom border is drawn over the standard
@@ -212,6 +215,7 @@ namespace App.Invoicing {
 
                     g.DrawRectangle(this.BorderPen, 0, 0, this.Width - 1, this.Height - 1);
                 }
+                ReleaseDC(this.Handle, hdc);
             }
         }
 
@@ -225,10 +229,9 @@ namespace App.Invoicing {
                 if (DateTime.TryParse(this.Text, out DatumParse)) {
                     return DatumParse;
                 } else {
-                    if (ApplyTypedText(EventArgs.Empty)) {
-                        if (System.DateTime.TryParse(this.Text, out DatumParse)) {
-                            return DatumParse;
-                        }
+                    ApplyTypedText(EventArgs.Empty);
+                    if (System.DateTime.TryParse(this.Text, out DatumParse)) {
+                        return DatumParse;
                     }
                     // Returns DateTime.MinValue when nothing can be parsed, including empty text.
                     DatumParse = new DateTime();
@@ -268,11 +271,11 @@ namespace App.Invoicing {
 
                 } else if (System.Text.RegularExpressions.Regex.IsMatch(this.Text.Trim(), StringTable.aJV())) {
                     // Assumes the form "Kww/yy" or "Kwwyyyy": two week digits after the first
-                    // character, the year from the fourth character on. A two-digit year becomes
+                    // character, the year from the fourth character on after any slash. A two-digit year becomes
                     // 20yy, so "K05/24" gives year 2024.
                     int kw = this.convText(this.Text.Trim().Remove(0, 1).Remove(2));
-                    int year = this.convText(this.Text.Trim().Remove(0, 3));
-                    if (this.Text.Trim().Remove(0, 3).Length == 2) year = year + 2000;
+                    int year = this.convText(this.Text.Trim().Remove(0, 3).TrimStart('/'));
+                    if (this.Text.Trim().Remove(0, 3).TrimStart('/').Length == 2) year = year + 2000;
                     this.Text = CoreExtensions.GetWeekStartDate(kw, year, this.WochenTag).ToShortDateString();
                     // An explicit year turns off the automatic year rollover, so the chosen week
                     // is never shifted into the next year.
@@ -321,8 +324,8 @@ namespace App.Invoicing {
                 }
             }
             this.bDatumParse(this.Text, doJahre);
-            // Returns true only when a DatumChanged handler is attached, so DatumValue retries its
-            // parse only in that case, even if the text was converted successfully.
+            // Returns true only when a DatumChanged handler is attached, even if the text was
+            // converted successfully; DatumValue retries its parse in either case.
             if ((object)this.DatumChanged != null) {
                 DatumChanged(this, e);
                 return true;
