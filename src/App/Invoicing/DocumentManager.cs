@@ -108,10 +108,11 @@ namespace App.Invoicing
                         MessageBoxButtons.YesNo,
                         MessageBoxIcon.Error ))
                 {
-                    // Answering No still returns true below, so callers see success although
+                    // Answering No returns false below, so callers see that
                     // nothing changed.
                     AppState.Sql.c ( StringTable.akk () + iBelegestammID.ToString () );             // setzt den Vorgang auf inaktiv
                 }
+                else return false;
             }
             catch (Exception ex)
             {
