@@ -90,6 +90,7 @@ namespace App.Invoicing
                 }
                 Thumbnail = thumbnail;
                 thumbnail.Visible = false;
+                if (nextImage == null) return;
                 image = MakeSolidBackground(nextImage);
                 // The previous image is disposed unless it is the very object being shown next.
                 if (Image != null && Image != nextImage)
@@ -106,7 +107,7 @@ namespace App.Invoicing
 
         private Image MakeSolidBackground(Image destinationImage)
         {
-            using (Bitmap b = new Bitmap(destinationImage.Width, destinationImage.Height))
+            Bitmap b = new Bitmap(destinationImage.Width, destinationImage.Height);
             {
                 b.SetResolution(destinationImage.HorizontalResolution, destinationImage.VerticalResolution);
                 using (Graphics g = Graphics.FromImage(b))
@@ -114,7 +115,7 @@ namespace App.Invoicing
                     g.Clear(Color.White);
                     g.DrawImageUnscaled(destinationImage, 0, 0);
                 }
-                return destinationImage;
+                return b;
             }
         }
 
@@ -127,13 +128,14 @@ namespace App.Invoicing
                 if (!ResizeAnswer || DialogResult.Yes == MessageBox.Show("Das Bild ist größer als der Rahmen, soll es verkleinert werden?", "Information", MessageBoxButtons.YesNo))
                 {
                     Rectangle r = this.Bounds;
-                    using (Bitmap b = new Bitmap(r.Width, r.Height))
+                    Bitmap b = new Bitmap(r.Width, r.Height);
                     {
                         using (Graphics g = Graphics.FromImage(b))
                         {
-                            g.CopyFromScreen(new Point(r.Left, r.Top), Point.Empty, r.Size);
+                            g.DrawImage(destinationImage, 0, 0, r.Width, r.Height);
                         }
                     }
+                    destinationImage = b;
                 }
             }
             if (DragDropSendBackground) this.BackgroundImage = destinationImage;
@@ -248,7 +250,15 @@ namespace App.Invoicing
         /// </summary>
         protected void LoadThumbnail()
         {
-            nextImage = new Bitmap(lastFilename);
+            try
+            {
+                nextImage = new Bitmap(lastFilename);
+            }
+            catch (ArgumentException)
+            {
+                nextImage = null;
+                return;
+            }
             this.Invoke(new ThumbnailUpdateHandler(UpdateThumbnail));
         }
 
