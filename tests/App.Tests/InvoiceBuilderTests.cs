@@ -66,6 +66,30 @@ public class InvoiceBuilderTests
     }
 
     [Fact]
+    public void ADocumentChargeAtARateNoLineUsesGetsItsOwnTaxEntry()
+    {
+        HiddenStrings.Fill();
+        MeasureUnit.EinheitenListe = new BindingList<MeasureUnit> { new MeasureUnit { Einheit = "Stk", UnitQuantityCode = "H87" } };
+        Set("Vorgang", new Order
+        {
+            VorgangsPositionen = new BindingList<OrderPosition2> { new OrderPosition2 { Position = 1, Einheit = "Stk", Menge = 1, faktorMenge = 1, Preis = 100m, MwstSatz = 19m } },
+            ZuAbschlagPosition = new BindingList<PriceAdjustment>(),
+            ZuAbschlagBeleg = new BindingList<PriceAdjustment> { new PriceAdjustment { isPercent = false, value = 10m, vatRate = 7m, vatCode = "S", Type = new Core.CodeEntry() } },
+        });
+        InvoiceBuilder.TotalLineAmount = InvoiceBuilder.TotalChargeAmountBelegebene = InvoiceBuilder.TotalAllowanceAmountBelegebene = 0;
+        foreach (string dict in new[] { "ChargeAmountsPerTaxRate", "AllowanceAmountsPerTaxRate" })
+            ((IDictionary)typeof(InvoiceBuilder).GetProperty(dict, Private).GetValue(null)).Clear();
+
+        var d = InvoiceDescriptor.CreateInvoice("R-1", new DateTime(2024, 3, 1), CurrencyCodes.EUR);
+        Set("AggregatedTaxes", Call("AddLineItems", d));
+        Call("AddDocumentAllowancesAndCharges", CurrencyCodes.EUR, d);
+        Call("AddTaxSummaries", d);
+
+        Assert.Equal(new[] { "19 100.00 19.00", "7 10.00 0.70" }, d.Taxes.Select(t => $"{t.Percent:0.##} {t.BasisAmount:0.00} {t.TaxAmount:0.00}"));
+        Assert.Equal(19.70m, InvoiceBuilder.TotalTaxAmount);
+    }
+
+    [Fact]
     public void PaymentTermsComeFromTheOrdersOwnTermBeforeTheDefault()
     {
         HiddenStrings.Fill();

@@ -354,7 +354,7 @@ namespace App.Invoicing
                     pos.Menge,
                     null,
                     TaxTypes.VAT,
-                    TaxCategoryCodes.S, steuersatz,
+                    steuersatz == 0 ? TaxCategoryCodes.Z : TaxCategoryCodes.S, steuersatz,
                     null,null, pos.ArtikelNr,
                     pos.gp_artikelnr, string.Empty,
                     pos.dispodatum,
@@ -421,6 +421,11 @@ namespace App.Invoicing
             // contained in TotalLineAmount. Example: 1000.00 − 50.00 + 20.00 = 970.00.
             TotalTaxBasisAmount = Math.Round(TotalLineAmount - TotalAllowanceAmountBelegebene + TotalChargeAmountBelegebene, 2);
             TotalTaxAmount = 0;
+            foreach (decimal rate in ChargeAmountsPerTaxRate.Keys.Union(AllowanceAmountsPerTaxRate.Keys).ToList())
+            {
+                if (!AggregatedTaxes.ContainsKey(rate))
+                    AggregatedTaxes[rate] = new TaxRateGroup { SteuerProzentSatz = rate };
+            }
             foreach (var steuersatz in AggregatedTaxes)
             {
                 decimal taxPercent = steuersatz.Key;
@@ -428,8 +433,8 @@ namespace App.Invoicing
 
                 // 对聚合值四舍五入
                 decimal taxBasis = Math.Round(pool.Summe, 2);
-                // Only rates that occur on a line item get a tax entry; document adjustments are
-                // looked up under those rates.
+                // Every rate of a line item or document adjustment gets a tax entry; document
+                // adjustments are looked up under those rates.
                 decimal charges = ChargeAmountsPerTaxRate.ContainsKey(taxPercent) ? Math.Round(ChargeAmountsPerTaxRate[taxPercent], 2) : 0;
                 decimal allowances = AllowanceAmountsPerTaxRate.ContainsKey(taxPercent) ? Math.Round(AllowanceAmountsPerTaxRate[taxPercent], 2) : 0;
 
@@ -439,7 +444,7 @@ namespace App.Invoicing
                 decimal taxAmount = Math.Round(basisAmount * (taxPercent / 100.0m),2);
 
                 // 添加附加费或折扣金额如果存在
-                i.AddApplicableTradeTax(Math.Round(basisAmount, 2), taxPercent, taxAmount, TaxTypes.VAT, TaxCategoryCodes.S, Math.Round(charges - allowances, 2), null, null,taxBasis);
+                i.AddApplicableTradeTax(Math.Round(basisAmount, 2), taxPercent, taxAmount, TaxTypes.VAT, taxPercent == 0 ? TaxCategoryCodes.Z : TaxCategoryCodes.S, Math.Round(charges - allowances, 2), null, null,taxBasis);
 
                 TotalTaxAmount += taxAmount;
 
