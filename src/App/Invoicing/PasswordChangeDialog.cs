@@ -92,9 +92,9 @@ namespace App.Invoicing
 			{
 				Program.ShowToolTip(StringTable.GetString3863(), StringTable.GetString3864(), 5000, ToolTipIcon.Info);
 			}
-			// With the parameterless constructor UserNr stays -1, so this branch runs only if the
-			// signed-in user's number is -1 too.
-			if (this.UserNr == Program.Mitarbeiter.UserNr)
+			// With the parameterless constructor UserNr stays -1; a negative UserNr targets the
+			// signed-in user, as in IsTargetUser.
+			if (this.UserNr < 0 || this.UserNr == Program.Mitarbeiter.UserNr)
 			{
 				if (this.Save.Checked)
 				{
