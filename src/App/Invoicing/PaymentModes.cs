@@ -239,7 +239,6 @@ namespace App.Invoicing
                     {
                         MessageBox.Show(StringTable.GetString3896() + r93.ToString());
                     }
-                    engine = new ListLabel();
                 }
                 return engine;
             }
@@ -383,10 +382,11 @@ namespace App.Invoicing
         public void RunDirectAction(PaymentMode dp)
         {
             DirektDruck = dp;
-            this.Init();
+            bool initialisiert = cbLLDokument != null;
+            if (!initialisiert) this.Init();
             if (this.DesignMode)
                 return;
-            this.Load2();
+            if (!initialisiert) this.Load2();
             this.Form_Load(this, new EventArgs());
             if (dp == PaymentMode.Vorschau)
                 this.btnEnd_Click(this, new EventArgs());
@@ -568,7 +568,7 @@ namespace App.Invoicing
             }
             if (cbLLDokument.Items.Count == 0)
             {
-                string chek = FormPath; string dbExport = null;
+                string chek = FormPath; string dbExport = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
                 Directory.CreateDirectory(FormPath);
                 RemoteFiles.DownloadFile(StringTable.GetString3907() + chek.Replace(FormularManager.GlobalFormularPath, StringTable.GetText5()), dbExport);
@@ -670,8 +670,8 @@ namespace App.Invoicing
         }
         /// <summary>
         /// Dispatches on the sender's Name, so the names assigned in Init for btn_Druck, btn_Export
-        /// and btn_Senden must stay equal to the strings compared here. Drucktyp is assigned after
-        /// the action has run.
+        /// and btn_Senden must stay equal to the strings compared here. Print and export set
+        /// Drucktyp themselves; for mail it is assigned after the action has run.
         /// </summary>
         private void bOK_MouseDown(object sender, EventArgs e)
         {
@@ -693,12 +693,10 @@ namespace App.Invoicing
                 }
 
                 this.bDrucken_Click_Ausdruck(sender, e);
-                Drucktyp = OutputOption.Druck;
             }
             else if (StringTable.GetString3915() == name)
             {
                 this.btn_Export_Click(sender, e);
-                Drucktyp = OutputOption.Export;
             }
             else if (StringTable.GetString3905() == name)
             {
@@ -949,7 +947,8 @@ namespace App.Invoicing
             else return;
 
             // The encryption flag passed on is 1 when chPDFEncryption is checked and 2 otherwise.
-            ExportDocument(lt, AppState.UserAppData + PrParameter.ExportName + extent, chPDFEncryption.Checked ? 1 : 2);
+            if (ExportDocument(lt, AppState.UserAppData + PrParameter.ExportName + extent, chPDFEncryption.Checked ? 1 : 2) == StringTable.GetText5())
+                return;
 
             DialogResult = System.Windows.Forms.DialogResult.Yes;
             Close();
