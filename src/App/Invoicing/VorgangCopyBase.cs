@@ -33,8 +33,8 @@ namespace App.Invoicing
         /// <param name="VorgangIDOld">Alter Vorgang</param>
         internal DataRow  CopyPosition(int VorgangID, int PositionLfdNr, decimal Menge, int VorgangIDNew, int VorgangIDOld)
         {
-            // Returns the new position row; null when the copy produced no row, after the import
-            // fix-up below has run.
+            // Returns the new position row after the import fix-up below has run; null when the
+            // copy produced no row.
             DataRow PositionsRow = AppState.Sql.QueryFirstRow(string.Format(StringTable.ajf(), VorgangID));
 
             SqlCommand Cmd = new SqlCommand(PositionCopy);
@@ -45,8 +45,8 @@ namespace App.Invoicing
 
             global::Core.SqlDataAccess.QueryResult NewDT = AppState.Sql.ExecuteQueryCommand(Cmd);
             DataRow NewPosRow = NewDT.RowsFirst;
-            // A returned row means the copy succeeded and the fix-up query is skipped.
-            if (NewPosRow != null)
+            // No returned row means the copy failed and the fix-up query is skipped.
+            if (NewPosRow == null)
                 return NewPosRow;
             // Throws if the first row is null or the column holds DBNull.
             var Importposart = PositionsRow.Field<int>(StringTable.GetText116()); 
