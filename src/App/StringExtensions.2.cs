@@ -125,11 +125,14 @@ namespace App {
         ValueConverter.CheckPath(directoryPath);
         if (!Directory.Exists(directoryPath)) return false;
 
-        // Rules are read as SIDs, including inherited ones. The user's group membership is not
-        // checked.
+        // Rules are read as SIDs, including inherited ones. Only rules for the current user or
+        // one of the user's groups are counted.
         DirectorySecurity accessControlList = Directory.GetAccessControl(directoryPath);
         AuthorizationRuleCollection accessRules = accessControlList.GetAccessRules(true, true, typeof(SecurityIdentifier));
+        WindowsIdentity currentUser = WindowsIdentity.GetCurrent();
         foreach (FileSystemAccessRule rule in accessRules) {
+          if (!rule.IdentityReference.Equals(currentUser.User) && (currentUser.Groups == null || !currentUser.Groups.Contains(rule.IdentityReference)))
+            continue;
           // Only rules that grant the full Write right count. The result is true when one of them
           // allows and none denies.
           if ((FileSystemRights.Write & rule.FileSystemRights) != FileSystemRights.Write)
