@@ -77,7 +77,8 @@ namespace App {
             string result = _text;
             foreach (string toDel in _Strings)
             {
-                result = result.Replace(toDel, StringTable.c());
+                if (!string.IsNullOrEmpty(toDel))
+                    result = result.Replace(toDel, StringTable.c());
             }
             return _text = result;
         }
