@@ -45,6 +45,7 @@ namespace App
       if (DialogResult.OK == f.ShowDialog())
       {
         ComboBoxBinder.BindDataTable((object)cb, StringTable.GetText378(), StringTable.GetText379(), Table);
+        result = f.CurrentId;
         cb.SelectedValue = f.CurrentId;
       }
       return result;
