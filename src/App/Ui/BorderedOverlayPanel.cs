@@ -65,7 +65,7 @@ namespace App.Ui
             if (BorderRadius > 0 && BorderSize > 0)
             {
                 Pen pen = new Pen(BorderColor, BorderSize);
-                Draw(e.Graphics, pen, this.Location.X, this.Location.Y, this.Width, this.Height, BorderRadius);
+                Draw(e.Graphics, pen, 0, 0, this.Width, this.Height, BorderRadius);
             }
             base.OnPaint(e);
         }
