@@ -46,8 +46,8 @@ namespace App.Ui
 
         #region Text in ganzen Projektordner ersetzen
         /// <summary>
-        /// These lists are static and never cleared, so a second call to ReplaceInFiles also
-        /// revisits the folders and files gathered by earlier calls.
+        /// These lists are static and cleared at the start of each call to ReplaceInFiles, so a
+        /// call only visits the folders and files gathered under its own root.
         /// </summary>
         static ArrayList FolderList = new ArrayList();
         static ArrayList FolderListSearch = new ArrayList();
@@ -64,6 +64,10 @@ namespace App.Ui
                 MessageBox.Show("Ungültige Dateierweiterung");
                 return;
             }
+
+			FolderList.Clear();
+			FolderListSearch.Clear();
+			FileList.Clear();
 
 			CollectFolders(rootPath);
 
@@ -131,7 +135,7 @@ namespace App.Ui
                     FileInfo[] FileInfo = dir.GetFiles();
                     foreach (FileInfo file in FileInfo)
                     {
-                        if (file.Extension.ToLower() == ext.ToLower())
+                        if (file.Extension.ToLower() == "." + ext.ToLower())
                             AddUnique(file.DirectoryName + @"\" + file.Name, FileList);
                     }
                 }
