@@ -21,8 +21,8 @@ namespace App.Ui
             if (f.Msg == 132)
             {
                 // Screen coordinates sit in LParam, x in the low word and y in the high word.
-                int h = (int)f.LParam.ToInt64() & 65535;
-                int i = (int)((f.LParam.ToInt64() & 4294901760) >> 16);
+                int h = (short)(f.LParam.ToInt64() & 65535);
+                int i = (short)((f.LParam.ToInt64() & 4294901760) >> 16);
                 System.Drawing.Point j = this.PointToClient(new System.Drawing.Point(h, i));
                 System.Drawing.Size k = this.ClientSize;
 
