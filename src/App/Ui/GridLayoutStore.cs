@@ -152,6 +152,7 @@ namespace App.Ui
                     column.DefaultCellStyle.Format = col.Format;
                     column.DataPropertyName = col.DataPropertyName;
                     if (isNewColumn) dgv.Columns.Add(column);
+                    column.DisplayIndex = Math.Min(col.DisplayIndex, dgv.Columns.Count - 1);
                 }
                 catch (Exception e)
                 {
