@@ -149,7 +149,7 @@ namespace App.Ui
         {
             get
             {
-                if (AppSettings.CustomColor == null)
+                if (AppSettings.CustomColor != null)
                     base.BackColor = AppSettings.CustomColor.Kopfzeile;
                 return base.BackColor;
             }
@@ -315,12 +315,12 @@ namespace App.Ui
                 // With Height 30 and a 16 px high logo, y is 7 + LogoAbstandY.
                 e.Graphics.DrawImage(Logo, new Point(2 + LogoAbstandX, (Height - Logo.Height) / 2 + LogoAbstandY));
                 // Pushes the text past the logo. With a 16 px wide logo, gap 2 and AbstandX 4, the
-                // text starts 22 px after Location.X.
+                // text starts 22 px from the left edge.
                 i = LogoAbstandZurSchrift + Logo.Width;
             }
 
             e.Graphics.DrawString(HeaderText, new Font(thisFontFamily, FontSize), new SolidBrush(ForeColor),
-                                  new Rectangle(Location.X + AbstandX + i, Location.Y + AbstandY, Width, Size.Height),
+                                  new Rectangle(AbstandX + i, AbstandY, Width, Size.Height),
                                   new StringFormat { Alignment = StringAlignment.Near });
         }
 
