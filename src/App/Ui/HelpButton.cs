@@ -23,6 +23,7 @@ namespace App.Ui
         private string _HilfeDBName = StringTable.CachedString3617();
 
         private string _tooltiptext;
+        private ToolTip _tooltip;
 
         public HelpButton()
         {
@@ -100,8 +101,8 @@ namespace App.Ui
             {
                 if (this.ToolTipText.Length == 0) return;
                 // Create the ToolTip.
-                ToolTip _tooltip = new ToolTip();
-                // A new ToolTip is created on every mouse enter. It appears after 1 second and
+                if (_tooltip == null) _tooltip = new ToolTip();
+                // The ToolTip is created once and reused on every mouse enter. It appears after 1 second and
                 // hides after 5.
                 _tooltip.AutoPopDelay = 5000; // 5 Seconds
                 _tooltip.InitialDelay = 1000; // 1 Second
@@ -117,6 +118,12 @@ namespace App.Ui
         {
             get { return _tooltiptext; }
             set { _tooltiptext = value; }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _tooltip != null) _tooltip.Dispose();
+            base.Dispose(disposing);
         }
 
     }
