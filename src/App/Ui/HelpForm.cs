@@ -54,8 +54,8 @@ namespace App.Ui
 			{
 				// LParam packs the screen cursor position, X in the low 16 bits and Y in the high
 				// 16 bits.
-				int x = (int)(m.LParam.ToInt64() & 0xFFFF);
-				int y = (int)((m.LParam.ToInt64() & 0xFFFF0000) >> 16);
+				int x = unchecked((short)(m.LParam.ToInt64() & 0xFFFF));
+				int y = unchecked((short)((m.LParam.ToInt64() >> 16) & 0xFFFF));
 				Point pt = PointToClient(new Point(x, y));
 				Size clientSize = ClientSize;
 				// Corners are tested before edges so a point in two bands resizes diagonally.
