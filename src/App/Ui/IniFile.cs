@@ -116,6 +116,7 @@ namespace App.Ui
                 if (temp.ToString() != @"") break;
                 if (string.IsNullOrEmpty(title)) break;
                 this.WriteValue(Section, Key, title);
+                title = "";
             }
 
             return temp.ToString();
