@@ -54,7 +54,11 @@ namespace App.Ui
 					}
 		
 					//create destination directory if necesary
-					Directory.CreateDirectory(Path.GetDirectoryName(destinationPath));
+					string destinationDirectory = Path.GetDirectoryName(destinationPath);
+					if (!string.IsNullOrEmpty(destinationDirectory))
+					{
+						Directory.CreateDirectory(destinationDirectory);
+					}
 		
 					//copy resource to external location
 					using (FileStream destination = new FileStream(destinationPath, FileMode.CreateNew))
