@@ -88,11 +88,11 @@ namespace App.Ui
                 // dunkle Line zeichnen
                 pe.Graphics.DrawPath(new Pen(borderColor), gbxPath);
 
-                // ClipRectangle bestimmt die Fläche
+                // ClientRectangle bestimmt die Fläche
                 // auf welcher die Überschrift gezeichnet wird
-                RectangleF rectText = pe.ClipRectangle;
+                RectangleF rectText = ClientRectangle;
 
-                // The caption area starts 6 pixels right of the clip rectangle and is the text
+                // The caption area starts 6 pixels right of the client rectangle and is the text
                 // width plus 5 wide. Its background fill covers the frame line behind the caption.
                 rectText.X = rectText.X + 6;
                 rectText.Width = fontSize.Width;
