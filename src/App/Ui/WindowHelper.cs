@@ -88,7 +88,7 @@ namespace App.Ui
         {
             var tmpY = RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.read, Microsoft.Win32.Registry.CurrentUser, MoveRegistryPath + StringTable.GetText179() + frm.Name, StringTable.GetText424(), frm.Bounds.ToString());
             //Jetzt dieses String auseinanderlegen und an die speicher geben.
-            var tmpArray = tmpY.Split(',');
+            var tmpArray = tmpY.Split(',').Select(p => p.Substring(p.IndexOf('=') + 1).Trim('{', '}', ' ')).ToArray();
             var st = new Rectangle(CoreExtensions.ConvertOrDefault<int>(tmpArray[0], 0), CoreExtensions.ConvertOrDefault<int>(tmpArray[1], 0), CoreExtensions.ConvertOrDefault<int>(tmpArray[2], 0), CoreExtensions.ConvertOrDefault<int>(tmpArray[3], 0));
             return st;
         }
