@@ -60,6 +60,7 @@ namespace App
           wForm.Visible = false;
           wForm.Cursor = Cursors.Arrow;
         }
+       Application.DoEvents();
        Thread.Sleep(200);
       }
     }
