@@ -144,7 +144,7 @@ namespace Components
         }
 
         /// <summary>
-        /// Parameter names equal the column names. The net amount is sent as float with 0 for an
+        /// Parameter names equal the column names. The net amount is sent as decimal with 0 for an
         /// empty value. CachedString2811 is read as int with default 1 and sent as Real.
         /// </summary>
         private SqlCommand SQLUpdateVorgang(Document Daten)
@@ -185,7 +185,7 @@ namespace Components
          SqlAccess.CreateParameter(StringTable.GetCachedString981(),  SqlDbType.NVarChar, row[StringTable.GetCachedString981()]),
          SqlAccess.CreateParameter(StringTable.CachedString2809(),  SqlDbType.NVarChar, row[StringTable.CachedString2809()]),
          SqlAccess.CreateParameter(StringTable.GetCachedString982(),  SqlDbType.NVarChar, row[StringTable.GetCachedString982()]),
-         SqlAccess.CreateParameter(StringTable.NetAmountColumn(),        SqlDbType.Money, DataExtensions.ConvertOrDefault<float>(row[StringTable.NetAmountColumn()], 0f)),
+         SqlAccess.CreateParameter(StringTable.NetAmountColumn(),        SqlDbType.Money, DataExtensions.ConvertOrDefault<decimal>(row[StringTable.NetAmountColumn()], 0m)),
          SqlAccess.CreateParameter(StringTable.CachedString2810(),       SqlDbType.Money, row[StringTable.CachedString2810()]),
          SqlAccess.CreateParameter(StringTable.CachedString2811(),      SqlDbType.Real, DataExtensions.ConvertOrDefault<int>(row[StringTable.CachedString2811()], 1)),
          SqlAccess.CreateParameter(StringTable.TextColumn7(),   SqlDbType.NVarChar, row[StringTable.TextColumn7()]),
@@ -234,9 +234,9 @@ namespace Components
                 {
                     Daten.Status |= DocumentState.komplettbezahlt | DocumentState.Archiv;
                     // Total of three header amounts, e.g. 100.00 + 19.00 + 5.50 = 124.5.
-                    double gesamtbetrag = Convert.ToDouble(Daten.VorgangRow[StringTable.NetAmountColumn()]);
-                    gesamtbetrag += Convert.ToDouble(Daten.VorgangRow[StringTable.CachedString2810()]);
-                    gesamtbetrag += Convert.ToDouble(Daten.VorgangRow[StringTable.CachedString2825()]);
+                    double gesamtbetrag = DataExtensions.ConvertOrDefault<double>(Daten.VorgangRow[StringTable.NetAmountColumn()], 0d);
+                    gesamtbetrag += DataExtensions.ConvertOrDefault<double>(Daten.VorgangRow[StringTable.CachedString2810()], 0d);
+                    gesamtbetrag += DataExtensions.ConvertOrDefault<double>(Daten.VorgangRow[StringTable.CachedString2825()], 0d);
                     // double.ToString follows the current culture, so under a German culture 124.5
                     // prints as "124,5". The comma is replaced so the SQL text reads "124.5".
                     AppSettings.Sql.Execute(string.Format(StringTable.CachedString2829(), Daten.VorgangsID,
