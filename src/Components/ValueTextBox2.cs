@@ -25,12 +25,15 @@ namespace Components
             get => _value;
             set
             {
-                // ValueChanged fires before the new value is stored, so handlers reading Value
-                // still see the old one. It fires even when the value is the same.
-                if (ValueChanged != null)
-                    ValueChanged(this, new EventArgs());
+                // ValueChanged fires after the new value is stored, so handlers reading Value
+                // see the new one. It does not fire when the value is the same.
+                if (Equals(_value, value))
+                    return;
 
                 _value = value;
+
+                if (ValueChanged != null)
+                    ValueChanged(this, new EventArgs());
             }
         }
     }
