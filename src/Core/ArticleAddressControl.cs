@@ -54,6 +54,7 @@ namespace Core
         /// </summary>
         private void dgv_CellDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (DialogResult.Yes == DialogHelper.ShowConfirmDialog("Sollen diese Datensätze wirklich gelöscht werden?", "Selektierte Datensätze löschen", 1, "Löschen", "Abbrechen", false))
             {
                 long idAdresse;
@@ -154,6 +155,7 @@ namespace Core
             dgv.Size = new Size(357, 115);
             dgv.TabIndex = 206;
             dgv.TabStop = false;
+            dgv.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(dgv_CellDoubleClick);
             dgv.Version = StringTable.GetText42();
             dataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
             AdressNr.DefaultCellStyle = dataGridViewCellStyle1;
