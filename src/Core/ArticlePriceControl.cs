@@ -112,8 +112,8 @@ namespace Core
                         SqlCommand cmd = new SqlCommand(StringTable.CachedText2783());
                         cmd.Parameters.AddWithValue(StringTable.GetString2432(), SqlDbType.Int).Value = dialog.PreisgruppeID;
                         cmd.Parameters.AddWithValue(StringTable.GetText102(), SqlDbType.Int).Value = Artikelcode;
-                        cmd.Parameters.AddWithValue(StringTable.GetText136(), SqlDbType.Money).Value = (object)dr.GetDecimal(StringTable.GetText136(), decimal.Zero) ?? DBNull.Value;
-                        cmd.Parameters.AddWithValue(StringTable.GetText122(), SqlDbType.Float).Value = (object)dr.GetDecimal(StringTable.GetText122(), decimal.Zero) ?? DBNull.Value;
+                        cmd.Parameters.AddWithValue(StringTable.GetText136(), SqlDbType.Money).Value = (object)dr?.GetDecimal(StringTable.GetText136(), decimal.Zero) ?? DBNull.Value;
+                        cmd.Parameters.AddWithValue(StringTable.GetText122(), SqlDbType.Float).Value = (object)dr?.GetDecimal(StringTable.GetText122(), decimal.Zero) ?? DBNull.Value;
 
                         AppState.Sql.B(cmd);
                         // Reloads the table so the newly inserted group appears in the grid.
@@ -309,6 +309,7 @@ namespace Core
             this.dgvPreisGruppen.TabIndex = 0;
             this.dgvPreisGruppen.TabStop = false;
             this.dgvPreisGruppen.CellMouseClick += new DataGridViewCellMouseEventHandler(this.dgvPreisGruppen_CellMouseClick);
+            this.dgvPreisGruppen.CellEnter += new DataGridViewCellEventHandler(this.dgvPreisGruppen_CellEnter);
             // 
             // dgvSpezAdrPreis
             // 
@@ -345,6 +346,7 @@ namespace Core
             this.dgvSpezAdrPreis.TabIndex = 135;
             this.dgvSpezAdrPreis.TabStop = false;
             this.dgvSpezAdrPreis.CellMouseClick += new DataGridViewCellMouseEventHandler(this.dgvSpezAdrPreis_CellMouseClick);
+            this.dgvSpezAdrPreis.CellEnter += new DataGridViewCellEventHandler(this.dgvSpezAdrPreis_CellEnter);
             // 
             // label10
             // 
