@@ -173,7 +173,7 @@ namespace Core
 
                 // Only a source of exact type DataTable yields DataRowView items, whose
                 // DisplayMember column is shown; any other source draws the item itself.
-                if (this.DataSource.GetType() == typeof(DataTable))
+                if (this.DataSource != null && this.DataSource.GetType() == typeof(DataTable))
                 {
                     _itemValue = ((DataRowView)this.Items[e.Index])[DisplayMember];
                 }
@@ -188,6 +188,7 @@ namespace Core
         {
             // Empty arguments fall back to the table's columns. With columns Name and Id,
             // DisplayMember becomes Name and ValueMember Id; with only Name, both become Name.
+            this.DataSource = null;
             this.DisplayMember = displaymember != StringTable.GetText5() ? displaymember : dt.Columns.Count > 0 ? dt.Columns[0].ColumnName : StringTable.GetText5();
             this.ValueMember = valuemember != StringTable.GetText5() ? valuemember : dt.Columns.Count > 1 ? dt.Columns[1].ColumnName : this.DisplayMember;
             this.Fill_Dropdown<DataTable>(dt, this.ValueMember, this.DisplayMember);
@@ -464,7 +465,7 @@ namespace Core
             if (ToolTipText != null)
             {
                 if (ToolTipText.Length == 0) return;
-                var toolTip1 = new ToolTip
+                toolTip1 = toolTip1 ?? new ToolTip
                 {
                     AutoPopDelay = 5000,
                     InitialDelay = 1000,
@@ -475,6 +476,14 @@ namespace Core
                 toolTip1.SetToolTip(this, ToolTipText);
             }
         }
+        private ToolTip toolTip1;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && toolTip1 != null) toolTip1.Dispose();
+            base.Dispose(disposing);
+        }
+
         private string _tooltiptext;
         public string ToolTipText { set => _tooltiptext = value; get => _tooltiptext; }
 
