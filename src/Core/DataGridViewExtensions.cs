@@ -19,6 +19,7 @@ namespace Core
         public static DataGridViewColumn SetColumn(this DataGridViewColumn column, string name, bool editable, DataGridViewContentAlignment alignment = DataGridViewContentAlignment.MiddleLeft, string headText = "", int fhd = 2)
         {
             column.Name = name;
+            column.ReadOnly = !editable;
             return column.ApplyColumnStyle(column.Name, 100, alignment, headText == StringTable.GetText5() ? column.Name : headText, fhd, StringTable.GetText5(), DataGridViewAutoSizeColumnMode.Fill, Color.Black, 0, Color.WhiteSmoke);
         }
 
