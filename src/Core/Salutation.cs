@@ -137,9 +137,9 @@ namespace Core
                 if (!(Liste.Count > 1))
                 { ToastService.Show(NoSalutationLeftTitle(), NoSalutationLeftMessage(), Color.Orange, 5000); }
                 AppState.Sql.ExecuteStatement("DELETE FROM ANREDE WHERE Anrede='" + SqlQuote(Anrede) + "'", false);
-                // Reload builds a new list, so Source still points at the old one until it is
-                // replaced.
+                // Reload builds a new list, so an existing Source is pointed at the new one.
                 Reload();
+                if (_bs != null) _bs.DataSource = Liste;
             }
         }
         public static void AddNew()
