@@ -19,7 +19,7 @@ namespace Data
 
 		public static List<T> QueryList<T>(string v) where T : new()
 		{
-			return QueryBindingList<T>(v).ToList();
+			return QueryBindingList<T>(v)?.ToList() ?? new List<T>();
 		}
 
 		public static BindingList<T> QueryBindingList<T>(string v) where T : new()
