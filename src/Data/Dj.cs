@@ -32,7 +32,7 @@ namespace Data
         public bool Schreiben => _recht?.IsPermitted(PermissionFlags.schreiben) ?? true;
         public bool Anlegen => _recht?.IsPermitted(PermissionFlags.anlegen) ?? true;
         public bool Entfernen => _recht?.IsPermitted(PermissionFlags.entfernen)??true;
-        public bool Alles => _recht?.IsPermitted(PermissionFlags.entfernen) ?? true;
+        public bool Alles => Lesen && Schreiben && Anlegen && Entfernen;
         public AccessRights Flags => _recht?.Effektiv ?? AccessRights.None;
     }
 
@@ -221,7 +221,7 @@ namespace Data
                 // arguments.
                 int spResult = connection.Execute(spName, parameters);
                 
-                if (tableOut != string.Empty)
+                if (tableOut.IndexOf('.') >= 0)
                 {
                     // tableOut is read as "table.column". Only the first two dot-separated parts
                     // are used.

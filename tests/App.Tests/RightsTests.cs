@@ -25,5 +25,29 @@ namespace App.Tests
             merge.Invoke(panel, new object[] { panel.Angebote });
             Assert.Equal(v_lesen | v_schreiben | anlegen | entfernen, panel.Angebote.M_iRechtEffectiv);
         }
+
+        [Fact]
+        public void OnlyAllFourRightsMakeFullRights()
+        {
+            HiddenStrings.Fill();
+            var settings = App.AppSettingsTable.model;
+            var user = App.Core.AppContext.Mitarbeiter;
+            App.AppSettingsTable.Model = new global::Entities.CompanySettings { RechteKontrolle = ValidationFlags.aktiv | ValidationFlags.strikt };
+            App.Core.AppContext.Mitarbeiter = new global::Entities.User2();
+            try
+            {
+                var right = new Data.ModulePermission(1) { Persoenlich = entfernen };
+                right.RecalculateEffective();
+                Assert.False(new Data.AccessView(right).Alles);
+                right.Persoenlich = alles;
+                right.RecalculateEffective();
+                Assert.True(new Data.AccessView(right).Alles);
+            }
+            finally
+            {
+                App.AppSettingsTable.Model = settings;
+                App.Core.AppContext.Mitarbeiter = user;
+            }
+        }
     }
 }
