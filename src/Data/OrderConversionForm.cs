@@ -255,7 +255,7 @@ namespace Data
                 LieferantAdressCode);
             // This runs before the loop. The rows inserted below set their own link columns to 0
             // and are not touched by it.
-            AppSettings.Sql.A($"Update position set PosWandelZielVorgangsID={Auftrag.VorgangsID} ,PosWandelZielPosID = 0,Projekt={Vorgang.ProjektID} where VorgangsID={NeueVorgangsID}", false);
+            AppSettings.Sql.A($"Update position set PosWandelZielVorgangsID={Auftrag?.VorgangsID ?? 0} ,PosWandelZielPosID = 0,Projekt={Vorgang.ProjektID} where VorgangsID={NeueVorgangsID}", false);
             // cnt is raised before each insert, so the first new row gets number 2, the next 3.
             int cnt = 1;
             foreach (PositionItem T in Wandeln)
