@@ -12,6 +12,6 @@ namespace Data
     schreiben = 2,
     anlegen = 4,
     entfernen = 8,
-    alles = entfernen | lesen, // 0x00000009
+    alles = entfernen | anlegen | schreiben | lesen, // 0x0000000F
   }
 }
