@@ -256,17 +256,20 @@ namespace Data
       }
 
       /// <summary>
-      /// Rebuilds the components and runs the Load logic directly. Only Vorschau starts an action
-      /// here; other values are just stored in DirektDruck.
+      /// Builds the components only if they do not exist yet and runs the Load logic directly.
+      /// Only Vorschau starts an action here; other values are just stored in DirektDruck.
       /// </summary>
       public void RunDirectAction(PrintAction pdfmail)
       {
          DirektDruck = pdfmail;
 
-         InitializeComponent();
-         if (DesignMode) return;
+         if (pnlLeft == null)
+         {
+            InitializeComponent();
+            if (DesignMode) return;
 
-         LL_Init();
+            LL_Init();
+         }
          PrintDialog_Load(this, new EventArgs());
          if (pdfmail == PrintAction.Vorschau) Drucken_Click(this, new EventArgs());
       }
@@ -393,6 +396,7 @@ namespace Data
          int mitwst = 0;
          cbLLDokument.Items.Clear();
 
+         if (Directory.Exists(FormPath + "verkauf\\"))
          foreach (string f in Directory.GetFiles( FormPath + "verkauf\\", "*.lst"))
          {
             cbLLDokument.Items.Add(Path.GetFileNameWithoutExtension(f));
@@ -719,7 +723,7 @@ namespace Data
          }
 
          // The encryption flag is passed as 1 when the box is checked and 2 when it is not.
-         fertigExport_Click(exportTo, AppSettings.UserAppData + PrParameter.ExportName + suffix, chPDFEncryption.Checked ? 1 : 2);
+         if (fertigExport_Click(exportTo, AppSettings.UserAppData + PrParameter.ExportName + suffix, chPDFEncryption.Checked ? 1 : 2) == "") return;
          DialogResult = DialogResult.Yes;
          Close();
       }
@@ -1608,16 +1612,16 @@ namespace Data
          public Dictionary<string, string> Values { get; set; }
 
          /// <summary>
-         /// Adds only values accepted by IsNumericText that are not yet listed. The comparison is
+         /// Adds only non-empty values that are not yet listed. The comparison is
          /// exact, so case variants count as different entries.
          /// </summary>
          public void AddMailTo(string mailto)
          {
-            if (DataExtensions.IsNumericText(mailto) && MailTo.Count(m => m == mailto) == 0) MailTo.Add(mailto);
+            if (!string.IsNullOrWhiteSpace(mailto) && MailTo.Count(m => m == mailto) == 0) MailTo.Add(mailto);
          }
          public void AddMailFrom(string mailfrom)
          {
-            if (DataExtensions.IsNumericText(mailfrom) && MailFrom.Count(m => m == mailfrom) == 0) MailFrom.Add(mailfrom);
+            if (!string.IsNullOrWhiteSpace(mailfrom) && MailFrom.Count(m => m == mailfrom) == 0) MailFrom.Add(mailfrom);
          }
          public void SetMailDefaults(string exportName, string betreff, string mailtext, Boolean showDialog = true, Boolean openAdobeReader = false)
          {
