@@ -179,7 +179,7 @@ namespace Data
 		/// </summary>
 		public string RaiseErrorsChanged(string f = "")
 		{
-			if (Connectionstring.IsEmptyOrWhitespace(false))
+			if (f.IsEmptyOrWhitespace(false))
 				f = Connectionstring;
 			if (!CanConnectToServer())
 				return StringTable.GetCachedString1042();
@@ -284,7 +284,7 @@ namespace Data
 					case 53:
 					case 11001:
 						Toast.Show(StringTable.alk() , StringTable.alL() , Color.Firebrick , 5000);
-						Status&=~AccessRights2.nothing;
+						Status=AccessRights2.nothing;
 						sqlUser=sqlMaster=false;
 						break;
 					case 18456:
@@ -295,12 +295,12 @@ namespace Data
 						break;
 					case -2:
 						Toast.Show(StringTable.all() , StringTable.alM() , Color.Firebrick , 5000);
-						Status&=~AccessRights2.nothing;
+						Status=AccessRights2.nothing;
 						sqlUser=sqlMaster=false;
 						break;
 					default:
 						Toast.Show(string.Format(StringTable.alm() , ex.Number , ex.Message) , StringTable.EN() , Color.Firebrick , 5000);
-						Status&=~AccessRights2.nothing;
+						Status=AccessRights2.nothing;
 						sqlUser=sqlMaster=false;
 						break;
 				}
@@ -577,7 +577,7 @@ namespace Data
 				sqlcmd.CommandText =SQLcommand;
 				// The command's connection is disposed after filling, so one passed in with cmd
 				// cannot be reused.
-				using (sqlcmd.Connection ?? new(Connectionstring))
+				using (sqlcmd.Connection ??= new(Connectionstring))
 				{
 					sqlcmd.Connection.Open();
 					new SqlDataAdapter(sqlcmd).Fill(tabelle);
