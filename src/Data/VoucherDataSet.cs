@@ -58,7 +58,7 @@ namespace Data
 					{
 						return string.Format(StringTable.LoadString7480(), SuchValuesRow[StringTable.GI()], CommandWhere, CommandOrder);
 					}
-					return string.Format(StringTable.LoadString7481(), SuchValuesRow[StringTable.Gi()], SuchValuesRow[StringTable.Ei()], SuchValuesRow[StringTable.Gg()], Convert.ToDateTime(SuchValuesRow[StringTable.GH()]), Convert.ToDateTime(SuchValuesRow[StringTable.Gh()]), DS.DBinVorgaenge, SuchValuesRow[StringTable.GI()]);
+					return string.Format(StringTable.LoadString7481(), SuchValuesRow[StringTable.Gi()], SuchValuesRow[StringTable.Ei()].ToString().Replace("'", "''"), SuchValuesRow[StringTable.Gg()].ToString().Replace("'", "''"), Convert.ToDateTime(SuchValuesRow[StringTable.GH()]), Convert.ToDateTime(SuchValuesRow[StringTable.Gh()]), DS.DBinVorgaenge, SuchValuesRow[StringTable.GI()]);
 				}
 			}
 
@@ -72,9 +72,9 @@ namespace Data
 					string nameFilter = DataRowReader.A(SuchValuesRow, StringTable.Ei(), StringTable.c());
 					string textFilter = DataRowReader.A(SuchValuesRow, StringTable.Gg(), StringTable.c());
 					string where = string.Format(StringTable.LoadString7482(), DS.belegstatus, DS.DBinVorgaenge, (DS.AdressCode > 0) ? string.Format(StringTable.LoadString7483(), DS.AdressCode) : StringTable.c(), dateFrom, dateTo);
-					where += DataExtensions.IsEmptyOrWhitespace(numberFilter, true) ? StringTable.c() : (StringTable.LoadString7484() + numberFilter + StringTable.LoadString7485());
-					where += DataExtensions.IsEmptyOrWhitespace(nameFilter, true) ? StringTable.c() : (StringTable.LoadString7486() + nameFilter.Trim() + StringTable.LoadString7487() + nameFilter.Trim() + StringTable.LoadString7488() + nameFilter.Trim() + StringTable.LoadString7489() + nameFilter.Trim() + StringTable.CachedString3530());
-					where += DataExtensions.IsEmptyOrWhitespace(textFilter, true) ? StringTable.c() : (StringTable.LoadString7490() + textFilter.Trim() + StringTable.LoadString7491() + textFilter.Trim() + StringTable.CachedString3530());
+					where += DataExtensions.IsEmptyOrWhitespace(numberFilter, true) ? StringTable.c() : (StringTable.LoadString7484() + numberFilter.Replace("'", "''") + StringTable.LoadString7485());
+					where += DataExtensions.IsEmptyOrWhitespace(nameFilter, true) ? StringTable.c() : (StringTable.LoadString7486() + nameFilter.Trim().Replace("'", "''") + StringTable.LoadString7487() + nameFilter.Trim().Replace("'", "''") + StringTable.LoadString7488() + nameFilter.Trim().Replace("'", "''") + StringTable.LoadString7489() + nameFilter.Trim().Replace("'", "''") + StringTable.CachedString3530());
+					where += DataExtensions.IsEmptyOrWhitespace(textFilter, true) ? StringTable.c() : (StringTable.LoadString7490() + textFilter.Trim().Replace("'", "''") + StringTable.LoadString7491() + textFilter.Trim().Replace("'", "''") + StringTable.CachedString3530());
 					return where;
 				}
 			}
