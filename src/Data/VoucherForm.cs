@@ -332,7 +332,6 @@ namespace Data
                         if (dgv.SelectedRows.Count == 0)
                             break;
                         MoveSelection(dgv, -1);
-                        dgv.MoveSelection(-1);
                         break;
                     }
 
@@ -391,19 +390,19 @@ namespace Data
                 if (x > 0 && g < 0)
                 {
                     f.Rows[x + g].Selected = true;
-                    f.CurrentRowIndex = x;
-                    if (f.FirstDisplayedScrollingRowIndex > x)
-                        f.FirstDisplayedScrollingRowIndex = x;
+                    f.CurrentRowIndex = x + g;
+                    if (f.FirstDisplayedScrollingRowIndex > x + g)
+                        f.FirstDisplayedScrollingRowIndex = x + g;
                 }
                 else if (x < f.Rows.Count - 1)
                 {
                     f.Rows[x + g].Selected = true;
-                    f.CurrentRowIndex = x;
-                    // With first shown row 10 and 8 rows shown, the last shown row is 17. For x =
-                    // 18 the first shown row becomes 18 - 8 + 1 = 11.
+                    f.CurrentRowIndex = x + g;
+                    // With first shown row 10 and 8 rows shown, the last shown row is 17. For new
+                    // row 18 the first shown row becomes 18 - 8 + 1 = 11.
                     int dispRows = f.FirstDisplayedScrollingRowIndex + f.DisplayedRowCount(true) - 1;
-                    if (dispRows < x)
-                        f.FirstDisplayedScrollingRowIndex = x - f.DisplayedRowCount(true) + 1;
+                    if (dispRows < x + g)
+                        f.FirstDisplayedScrollingRowIndex = x + g - f.DisplayedRowCount(true) + 1;
                 }
             }
         }
