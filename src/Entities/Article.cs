@@ -572,6 +572,18 @@ namespace Entities
 			{
 				Article source = GetById(code);
 				article.ArtikelNr = source.ArtikelNr + StringTable.wp();
+				article.MwstId = source.MwstId;
+				article.TaxReason = source.TaxReason;
+				article.ArtikelGruppenCode = source.ArtikelGruppenCode;
+				article.Einheit = source.Einheit;
+				article.Preis = source.Preis;
+				article.PreisMinWert = source.PreisMinWert;
+				article.PreisEK = source.PreisEK;
+				article.MatchCode = source.MatchCode;
+				article.Artikeltext = source.Artikeltext;
+				article.ArtikelRtf = source.ArtikelRtf;
+				article.rtfformat = source.rtfformat;
+				article.Bemerkung = source.Bemerkung;
 			}
 			else
 			{
