@@ -194,23 +194,25 @@ namespace Entities
         {
 
             SqlCommand cmd = new SqlCommand(cmdstr);
-            // Only the two key parameters are added here, while both statements also use
-            // GruppenName and Beschreibung.
+            // The two key parameters and the GruppenName and Beschreibung values used by both
+            // statements are added here.
             cmd.Parameters.AddRange(new[] {
                 new SqlParameter(nameof(ArtikelCode), SqlDbType.Int) {  Value = ArtikelCode   } ,
-                new SqlParameter(nameof(AdressCode), SqlDbType.Int) { Value = AdressCode }
+                new SqlParameter(nameof(AdressCode), SqlDbType.Int) { Value = AdressCode },
+                new SqlParameter(nameof(GruppenName), SqlDbType.NVarChar, 20) { Value = (object)GruppenName ?? DBNull.Value },
+                new SqlParameter(nameof(Beschreibung), SqlDbType.NVarChar, 50) { Value = (object)Beschreibung ?? DBNull.Value }
             });
 
             try
             {
-                return
-                AppState.Sql.ScalarOfType<int>(cmd, true);
+                var result = AppState.Sql.ScalarOfType<int>(cmd, true);
+                return ArtikelCode > 0 ? ArtikelCode : result;
             }
             catch (SqlException ex)
             {
-                if (System.Diagnostics.Debugger.IsAttached) MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
                 // Any SQL error becomes 0, which SaveAll treats as failure; the message box shows
-                // only when a debugger is attached.
+                // the error to the user.
                 return 0;
             }
 
