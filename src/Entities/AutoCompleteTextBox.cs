@@ -296,7 +296,6 @@ namespace Entities
         {
             if (e.KeyCode == Keys.Return)
             {
-                System.Windows.Forms.MessageBox.Show("Enter gedrückt "+ IndexItem.ToString());
 
                 this.SelectValue();
                 e.Handled = true;
