@@ -308,12 +308,13 @@ namespace Entities
             }
 
             );
-            global::App.Core.AppState.Sql.A<int>(sqlcommand, true);
+            var result = global::App.Core.AppState.Sql.A<int>(sqlcommand, true);
 
             if (NewItem)
             {
                 // After a successful insert the item is not inserted again on the next commit. Its
-                // Id is not read back here.
+                // Id is taken from the value the insert returns.
+                Id = result;
                 newitem = false;
             }
 
