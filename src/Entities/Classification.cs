@@ -198,6 +198,8 @@ namespace Entities
 						}
 					}
 				}
+
+				DeleteListe.Clear();
 			}
 
 			global::System.Collections.Generic.List<Classification> changed = Liste.Where(c => c.HasChanges || global::App.ValueConverter.A(c.Code, false)).ToList();
