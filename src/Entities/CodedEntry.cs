@@ -101,9 +101,9 @@ namespace Entities
 
         public bool ConfirmDelete()
         {
-            // Only an entry whose code equals GetText5 goes on to the usage check and the prompt.
-            // Any other code returns true at once.
-            if (Code != StringTable.GetText5()) return true;
+            // An entry whose code equals GetText5 returns true at once.
+            // Any other code goes on to the usage check and the prompt.
+            if (Code == StringTable.GetText5()) return true;
 
             // An entry that is still referenced is not deleted; the user sees a toast instead.
             bool exist = AppState.Sql.HasResult(String.Join("", StringTable.GetString6496(), SqlQuote(Code), StringTable.GetText393()));
@@ -146,7 +146,9 @@ namespace Entities
         {
             // Appends rows from a fresh load into the existing list instance, so bindings that
             // hold Liste stay attached.
+            IsLoading = true;
             ListSynchronizer.ReloadAppend(ListLoader.Table<CodedEntry>(StringTable.GetString6495()), Liste, new string[] { });
+            IsLoading = false;
         }
         static CodedEntryForm _getForm;
 
@@ -169,10 +171,10 @@ namespace Entities
             {
                 foreach(var d in DeletetdListe)
                 {
-                    // DeletetdListe is not cleared here, so the same deletes run again on every
-                    // later SaveAll.
+                    // DeletetdListe is cleared after the loop, so each delete runs only once.
                     AppState.Sql.ExecuteStatement(StringTable.GetString6506() + SqlQuote(d.Code) + StringTable.GetText393(), false);
                 }
+                DeletetdListe.Clear();
             }
             var changed = Liste.Where(e => e.HasChanges).ToList();
             foreach (CodedEntry c in changed)
