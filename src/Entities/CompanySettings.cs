@@ -384,6 +384,7 @@ namespace Entities
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.CachedString1286(), System.Data.SqlDbType.NVarChar){Value=Strasse2},
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.StringAt597(), System.Data.SqlDbType.NVarChar){Value=PLZ},
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.StringAt596(), System.Data.SqlDbType.NVarChar){Value=Ort},
+                new System.Data.SqlClient.SqlParameter(App.Text.StringTable.StringAt598(), System.Data.SqlDbType.NVarChar){Value=Land},
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.TelefonColumn(), System.Data.SqlDbType.NVarChar){Value=Telefon},
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.CachedString1291(), System.Data.SqlDbType.NVarChar){Value=Fax},
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.CachedString1292(), System.Data.SqlDbType.NVarChar){Value=eMail},
