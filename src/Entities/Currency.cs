@@ -96,7 +96,7 @@ namespace Entities
             // An empty or unknown code falls back to the entry flagged as default, so callers get
             // the default currency rather than null for an unknown code.
             if( wanted == "" || Liste.Where(D => D.WaehrungsCode == wanted).Count() == 0)
-                wanted = Liste.Where(D => D.isdefault).FirstOrDefault().WaehrungsCode;
+                wanted = Liste.Where(D => D.isdefault).FirstOrDefault()?.WaehrungsCode;
             return Liste.Where(D => D.WaehrungsCode == wanted).FirstOrDefault();
         }
 
@@ -402,7 +402,7 @@ namespace Entities
         protected static string GetRegionName(string Iso)
         {
             foreach(CultureInfo C in cultures) {
-                RegionInfo region = new RegionInfo(C.LCID);
+                RegionInfo region = new RegionInfo(C.Name);
                 if(region.ISOCurrencySymbol == Iso)
                     return region.DisplayName;
             }
