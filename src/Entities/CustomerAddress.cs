@@ -791,6 +791,8 @@ namespace Entities
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1291(), 50, Fax, SqlDbType.NVarChar);
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1292(), 50, eMail, SqlDbType.NVarChar);
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.SteuernummerColumn(), 20, Steuernummer, SqlDbType.NVarChar);
+                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.UstIdColumn(), 50, UstID, SqlDbType.NVarChar);
+                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.BundesLandCodeColumn(), -1, BundesLandCode, SqlDbType.NVarChar);
                     // A size of -1 on an NVarChar parameter means the maximum length. The remark
                     // and the five rich-text fields therefore have no fixed upper bound.
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetText49(), -1, Bemerkung, SqlDbType.NVarChar);
@@ -804,8 +806,8 @@ namespace Entities
                     SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.GetString6533(), (bool?)inactive, null);
                     // The creation and change dates are sent with a date type, so any time of day
                     // is not part of the stored value.
-                    cmd.Parameters.AddWithValue(StringTable.StringAt514(), SqlDbType.Date).Value = angelegt;
-                    cmd.Parameters.AddWithValue(StringTable.GeaendertColumn(), SqlDbType.Date).Value = geaendert;
+                    cmd.Parameters.Add(StringTable.StringAt514(), SqlDbType.Date).Value = angelegt;
+                    cmd.Parameters.Add(StringTable.GeaendertColumn(), SqlDbType.Date).Value = geaendert;
                     SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.StringAt730(), (int?)UserNr, null);
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6522(), 250, Selection1, SqlDbType.NVarChar);
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6523(), 250, Selection2, SqlDbType.NVarChar);
