@@ -137,7 +137,7 @@ namespace Entities
         {
             int code = pid;
             if (code == 0 || Liste.Where(se => se.ZahlungsArtCode == code).Count() == 0)
-                code = Liste.Where(r => r.isdefault).FirstOrDefault().ZahlungsArtCode;
+                code = Liste.Where(r => r.isdefault).FirstOrDefault()?.ZahlungsArtCode ?? 0;
             return Liste.Where(g => g.ZahlungsArtCode == code).FirstOrDefault();
         }
         /// <summary>
@@ -258,7 +258,7 @@ namespace Entities
             {
                 // A new row starts with isDirty = 0, while the update above sets isDirty = 1.
                 sql = "Insert Into Zahlung (TypeCode,TypeCodeBez,ZahlungsArtBez,Kreditinstitut,BLZ,KontoNr,IBAN,BIC,KontoInhaber,Methode,OnlineBez,BarZahlung,isDefault,isDirty,DateCreated)" +
-                        "Values (@xtypecode,@xtypecodebez,@xzahlungsartbez, @kreditinstitut,@blz,@ktonr,@iban,@bic,@kontoinhaber,@methode,@onlinebez,@barzahlung,@isdefault,0,getdate()) Select LAST_INSERT_ID();";
+                        "Values (@xtypecode,@xtypecodebez,@xzahlungsartbez, @kreditinstitut,@blz,@ktonr,@iban,@bic,@kontoinhaber,@methode,@onlinebez,@barzahlung,@isdefault,0,getdate()) Select Cast(SCOPE_IDENTITY() As int);";
             }
 
             SqlCommand cmdcommand = new SqlCommand(sql);

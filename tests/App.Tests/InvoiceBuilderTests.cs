@@ -109,6 +109,13 @@ public class InvoiceBuilderTests
     }
 
     [Fact]
+    public void AnUnknownPaymentMethodWithNoDefaultIsNone()
+    {
+        PaymentMethod.Liste = new BindingList<PaymentMethod> { new PaymentMethod { ZahlungsArtCode = 1 } };
+        Assert.Null(PaymentMethod.FindByCode(9));
+    }
+
+    [Fact]
     public void AUnitTakesItsOwnCodeBeforeTheDefaultAndUnknownWithout()
     {
         HiddenStrings.Fill();
