@@ -119,7 +119,7 @@ namespace Entities
          // Setze den Backup-Dateipfad und lade die Daten
          txtBackupfile.Text = Path.Combine(DefaultPaths.Backup, aktuellerDatenbankName);
 
-         txtMdfPfad.Text = DefaultPath.BackupPath;
+         txtMdfPfad.Text = DefaultPath.DataPath;
 
       }
 
@@ -138,7 +138,8 @@ namespace Entities
       private void Et_Load(object? sender, EventArgs? e)
       {
          // Setze den Backup-Dateipfad und lade die Daten
-         txtBackupfile.Text = DefaultPath.BackupPath + StringTable.GetText179() + aktuellerDatenbankName;
+         string zielDatei = DefaultPath.BackupPath + StringTable.GetText179() + aktuellerDatenbankName;
+         txtBackupfile.Text = zielDatei;
 
          bool fileIsUsed = false;
          // The loop makes at most two passes. The first UnauthorizedAccessException falls back to
@@ -150,9 +151,9 @@ namespace Entities
             {
                // The file is downloaded only when it is missing, so an existing file of that name
                // is used as it is.
-               if (!File.Exists(DefaultPath.BackupPath + StringTable.GetText179() + aktuellerDatenbankName))
+               if (!File.Exists(zielDatei))
                {
-                  RemoteFiles.DownloadToFile(SettingsCategory.Allgemein, "Sichere aktuelle Backup-Datei! (" + aktuellerDatenbankName, DefaultPath.BackupPath + StringTable.GetText179() + aktuellerDatenbankName);
+                  RemoteFiles.DownloadToFile(SettingsCategory.Allgemein, "Sichere aktuelle Backup-Datei! (" + aktuellerDatenbankName, zielDatei);
                }
                break;
             }
@@ -166,7 +167,8 @@ namespace Entities
                {
                   MessageBox.Show("Fehler beim Kopieren der Backup-Datei \"" + aktuellerDatenbankName + "\"" + Environment.NewLine + $"Die Datei wird bereits verwendet. {ex.Message}" +
                                   Environment.NewLine + "Bitte schließen Sie alle Anwendungen, in denen Sie sich noch angemeldet haben." + Environment.NewLine + "Kopieren SIe das Backup " + aktuellerDatenbankName + " selbst nach " + DefaultPath.BackupPath + "!", "basicPLAN - Fehler beim Kopieren der Backup-Datei");
-                  txtBackupfile.Text = Application.StartupPath + @"\Backup\" + aktuellerDatenbankName;
+                  zielDatei = Application.StartupPath + @"\Backup\" + aktuellerDatenbankName;
+                  txtBackupfile.Text = zielDatei;
                   fileIsUsed = true;
                   continue;
                }
