@@ -46,7 +46,11 @@ namespace Entities
 
         private void SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Fires with SelectedIndex -1 after Items.Clear, which would throw here.
+            // Fires with SelectedIndex -1 after Items.Clear; there is nothing to take then.
+            if (listBox.SelectedIndex < 0)
+            {
+                return;
+            }
             string text = listBox.Items[listBox.SelectedIndex].ToString();
             if(text.Length > 0 )
             {
