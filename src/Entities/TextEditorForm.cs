@@ -119,17 +119,18 @@ namespace Entities
             if (RtfBox.SelectedText.Count() == 0)
                 return;
 
-            // Alignment is sent as keystrokes, so it reaches whichever control holds focus.
+            // Alignment is sent as keystrokes, so the text box takes focus before they are sent.
+            RtfBox.Focus();
             if (sender as Button == alignCenter)
-                SendKeys.Send(
+                SendKeys.SendWait(
 
                     StringTable.CachedString3668());
             if (sender as Button == alignLeft)
-                SendKeys.Send(
+                SendKeys.SendWait(
 
                     StringTable.CachedString3669());
             if (sender as Button == alignRight)
-                SendKeys.Send(
+                SendKeys.SendWait(
 
                     StringTable.CachedString3670());
             UpdateValue();
