@@ -35,17 +35,18 @@ namespace Grids
 			SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 		}
 
+		// The layout code sets these three to null; a null keeps the grid's own style.
 		/// <summary>Gets or sets the style applied to the cells of a DataGridView control.</summary>
 		[System.ComponentModel.Browsable(false)]
-		public new System.Windows.Forms.DataGridViewCellStyle DefaultCellStyle { get; set; }
+		public new System.Windows.Forms.DataGridViewCellStyle DefaultCellStyle { get => base.DefaultCellStyle; set { if (value != null) base.DefaultCellStyle = value; } }
 
 		/// <summary>Gets the default style applied to alternating rows of a DataGridView control.</summary>
 		[System.ComponentModel.Browsable(false)]
-		public new System.Windows.Forms.DataGridViewCellStyle AlternatingRowsDefaultCellStyle { get; set; }
+		public new System.Windows.Forms.DataGridViewCellStyle AlternatingRowsDefaultCellStyle { get => base.AlternatingRowsDefaultCellStyle; set { if (value != null) base.AlternatingRowsDefaultCellStyle = value; } }
 
 		/// <summary>Gets the style applied to even-numbered rows in a DataGridView control.</summary>
 		[System.ComponentModel.Browsable(false)]
-		public new System.Windows.Forms.DataGridViewCellStyle RowsDefaultCellStyle { get; set; }
+		public new System.Windows.Forms.DataGridViewCellStyle RowsDefaultCellStyle { get => base.RowsDefaultCellStyle; set { if (value != null) base.RowsDefaultCellStyle = value; } }
 
 		[System.ComponentModel.DefaultValue(false)]
 		public bool useGridSaveNew { get; set; } = false;
@@ -529,14 +530,16 @@ namespace Grids
             {
                 if (i > 0 && v < 0)
                 {
+                    Rows[i].Selected = false;
                     Rows[i + v].Selected = true;
-                    CurrentRowIndex = i;
+                    CurrentRowIndex = i + v;
                     if (FirstDisplayedScrollingRowIndex > i) FirstDisplayedScrollingRowIndex = i;
                 }
                 else if (i < Rows.Count - 1)
                 {
+                    Rows[i].Selected = false;
                     Rows[i + v].Selected = true;
-                    CurrentRowIndex = i;
+                    CurrentRowIndex = i + v;
                     // y is the last fully shown row. Example: first shown row 10 and 5 rows shown
                     // give y = 14; for i = 15 the first shown row becomes 11.
                     int y = FirstDisplayedScrollingRowIndex + DisplayedRowCount(true) - 1;
