@@ -140,10 +140,10 @@ namespace Grids
 			}
 			catch (Exception E)
 			{
-				// Errors are shown only under a debugger; otherwise a failed upload passes
-				// silently.
+				// Errors are shown under a debugger and then passed on to the caller.
 				if (Debugger.IsAttached)
 					MessageBox.Show("Fehler bei:\r\n" + strFileName + "\r\n\r\n" + E.ToString());
+				throw;
 
 			}
 
@@ -190,6 +190,7 @@ namespace Grids
 			{
 				if (Debugger.IsAttached)
 					MessageBox.Show("Fehler bei:\r\n" + uri + "\r\n\r\n" + E.ToString());
+				throw;
 
 			}
 
