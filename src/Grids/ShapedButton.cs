@@ -377,6 +377,11 @@ namespace Grids
             // Each corner is an arc in a square of side 2 * radius, and a radius over half the
             // width or height makes the arcs overlap.
             float diameter = radius * 2.0f;
+            if (diameter <= 0)
+            {
+                path.AddRectangle(bounds);
+                return path;
+            }
             // Arcs run clockwise from top-right, and AddArc joins consecutive arcs with straight
             // edges; with bounds 0,0,78,28 and radius 4 this arc's square sits at 70,0 with size
             // 8x8.

@@ -98,5 +98,12 @@ namespace App.Tests
             Record.Exception(() => global::Core.Setting.FibuBelegeDateiPfad = "");
             Assert.Equal("", global::Core.Setting.FibuBelegeDateiPfad);
         }
+
+        [Fact]
+        public void AButtonWithCornerRadiusZeroGetsARectangle()
+        {
+            using var path = global::Grids.ShapedButton.CreateRoundedPath(null, new System.Drawing.RectangleF(0, 0, 78, 28), 0);
+            Assert.Equal(new System.Drawing.RectangleF(0, 0, 78, 28), path.GetBounds());
+        }
     }
 }
