@@ -221,7 +221,7 @@ namespace Entities
             }
             catch (SqlException ex)
             {
-                if (Debugger.IsAttached) MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
                 // 0 tells SaveAll that the save failed.
                 return 0;
             }
