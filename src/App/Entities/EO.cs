@@ -683,9 +683,8 @@ namespace App.Entities
             }
             catch (SqlException e)
             {
-                // The message is shown only when a debugger is attached. Otherwise the failure
-                // surfaces only as the return value 0.
-                if (Debugger.IsAttached) MessageBox.Show(e.Message);
+                // The message is shown, and the failure is returned as 0.
+                MessageBox.Show(e.Message);
                 return 0;
             }
         }
