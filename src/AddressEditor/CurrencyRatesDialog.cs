@@ -95,7 +95,7 @@ namespace AddressEditor
          if (dgvTHIS.CurrentCell != dgvTHIS.CurrentCell.OwningRow.Cells[StringTable.Bezeichnung()]) return;
 
          // A name equal to the cached string is marked crimson without the duplicate check.
-         if (dgvTHIS.CurrentCell.Value.ToString() == StringTable.GetCachedString1010())
+         if (Convert.ToString(dgvTHIS.CurrentCell.Value) == StringTable.GetCachedString1010())
          {
             this.dgvTHIS.CurrentCell.Style.ForeColor =
             this.dgvTHIS.CurrentCell.Style.SelectionForeColor = Color.Crimson;
@@ -105,7 +105,7 @@ namespace AddressEditor
             // The count includes the current row itself, so c > 1 means at least one other row has
             // the same name. For example, two rows named "Euro" give c = 2, and the edited cell
             // turns crimson.
-            int c = dgvTHIS.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[StringTable.Bezeichnung()].Value.Equals(dgvTHIS.CurrentCell.Value)).Count();
+            int c = dgvTHIS.Rows.Cast<DataGridViewRow>().Where(r => object.Equals(r.Cells[StringTable.Bezeichnung()].Value, dgvTHIS.CurrentCell.Value)).Count();
             dgvTHIS.CurrentCell.Style.SelectionForeColor =
             dgvTHIS.CurrentCell.Style.ForeColor = c > 1 ? Color.Crimson : Color.Black;
          }
