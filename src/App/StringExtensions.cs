@@ -285,9 +285,12 @@ namespace App {
                 DirectorySecurity access_Control = Directory.GetAccessControl(dir);
 
                 AuthorizationRuleCollection access_Rules = access_Control.GetAccessRules(true, true, typeof(SecurityIdentifier));
+                WindowsIdentity currentUser = WindowsIdentity.GetCurrent();
 
                 foreach (FileSystemAccessRule name2 in access_Rules)
                 {
+                    if (!name2.IdentityReference.Equals(currentUser.User) && (currentUser.Groups == null || !currentUser.Groups.Contains(name2.IdentityReference)))
+                        continue;
                     // Only rules granting all Write bits count; rules for read or execute alone
                     // are skipped.
                     if ((name2.FileSystemRights & FileSystemRights.Write) != FileSystemRights.Write)
@@ -308,8 +311,8 @@ namespace App {
             }
 
             // Any matching deny rule, explicit or inherited, outweighs every allow rule, and no
-            // rule at all gives false. Rules for every identity count, not only the current
-            // user's.
+            // rule at all gives false. Only rules for the current user or one of the user's
+            // groups count.
             return allow && !deny;
         }
     }
