@@ -106,14 +106,13 @@ namespace App.Archiving
             object v = row[abweichenderName];
             if(v == null || v == DBNull.Value)
             {
-                // An empty column goes through AddWithValue, so the type is inferred from
-                // defaultValue and sqltype is ignored on this path.
-                var par = parameters.AddWithValue(parametername, defaultValue ?? DBNull.Value);
+                // An empty column takes defaultValue with the requested sqltype.
+                var par = parameters.Add(parametername, sqltype);
+                par.Value = defaultValue ?? DBNull.Value;
                 return par;
             }
             else
             {
-                // Only a non-empty column gets the requested sqltype.
                 var par = parameters.Add(parametername, sqltype);
                 par.Value = v;
                 return par;
