@@ -154,10 +154,11 @@ namespace App.Controls
         protected override bool ProcessCmdKey(ref Message message, Keys keys)
         {
             // Both keys are consumed by returning true, so the focused control does not also
-            // receive them.
+            // receive them; only Enter in the editor's text box reaches the text.
             switch (keys)
             {
                 case Keys.Return:
+                    if (!ReadOnly && tMeldungen.Focused) return base.ProcessCmdKey(ref message, keys);
                     btnGo.PerformClick();
                     break;
 
