@@ -66,7 +66,7 @@ namespace App.Core
         public static int GetIdByName(string texkürzel)
         {
             // Throws when no row matches, and when the key is not boxed as an int.
-            return (int)Table.Select(SuchSpalte + "='" + texkürzel + "'")
+            return (int)Table.Select(SuchSpalte + "='" + texkürzel.Replace("'", "''") + "'")
                 .FirstOrDefault()[PriKey];
         }
 
