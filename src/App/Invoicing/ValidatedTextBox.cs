@@ -727,6 +727,9 @@ namespace App.Invoicing
         [DllImport("user32", EntryPoint = "GetWindowDC")]
         private static extern IntPtr GetWindowDC(System.IntPtr hWnd);
 
+        [DllImport("user32")]
+        private static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
+
         [DebuggerStepThrough()]
         protected override void WndProc(ref Message m)
         {
@@ -741,6 +744,7 @@ namespace App.Invoicing
                 {
                     g.DrawRectangle(BorderPen, 0, 0, this.Width - 1, this.Height - 1);
                 }
+                ReleaseDC(this.Handle, hdc);
             }
         }
 
@@ -782,15 +786,14 @@ namespace App.Invoicing
 
                     if (DateTime.TryParse(Text, out DatumParse))
                     { }
-                    else if (FormatDate(EventArgs.Empty))
+                    else
                     {
+                        FormatDate(EventArgs.Empty);
                         if (DateTime.TryParse(Text, out DatumParse))
                         { }
                         else
                             DatumParse = DateTime.MinValue;
                     }
-                    else
-                        DatumParse = DateTime.MinValue;
                 }
                 return DatumParse;
             }
