@@ -33,13 +33,13 @@ namespace Components
         }
 
         /// <summary>
-        /// Copies one line with the PositionCopy batch. Returns the first row the batch selects, or
-        /// null when it selects none.
+        /// Copies one line with the PositionCopy batch. Returns the first row the batch selects after
+        /// the reference fix-up has run, or null when it selects none.
         /// </summary>
         internal DataRow CopyPosition(int artikelID, int neueVorgangsID, decimal menge, int position, int ausVorgangsID)
         {
             // Read up front; only its reference column is used, and only when the batch returned
-            // no row.
+            // a row.
             DataRow artikelRow = AppSettings.Sql.ExecuteDataRow(string.Format(CachedString2761(), artikelID));
 
             SqlCommand cmd = new SqlCommand(PositionCopy);
@@ -51,7 +51,7 @@ namespace Components
             SqlAccess.OperationResult result = AppSettings.Sql.Execute(cmd);
             DataRow neuePosition = result.RowsFirst;
 
-            if (neuePosition != null)
+            if (neuePosition == null)
                 return neuePosition;
 
             // Field<int> throws on a DBNull reference, so that column must hold a value here.
@@ -65,7 +65,6 @@ namespace Components
                 AppSettings.Sql.ExecuteNonQuery(sql, false);
             }
 
-            // Always null at this point, whether or not the reference statement ran.
             return neuePosition;
         }
 
