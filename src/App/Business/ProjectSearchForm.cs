@@ -36,10 +36,10 @@ namespace App.Business
         protected override void WndProc(ref Message f)
         { if (f.Msg == 0x84)
           {
-            int x = (int)(f.LParam.ToInt64() & 0xFFFF);
+            int x = unchecked((short)(f.LParam.ToInt64() & 0xFFFF));
             // For WM_NCHITTEST (0x84), LParam packs the screen point with x in the low 16 bits and
             // y in the high 16 bits. For example, 0x00C80064 gives x = 100 and y = 200.
-            int y = (int)((f.LParam.ToInt64() & 0xFFFF0000) >> 16);
+            int y = unchecked((short)((f.LParam.ToInt64() >> 16) & 0xFFFF));
             Point pt = PointToClient(new Point(x, y));
             Size clientSize = ClientSize;
 
