@@ -74,8 +74,8 @@ namespace Entities
 			{
 				if (ToolTipText.Length == 0) return;
 
-				// A new ToolTip is created on every mouse enter and never disposed.
-				ToolTip t = new ToolTip();
+				// The ToolTip is created once and reused on every mouse enter.
+				if (t == null) t = new ToolTip();
 
 				t.AutoPopDelay = 5000;
 				t.InitialDelay = 1000;
@@ -90,5 +90,13 @@ namespace Entities
 
 		[DefaultValue("")]
 		public string ToolTipText { get; set; } = "";
+
+		private ToolTip t;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && t != null) t.Dispose();
+			base.Dispose(disposing);
+		}
 	}
 }
