@@ -19,9 +19,10 @@ namespace App.Invoicing
 
         private Object _value;
         /// <summary>
-        /// ValueChanged fires before the field is set, so handlers still read the old Value.
+        /// ValueChanged fires after the field is set, so handlers read the new Value; it does not
+        /// fire when the value is the same.
         /// </summary>
-        public Object Value { get { return _value; } set { if (ValueChanged != null) this.ValueChanged(this, new EventArgs()); _value = value; } }
+        public Object Value { get { return _value; } set { if (Equals(_value, value)) return; _value = value; if (ValueChanged != null) this.ValueChanged(this, new EventArgs()); } }
     }
 
     internal class EmptyHelper
