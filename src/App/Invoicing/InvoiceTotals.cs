@@ -410,8 +410,8 @@ public class InvoiceTotals
     }
 
     /// <summary>
-    /// Builds one Tax entry for each VAT rate that appears on the lines. Document adjustments whose
-    /// rate no line uses enter TotalTaxBasisAmount but get no Tax entry and no tax.
+    /// Builds one Tax entry for each VAT rate that appears on the lines or on a document
+    /// adjustment.
     /// </summary>
     private void CalculateTaxes()
     {
@@ -419,10 +419,9 @@ public class InvoiceTotals
         // 205.00.
         TotalTaxBasisAmount = Math.Round(TotalLineAmount + TotalChargeAmountBelegebene - TotalAllowanceAmountBelegebene, 2);
         TotalTaxAmount = decimal.Zero;
-        foreach (KeyValuePair<decimal, decimal> sumMwStSatz in SumMwStSaetze)
+        foreach (decimal taxRate in SumMwStSaetze.Keys.Union(ChargeAmountsPerTaxRate.Keys).Union(AllowanceAmountsPerTaxRate.Keys).ToList())
         {
-            decimal taxRate = sumMwStSatz.Key;
-            decimal lineTotal = sumMwStSatz.Value;
+            decimal lineTotal = SumMwStSaetze.ContainsKey(taxRate) ? SumMwStSaetze[taxRate] : decimal.Zero;
             decimal lineTotalRounded = Math.Round(lineTotal, 2);
             decimal chargeAmount = (ChargeAmountsPerTaxRate.ContainsKey(taxRate) ? Math.Round(ChargeAmountsPerTaxRate[taxRate], 2) : decimal.Zero);
             decimal allowanceAmount = (AllowanceAmountsPerTaxRate.ContainsKey(taxRate) ? Math.Round(AllowanceAmountsPerTaxRate[taxRate], 2) : decimal.Zero);
@@ -436,7 +435,7 @@ public class InvoiceTotals
                 Percent = taxRate,
                 TaxAmount = taxAmount,
                 TypeCode = TaxTypes.VAT,
-                CategoryCode = TaxCategoryCodes.S,
+                CategoryCode = taxRate == 0 ? TaxCategoryCodes.Z : TaxCategoryCodes.S,
                 AllowanceChargeBasisAmount = Math.Round(chargeAmount - allowanceAmount, 2),
                 LineTotalBasisAmount = lineTotalRounded
             });
