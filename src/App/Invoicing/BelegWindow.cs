@@ -261,7 +261,7 @@ namespace App.Invoicing
 
         /// <summary>
         /// i is -1 or 1. Nothing moves at the first or last row, or when more than one row is
-        /// selected. iDGV receives the index from before the move.
+        /// selected. iDGV receives the index of the newly selected row.
         /// </summary>
         public static void MoveSelection(GridView grid, int i)
         {
@@ -273,19 +273,19 @@ namespace App.Invoicing
                 if (index > 0 && i < 0)
                 {
                     grid.Rows[index + i].Selected = true;
-                    grid.iDGV = index;
-                    if (grid.FirstDisplayedScrollingRowIndex > index)
-                        grid.FirstDisplayedScrollingRowIndex = index;
+                    grid.iDGV = index + i;
+                    if (grid.FirstDisplayedScrollingRowIndex > index + i)
+                        grid.FirstDisplayedScrollingRowIndex = index + i;
                 }
                 else if (index < grid.Rows.Count - 1)
                 {
                     grid.Rows[index + i].Selected = true;
-                    grid.iDGV = index;
+                    grid.iDGV = index + i;
                     // Last visible row, counting a partly shown one. Example: first displayed 10
                     // with 15 rows shown gives 24.
                     var letzteZeile = grid.FirstDisplayedScrollingRowIndex + grid.DisplayedRowCount(true) - 1;
-                    if (letzteZeile < index)
-                        grid.FirstDisplayedScrollingRowIndex = index - grid.DisplayedRowCount(true) + 1;
+                    if (letzteZeile < index + i)
+                        grid.FirstDisplayedScrollingRowIndex = index + i - grid.DisplayedRowCount(true) + 1;
                 }
             }
         }
