@@ -533,7 +533,7 @@ namespace Grids
                     Rows[i].Selected = false;
                     Rows[i + v].Selected = true;
                     CurrentRowIndex = i + v;
-                    if (FirstDisplayedScrollingRowIndex > i) FirstDisplayedScrollingRowIndex = i;
+                    if (FirstDisplayedScrollingRowIndex > i + v) FirstDisplayedScrollingRowIndex = i + v;
                 }
                 else if (i < Rows.Count - 1)
                 {
@@ -541,9 +541,9 @@ namespace Grids
                     Rows[i + v].Selected = true;
                     CurrentRowIndex = i + v;
                     // y is the last fully shown row. Example: first shown row 10 and 5 rows shown
-                    // give y = 14; for i = 15 the first shown row becomes 11.
+                    // give y = 14; for new row 15 the first shown row becomes 11.
                     int y = FirstDisplayedScrollingRowIndex + DisplayedRowCount(true) - 1;
-                    if (y < i) FirstDisplayedScrollingRowIndex = i - DisplayedRowCount(true) + 1;
+                    if (y < i + v) FirstDisplayedScrollingRowIndex = i + v - DisplayedRowCount(true) + 1;
                 }
             }
         }
