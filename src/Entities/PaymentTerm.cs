@@ -124,7 +124,7 @@ namespace Entities
 
             int Code = vID;
             if (Code == 0 || Liste.Where(p => p.ZahlungszielCode == Code).Count() == 0)
-                Code = Liste.Where(p => p.isDefault).FirstOrDefault().ZahlungszielCode;
+                Code = Liste.Where(p => p.isDefault).FirstOrDefault()?.ZahlungszielCode ?? 0;
             var item = Liste.Where(p => p.ZahlungszielCode == Code).FirstOrDefault();
 
             return item;
