@@ -277,7 +277,7 @@ public class Attachment2 : EntityBase
 		SqlCommand sqlCommand = new SqlCommand(cmdText);
 		SqlParameterExtensions.AddIntParameter(sqlCommand.Parameters, StringTable.StringAt528(), ID, null);
 		SqlParameterExtensions.AddIntParameter(sqlCommand.Parameters, StringTable.GetText41(), VorgangsID, null);
-		sqlCommand.Parameters.AddWithValue(StringTable.GetText47(), SqlDbType.Date).Value = Datum;
+		sqlCommand.Parameters.Add(StringTable.GetText47(), SqlDbType.Date).Value = Datum;
 		SqlParameterExtensions.AddIntParameter(sqlCommand.Parameters, StringTable.StringAt730(), UserNr, null);
 		SqlParameter sqlParameter = sqlCommand.Parameters.AddWithValue(StringTable.GetString6630(), SqlDbType.VarBinary);
 		// Null content is stored as DBNull so the parameter still has a value.
