@@ -139,7 +139,7 @@ namespace App.Entities
 
             SqlParameterExtensions.AddParameter(cmd.Parameters, StringTable.RecordId(), ID, null);
             SqlParameterExtensions.AddParameter(cmd.Parameters, StringTable.VorgangsID(), VorgangsID, null);
-            cmd.Parameters.AddWithValue(StringTable.GetString1619(), SqlDbType.Date).Value = Datum;
+            cmd.Parameters.Add(StringTable.GetString1619(), SqlDbType.Date).Value = Datum;
             SqlParameterExtensions.AddParameter(cmd.Parameters, StringTable.UserNr(), UserNr, null);
             SqlParameter pdfParameter = cmd.Parameters.AddWithValue(StringTable.GetString7250(), SqlDbType.VarBinary);
             // A null array is sent as DBNull, because ADO.NET treats a null parameter Value as not
