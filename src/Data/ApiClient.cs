@@ -11,19 +11,14 @@ namespace Data
     {
         public ApiClient(string baseUrl, string apiKey) : base(baseUrl, apiKey) { }
 
-        /// <summary>
-        /// The file's content as Base64.
-        /// </summary>
-        public string a(string path) => ReadFileBase64(path);
+        public Task<InvoiceResponse> UploadDocument(Attachment2 request) => Post<InvoiceResponse>(DokumentPfad, request);
 
-        public Task<InvoiceResponse> A(Attachment2 request) => Post<InvoiceResponse>(DokumentPfad, request);
+        public Task<InvoiceResponse> SendAddress(Recipient request) => Post<InvoiceResponse>(AdressePfad, request);
 
-        public Task<InvoiceResponse> A(Recipient request) => Post<InvoiceResponse>(AdressePfad, request);
+        public Task<CustomerLookupResponse> LookupCustomer(string adressCode) => GetCustomer<CustomerLookupResponse>(adressCode);
 
-        public Task<CustomerLookupResponse> A(string adressCode) => GetCustomer<CustomerLookupResponse>(adressCode);
+        public Task<DocumentListResponse> GetDocumentList(string kundennummer, int? jahr) => GetYearlyStatement<DocumentListResponse>(kundennummer, jahr);
 
-        public Task<DocumentListResponse> A(string kundennummer, int? jahr) => GetYearlyStatement<DocumentListResponse>(kundennummer, jahr);
-
-        public Task<StatusResponse> A(string kundennummer, string dokumentTyp) => GetDocument<StatusResponse>(kundennummer, dokumentTyp);
+        public Task<StatusResponse> GetDocumentStatus(string kundennummer, string dokumentTyp) => GetDocument<StatusResponse>(kundennummer, dokumentTyp);
     }
 }

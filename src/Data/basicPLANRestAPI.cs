@@ -45,7 +45,7 @@ namespace Data
                 // This is shown before any work starts, so it appears even when the upload then
                 // fails.
                 App.Core.AppContext.A("📤 Dokument", $"Dokument wird hochgeladen... {titel}", 3000);
-                var base64 = _apiClient.a(pdfPfad);
+                var base64 = _apiClient.ReadFileBase64(pdfPfad);
                 var req = new Attachment2
                 {
                     adressCode = adressCode.ToString(),
@@ -53,7 +53,7 @@ namespace Data
                     DateiBase64 = base64,
                     Beschreibung = beschreibung ,
                 };
-                var res = await _apiClient.A(req);
+                var res = await _apiClient.UploadDocument(req);
                 if (res.Success)
                 {
                     App.Core.AppContext.A("✅ Dokument", $"Dokument deponiert! Belegnummer: {res.Belegnummer}", 4000);
@@ -101,7 +101,7 @@ namespace Data
                         "bevorzugt_email" : "bevorzugt_pdf"
                 };
 
-                var res = await _apiClient.A(req);
+                var res = await _apiClient.SendAddress(req);
                 if (res.Success)
                 {
                     App.Core.AppContext.A("✅ Adresse",
@@ -127,7 +127,7 @@ namespace Data
             try
             {
                 App.Core.AppContext.A("🔍 Suche", $"Rechnungen für {kundennummer}...", 2000);
-                var result = await _apiClient.A(kundennummer, jahr);
+                var result = await _apiClient.GetDocumentList(kundennummer, jahr);
                 if (result.Success)
                 {
                     App.Core.AppContext.A("✅ Gefunden", $"{result.Belege?.Count ?? 0} Rechnungen gefunden", 3000);
@@ -150,7 +150,7 @@ namespace Data
         {
             try
             {
-                var check = await _apiClient.A(adressCode);
+                var check = await _apiClient.LookupCustomer(adressCode);
                 return check.Existiert;
             }
             catch
@@ -164,7 +164,7 @@ namespace Data
         {
             try
             {
-                var status = await _apiClient.A(kundennummer, dokumentTyp);
+                var status = await _apiClient.GetDocumentStatus(kundennummer, dokumentTyp);
                 return status.Status;
             }
             catch
