@@ -394,11 +394,11 @@ namespace AddressEditor
 
         void SelectReminder(object s, DataGridViewCellMouseEventArgs t)
         {
-            Mahnung.A((int)dgvMahnungen.Rows[t.RowIndex].Cells["Id"].Value);
+            Mahnung.DeleteReminder((int)dgvMahnungen.Rows[t.RowIndex].Cells["Id"].Value);
         }
         private void EditReminder(object s, DataGridViewCellMouseEventArgs t)
         {
-            Mahnung.a((int)dgvMahnungen.Rows[t.RowIndex].Cells["Id"].Value);
+            Mahnung.ShowReminderEditor((int)dgvMahnungen.Rows[t.RowIndex].Cells["Id"].Value);
         }
          
         void CancelReminderSort(object s, CancelEventArgs t)
