@@ -169,8 +169,6 @@ namespace AddressEditor
         }
 
         /// <summary>A new, unopened connection to the application database (master: to the server only).</summary>
-        public SqlConnection A(bool master) => CreateConnection(master);
-
         public SqlConnection CreateConnection(bool master = false) => new SqlConnection(master ? MasterConnectionstring : Connectionstring);
 
         public SqlConnection connection => CreateConnection(false);
@@ -558,9 +556,6 @@ namespace AddressEditor
                 return AppState.Sql.TryExecute(StringTable.VersionCheckStart() + version + StringTable.VersionCheckMiddle() + version + StringTable.VersionCheckEnd()) ? new Version(StringTable.MinimumVersion()) : new Version(version);
             }
         }
-
-        /// <summary>Wie GetServerVersion</summary>
-        public Version A(string version) => GetServerVersion(version);
 
         /// <summary>Liefert den ersten Wert der Abfrage</summary>
         public T QueryScalar<T>(string sql, SqlCommand command = null)

@@ -24,7 +24,7 @@ namespace Data
 
 		public static BindingList<T> QueryBindingList<T>(string v) where T : new()
 		{
-			return ReadBindingList<T>(new SqlCommand(v, App.Core.AppContext.Connect.A(false)));
+			return ReadBindingList<T>(new SqlCommand(v, App.Core.AppContext.Connect.CreateConnection(false)));
 		}
 
 		/// <summary>
@@ -124,7 +124,7 @@ namespace Data
 			Type type = typeof(T);
 			PropertyInfo[] properties = type.GetProperties();
 
-			using (SqlConnection con = App.Core.AppContext.Connect.A(false))
+			using (SqlConnection con = App.Core.AppContext.Connect.CreateConnection(false))
 			using (SqlCommand cmd = new SqlCommand(v, con))
 			{
 				con.Open();

@@ -171,7 +171,7 @@ public static partial class AppSettings
       get
       {
          _userappdata = Environment.GetEnvironmentVariable(StringTable.GetString1372())+StringTable.GetString1373()
-            +AppContext.Connect.A(false).Database +StringTable.J();
+            +AppContext.Connect.CreateConnection(false).Database +StringTable.J();
 
          if (!Directory.Exists(_userappdata)) Directory.CreateDirectory(_userappdata);
          return _userappdata;

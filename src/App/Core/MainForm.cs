@@ -128,7 +128,7 @@ namespace App.Core
         #region New
         public MainForm()
         {
-            AppState.DBName = string.Format(StringTable.CachedString1899(), AppState.Sql.Con.DataSource, AppState.Sql.Con.Database, Program.Connect.A(StringTable.GetText5()));
+            AppState.DBName = string.Format(StringTable.CachedString1899(), AppState.Sql.Con.DataSource, AppState.Sql.Con.Database, Program.Connect.GetServerVersion(StringTable.GetText5()));
             InitializeComponent();
             if (DesignMode) return;
             // Double buffering avoids flicker from the custom OnPaint border, and ResizeRedraw
