@@ -64,7 +64,7 @@ namespace AddressEditor
                     e.Cancel = true;
                     break;
                 case DialogResult.Cancel:
-                    BankAccount.A();
+                    BankAccount.RefreshList();
                     break;
                 case DialogResult.OK:
                     OkButton.PerformClick();
@@ -96,7 +96,7 @@ namespace AddressEditor
         private void bAdd_Click(object sender, EventArgs e)
         {
             // The new account inherits this dialog's address code.
-            BankAccount.A(new BankAccount() { AdressCode = this.AdressCode });
+            BankAccount.AddAccount(new BankAccount() { AdressCode = this.AdressCode });
             // MoveLast makes the last item of the list the current row.
             BS.MoveLast();
         }
@@ -136,7 +136,7 @@ namespace AddressEditor
                 MessageBox.Show(StringTable.LoadString6045());
             }
             else
-                BankAccount.a(gv);
+                BankAccount.MarkForDeletion(gv);
         }
         private void bOK_Click(object sender, EventArgs e)
         {
@@ -149,7 +149,7 @@ namespace AddressEditor
                 DialogResult = DialogResult.Abort;
             }
             else
-                BankAccount.B();
+                BankAccount.CommitChanges();
         }
         #endregion
 

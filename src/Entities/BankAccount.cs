@@ -322,15 +322,6 @@ namespace Entities
 
         }
 
-        /// <summary>The names the account dialog calls: reload (cancel), add, mark for deletion, save.</summary>
-        public static void A() => RefreshList();
-
-        public static BankAccount A(BankAccount account) => AddAccount(account);
-
-        public static void a(BankAccount account) => MarkForDeletion(account);
-
-        public static void B() => CommitChanges();
-
         public static BankAccount SelectAccount(int AdressCode)
         {
             var frm = new AddressEditor.BankAccountForm(AdressCode);
