@@ -72,7 +72,7 @@ namespace Data
             tVorbelegNr.Text = Vorgang.VorgangsNr;
             tVorbelegDatum.Text = Vorgang.VorgangsDatum.ToShortDateString();
             tAdrNr.Text = Vorgang.AdressNr;
-            tVorbelegArt.Text = OrderKind.A(Vorgang.VorgangsArtCode).vorgangsArt;
+            tVorbelegArt.Text = OrderKind.FindByTypeCode(Vorgang.VorgangsArtCode).vorgangsArt;
             tAdrName1.Text = Vorgang.Name1;
             tAdrName2.Text = Vorgang.Name2;
             tDispodatum.Text = Vorgang.dispodatum.ToShortDateString();

@@ -153,7 +153,7 @@ namespace Data
             // requested tab is missing.
             _ = AddSearchPage(frmDataBind, tabPage_Name, menuItem_Icon, StringTable.CachedString3459());
 
-            var artcodelist = OrderKind.A(g ? StringTable.Ba() : StringTable.BB());
+            var artcodelist = OrderKind.LoadByCondition(g ? StringTable.Ba() : StringTable.BB());
             // The order here is the tab order, with invoices first. Purchase codes are the sales
             // codes plus 10, which is why each switch case pairs n with n + 10.
             int[] vorgangsArtCodeLst = g ? new[] { 4, 1, 2, 3 } : new[] { 14, 11, 12, 13 };

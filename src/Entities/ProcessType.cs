@@ -373,12 +373,6 @@ namespace Entities
         }
 
         public static System.ComponentModel.BindingList<ProcessType> GetProcessTypes() { return Vorgangsarten; }
-        /// <summary>The type with the given code (FindByTypeCode).</summary>
-        public static ProcessType A(int VorgangsArtCode) => FindByTypeCode(VorgangsArtCode);
-
-        /// <summary>The types matching condition (LoadByCondition).</summary>
-        public static System.Collections.Generic.List<ProcessType> A(string condition) => LoadByCondition(condition);
-
         /// <summary>
         /// Speichert ein VorgangsArten
         /// </summary>

@@ -575,7 +575,7 @@ namespace App.Entities
                 // returned only when the code is 0 or less.
                 if (VorgangsArtCode > 0)
                 {
-                    vorgangsart = OrderKind.A(VorgangsArtCode);
+                    vorgangsart = OrderKind.FindByTypeCode(VorgangsArtCode);
                 }
 
                 return vorgangsart;
