@@ -465,7 +465,7 @@ namespace AddressEditor
 
         void SelectCurrency(object s, EventArgs t)
         {
-            RateStore.A(cbWaehrung, false);
+            RateStore.SelectCurrency(cbWaehrung, false);
         }
 
         void RefreshAddressData(object s, EventArgs t)

@@ -202,12 +202,6 @@ namespace Entities
             }
         }
 
-        /// <summary>The currency with this code, else the default (FindByCode).</summary>
-        public static Currency A(string Code) => FindByCode(Code);
-
-        /// <summary>Opens the currency list and selects the chosen one in the box (SelectCurrency).</summary>
-        public static void A(ComboBox comboBox, bool editelements) => SelectCurrency(comboBox, editelements);
-
         public static void FillComboBox(ComboBox comboBox, BindingSource BS = null, string key = nameof(WaehrungsCode)) => BindComboBox(comboBox, BS, key);
 
         public static void FillCombo(ComboBox comboBox, BindingSource BS = null, string key = nameof(WaehrungsCode)) => BindComboBox(comboBox, BS, key);

@@ -460,7 +460,7 @@ namespace App.Entities
     }
     private void RefreshCurrencies(object sender, EventArgs e)
     {
-      RateStore.A(cbWaehrung, false);
+      RateStore.SelectCurrency(cbWaehrung, false);
     }
 
     private void RefreshCountries(object sender, EventArgs e)
