@@ -131,8 +131,6 @@ namespace Entities
         /// A pid of 0, or a code not present in Liste, falls back to the entry marked isDefault.
         /// For example, FindByCode(0) returns the default entry.
         /// </summary>
-        public static PaymentMethod A(int pid) => FindByCode(pid);
-
         public static PaymentMethod FindByCode(int pid = 0)
         {
             int code = pid;

@@ -314,9 +314,6 @@ namespace App.Entities
             return Liste.FirstOrDefault(a => a.Id2 == fibuSteuer_id);
         }
 
-        /// <summary>The rate with this id (FindById).</summary>
-        public static TaxRate A(int id) => FindById(id);
-
         /// <summary>The rate with its e-invoice tax category and type for this id (FindById).</summary>
         public static TaxRate FromId(int id) => FindById(id);
 
