@@ -100,8 +100,6 @@ namespace Entities
         }
         public static void FillComboBox(ComboBox comboBox) => ComboBoxBinder.BindEnumerable<MeasureUnit>(comboBox, nameof(Einheit), nameof(Bezeichnung), EinheitenListe, 0);
 
-        public static void A(ComboBox comboBox) => FillComboBox(comboBox);
-
         public static QuantityCodes GetEnum(string unit) => GetQuantityCode(unit);
 
         public static ComboBoxEx BuildUnitForm()

@@ -493,7 +493,7 @@ namespace App.Core
 
         private void SetBindings()
         {
-            UnitCodeMapper.A(trrEinheit);
+            UnitCodeMapper.FillComboBox(trrEinheit);
             TaxRate.FillComboBox(trrMwSt);
 
             string szType = Setting.NachkommaStellenNettoEinzelPreis;
@@ -913,7 +913,7 @@ namespace App.Core
             if (DialogResult.OK == EinheitenV.ShowDialog())
             {
                 UnitCodeMapper Eip = EinheitenV.Current;
-                UnitCodeMapper.A(trrEinheit);
+                UnitCodeMapper.FillComboBox(trrEinheit);
                 trrEinheit.SelectedItem = Eip;
             }
         }
