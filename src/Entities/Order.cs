@@ -583,7 +583,7 @@ namespace Entities
                 // Unlike the other lazy properties, this one looks the contact up again on every
                 // read while both codes are positive. That also means a value set through the
                 // setter gets overwritten on the next read.
-                return ansprechpartner = AddressContact.A(AdressCode, AnsprechpartnerNr);
+                return ansprechpartner = AddressContact.FindByKey(AdressCode, AnsprechpartnerNr);
             }
             set => ansprechpartner = value;
         }

@@ -341,9 +341,6 @@ namespace App.Entities
             }
         }
         
-        /// <summary>The contact of the address with this number (FindByKey).</summary>
-        public static ContactPerson A( int adressCode, int ansprechpartnernr ) => FindByKey( adressCode, ansprechpartnernr );
-
         public static BindingList<ContactPerson> LoadForAddress( int adressCode ) => LoadList( adressCode );
 
         public static BindingList<ContactPerson> GetAnsprechpartner( int adressCode ) => LoadList( adressCode );
