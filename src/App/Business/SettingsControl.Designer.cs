@@ -309,7 +309,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
       {
         AdressListDialog AdresstypenForm = new AdressListDialog(0);
         if (DialogResult.OK == AdresstypenForm.ShowDialog())
-        { this.Lieferanschriften = AdressListItem.A(0);
+        { this.Lieferanschriften = AdressListItem.LoadByAddress(0);
           this.LieferAdressenBS.DataSource = (object)Lieferanschriften;
         }
       }

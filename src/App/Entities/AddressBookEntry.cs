@@ -308,8 +308,6 @@ namespace App.Entities
 
         public static BindingList<AddressBookEntry> GetLieferanschriften(int AdressId) => LoadByAddress(AdressId);
 
-        public static BindingList<AddressBookEntry> A(int AdressId) => LoadByAddress(AdressId);
-
         public static BindingList<AddressBookEntry> FillCombo(ComboBox Control, int AdressId) => BindComboBox(Control, AdressId);
 
         public static AddressBookEntry LoadById(int Id)
