@@ -153,7 +153,7 @@ namespace AddressEditor
 
         private void btnNeueDatenbank_Click(object sender, EventArgs e)
         {
-            DefaultPath = DefaultPaths.A(connect.Connectionstring);
+            DefaultPath = DefaultPaths.LoadFromServer(connect.Connectionstring);
             txtBackupfile.Text = sender == btnRestoreDataBase ? DefaultPath.BackupPath : Path.Combine(DefaultPath.BackupPath, aktuellerDatenbankName);
             txtMdfPfad.Text = DefaultPath.DataPath;
 

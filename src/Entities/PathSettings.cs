@@ -38,6 +38,6 @@ namespace Entities
     {
         public static string Backup => App.Controls.AppPaths.Backup;
 
-        public static DefaultPaths A(string connectionString) => Read(new DefaultPaths(), connectionString);
+        public static DefaultPaths LoadFromServer(string connectionString) => Read(new DefaultPaths(), connectionString);
     }
 }
