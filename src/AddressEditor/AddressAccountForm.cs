@@ -213,14 +213,14 @@ namespace AddressEditor
                         }
                         else if (dr == DialogResult.Yes)
                         {
-                            AddressEntry.A(changed, DeleteListe);
-                            AddressEntry.A();
+                            AddressEntry.SaveList(changed, DeleteListe);
+                            AddressEntry.ReloadList();
                             DialogResult = DialogResult.Cancel;
                         }
                         else
                         {
                             SelectionModel = null;
-                            AddressEntry.A();
+                            AddressEntry.ReloadList();
                         }
                     }
                     break;
@@ -244,7 +244,7 @@ namespace AddressEditor
                             return;
                         }
                         //SachKonten finalisieren...
-                        AddressEntry.A(changed, DeleteListe);
+                        AddressEntry.SaveList(changed, DeleteListe);
                         // Without a selected row, SelectionModel keeps whatever bOK_Click set.
                         if (dgv.SelectedRows.Count > 0)
                         {

@@ -139,7 +139,7 @@ namespace App.Entities
             set => _liste = value;
         }
 
-        public static void ClearErrors()
+        public static void ReloadList()
         {
             // The fresh rows are copied onto the cached Liste rather than assigned to it, so
             // controls bound to Liste keep the same list instance.
@@ -226,12 +226,6 @@ namespace App.Entities
         }
 
 
-        /// <summary>Deletes the queued ids and saves the changed entries (SaveList).</summary>
-        public static void A(List<AccountEntry> liste, List<int> DelList) => SaveList(liste, DelList);
-
-        /// <summary>Liste takes the stored rows again (ClearErrors).</summary>
-        public static void A() => ClearErrors();
-
         /// <summary>The row with the accounts preset for the address (LoadRow).</summary>
         public static DataRow GetFibuAccounts(int AdressCode) => LoadRow(AdressCode);
 
@@ -248,7 +242,7 @@ namespace App.Entities
         /// <summary>
         /// Appends a blank entry with Id 0, which SaveList treats as new.
         /// </summary>
-        public static void MarkUnchanged() => Liste.Add(new AccountEntry());
+        public static void AddEmptyEntry() => Liste.Add(new AccountEntry());
         public static void FillComboBox(ComboBox cb, string displ = "Description") => App.Business.ComboBoxBinder.BindEnumerable<AccountEntry>(cb, StringTable.BH(), displ, Liste, StringTable.c(), 0);
         public static DataRow LoadRow(int Konto)
         {
