@@ -82,12 +82,12 @@ namespace Entities
         private bool newitem = false;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string cor;
+        private string symbol;
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public string Symbol
         {
             get => GetDisplayName(WaehrungsCode);
-            set => cor = value;
+            set => symbol = value;
         }
 
         public static Currency FindByCode(string Code = "")
@@ -148,11 +148,11 @@ namespace Entities
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static System.Windows.Forms.BindingSource cos;
+        private static System.Windows.Forms.BindingSource bs;
         public static System.Windows.Forms.BindingSource BS
         {
-            get => cos;
-            set => cos = value;
+            get => bs;
+            set => bs = value;
         }
         public static Currency AddNew(Currency NewCR = null)
         {

@@ -123,7 +123,7 @@ namespace Entities
         private static BindingList<PaymentMethod> liste = null;
         private static BindingList<PaymentMethod> _deletedliste = null;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static BindingSource cpm = null;
+        private static BindingSource bindings = null;
         #endregion
 
         #region Methods
@@ -171,8 +171,8 @@ namespace Entities
         }
         public static BindingSource Bindings
         {
-            get { return cpm; }
-            set { cpm = value; }
+            get { return bindings; }
+            set { bindings = value; }
         }
         /// <summary>
         /// The new entry has code 0, which SaveChanges treats as an insert. It is added to Liste
