@@ -82,12 +82,12 @@ namespace Entities
         private bool newitem = false;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private string cor;
+        private string symbol;
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public string Symbol
         {
             get => GetDisplayName(WaehrungsCode);
-            set => cor = value;
+            set => symbol = value;
         }
 
         public static Currency FindByCode(string Code = "")
@@ -148,11 +148,11 @@ namespace Entities
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static System.Windows.Forms.BindingSource cos;
+        private static System.Windows.Forms.BindingSource bs;
         public static System.Windows.Forms.BindingSource BS
         {
-            get => cos;
-            set => cos = value;
+            get => bs;
+            set => bs = value;
         }
         public static Currency AddNew(Currency NewCR = null)
         {
@@ -201,12 +201,6 @@ namespace Entities
                 comboBox.DataBindings.Add("Text", BS, key, true, DataSourceUpdateMode.OnPropertyChanged);
             }
         }
-
-        /// <summary>The currency with this code, else the default (FindByCode).</summary>
-        public static Currency A(string Code) => FindByCode(Code);
-
-        /// <summary>Opens the currency list and selects the chosen one in the box (SelectCurrency).</summary>
-        public static void A(ComboBox comboBox, bool editelements) => SelectCurrency(comboBox, editelements);
 
         public static void FillComboBox(ComboBox comboBox, BindingSource BS = null, string key = nameof(WaehrungsCode)) => BindComboBox(comboBox, BS, key);
 
