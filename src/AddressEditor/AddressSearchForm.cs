@@ -242,7 +242,7 @@ namespace AddressEditor
             }
 
             DataRow drDelete = ((DataRowView)dgvAdressen.CurrentRow.DataBoundItem).Row;
-            int intDelete = DataRowReader.A(drDelete, StringTable.GetCachedString970(), 0);
+            int intDelete = DataRowReader.GetValue(drDelete, StringTable.GetCachedString970(), 0);
             if (e.Clicks == 2)
             {
                 if (OkButton.Visible) OkButton.PerformClick();
@@ -265,8 +265,8 @@ namespace AddressEditor
 
                 if (iExists > 0) { Toast.Show(StringTable.GetCachedString973(), StringTable.GetCachedString5254(), System.Drawing.Color.DarkOrange, 5000); }
                 else if (DialogResult.Yes == MessageBox.Show(
-                    StringTable.GetCachedString5255() + DataRowReader.A(drDelete, StringTable.fZ(), StringTable.c()) + StringTable.GetCachedString5256()
-                    , StringTable.GetCachedString1201() + DataRowReader.A(drDelete, StringTable.fZ(), StringTable.c()) + StringTable.GetCachedString5257()
+                    StringTable.GetCachedString5255() + DataRowReader.GetValue(drDelete, StringTable.fZ(), StringTable.c()) + StringTable.GetCachedString5256()
+                    , StringTable.GetCachedString1201() + DataRowReader.GetValue(drDelete, StringTable.fZ(), StringTable.c()) + StringTable.GetCachedString5257()
                     , MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
                 {
                     AppSettings.Sql.c(string.Format(StringTable.GetCachedString5258(), intDelete));

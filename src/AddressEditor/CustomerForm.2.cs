@@ -524,9 +524,9 @@ namespace AddressEditor
         {
             if (DataExtensions.ConvertOrDefault(cb_eRechnung.SelectedValue, 0) > 0)
             {
-                bool internet = DataRowReader.A(AdressRow, "Email", "").Length > 7;
+                bool internet = DataRowReader.GetValue(AdressRow, "Email", "").Length > 7;
 
-                if (DataRowReader.A(AdressRow, "Rech_Email", "").Length <= 7)
+                if (DataRowReader.GetValue(AdressRow, "Rech_Email", "").Length <= 7)
                 {
                     if (!internet)
                     {

@@ -458,7 +458,7 @@ namespace AddressEditor
             // Clone copies the schema only; the rows are added from their values. The lookup by
             // name relies on the clones keeping the names of the store tables.
             dataSet.Tables[StringTable.GetString2193()].Rows.Add(row.ItemArray);
-            foreach (DataRow item in DataStore.TablePos.Select(string.Format(StringTable.GetCachedString5106(), DataRowReader.A(row, StringTable.BH(), 0))))
+            foreach (DataRow item in DataStore.TablePos.Select(string.Format(StringTable.GetCachedString5106(), DataRowReader.GetValue(row, StringTable.BH(), 0))))
                 dataSet.Tables[StringTable.GetString2195()].Rows.Add(item.ItemArray);
 
             // The relation links the level key to the level column of the stages, so the report
@@ -472,12 +472,12 @@ namespace AddressEditor
         {
             // The count comes from the database. When it is above zero, only a message is shown
             // and the row stays.
-            int num = AppSettings.Sql.A<int>(string.Format(StringTable.GetCachedString5108(), DataRowReader.A(row, StringTable.BH(), 0)));
+            int num = AppSettings.Sql.A<int>(string.Format(StringTable.GetCachedString5108(), DataRowReader.GetValue(row, StringTable.BH(), 0)));
             if (num > 0)
             {
                 MessageDialog.A(StringTable.GetCachedString973(), StringTable.GetCachedString5109(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
             }
-            else if (DialogResult.Yes == MessageDialog.A(StringTable.GetCachedString5110() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5111(), StringTable.CachedString4524() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5112(), MessageBoxButtons.YesNo, ResponseOptions.Ja, ColorScheme2.DefaultBraun))
+            else if (DialogResult.Yes == MessageDialog.A(StringTable.GetCachedString5110() + DataRowReader.GetValue(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5111(), StringTable.CachedString4524() + DataRowReader.GetValue(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5112(), MessageBoxButtons.YesNo, ResponseOptions.Ja, ColorScheme2.DefaultBraun))
             {
                 // Delete only marks a stored row for the DELETE on save. A row added in this
                 // session is removed at once and leaves nothing to save.
@@ -487,7 +487,7 @@ namespace AddressEditor
 
         private void DeleteMahnPos(DataRow row)
         {
-            if (DialogResult.Yes == MessageDialog.A(StringTable.GetCachedString5113() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5111(), StringTable.CachedString4524() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5112(), MessageBoxButtons.YesNo, ResponseOptions.Ja, ColorScheme2.DefaultBraun))
+            if (DialogResult.Yes == MessageDialog.A(StringTable.GetCachedString5113() + DataRowReader.GetValue(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5111(), StringTable.CachedString4524() + DataRowReader.GetValue(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5112(), MessageBoxButtons.YesNo, ResponseOptions.Ja, ColorScheme2.DefaultBraun))
             {
                 row.Delete();
             }
@@ -497,7 +497,7 @@ namespace AddressEditor
         {
             // Needs a selected level; with none, SelectedRows[0] throws.
             DataRow dataRow = (dgvMahn.SelectedRows[0].DataBoundItem as DataRowView).Row;
-            int num = DataRowReader.A(dataRow, StringTable.BH(), 0);
+            int num = DataRowReader.GetValue(dataRow, StringTable.BH(), 0);
             DataRow dataRow2;
             dataRow2 = DS.Tables[StringTable.GetString2195()].NewRow();
             dataRow2[StringTable.GetCachedString980()] = num;

@@ -460,29 +460,29 @@ namespace AddressEditor
             {
                 // A missing text column reads as StringTable.c(), and a missing numeric column
                 // reads as 0.
-                String id = DataRowReader.A(dr, StringTable.GetLiteral4624(), StringTable.c());
-                String tPost = DataRowReader.A(dr, StringTable.GetLiteral4625(), StringTable.c());
-                String tPlz = DataRowReader.A(dr, StringTable.GetLiteral4622(), StringTable.c());
-                String tStrasse = DataRowReader.A(dr, StringTable.GetLiteral4623(), StringTable.c());
-                String tOrt = DataRowReader.A(dr, StringTable.GetString1919(), StringTable.c());
-                String strasse = DataRowReader.A(dr, StringTable.GetLiteral4621(), StringTable.c());
+                String id = DataRowReader.GetValue(dr, StringTable.GetLiteral4624(), StringTable.c());
+                String tPost = DataRowReader.GetValue(dr, StringTable.GetLiteral4625(), StringTable.c());
+                String tPlz = DataRowReader.GetValue(dr, StringTable.GetLiteral4622(), StringTable.c());
+                String tStrasse = DataRowReader.GetValue(dr, StringTable.GetLiteral4623(), StringTable.c());
+                String tOrt = DataRowReader.GetValue(dr, StringTable.GetString1919(), StringTable.c());
+                String strasse = DataRowReader.GetValue(dr, StringTable.GetLiteral4621(), StringTable.c());
                 // Every text value is escaped with SqlText before it is put into the format
                 // string. The results of the per-row scripts are ignored, so a failing row does
                 // not stop the loop.
                 RunQuery(String.Format(StringTable.LoadString6293(),
-                                DataRowReader.A(dr, StringTable.GetString1918(), 0),
+                                DataRowReader.GetValue(dr, StringTable.GetString1918(), 0),
                                 SqlText(id.Trim()),
                                 SqlText(tPost.Trim()), SqlText(id.Trim()), SqlText(tPost.Trim()),
-                                DataRowReader.A(dr, StringTable.GetString1921(), 0),
+                                DataRowReader.GetValue(dr, StringTable.GetString1921(), 0),
                                     SqlText(tOrt.Trim()), SqlText(strasse.Trim()),
                                 SqlText(tPlz), SqlText(tStrasse.Trim()),
                                 SqlText(id.Trim()), SqlText(tPost.Trim()),
-                                DataRowReader.A(dr, StringTable.GetString1921(), 0),
-                                DataRowReader.A(dr, StringTable.GetCachedString1016(), 0),
+                                DataRowReader.GetValue(dr, StringTable.GetString1921(), 0),
+                                DataRowReader.GetValue(dr, StringTable.GetCachedString1016(), 0),
                                             SqlText(id.Trim()), SqlText(tPost.Trim()), SqlText(tOrt.Trim()), SqlText(strasse.Trim()), 
                                 SqlText(tPlz.Trim()), SqlText(tStrasse.Trim()), 
                                 SqlText(id.Trim()), SqlText(tPost.Trim()), 
-                                DataRowReader.A(dr, StringTable.GetString1921(), 0)
+                                DataRowReader.GetValue(dr, StringTable.GetString1921(), 0)
                 ));
             }
             // This runs only after all rows are handled. Its failure is reported with the same

@@ -284,32 +284,32 @@ namespace App
         private void ShowDocumentDetails(DataRow row)
         {
             // Set first because UpdateDmsTab and the other tab updates below read Data.VorgangsID.
-            Data.VorgangsID = DataRowReader.a<int>(row, StringTable.Bh(), 0);
+            Data.VorgangsID = DataRowReader.GetValue<int>(row, StringTable.Bh(), 0);
             // Binds only on the first call; afterwards the grid follows its binding source and is
             // not rebound.
             BindPositionGrid(dgvPositionen, Data.GetBindingSource(StringTable.GK()));
-            int iwgId = DataRowReader.a<int>(row, StringTable.Bi(), 0);
+            int iwgId = DataRowReader.GetValue<int>(row, StringTable.Bi(), 0);
             // Missing or null columns fall back to the default text, so every field is always
             // overwritten.
-            tVorgangsDatum.Text = DataRowReader.B(row, StringTable.Gk(), StringTable.c());
-            tGPBelegDatum.Text = DataRowReader.B(row, StringTable.GL(), StringTable.c());
-            tDispodatum.Text = DataRowReader.B(row, StringTable.Gl(), StringTable.c());
-            tVorgangsNr.Text = DataRowReader.A(row, StringTable.BL(), StringTable.c());
-            tAdrNr.Text = DataRowReader.A(row, StringTable.GM(), StringTable.c());
-            tVorgArt.Text = DataRowReader.A(row, StringTable.Gm(), StringTable.c());
-            tVorgangName1.Text = DataRowReader.A(row, StringTable.fZ(), StringTable.c());
-            tVorgangName2.Text = DataRowReader.A(row, StringTable.GN(), StringTable.c());
-            tVorgangMatchCode.Text = DataRowReader.A(row, StringTable.Gn(), StringTable.c());
-            tStrasse1.Text = DataRowReader.A(row, StringTable.GO(), StringTable.c());
-            tOrt.Text = DataRowReader.A(row, StringTable.Go(), StringTable.c());
-            tPLZ.Text = DataRowReader.A(row, StringTable.GP(), StringTable.c());
-            tLand.Text = DataRowReader.A(row, StringTable.Gp(), StringTable.c());
-            tAnspr.Text = DataRowReader.A(row, StringTable.GQ(), StringTable.c());
-            tVersand.Text = DataRowReader.A(row, StringTable.Gq(), StringTable.c());
-            tGPBelegNr.Text = DataRowReader.A(row, StringTable.GR(), StringTable.c());
-            tKalenderWoche.Text = DataRowReader.A(row, StringTable.Gr(), StringTable.c());
+            tVorgangsDatum.Text = DataRowReader.GetValue(row, StringTable.Gk(), StringTable.c());
+            tGPBelegDatum.Text = DataRowReader.GetValue(row, StringTable.GL(), StringTable.c());
+            tDispodatum.Text = DataRowReader.GetValue(row, StringTable.Gl(), StringTable.c());
+            tVorgangsNr.Text = DataRowReader.GetValue(row, StringTable.BL(), StringTable.c());
+            tAdrNr.Text = DataRowReader.GetValue(row, StringTable.GM(), StringTable.c());
+            tVorgArt.Text = DataRowReader.GetValue(row, StringTable.Gm(), StringTable.c());
+            tVorgangName1.Text = DataRowReader.GetValue(row, StringTable.fZ(), StringTable.c());
+            tVorgangName2.Text = DataRowReader.GetValue(row, StringTable.GN(), StringTable.c());
+            tVorgangMatchCode.Text = DataRowReader.GetValue(row, StringTable.Gn(), StringTable.c());
+            tStrasse1.Text = DataRowReader.GetValue(row, StringTable.GO(), StringTable.c());
+            tOrt.Text = DataRowReader.GetValue(row, StringTable.Go(), StringTable.c());
+            tPLZ.Text = DataRowReader.GetValue(row, StringTable.GP(), StringTable.c());
+            tLand.Text = DataRowReader.GetValue(row, StringTable.Gp(), StringTable.c());
+            tAnspr.Text = DataRowReader.GetValue(row, StringTable.GQ(), StringTable.c());
+            tVersand.Text = DataRowReader.GetValue(row, StringTable.Gq(), StringTable.c());
+            tGPBelegNr.Text = DataRowReader.GetValue(row, StringTable.GR(), StringTable.c());
+            tKalenderWoche.Text = DataRowReader.GetValue(row, StringTable.Gr(), StringTable.c());
             // The field is loaded as RTF, matching the RTF-only mode set in the designer.
-            txtBemerkung.Rtf = DataRowReader.A(row, StringTable.GS(), StringTable.c());
+            txtBemerkung.Rtf = DataRowReader.GetValue(row, StringTable.GS(), StringTable.c());
 
             UpdatePaymentTab(Data.VorgangsID, iwgId);
             UpdateDmsTab();
@@ -665,15 +665,15 @@ namespace App
         {
             if (e.RowIndex < 0) return;
             DataRow rVorgang = ((DataRowView)dgvBeleg.Rows[e.RowIndex].DataBoundItem).Row;
-            int iVorgangsId = DataRowReader.A(rVorgang, StringTable.Bh(), 0);
+            int iVorgangsId = DataRowReader.GetValue(rVorgang, StringTable.Bh(), 0);
 
             // When the flag column is missing or null the default is true, so the prompt is shown.
-            if (DataRowReader.A(rVorgang, StringTable.fx(), true))
+            if (DataRowReader.GetValue(rVorgang, StringTable.fx(), true))
             {
                 int iZiele = Database2.CountScalar(string.Format(StringTable.fY(), iVorgangsId), null);
                 DialogPrompt question = new DialogPrompt(StringTable.fy() 
-                    + DataRowReader.A(rVorgang, StringTable.fZ(), StringTable.c()) + StringTable.fz() 
-                    + string.Format(StringTable.GA(), DataRowReader.A(rVorgang, StringTable.BL(), StringTable.c())
+                    + DataRowReader.GetValue(rVorgang, StringTable.fZ(), StringTable.c()) + StringTable.fz() 
+                    + string.Format(StringTable.GA(), DataRowReader.GetValue(rVorgang, StringTable.BL(), StringTable.c())
                     , iZiele > 1 ? StringTable.Ga() : StringTable.c(), iZiele,  iZiele > 1 ? StringTable.aL() : StringTable.c()));
 
                 var result = question.ShowDialog();
@@ -682,7 +682,7 @@ namespace App
                 if (result == DialogResult.Yes) 
                 {
                     // Ja, Zielbeleg bearbeiten...
-                    PaymentDialog manageZielBeleg = new PaymentDialog(DataRowReader.A(rVorgang, StringTable.Bh(), 0), DataRowReader.A(rVorgang, StringTable.BL(), StringTable.c()), DataRowReader.A(rVorgang, StringTable.fZ(), StringTable.c()), DataRowReader.A(rVorgang, StringTable.Bi(), 0));
+                    PaymentDialog manageZielBeleg = new PaymentDialog(DataRowReader.GetValue(rVorgang, StringTable.Bh(), 0), DataRowReader.GetValue(rVorgang, StringTable.BL(), StringTable.c()), DataRowReader.GetValue(rVorgang, StringTable.fZ(), StringTable.c()), DataRowReader.GetValue(rVorgang, StringTable.Bi(), 0));
                     manageZielBeleg.ShowDialog();
                     return;
                 }

@@ -222,9 +222,9 @@ namespace Data
 
         private void ApplySupplier(DataRow r)
         {
-            LieferantAdressCode = DataRowReader.a<int>(r, "AdressCode", 0);
-            tAdressNr.Text = DataRowReader.a<string>(r, "ANr", (string)null);
-            tLiefNrKunde.Text = DataRowReader.a<string>(r, "Anr2", (string)null);
+            LieferantAdressCode = DataRowReader.GetValue<int>(r, "AdressCode", 0);
+            tAdressNr.Text = DataRowReader.GetValue<string>(r, "ANr", (string)null);
+            tLiefNrKunde.Text = DataRowReader.GetValue<string>(r, "Anr2", (string)null);
             tLName1.Text = r.Field<string>("Name1");
         }
         

@@ -68,9 +68,9 @@ namespace Data
 				{
 					object dateFrom = SuchValuesRow[StringTable.GH()];
 					object dateTo = SuchValuesRow[StringTable.Gh()];
-					string numberFilter = DataRowReader.A(SuchValuesRow, StringTable.GG(), StringTable.c());
-					string nameFilter = DataRowReader.A(SuchValuesRow, StringTable.Ei(), StringTable.c());
-					string textFilter = DataRowReader.A(SuchValuesRow, StringTable.Gg(), StringTable.c());
+					string numberFilter = DataRowReader.GetValue(SuchValuesRow, StringTable.GG(), StringTable.c());
+					string nameFilter = DataRowReader.GetValue(SuchValuesRow, StringTable.Ei(), StringTable.c());
+					string textFilter = DataRowReader.GetValue(SuchValuesRow, StringTable.Gg(), StringTable.c());
 					string where = string.Format(StringTable.LoadString7482(), DS.belegstatus, DS.DBinVorgaenge, (DS.AdressCode > 0) ? string.Format(StringTable.LoadString7483(), DS.AdressCode) : StringTable.c(), dateFrom, dateTo);
 					where += DataExtensions.IsEmptyOrWhitespace(numberFilter, true) ? StringTable.c() : (StringTable.LoadString7484() + numberFilter.Replace("'", "''") + StringTable.LoadString7485());
 					where += DataExtensions.IsEmptyOrWhitespace(nameFilter, true) ? StringTable.c() : (StringTable.LoadString7486() + nameFilter.Trim().Replace("'", "''") + StringTable.LoadString7487() + nameFilter.Trim().Replace("'", "''") + StringTable.LoadString7488() + nameFilter.Trim().Replace("'", "''") + StringTable.LoadString7489() + nameFilter.Trim().Replace("'", "''") + StringTable.CachedString3530());

@@ -433,8 +433,8 @@ namespace Data
                 return;
             }
 
-            int geartVgArt = DataRowReader.A(row, StringTable.Bi(), 0);
-            int vorgangsID = DataRowReader.A(row, StringTable.Bh(), 0);
+            int geartVgArt = DataRowReader.GetValue(row, StringTable.Bi(), 0);
+            int vorgangsID = DataRowReader.GetValue(row, StringTable.Bh(), 0);
             var zugriff = AccessControl2.GetModuleAccess(geartVgArt);
 
             if (!zugriff.Lesen)
@@ -599,10 +599,10 @@ namespace Data
             var selectedRow = GetSelectedRow();
             if (selectedRow is null) return;
             var row = (selectedRow.DataBoundItem as DataRowView).Row;
-            int art = DataRowReader.A(row, StringTable.Bi(), 0);
+            int art = DataRowReader.GetValue(row, StringTable.Bi(), 0);
             if (row is null) return;
             var modus = RecordAction.kein;
-            var state = (DocumentState)DataRowReader.A(row, StringTable.CachedString2776(), 0);
+            var state = (DocumentState)DataRowReader.GetValue(row, StringTable.CachedString2776(), 0);
             var zugriff = AccessControl2.GetModuleAccess(art);
             if (!zugriff.Lesen)
             {
@@ -618,7 +618,7 @@ namespace Data
                 modus = RecordAction.lesen;
             // Passes code 0 and art 4 whatever the row's type, so the document is identified only
             // by its id.
-            OpenVoucher(DataRowReader.A(row, StringTable.Bh(), 0), modus, 0, 4);
+            OpenVoucher(DataRowReader.GetValue(row, StringTable.Bh(), 0), modus, 0, 4);
         }
 
 

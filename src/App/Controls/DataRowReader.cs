@@ -11,9 +11,6 @@ namespace App.Controls
     /// </summary>
     public static class DataRowReader
     {
-        public static T A<T>(DataRow row, string column, T defaultValue) => row.GetValue(column, defaultValue);
-        public static T a<T>(DataRow row, string column, T defaultValue) => row.GetValue(column, defaultValue);
-        public static T B<T>(DataRow row, string column, T defaultValue) => row.GetValue(column, defaultValue);
         public static T Get<T>(DataRow row, string column, T defaultValue) => row.GetValue(column, defaultValue);
         public static T GetValue<T>(DataRow row, string column, T defaultValue) => row.GetValue(column, defaultValue);
         public static T Read<T>(DataRow row, string column, T defaultValue) => row.GetValue(column, defaultValue);
@@ -26,7 +23,7 @@ namespace App.Controls
         public static DateTime ToDateTime(DataRow row, string column, DateTime defaultValue) => row.GetValue(column, defaultValue);
 
         /// <summary>Exchanges all column values of the two rows (moving a position up or down).</summary>
-        public static void A(DataRow row, DataRow other) => row.SwapContents(other);
+        public static void SwapContents(DataRow row, DataRow other) => row.SwapContents(other);
 
         public static void Set<T>(DataRow row, string column, T value) => row[column] = value;
         public static void SetValue<T>(DataRow row, string column, T value) => row[column] = value;

@@ -34,9 +34,9 @@ public static partial class AppSettings
 
          regnameLoaded = true;
 
-         string u = DataRowReader.A(StammDatenRow, StringTable.GetString1362(), StringTable.c());
-         string i = DataRowReader.A(StammDatenRow, StringTable.GetString1363(), StringTable.c());
-         string inst = DataRowReader.A(StammDatenRow, StringTable.GetString1364(), StringTable.c());
+         string u = DataRowReader.GetValue(StammDatenRow, StringTable.GetString1362(), StringTable.c());
+         string i = DataRowReader.GetValue(StammDatenRow, StringTable.GetString1363(), StringTable.c());
+         string inst = DataRowReader.GetValue(StammDatenRow, StringTable.GetString1364(), StringTable.c());
 
          if (i != StringTable.c())
          {

@@ -62,7 +62,7 @@ namespace App.Core {
                 this.DataStore.FillTable(this.TableName, StringTable.GetString1821() + ArtikelCode.ToString(), false, null, true);
             // ArtikelRow is always Rows[0], not necessarily the row just added; an empty table
             // throws here.
-            this.ArtikelCode = DataRowReader.A(this.ArtikelRow, StringTable.GetArticleKeyColumn(), 0);
+            this.ArtikelCode = DataRowReader.GetValue(this.ArtikelRow, StringTable.GetArticleKeyColumn(), 0);
         }
         #endregion
 

@@ -34,7 +34,7 @@ namespace App.Core
             // Looks up by SzenarioAuftragUmwandlung, not by the key. The first matching row wins.
             DataRow dataRow = DataSet.Tables["ZahlungsArten"].Select( $"SzenarioAuftragUmwandlung={_szenarioCode}").FirstOrDefault();
 
-            if (dataRow != null) return DataRowReader.A(dataRow, StringTable.GetString1914(), StringTable.c());
+            if (dataRow != null) return DataRowReader.GetValue(dataRow, StringTable.GetString1914(), StringTable.c());
             else return "DataRow to create is null";
         }
 

@@ -333,7 +333,7 @@ namespace App.Core
                 return;
             }
 
-            var artikelNr = DataRowReader.A(selecetedRow, StringTable.Bf(), 0);
+            var artikelNr = DataRowReader.GetValue(selecetedRow, StringTable.Bf(), 0);
             // Rows with an article show that article's price history. Rows without one send the
             // focus to article input.
             if (artikelNr > 0)
@@ -349,7 +349,7 @@ namespace App.Core
             if (Document.PositionBS.Current == null) return;
             var row = ((DataRowView)Document.PositionBS.Current).Row;
 
-            var artikelNr = DataRowReader.A(row, StringTable.Bf(), 0);
+            var artikelNr = DataRowReader.GetValue(row, StringTable.Bf(), 0);
             if (artikelNr > 0)
                 PositionHistorie(artikelNr);
 
@@ -375,12 +375,12 @@ namespace App.Core
             var row = (dgvPosition.SelectedRows[0].DataBoundItem as DataRowView).Row;
             // The article field is enabled only for rows without an article number. DBNull reads
             // as 0 here.
-            trrArtikel.Enabled = DataRowReader.A(row, StringTable.Bf(), 0) == 0;
+            trrArtikel.Enabled = DataRowReader.GetValue(row, StringTable.Bf(), 0) == 0;
             if (trrArtikel.Enabled)
                 trrArtikel.Select();
             else
             {
-                if (DataRowReader.A(row, StringTable.BM(), 0) > 0)
+                if (DataRowReader.GetValue(row, StringTable.BM(), 0) > 0)
                 {
                     // The quantity is read-only whenever this control is enabled and the row has a
                     // positive BM value. Clicking the field then shows a hint.
@@ -396,15 +396,15 @@ namespace App.Core
 
             // Text rows never allow article input. The text editor is loaded from the row's RTF
             // and plain-text columns.
-            if (DataRowReader.A(row, StringTable.bA(), StringTable.c()) == StringTable.ba())
+            if (DataRowReader.GetValue(row, StringTable.bA(), StringTable.c()) == StringTable.ba())
             {
                 trrArtikel.Enabled = false;
                 try
                 {
-                    textposBez.Rtf = DataRowReader.A(row, StringTable.GetString1548(), StringTable.c());
+                    textposBez.Rtf = DataRowReader.GetValue(row, StringTable.GetString1548(), StringTable.c());
                 }
                 catch { }
-                textposBez.Text = DataRowReader.A(row, StringTable.Gv(), StringTable.c());
+                textposBez.Text = DataRowReader.GetValue(row, StringTable.Gv(), StringTable.c());
             }
         }
 
@@ -459,7 +459,7 @@ namespace App.Core
                 var CurrentRow = (DataRowView)Document.PositionBS[Index];
                 var otherRow = (DataRowView)Document.PositionBS[SwapIndex];
 
-                DataRowReader.A(CurrentRow.Row, otherRow.Row);
+                DataRowReader.SwapContents(CurrentRow.Row, otherRow.Row);
 
                 // Position numbers are set to the one-based binding positions. For example, moving
                 // up from index 2 gives the current row 3 and the other row 2.
@@ -522,7 +522,7 @@ namespace App.Core
                 new CustomDataSet.BindingInfo(tDispodatum, StringTable.Gl(), BindingTarget.Value, DataSourceUpdateMode.OnPropertyChanged, false, StringTable.fN())
             });
 
-            lblZusatzNr.Text = DataRowReader.A(AppSettingsTable.Row, StringTable.GetString1554(), StringTable.c());
+            lblZusatzNr.Text = DataRowReader.GetValue(AppSettingsTable.Row, StringTable.GetString1554(), StringTable.c());
 
             Document.PositionBS.EndEdit();
             dgvPosition.SelectionChanged += Position_SelectionChanged;
@@ -597,7 +597,7 @@ namespace App.Core
 
                 trrArtikel.Text = Document.PositionCurrent.Row[StringTable.Bz()].ToString();
 
-                trrMwSt.SelectedItem = TaxRate.FindById(DataRowReader.A(Document.PositionCurrent.Row, StringTable.GetString1552(), 0));
+                trrMwSt.SelectedItem = TaxRate.FindById(DataRowReader.GetValue(Document.PositionCurrent.Row, StringTable.GetString1552(), 0));
 
                 // This call matches the private (bool, bool) overload. It only moves focus and
                 // fills placeholders; it does not add a row. The row itself comes from
@@ -647,7 +647,7 @@ namespace App.Core
                 else
                 {
                     var row = (dgvPosition.SelectedRows[0].DataBoundItem as DataRowView).Row;
-                    if (!DataExtensions.IsEmptyOrWhitespace(DataRowReader.A(row, StringTable.Bz(), StringTable.c()), false))
+                    if (!DataExtensions.IsEmptyOrWhitespace(DataRowReader.GetValue(row, StringTable.Bz(), StringTable.c()), false))
                     {
                         var dr =
                         MessageBox.Show(string.Format(StringTable.GetString1561(), row[StringTable.Bg()], row[StringTable.Bz()]), StringTable.GetString1562(), MessageBoxButtons.YesNoCancel);
@@ -660,7 +660,7 @@ namespace App.Core
                     }
                 }
 
-                this.FillCurrentDestination(DataRowReader.A(ArtNew.CurrentRow, StringTable.Bf(), 0));
+                this.FillCurrentDestination(DataRowReader.GetValue(ArtNew.CurrentRow, StringTable.Bf(), 0));
             }
             else
             {
@@ -752,11 +752,11 @@ namespace App.Core
                         string text = StringExtensions.ReplaceWordIgnoreCase(tPosBez.Text, StringTable.GetString1566(), DateTime.Now.ToShortDateString());
                         // The address value is divided by 1000 before formatting. For example,
                         // 25000 becomes 25.
-                        text = StringExtensions.ReplaceWordIgnoreCase(text, StringTable.GetString1567(), (DataRowReader.A(Document.AdressRow, StringTable.GetString1568(), 0m) / 1000).ToString(StringTable.GetString1569()));
-                        text = StringExtensions.ReplaceWordIgnoreCase(text, StringTable.GetString1570(), DataRowReader.A(Document.VorgangRow, StringTable.GO(), StringTable.c()));
-                        text = StringExtensions.ReplaceWordIgnoreCase(text, StringTable.GetString1571(), DataRowReader.A(Document.VorgangRow, StringTable.GP(), StringTable.c()));
-                        text = StringExtensions.ReplaceWordIgnoreCase(text, StringTable.Gg(), DataRowReader.A(Document.VorgangRow, StringTable.Go(), StringTable.c()));
-                        tPosBez.Text = StringExtensions.ReplaceWordIgnoreCase(text, StringTable.GetString1572(), DataRowReader.A(Document.VorgangRow, StringTable.GetCachedString981(), StringTable.c()));
+                        text = StringExtensions.ReplaceWordIgnoreCase(text, StringTable.GetString1567(), (DataRowReader.GetValue(Document.AdressRow, StringTable.GetString1568(), 0m) / 1000).ToString(StringTable.GetString1569()));
+                        text = StringExtensions.ReplaceWordIgnoreCase(text, StringTable.GetString1570(), DataRowReader.GetValue(Document.VorgangRow, StringTable.GO(), StringTable.c()));
+                        text = StringExtensions.ReplaceWordIgnoreCase(text, StringTable.GetString1571(), DataRowReader.GetValue(Document.VorgangRow, StringTable.GP(), StringTable.c()));
+                        text = StringExtensions.ReplaceWordIgnoreCase(text, StringTable.Gg(), DataRowReader.GetValue(Document.VorgangRow, StringTable.Go(), StringTable.c()));
+                        tPosBez.Text = StringExtensions.ReplaceWordIgnoreCase(text, StringTable.GetString1572(), DataRowReader.GetValue(Document.VorgangRow, StringTable.GetCachedString981(), StringTable.c()));
                     }
 
                     tPosBez.Select();
@@ -851,7 +851,7 @@ namespace App.Core
                 return 0;
             }
 
-            trrArtikel.Text = DataRowReader.A(DBRow, StringTable.Bz(), StringTable.c());
+            trrArtikel.Text = DataRowReader.GetValue(DBRow, StringTable.Bz(), StringTable.c());
             if (!getDataBeTrrArtikelDefaultDataIntoRow(DBRow))
             {
                 trrArtikel.Select();
@@ -953,7 +953,7 @@ namespace App.Core
             if (Document.AdressCode <= 0 || DataExtensions.AreColumnsNearlyEqual<double>(row, StringTable.GetString1563(), StringTable.Bx())) return;
 
             var EinzelpreisNetto = row.Field<double>(StringTable.Bx());
-            var artikelNr = DataRowReader.A(row, StringTable.Bf(), 0);
+            var artikelNr = DataRowReader.GetValue(row, StringTable.Bf(), 0);
 
             if (Kundenpreis_Zuordnen(artikelNr, EinzelpreisNetto))
                 row.SetField<double>(StringTable.GetString1563(), EinzelpreisNetto);
@@ -970,8 +970,8 @@ namespace App.Core
                 priceRow = AppSettings.Sql.a(string.Format(StringTable.GetString1583(), artikelNr));
             }
 
-            double VkListPreis = DataRowReader.A(priceRow, StringTable.GetString1584(), 0d);
-            double NachkalkPreis = DataRowReader.A(priceRow, StringTable.GetString1586(), 0d);
+            double VkListPreis = DataRowReader.GetValue(priceRow, StringTable.GetString1584(), 0d);
+            double NachkalkPreis = DataRowReader.GetValue(priceRow, StringTable.GetString1586(), 0d);
 
             if (priceRow != null)
             {
@@ -1330,17 +1330,17 @@ namespace App.Core
         private void lrrRabatt_Click(object sender, EventArgs e)
         {
             DataRow positionRow = Document.PositionCurrent.Row;
-            if (DataRowReader.A(positionRow, StringTable.Bf(), 0) == 0)
+            if (DataRowReader.GetValue(positionRow, StringTable.Bf(), 0) == 0)
             {
                 Toast.Show(StringTable.GetString1605(), StringTable.GetString1606(), Color.DarkOrange, 5000);
                 return;
             }
 
-            var posnr = DataRowReader.A(positionRow, StringTable.BO(), 0);
+            var posnr = DataRowReader.GetValue(positionRow, StringTable.BO(), 0);
             if (posnr == 0)
             {
                 var posNummern = Document.PositionenTable.AsEnumerable()
-                    .Select(row => DataRowReader.A(row, StringTable.BO(), 0))
+                    .Select(row => DataRowReader.GetValue(row, StringTable.BO(), 0))
                     .Distinct()
                     .ToList();
 
@@ -1354,16 +1354,16 @@ namespace App.Core
                 positionRow.SetField<int>(StringTable.BO(), posnr);
             }
 
-            var eF = new global::Entities.AllowanceEditForm(Document.VorgangsID, posnr, Document, DataRowReader.A(positionRow, StringTable.Bx(), 0.0),
-                StringTable.GetString1607() + DataRowReader.A(positionRow, StringTable.Bg(), StringTable.c())
-                + StringTable.GetString1608() + DataRowReader.A(positionRow, StringTable.Bx(), 0.0).ToString(StringTable.GetString1609()));
+            var eF = new global::Entities.AllowanceEditForm(Document.VorgangsID, posnr, Document, DataRowReader.GetValue(positionRow, StringTable.Bx(), 0.0),
+                StringTable.GetString1607() + DataRowReader.GetValue(positionRow, StringTable.Bg(), StringTable.c())
+                + StringTable.GetString1608() + DataRowReader.GetValue(positionRow, StringTable.Bx(), 0.0).ToString(StringTable.GetString1609()));
 
             if (DialogResult.OK == eF.ShowDialog())
             {
                 double PreisGesamt = Document.PositionenTable.A(positionRow);
                 // The discount percentage is derived from the returned total and the net unit
                 // price. For example, 2.5 / 10 * 100 = 25.
-                positionRow.SetField<double>(StringTable.BR(), PreisGesamt / DataRowReader.A(positionRow, StringTable.Bx(), 0.0) * 100);
+                positionRow.SetField<double>(StringTable.BR(), PreisGesamt / DataRowReader.GetValue(positionRow, StringTable.Bx(), 0.0) * 100);
                 Document.PositionenTable.B(positionRow);
             }
         }

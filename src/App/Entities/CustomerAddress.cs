@@ -518,7 +518,7 @@ namespace App.Entities
                     // One number per row of the result. Repeats and order do not matter, because
                     // the AdressNr setter only counts matches.
                     foreach (DataRow dr in AppSettings.Sql.A(StringTable.GetString7149(), StringTable.BP()).Select())
-                        adressnrs.Add(DataRowReader.A(dr, StringTable.GM(), 0));
+                        adressnrs.Add(DataRowReader.GetValue(dr, StringTable.GM(), 0));
                 }
                 return adressnrs;  
             }

@@ -302,7 +302,7 @@ namespace App.Entities
                     eo = new AddressArticlePrice()
                     {
                         AdressCode = judge,
-                        ArtikelCode = DataRowReader.A(d.CurrentRow, "ArtikelCode", 0)
+                        ArtikelCode = DataRowReader.GetValue(d.CurrentRow, "ArtikelCode", 0)
                     };
                 }
             }

@@ -67,7 +67,7 @@ namespace App.Entities
         {
           if (DialogResult == DialogResult.Cancel && Data.HasChanges())
           {
-            if (Data.AdressCode > 0 && DataRowReader.A(Data.VorgangRow, StringTable.BL(), StringTable.c()) == StringTable.c())
+            if (Data.AdressCode > 0 && DataRowReader.GetValue(Data.VorgangRow, StringTable.BL(), StringTable.c()) == StringTable.c())
             {
               if (DialogResult.No == MessageBox.Show(StringTable.GetString6710(), StringTable.GetString6711(), MessageBoxButtons.YesNo))
                 e.Cancel = true;
@@ -299,7 +299,7 @@ namespace App.Entities
 
       // Without a value in the BL field, printing stops with a five-second (5000 ms) warning
       // tooltip.
-      if (DataExtensions.IsEmptyOrWhitespace(DataRowReader.A(Data.VorgangRow, StringTable.BL(), StringTable.c()), false))
+      if (DataExtensions.IsEmptyOrWhitespace(DataRowReader.GetValue(Data.VorgangRow, StringTable.BL(), StringTable.c()), false))
       {
         App.Core.AppContext.A(
           StringTable.GetString6728(), StringTable.GetString6729(), 5000, ToolTipIcon.Warning);
@@ -331,7 +331,7 @@ namespace App.Entities
 
     private void HandleDetailClick(object sender, EventArgs e)
     {
-      PaymentDialog ogen = new PaymentDialog(Data.VorgangsID, DataRowReader.A(Data.VorgangRow, StringTable.BL(), StringTable.c()), DataRowReader.A(Data.VorgangRow, StringTable.fZ(), StringTable.c()), Data.VorgangsArtCode);
+      PaymentDialog ogen = new PaymentDialog(Data.VorgangsID, DataRowReader.GetValue(Data.VorgangRow, StringTable.BL(), StringTable.c()), DataRowReader.GetValue(Data.VorgangRow, StringTable.fZ(), StringTable.c()), Data.VorgangsArtCode);
       // On Abort the dialog is disposed without being shown.
       if (ogen.Result == DialogResult.Abort)
       {
@@ -451,7 +451,7 @@ namespace App.Entities
 
       // If no payment method row matches, the document field stays unchanged.
       if (EDIT2 != null)
-        Data.VorgangRow[StringTable.GetString6690()] = DataRowReader.A(EDIT2, StringTable.GetString1914(), StringTable.c());
+        Data.VorgangRow[StringTable.GetString6690()] = DataRowReader.GetValue(EDIT2, StringTable.GetString1914(), StringTable.c());
     }
 
     private void RefreshPaymentTypes(object sender, EventArgs e)
@@ -491,7 +491,7 @@ namespace App.Entities
 
       // The question appears only for a positive code that differs from the address's stored code.
       // The default answer is No, and Yes writes the code to the address.
-      if (erg.Code > 0 && erg.Code != DataRowReader.A(Data.AdressRow, StringTable.CachedString2828(), 0))
+      if (erg.Code > 0 && erg.Code != DataRowReader.GetValue(Data.AdressRow, StringTable.CachedString2828(), 0))
       {
         DialogResult e1 = MessageDialog.A(StringTable.GetString6736() + erg.Bezeichnung + StringTable.GetString6737()
           , StringTable.GetString6738(), MessageBoxButtons.YesNo, ResponseOptions.Nein, ColorScheme2.DefaultBraun);
