@@ -190,7 +190,7 @@ namespace AddressEditor
         public static BindingList<OrderPosition2> LoadPositions(int adressCode, int versandArtCode)
         {
             // The format arguments are passed as shipping code first, then address code.
-            return ListLoader.a<OrderPosition2>(string.Format(StringTable.Text4313(), versandArtCode, adressCode));
+            return ListLoader.LoadBindingList<OrderPosition2>(string.Format(StringTable.Text4313(), versandArtCode, adressCode));
         }
         private void OnPositionColumnChanged(object sender, DataColumnChangeEventArgs e)
         {

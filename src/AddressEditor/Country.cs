@@ -106,7 +106,7 @@ namespace AddressEditor
                     // throws, it stays true and later isDefault edits skip the single-default
                     // rule.
                     IsLoading = true;
-                    _liste = ListLoader.a<Country>(StringTable.BEW());
+                    _liste = ListLoader.LoadBindingList<Country>(StringTable.BEW());
                     IsLoading = false;
                 }
                 return _liste;
@@ -170,7 +170,7 @@ namespace AddressEditor
         {
             // The list is reloaded from the database and copied into the existing Liste instance,
             // so controls bound to Liste stay attached while all edits are discarded.
-            BindingList<Country> reloaded = ListLoader.a<Country>(StringTable.BEW()); // alle änderungen verwerfen
+            BindingList<Country> reloaded = ListLoader.LoadBindingList<Country>(StringTable.BEW()); // alle änderungen verwerfen
             ListSynchronizer.A(reloaded, Liste); //  wieder mit den alten daten auffüllen
         }
 

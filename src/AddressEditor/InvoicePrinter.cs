@@ -400,8 +400,8 @@ namespace AddressEditor
             // Totals are computed after the loop so the rewritten position values are already in
             // the rows.
             var vorgangsRow = dataSet.Tables[StringTable.GetText31()].Rows[0];
-            var vorgang = ListLoader.A<Order>(vorgangsRow);
-            vorgang.VorgangsPositionen = ListLoader.A<OrderPosition2>(dataSet.Tables[StringTable.GetText38()].Select());
+            var vorgang = ListLoader.Map<Order>(vorgangsRow);
+            vorgang.VorgangsPositionen = ListLoader.Map<OrderPosition2>(dataSet.Tables[StringTable.GetText38()].Select());
             var eRechnung = new InvoiceTotals(vorgang, false);
             decimal chargesSumme = eRechnung.TotalChargeAmountBelegebene - eRechnung.TotalAllowanceAmountBelegebene;
 

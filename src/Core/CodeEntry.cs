@@ -21,7 +21,7 @@ namespace Core
             {
                 // Loads on first access only and caches the list for the process; the lazy check
                 // has no lock, so concurrent first reads may each load.
-                if (_list == null) _list = ListLoader.A<CodeEntry>(StringTable.aGt());
+                if (_list == null) _list = ListLoader.ToObjectList<CodeEntry>(StringTable.aGt());
                 return _list;
             }
         }

@@ -13,13 +13,9 @@ namespace Core
     public static class ListLoader
     {
         /// <summary>All rows of the query as a list.</summary>
-        public static List<T> A<T>(string sql) where T : new() => DataMapper.QueryList<T>(sql);
-
         public static List<T> ToObjectList<T>(string sql) where T : new() => DataMapper.QueryList<T>(sql);
 
         /// <summary>All rows of the query as a binding list (null when the connection fails).</summary>
-        public static BindingList<T> a<T>(string sql) where T : new() => DataMapper.QueryBindingList<T>(sql);
-
         public static BindingList<T> LoadList<T>(string sql) where T : new() => DataMapper.QueryBindingList<T>(sql);
 
         public static BindingList<T> LoadBindingList<T>(string sql) where T : new() => DataMapper.QueryBindingList<T>(sql);
@@ -31,8 +27,6 @@ namespace Core
         public static BindingList<T> get<T>(string sql) where T : new() => DataMapper.QueryBindingList<T>(sql);
 
         /// <summary>The first row of the query as an entity, default when there is none.</summary>
-        public static T B<T>(string sql) where T : new() => DataMapper.QuerySingle<T>(sql);
-
         public static T LoadSingle<T>(string sql) where T : new() => DataMapper.QuerySingle<T>(sql);
 
         public static T GetItem<T>(string sql) where T : new() => DataMapper.QuerySingle<T>(sql);
@@ -40,20 +34,14 @@ namespace Core
         public static T ToObject<T>(string sql) where T : new() => DataMapper.QuerySingle<T>(sql);
 
         /// <summary>One row as an entity (default for a null row).</summary>
-        public static T a<T>(DataRow row) where T : new() => DataMapper.MapRow<T>(row);
-
-        public static T A<T>(DataRow row) where T : new() => DataMapper.MapRow<T>(row);
-
         public static T Map<T>(DataRow row) where T : new() => DataMapper.MapRow<T>(row);
 
         /// <summary>The rows as a binding list of entities.</summary>
-        public static BindingList<T> A<T>(DataRow[] rows) where T : new() => DataMapper.MapRows<T>(rows);
-
         public static BindingList<T> Map<T>(DataRow[] rows) where T : new() => DataMapper.MapRows<T>(rows);
 
         public static List<T> FromTable<T>(DataTable table) where T : new() => DataMapper.MapTable<T>(table);
 
         /// <summary>Removes every item matching the predicate from the list.</summary>
-        public static void A<T>(BindingList<T> list, Func<T, bool> predicate) => list.RemoveWhere(predicate);
+        public static void RemoveWhere<T>(BindingList<T> list, Func<T, bool> predicate) => list.RemoveWhere(predicate);
     }
 }

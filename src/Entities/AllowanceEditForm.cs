@@ -293,7 +293,7 @@ namespace Entities
 
         private void OkButton_Click(object sender, EventArgs e)
         {
-            ListLoader.A(DS.ZuAbschlagPosition, (PriceAdjustment fs) => fs.Code == ZuAbschlagCode);
+            ListLoader.RemoveWhere(DS.ZuAbschlagPosition, (PriceAdjustment fs) => fs.Code == ZuAbschlagCode);
             if (DeleteListe.Count > 0)
             {
                 global::App.Controls.CollectionExtensions.AddDistinct(DS.ZuAbschlagDeleteListe, DeleteListe, (int f) => f);

@@ -560,7 +560,7 @@ namespace Entities
 				return null;
 			}
 
-			Article article = global::Core.ListLoader.B<Article>(string.Format(StringTable.wo(), fv_code));
+			Article article = global::Core.ListLoader.LoadSingle<Article>(string.Format(StringTable.wo(), fv_code));
 			return article;
 		}
 
@@ -621,7 +621,7 @@ namespace Entities
 
 		public static Article FromDataRow(global::System.Data.DataRow row)
 		{
-			return global::Core.ListLoader.a<Article>(row);
+			return global::Core.ListLoader.Map<Article>(row);
 		}
 
 		/// <summary>

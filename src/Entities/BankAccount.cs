@@ -172,7 +172,7 @@ namespace Entities
         /// <returns> List Bankverbindung</returns>
         static BindingList<BankAccount> LoadList()
         {
-            return Core.ListLoader.a<BankAccount>(App.Text.StringTable.GetString6647());
+            return Core.ListLoader.LoadBindingList<BankAccount>(App.Text.StringTable.GetString6647());
         }
 
 

@@ -179,7 +179,7 @@ namespace Entities
 
 		public static void LoadAll()
 		{
-			global::System.ComponentModel.BindingList<Classification> loaded = global::Core.ListLoader.a<Classification>(StringTable.GetString6567());
+			global::System.ComponentModel.BindingList<Classification> loaded = global::Core.ListLoader.LoadBindingList<Classification>(StringTable.GetString6567());
 			global::App.Archiving.ListSynchronizer.A<global::System.ComponentModel.BindingList<Classification>>(loaded, Liste);
 		}
 
@@ -247,7 +247,7 @@ namespace Entities
 				if (_list == null)
 				{
 					IsLoading = true;
-					_list = global::Core.ListLoader.a<Classification>(StringTable.GetString6567());
+					_list = global::Core.ListLoader.LoadBindingList<Classification>(StringTable.GetString6567());
 					IsLoading = false;
 				}
 

@@ -536,7 +536,7 @@ namespace Entities
                 {
                     // VorgangsID is an int, so interpolating it can only produce digits and an
                     // optional minus sign in the SQL text.
-                    vorganglieferanschrift = ListLoader.B<DeliveryAddressEntry>(
+                    vorganglieferanschrift = ListLoader.LoadSingle<DeliveryAddressEntry>(
                             $"SELECT liefanschrift.* FROM liefanschrift WHERE liefanschrift.vorgangsid = {VorgangsID}");
                     LiAChecked = true;
                 }
@@ -657,7 +657,7 @@ namespace Entities
 
         public static Order LoadByOrderId(int VorgangsID)
         {
-            return ListLoader.B<Order>(
+            return ListLoader.LoadSingle<Order>(
                 $"select vorgang.* from vorgang where vorgang.vorgangsid = {VorgangsID}");
         }
 

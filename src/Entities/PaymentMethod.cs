@@ -151,7 +151,7 @@ namespace Entities
             {
                 if (liste == null)
                 {
-                    liste = ListLoader.a<PaymentMethod>(StringTable.GetString6310());
+                    liste = ListLoader.LoadBindingList<PaymentMethod>(StringTable.GetString6310());
                     Bindings = new BindingSource() { DataSource = Liste };
                 }
                 return liste;

@@ -67,7 +67,7 @@ namespace Entities
                 // Loads lazily only once. Assign null to force a reload on the next read.
                 if (liste == null)
                 {
-                    liste = Core.ListLoader.A<PositionTypeInfo>(App.Text.StringTable.GetString6646());
+                    liste = Core.ListLoader.ToObjectList<PositionTypeInfo>(App.Text.StringTable.GetString6646());
 
                 }
 

@@ -347,7 +347,7 @@ namespace Entities
         /// </summary>
         public static System.ComponentModel.BindingList<ProcessType> Vorgangsarten
         {
-            get => vorgangsarten ?? Core.ListLoader.a<ProcessType>(App.Text.StringTable.GetString6640());
+            get => vorgangsarten ?? Core.ListLoader.LoadBindingList<ProcessType>(App.Text.StringTable.GetString6640());
             set => vorgangsarten = value;
         }
 
@@ -369,7 +369,7 @@ namespace Entities
         {
             // The condition is pasted straight into the query text between two fixed fragments.
             // Callers must pass an expression that is already valid.
-            return Core.ListLoader.A<ProcessType>(App.Text.StringTable.GetString6641() + condition + App.Text.StringTable.GetText40());
+            return Core.ListLoader.ToObjectList<ProcessType>(App.Text.StringTable.GetString6641() + condition + App.Text.StringTable.GetText40());
         }
 
         public static System.ComponentModel.BindingList<ProcessType> GetProcessTypes() { return Vorgangsarten; }

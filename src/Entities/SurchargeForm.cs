@@ -218,7 +218,7 @@ namespace Entities
         {
             // The voucher list is trimmed first, then deletions are passed on, then the edited
             // entries are synced back. With an empty working list the sync step is skipped.
-            ListLoader.A<PriceAdjustment>(DS.ZuAbschlagBeleg, f => f.Code == 0);
+            ListLoader.RemoveWhere<PriceAdjustment>(DS.ZuAbschlagBeleg, f => f.Code == 0);
             if (DeleteListe.Count > 0)
             {
                 global::App.Controls.CollectionExtensions.AddDistinct<int>(DS.ZuAbschlagDeleteListe, DeleteListe, w => w);

@@ -57,7 +57,7 @@ namespace Entities
             // This is set before Items is loaded. The list is loaded with a fixed string and does
             // not use VorgangsID.
             this.VorgangsID = VorgangsID;
-            this.Items = Core.ListLoader.A<BookingItem>(App.Text.StringTable.GetString6636());
+            this.Items = Core.ListLoader.ToObjectList<BookingItem>(App.Text.StringTable.GetString6636());
         }
 
 
