@@ -171,7 +171,7 @@ namespace AddressEditor
             // The list is reloaded from the database and copied into the existing Liste instance,
             // so controls bound to Liste stay attached while all edits are discarded.
             BindingList<Country> reloaded = ListLoader.LoadBindingList<Country>(StringTable.BEW()); // alle änderungen verwerfen
-            ListSynchronizer.A(reloaded, Liste); //  wieder mit den alten daten auffüllen
+            ListSynchronizer.CopyInto(reloaded, Liste); //  wieder mit den alten daten auffüllen
         }
 
         /// <summary>

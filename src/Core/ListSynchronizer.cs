@@ -9,7 +9,7 @@ namespace App.Archiving
     /// </summary>
     public static class ListSynchronizer
     {
-        public static void A<T>(T source, T target, string[] except = null)
+        public static void CopyInto<T>(T source, T target, string[] except = null)
         {
             if (source == null || target == null)
                 return;
@@ -31,10 +31,10 @@ namespace App.Archiving
             }
         }
 
-        public static void SetNotNull<T>(T source, T target) => A(source, target);
+        public static void SetNotNull<T>(T source, T target) => CopyInto(source, target);
 
-        public static void Refresh<T>(T source, T target) => A(source, target);
+        public static void Refresh<T>(T source, T target) => CopyInto(source, target);
 
-        public static void ReloadAppend<T>(T source, T target, string[] except) => A(source, target, except);
+        public static void ReloadAppend<T>(T source, T target, string[] except) => CopyInto(source, target, except);
     }
 }

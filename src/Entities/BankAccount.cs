@@ -163,7 +163,7 @@ namespace Entities
             var L = LoadList();
             // Merges the fresh rows into the existing list instance, so bindings to Liste stay
             // valid.
-            App.Archiving.ListSynchronizer.A<BindingList<BankAccount>>(L, Liste);
+            App.Archiving.ListSynchronizer.CopyInto<BindingList<BankAccount>>(L, Liste);
         }
 
         /// <summary>

@@ -157,7 +157,7 @@ namespace Entities
 					return;
 				}
 				Classification copy = new Classification();
-				global::App.Archiving.ListSynchronizer.A<Classification>(this, copy);
+				global::App.Archiving.ListSynchronizer.CopyInto<Classification>(this, copy);
 				(DeleteListe ?? (DeleteListe = new global::System.Collections.Generic.List<Classification>())).Add(copy);
 			}
 
@@ -180,7 +180,7 @@ namespace Entities
 		public static void LoadAll()
 		{
 			global::System.ComponentModel.BindingList<Classification> loaded = global::Core.ListLoader.LoadBindingList<Classification>(StringTable.GetString6567());
-			global::App.Archiving.ListSynchronizer.A<global::System.ComponentModel.BindingList<Classification>>(loaded, Liste);
+			global::App.Archiving.ListSynchronizer.CopyInto<global::System.ComponentModel.BindingList<Classification>>(loaded, Liste);
 		}
 
 		public static void CommitDeletions()

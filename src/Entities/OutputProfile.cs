@@ -154,7 +154,7 @@ namespace Entities
         public static void Reload()
         {
             IsLoading = true;
-            ListSynchronizer.A(ListLoader.LoadBindingList<OutputProfile>(StringTable.GetString6433()), liste);
+            ListSynchronizer.CopyInto(ListLoader.LoadBindingList<OutputProfile>(StringTable.GetString6433()), liste);
             IsLoading = false;
         }
 

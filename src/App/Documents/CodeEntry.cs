@@ -107,7 +107,7 @@ namespace App.Documents
 		{
 			BindingList<CodeEntry> newlist = DataMapper.QueryBindingList<CodeEntry>(StringTable.LoadString7403());
 			DeleteListe = null;
-			App.Archiving.ListSynchronizer.A(newlist, Liste);
+			App.Archiving.ListSynchronizer.CopyInto(newlist, Liste);
 
 			foreach (CodeEntry item in Liste)
 				((EntityBase)item).MarkUnchanged();

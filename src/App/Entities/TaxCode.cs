@@ -170,7 +170,7 @@ namespace App.Entities
             // The stored rows replace the items of the same Liste instance, and queued deletions
             // are dropped with the other edits.
             DeleteListe = null;
-            global::App.Archiving.ListSynchronizer.A(liste1, Liste);
+            global::App.Archiving.ListSynchronizer.CopyInto(liste1, Liste);
         }
 
         public static void MarkChanged()
