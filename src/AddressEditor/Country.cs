@@ -34,26 +34,26 @@ namespace AddressEditor
         public string LandCode
         {
             get { return landcode; }
-            set { A(ref landcode, value, StringTable.CachedString986()); }
+            set { SetField(ref landcode, value, StringTable.CachedString986()); }
         }
 
         [MaxLength(50, ErrorMessage = "Das Land darf maximal 50 Zeichen lang sein.")]
         public string Land
         {
             get { return land; }
-            set { A(ref land, value, StringTable.StringAt598()); }
+            set { SetField(ref land, value, StringTable.StringAt598()); }
         }
 
         public bool EUMitglied
         {
             get { return eumitglied; }
-            set { A(ref eumitglied, value, StringTable.CachedString1139()); }
+            set { SetField(ref eumitglied, value, StringTable.CachedString1139()); }
         }
         private bool eumitglied = false;
         public int? ElectronicAdressId
         {
             get { return electronicadressid; }
-            set { A(ref electronicadressid, value, StringTable.CachedString1137()); }
+            set { SetField(ref electronicadressid, value, StringTable.CachedString1137()); }
         }
         private int? electronicadressid = null;
 
@@ -80,11 +80,11 @@ namespace AddressEditor
                         {
                             country.isdefault = false;
                             country.HasChanges = true;
-                            country.b(StringTable.CachedString995());
+                            country.OnPropertyChanged(StringTable.CachedString995());
                         }
                     // Clearing the flag on the current default is refused with a message above, so
                     // a default can only be replaced by choosing another country, never removed.
-                    A(ref isdefault, value, StringTable.CachedString995());
+                    SetField(ref isdefault, value, StringTable.CachedString995());
                 }
             }
         }

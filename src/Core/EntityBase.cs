@@ -18,23 +18,13 @@ namespace Core
         protected bool SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
             => SetField(ref field, value, propertyName);
 
-        protected bool A<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
-            => SetField(ref field, value, propertyName);
-
         protected bool SetInputValue<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
             => SetField(ref field, value, propertyName);
 
         /// <summary>Adds a validation message for the property.</summary>
-        protected void A(string propertyName, string error) => AddError(propertyName, error);
-
         protected void OnError(string propertyName, string error) => AddError(propertyName, error);
-
-        /// <summary>Removes the validation messages of the property.</summary>
-        protected void a(string propertyName) => RemoveError(propertyName);
 
         /// <summary>Raises PropertyChanged for a value set through its field.</summary>
         protected void Changed(string propertyName) => OnPropertyChanged(propertyName);
-
-        protected void b(string propertyName) => OnPropertyChanged(propertyName);
     }
 }

@@ -57,7 +57,7 @@ namespace Entities
 
 			set
 			{
-				A<int>(ref artikelCode, value, StringTable.GetText102());
+				SetField<int>(ref artikelCode, value, StringTable.GetText102());
 			}
 		}
 
@@ -70,12 +70,12 @@ namespace Entities
 
 			set
 			{
-				if (A<string>(ref artikelnr, value, StringTable.GetText51()))
+				if (SetField<string>(ref artikelnr, value, StringTable.GetText51()))
 				{
 					if (ArtikelNrs.Count(nr => nr == value) > 0)
-						A(StringTable.GetText51(), StringTable.GetString6521());
+						AddError(StringTable.GetText51(), StringTable.GetString6521());
 					else
-						a(StringTable.GetText51());
+						RemoveError(StringTable.GetText51());
 				}
 			}
 		}
@@ -107,7 +107,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref matchcode, value, StringTable.StringAt594());
+				SetField<string>(ref matchcode, value, StringTable.StringAt594());
 			}
 		}
 
@@ -121,7 +121,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref arttext, value, StringTable.GetText52());
+				SetField<string>(ref arttext, value, StringTable.GetText52());
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref artikelRtf, value, StringTable.Ua());
+				SetField<string>(ref artikelRtf, value, StringTable.Ua());
 			}
 		}
 
@@ -148,7 +148,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref bemerkung, value, StringTable.GetText49());
+				SetField<string>(ref bemerkung, value, StringTable.GetText49());
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace Entities
 
 			set
 			{
-				A<int>(ref mwstId, value, StringTable.Uc());
+				SetField<int>(ref mwstId, value, StringTable.Uc());
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref taxreason, value, StringTable.Ud());
+				SetField<string>(ref taxreason, value, StringTable.Ud());
 			}
 		}
 
@@ -189,7 +189,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref einheit, value, StringTable.StringAt828());
+				SetField<string>(ref einheit, value, StringTable.StringAt828());
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace Entities
 
 			set
 			{
-				A<int>(ref artikelgruppenCode, value, StringTable.BAL());
+				SetField<int>(ref artikelgruppenCode, value, StringTable.BAL());
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref bildUrl, value, StringTable.BAk());
+				SetField<string>(ref bildUrl, value, StringTable.BAk());
 			}
 		}
 
@@ -229,7 +229,7 @@ namespace Entities
 
 			set
 			{
-				A<byte[]>(ref bild, value, StringTable.StringAt510());
+				SetField<byte[]>(ref bild, value, StringTable.StringAt510());
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref internetUrl, value, StringTable.BAK());
+				SetField<string>(ref internetUrl, value, StringTable.BAK());
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<decimal>>(ref preis, value, StringTable.GetText136());
+				SetField<global::System.Nullable<decimal>>(ref preis, value, StringTable.GetText136());
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<decimal>>(ref preisMinWert, value, StringTable.GetText133());
+				SetField<global::System.Nullable<decimal>>(ref preisMinWert, value, StringTable.GetText133());
 			}
 		}
 
@@ -282,7 +282,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<decimal>>(ref preisEK, value, StringTable.StringAt826());
+				SetField<global::System.Nullable<decimal>>(ref preisEK, value, StringTable.StringAt826());
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace Entities
 
 			set
 			{
-				A<double>(ref empfVKPreis, value, StringTable.GetString6572());
+				SetField<double>(ref empfVKPreis, value, StringTable.GetString6572());
 			}
 		}
 
@@ -308,7 +308,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<byte>>(ref istcharge, value, StringTable.GetString6573());
+				SetField<global::System.Nullable<byte>>(ref istcharge, value, StringTable.GetString6573());
 			}
 		}
 
@@ -321,7 +321,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<byte>>(ref istserienNr, value, StringTable.GetString6574());
+				SetField<global::System.Nullable<byte>>(ref istserienNr, value, StringTable.GetString6574());
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<bool>>(ref aktiv, value, StringTable.RC());
+				SetField<global::System.Nullable<bool>>(ref aktiv, value, StringTable.RC());
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<bool>>(ref _gesperrt, value, StringTable.StringAt707());
+				SetField<global::System.Nullable<bool>>(ref _gesperrt, value, StringTable.StringAt707());
 			}
 		}
 
@@ -360,7 +360,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<bool>>(ref islager, value, StringTable.UE());
+				SetField<global::System.Nullable<bool>>(ref islager, value, StringTable.UE());
 			}
 		}
 
@@ -373,7 +373,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<bool>>(ref isproduktion, value, StringTable.BAN());
+				SetField<global::System.Nullable<bool>>(ref isproduktion, value, StringTable.BAN());
 			}
 		}
 
@@ -386,7 +386,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<bool>>(ref iseinkauf, value, StringTable.BAn());
+				SetField<global::System.Nullable<bool>>(ref iseinkauf, value, StringTable.BAn());
 			}
 		}
 
@@ -399,7 +399,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<bool>>(ref keinSkonto, value, StringTable.GetString6575());
+				SetField<global::System.Nullable<bool>>(ref keinSkonto, value, StringTable.GetString6575());
 			}
 		}
 
@@ -412,7 +412,7 @@ namespace Entities
 
 			set
 			{
-				A<bool>(ref _rtfformat, value, StringTable.ty());
+				SetField<bool>(ref _rtfformat, value, StringTable.ty());
 			}
 		}
 
@@ -425,7 +425,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<double>>(ref rabatt, value, StringTable.GetText122());
+				SetField<global::System.Nullable<double>>(ref rabatt, value, StringTable.GetText122());
 			}
 		}
 
@@ -438,7 +438,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<double>>(ref rabattMaxWert, value, StringTable.GetString6576());
+				SetField<global::System.Nullable<double>>(ref rabattMaxWert, value, StringTable.GetString6576());
 			}
 		}
 
@@ -451,7 +451,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<double>>(ref lagerMenge, value, StringTable.avJ());
+				SetField<global::System.Nullable<double>>(ref lagerMenge, value, StringTable.avJ());
 			}
 		}
 
@@ -464,7 +464,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<double>>(ref lagerMinMenge, value, StringTable.BAl());
+				SetField<global::System.Nullable<double>>(ref lagerMinMenge, value, StringTable.BAl());
 			}
 		}
 
@@ -478,7 +478,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref _barcode, value, StringTable.BAm());
+				SetField<string>(ref _barcode, value, StringTable.BAm());
 			}
 		}
 
@@ -491,7 +491,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref qrcod, value, StringTable.BAM());
+				SetField<string>(ref qrcod, value, StringTable.BAM());
 			}
 		}
 
@@ -505,7 +505,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref zusatzNr, value, StringTable.UB());
+				SetField<string>(ref zusatzNr, value, StringTable.UB());
 			}
 		}
 
@@ -518,7 +518,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<global::System.DateTime>>(ref _angelegt, value, StringTable.StringAt514());
+				SetField<global::System.Nullable<global::System.DateTime>>(ref _angelegt, value, StringTable.StringAt514());
 			}
 		}
 
@@ -531,7 +531,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<global::System.DateTime>>(ref _geaendert, value, StringTable.BbA());
+				SetField<global::System.Nullable<global::System.DateTime>>(ref _geaendert, value, StringTable.BbA());
 			}
 		}
 
@@ -544,7 +544,7 @@ namespace Entities
 
 			set
 			{
-				A<global::System.Nullable<int>>(ref userNr, value, StringTable.StringAt730());
+				SetField<global::System.Nullable<int>>(ref userNr, value, StringTable.StringAt730());
 			}
 		}
 

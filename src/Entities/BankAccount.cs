@@ -42,7 +42,7 @@ namespace Entities
         public int Id
         {
             get => id;
-            set => A(ref id, value, App.Text.StringTable.GetText378());
+            set => SetField(ref id, value, App.Text.StringTable.GetText378());
         }
 
         [MaxLength(100, ErrorMessage = "Die Bezeichnung darf nicht größer als 100 Zeichen sein")]
@@ -50,58 +50,58 @@ namespace Entities
         public string Bezeichnung
         {
             get => bezeichnung;
-            set => A(ref bezeichnung, value, App.Text.StringTable.StringAt511());
+            set => SetField(ref bezeichnung, value, App.Text.StringTable.StringAt511());
         }
 
         public bool Debitor
         {
             get => debitor;
-            set => A(ref debitor, value, App.Text.StringTable.GetString6119());
+            set => SetField(ref debitor, value, App.Text.StringTable.GetString6119());
         }
 
         public int AdressCode
         {
             get => adresscode;
-            set => A(ref adresscode, value, App.Text.StringTable.CachedString974());
+            set => SetField(ref adresscode, value, App.Text.StringTable.CachedString974());
         }
 
         [MaxLength(100, ErrorMessage = "Der Bankname darf nicht größer als 100 Zeichen sein")]
         public string BankName
         {
             get => bankname;
-            set => A(ref bankname, value, App.Text.StringTable.nH());
+            set => SetField(ref bankname, value, App.Text.StringTable.nH());
         }
 
         public string KontoName
         {
             get => kontoname;
-            set => A(ref kontoname, value, App.Text.StringTable.nh());
+            set => SetField(ref kontoname, value, App.Text.StringTable.nh());
         }
 
         [MaxLength(40, ErrorMessage = "Die IBAN darf nicht größer als 40 Zeichen sein")]
         public string IBAN
         {
             get => iban;
-            set => A(ref iban, value, App.Text.StringTable.nf());
+            set => SetField(ref iban, value, App.Text.StringTable.nf());
         }
 
         [MaxLength(20, ErrorMessage = "Die BIC darf nicht größer als 20 Zeichen sein")]
         public string BIC
         {
             get => bic;
-            set => A(ref bic, value, App.Text.StringTable.nG());
+            set => SetField(ref bic, value, App.Text.StringTable.nG());
         }
 
         public string Bemerkung
         {
             get => bemerkung;
-            set => A(ref bemerkung, value, App.Text.StringTable.GetText49());
+            set => SetField(ref bemerkung, value, App.Text.StringTable.GetText49());
         }
 
         public bool isDefault
         {
             get => isdefault;
-            set => A(ref isdefault, value, App.Text.StringTable.CachedString995());
+            set => SetField(ref isdefault, value, App.Text.StringTable.CachedString995());
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref code, value, StringTable.CachedString1136());
+				SetField<string>(ref code, value, StringTable.CachedString1136());
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref bezeichnung, value, StringTable.StringAt511());
+				SetField<string>(ref bezeichnung, value, StringTable.StringAt511());
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref details, value, StringTable.ajl());
+				SetField<string>(ref details, value, StringTable.ajl());
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref descriptionen, value, StringTable.GetString6067());
+				SetField<string>(ref descriptionen, value, StringTable.GetString6067());
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref detailsen, value, StringTable.GetString6068());
+				SetField<string>(ref detailsen, value, StringTable.GetString6068());
 			}
 		}
 
@@ -112,11 +112,11 @@ namespace Entities
 						{
 							l.isdefault = false;
 							l.HasChanges = true;
-							l.b(StringTable.CachedString995());
+							l.OnPropertyChanged(StringTable.CachedString995());
 						}
 					}
 
-					A<bool>(ref isdefault, value, StringTable.CachedString995());
+					SetField<bool>(ref isdefault, value, StringTable.CachedString995());
 				}
 			}
 		}

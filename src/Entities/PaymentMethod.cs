@@ -27,81 +27,81 @@ namespace Entities
         public int ZahlungsArtCode
         {
             get { return code; }
-            set { A(ref code, value, nameof(ZahlungsArtCode)); }
+            set { SetField(ref code, value, nameof(ZahlungsArtCode)); }
         }
         public int TypeCode
         {
             get { return typecode; }
-            set { A(ref typecode, value, nameof(TypeCode)); }
+            set { SetField(ref typecode, value, nameof(TypeCode)); }
         }
         [MaxLength(50, ErrorMessage = "Die Bezeichnung darf nicht größer als 50 Zeichen sein")]
         public string TypeCodeBez
         {
             get { return xtypecodebez; }
-            set { A(ref xtypecodebez, value, nameof(TypeCodeBez)); }
+            set { SetField(ref xtypecodebez, value, nameof(TypeCodeBez)); }
         }
         [MaxLength(100, ErrorMessage = "Die Zahlungsartbezeichnung darf nicht größer als 100 Zeichen sein")]
         public string ZahlungsArtBez
         {
             get { return zahlcodebez; }
-            set { A(ref zahlcodebez, value, nameof(ZahlungsArtBez)); }
+            set { SetField(ref zahlcodebez, value, nameof(ZahlungsArtBez)); }
         }
         [MaxLength(50, ErrorMessage = "Das Kreditinstitut darf nicht größer als 50 Zeichen sein")]
         public string Kreditinstitut
         {
             get { return kreditinstitut; }
-            set { A(ref kreditinstitut, value, nameof(Kreditinstitut)); }
+            set { SetField(ref kreditinstitut, value, nameof(Kreditinstitut)); }
         }
         [MaxLength(20, ErrorMessage = "Die Bankleitzahl darf nicht größer als 20 Zeichen sein")]
         public string BLZ
         {
             get { return blz; }
-            set { A(ref blz, value, nameof(BLZ)); }
+            set { SetField(ref blz, value, nameof(BLZ)); }
         }
         [MaxLength(30, ErrorMessage = "Die KontoNr darf nicht größer als 30 Zeichen sein")]
         public string KontoNr
         {
             get { return ktonr; }
-            set { A(ref ktonr, value, nameof(KontoNr)); }
+            set { SetField(ref ktonr, value, nameof(KontoNr)); }
         }
         [MaxLength(50, ErrorMessage = "Das IBAN darf nicht größer als 50 Zeichen sein")]
         public string IBAN
         {
             get { return iban; }
-            set { A(ref iban, value, nameof(IBAN)); }
+            set { SetField(ref iban, value, nameof(IBAN)); }
         }
         [MaxLength(20, ErrorMessage = "Die BIC darf nicht größer als 20 Zeichen sein")]
         public string BIC
         {
             get { return bic; }
-            set { A(ref bic, value, nameof(BIC)); }
+            set { SetField(ref bic, value, nameof(BIC)); }
         }
         [MaxLength(200, ErrorMessage = "Die Konto Inhaber darf nicht größer als 200 Zeichen sein")]
         public string KontoInhaber
         {
             get { return kontoinhaber; }
-            set { A(ref kontoinhaber, value, nameof(KontoInhaber)); }
+            set { SetField(ref kontoinhaber, value, nameof(KontoInhaber)); }
         }
         public string Methode
         {
             get { return methode; }
-            set { A(ref methode, value, nameof(Methode)); }
+            set { SetField(ref methode, value, nameof(Methode)); }
         }
         [MaxLength(50, ErrorMessage = "Die Online Bezeichnung darf nicht größer als 50 Zeichen sein")]
         public string OnlineBez
         {
             get { return onlinebez; }
-            set { A(ref onlinebez, value, nameof(OnlineBez)); }
+            set { SetField(ref onlinebez, value, nameof(OnlineBez)); }
         }
         public bool BarZahlung
         {
             get { return barzahlung; }
-            set { A(ref barzahlung, value, nameof(BarZahlung)); }
+            set { SetField(ref barzahlung, value, nameof(BarZahlung)); }
         }
         public bool isDefault
         {
             get { return isdefault; }
-            set { A(ref isdefault, value, nameof(isDefault)); }
+            set { SetField(ref isdefault, value, nameof(isDefault)); }
         }
         #endregion
 

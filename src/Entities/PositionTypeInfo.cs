@@ -27,7 +27,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.typ, value, App.Text.StringTable.GetText141());
+                this.SetField(ref this.typ, value, App.Text.StringTable.GetText141());
             }
         }
 
@@ -47,7 +47,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.name, value, App.Text.StringTable.GetString6645());
+                this.SetField(ref this.name, value, App.Text.StringTable.GetString6645());
             }
         }
 

@@ -29,7 +29,7 @@ namespace Entities
             {
                 // The same string-table key is reused as the SQL parameter name in
                 // SaveProcessType. Keep the two in sync.
-                this.A(ref this.id, value, App.Text.StringTable.StringAt528());
+                this.SetField(ref this.id, value, App.Text.StringTable.StringAt528());
             }
         }
 
@@ -43,7 +43,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.vorgangsartcode, value, App.Text.StringTable.GetText106());
+                this.SetField(ref this.vorgangsartcode, value, App.Text.StringTable.GetText106());
             }
         }
 
@@ -61,7 +61,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.lfdnr, value, App.Text.StringTable.xa());
+                this.SetField(ref this.lfdnr, value, App.Text.StringTable.xa());
             }
         }
 
@@ -75,7 +75,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.lfnnralt, value, App.Text.StringTable.xK());
+                this.SetField(ref this.lfnnralt, value, App.Text.StringTable.xK());
             }
         }
 
@@ -91,7 +91,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.lfdnrweite, value, App.Text.StringTable.xB());
+                this.SetField(ref this.lfdnrweite, value, App.Text.StringTable.xB());
             }
         }
 
@@ -114,7 +114,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.vorgangsart, value, App.Text.StringTable.GetString6638());
+                this.SetField(ref this.vorgangsart, value, App.Text.StringTable.GetString6638());
             }
         }
 
@@ -129,7 +129,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.kuerzel, value, App.Text.StringTable.ww());
+                this.SetField(ref this.kuerzel, value, App.Text.StringTable.ww());
             }
         }
 
@@ -144,7 +144,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.prefix, value, App.Text.StringTable.xb());
+                this.SetField(ref this.prefix, value, App.Text.StringTable.xb());
             }
         }
 
@@ -159,7 +159,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.beschreibung, value, App.Text.StringTable.StringAt733());
+                this.SetField(ref this.beschreibung, value, App.Text.StringTable.StringAt733());
             }
         }
 
@@ -179,7 +179,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.anzahlkopien, value, App.Text.StringTable.xL());
+                this.SetField(ref this.anzahlkopien, value, App.Text.StringTable.xL());
             }
         }
 
@@ -197,7 +197,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.mailanlageprefix, value, App.Text.StringTable.xM());
+                this.SetField(ref this.mailanlageprefix, value, App.Text.StringTable.xM());
             }
         }
 
@@ -215,7 +215,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.mailbetreff, value, App.Text.StringTable.aup());
+                this.SetField(ref this.mailbetreff, value, App.Text.StringTable.aup());
             }
         }
 
@@ -229,7 +229,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.mailtext, value, App.Text.StringTable.auq());
+                this.SetField(ref this.mailtext, value, App.Text.StringTable.auq());
             }
         }
 
@@ -247,7 +247,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.mailabsender, value, App.Text.StringTable.xm());
+                this.SetField(ref this.mailabsender, value, App.Text.StringTable.xm());
             }
         }
 
@@ -267,7 +267,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.mailshowdialog, value, App.Text.StringTable.xN());
+                this.SetField(ref this.mailshowdialog, value, App.Text.StringTable.xN());
             }
         }
 
@@ -281,7 +281,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.openadobe, value, App.Text.StringTable.xO());
+                this.SetField(ref this.openadobe, value, App.Text.StringTable.xO());
             }
         }
 
@@ -307,7 +307,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.iskreditorbeleg, value, App.Text.StringTable.GetString6639());
+                this.SetField(ref this.iskreditorbeleg, value, App.Text.StringTable.GetString6639());
             }
         }
 
@@ -327,7 +327,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.ercode, value, App.Text.StringTable.GetString6301());
+                this.SetField(ref this.ercode, value, App.Text.StringTable.GetString6301());
             }
         }
 

@@ -34,121 +34,121 @@ namespace Entities
 		public int UserNr
 		{
 			get => usernr;
-			set => A(ref usernr, value, StringTable.StringAt730());
+			set => SetField(ref usernr, value, StringTable.StringAt730());
 		}
 
 		[MaxLength(30, ErrorMessage = "Der Name darf nicht größer als 30 Zeichen sein")]
 		public string Name
 		{
 			get => name;
-			set => A(ref name, value, StringTable.GetText169());
+			set => SetField(ref name, value, StringTable.GetText169());
 		}
 
 		[MaxLength(30, ErrorMessage = "Der Name darf nicht größer als 30 Zeichen sein")]
 		public string Vorname
 		{
 			get => vorname;
-			set => A(ref vorname, value, StringTable.RA());
+			set => SetField(ref vorname, value, StringTable.RA());
 		}
 
 		[MaxLength(30, ErrorMessage = "Der Name darf nicht größer als 30 Zeichen sein")]
 		public string NameZusatz
 		{
 			get => namezusatz;
-			set => A(ref namezusatz, value, StringTable.axC());
+			set => SetField(ref namezusatz, value, StringTable.axC());
 		}
 
 		[MaxLength(60, ErrorMessage = "Der AnzeigeName darf nicht größer als 60 Zeichen sein")]
 		public string AnzeigeName
 		{
 			get => anzeigename;
-			set => A(ref anzeigename, value, StringTable.Ra());
+			set => SetField(ref anzeigename, value, StringTable.Ra());
 		}
 
 		[MaxLength(30, ErrorMessage = "Die Strasse darf nicht größer als 30 Zeichen sein")]
 		public string Strasse
 		{
 			get => strasse1;
-			set => A(ref strasse1, value, StringTable.RB());
+			set => SetField(ref strasse1, value, StringTable.RB());
 		}
 
 		[MaxLength(10, ErrorMessage = "Die PLZ darf nicht größer als 10 Zeichen sein")]
 		public string PLZ
 		{
 			get => plz;
-			set => A(ref plz, value, StringTable.StringAt597());
+			set => SetField(ref plz, value, StringTable.StringAt597());
 		}
 
 		[MaxLength(30, ErrorMessage = "Die Ort darf nicht größer als 40 Zeichen sein")]
 		public string Ort
 		{
 			get => ort;
-			set => A(ref ort, value, StringTable.StringAt596());
+			set => SetField(ref ort, value, StringTable.StringAt596());
 		}
 
 		[MaxLength(50, ErrorMessage = "Die Telefon1 darf nicht größer als 50 Zeichen sein")]
 		public string Telefon1
 		{
 			get => telefon1;
-			set => A(ref telefon1, value, StringTable.CachedString1288());
+			set => SetField(ref telefon1, value, StringTable.CachedString1288());
 		}
 
 		[MaxLength(50, ErrorMessage = "Die Telefonnr2 darf nicht größer als 50 Zeichen sein")]
 		public string Telefon2
 		{
 			get => telefon2;
-			set => A(ref telefon2, value, StringTable.CachedString1289());
+			set => SetField(ref telefon2, value, StringTable.CachedString1289());
 		}
 
 		[MaxLength(50, ErrorMessage = "Das Mobiltelefon darf nicht größer als 50 Zeichen sein")]
 		public string TelefonMobil
 		{
 			get => telefonmobil;
-			set => A(ref telefonmobil, value, StringTable.axc());
+			set => SetField(ref telefonmobil, value, StringTable.axc());
 		}
 
 		[MaxLength(50, ErrorMessage = "Die eMail darf nicht größer als 50 Zeichen sein")]
 		public string eMail
 		{
 			get => email;
-			set => A(ref email, value, StringTable.CachedString1292());
+			set => SetField(ref email, value, StringTable.CachedString1292());
 		}
 
 		public byte[] Bild
 		{
 			get => bild;
-			set => A(ref bild, value, StringTable.StringAt510());
+			set => SetField(ref bild, value, StringTable.StringAt510());
 		}
 
 		[MaxLength(50, ErrorMessage = "Die eMailprivat darf nicht größer als 50 Zeichen sein")]
 		public string eMailPrivat
 		{
 			get => emailprivat;
-			set => A(ref emailprivat, value, StringTable.axD());
+			set => SetField(ref emailprivat, value, StringTable.axD());
 		}
 
 		public int ErrorCount
 		{
 			get => errorcount;
-			set => A(ref errorcount, value, StringTable.axY());
+			set => SetField(ref errorcount, value, StringTable.axY());
 		}
 
 		public bool SetPassword 
 		{ 
 			get => setpassword; 
-			set => A(ref setpassword, value, StringTable.CachedString1277()); 
+			set => SetField(ref setpassword, value, StringTable.CachedString1277()); 
 		}
 
 		public bool gesperrt
 		{
 			get => sperreintrag;
-			set => A(ref sperreintrag, value, StringTable.StringAt707());
+			set => SetField(ref sperreintrag, value, StringTable.StringAt707());
 		}
 
 		public string RechteCode
 		{
 			get => rechtecode;
-			set => A(ref rechtecode, value, StringTable.StringAt857());
+			set => SetField(ref rechtecode, value, StringTable.StringAt857());
 		}
 
 		private global::Data.ModuleRegistry rechte;
@@ -173,13 +173,13 @@ namespace Entities
 		public string UserLogin
 		{
 			get => userlogin;
-			set => A(ref userlogin, value, StringTable.atT());
+			set => SetField(ref userlogin, value, StringTable.atT());
 		}
 
 		public string UserPassword
 		{
 			get => userpassword;
-			set => A(ref userpassword, value, StringTable.GetString6585());
+			set => SetField(ref userpassword, value, StringTable.GetString6585());
 		}
 
 		public bool VerifyPassword(string fv_pass, string fv_pw, bool setPassword)

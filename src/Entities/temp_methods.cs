@@ -182,7 +182,7 @@ namespace Entities
             get { return pos; }
             set
             {
-                A(ref pos, value, App.Text.StringTable.GetText50());
+                SetField(ref pos, value, App.Text.StringTable.GetText50());
             }
         }
 
@@ -192,7 +192,7 @@ namespace Entities
             get { return ekpreis; }
             set
             {
-                A(ref ekpreis, value, App.Text.StringTable.zD());
+                SetField(ref ekpreis, value, App.Text.StringTable.zD());
             }
         }
 
@@ -202,7 +202,7 @@ namespace Entities
             get { return menge; }
             set
             {
-                A(ref menge, value, App.Text.StringTable.GetText105());
+                SetField(ref menge, value, App.Text.StringTable.GetText105());
             }
         }
 
@@ -212,7 +212,7 @@ namespace Entities
             get { return artikelcode; }
             set
             {
-                A(ref artikelcode, value, App.Text.StringTable.GetText102());
+                SetField(ref artikelcode, value, App.Text.StringTable.GetText102());
             }
         }
 
@@ -227,7 +227,7 @@ namespace Entities
             get { return artikelnr; }
             set
             {
-                A(ref artikelnr, value, App.Text.StringTable.GetText51());
+                SetField(ref artikelnr, value, App.Text.StringTable.GetText51());
             }
         }
 
@@ -237,7 +237,7 @@ namespace Entities
             get { return artikeltext; }
             set
             {
-                A(ref artikeltext, value, App.Text.StringTable.StringAt830());
+                SetField(ref artikeltext, value, App.Text.StringTable.StringAt830());
             }
         }
 
@@ -251,7 +251,7 @@ namespace Entities
             get { return _gpbarcode; }
             set
             {
-                A(ref _gpbarcode, value, App.Text.StringTable.ajZ());
+                SetField(ref _gpbarcode, value, App.Text.StringTable.ajZ());
             }
         }
 
@@ -262,7 +262,7 @@ namespace Entities
             get { return gpartnr; }
             set
             {
-                A(ref gpartnr, value, App.Text.StringTable.aju());
+                SetField(ref gpartnr, value, App.Text.StringTable.aju());
             }
         }
 
@@ -277,7 +277,7 @@ namespace Entities
             get { return gpzeichnr; }
             set
             {
-                A(ref gpzeichnr, value, App.Text.StringTable.ajy());
+                SetField(ref gpzeichnr, value, App.Text.StringTable.ajy());
             }
         }
 
@@ -287,7 +287,7 @@ namespace Entities
             get { return adresscode; }
             set
             {
-                A(ref adresscode, value, App.Text.StringTable.GetString6637());
+                SetField(ref adresscode, value, App.Text.StringTable.GetString6637());
             }
         }
 
