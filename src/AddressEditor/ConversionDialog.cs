@@ -95,8 +95,8 @@ namespace AddressEditor
                     // other than 1 to 5 keep the GetText35 default.
                     string Bed = StringTable.Text4304() + AusVorgangsID.ToString() + StringTable.Text4305() + s + StringTable.Text4306() + s + StringTable.Text4307();
                     // An existing positions table is refilled in place; otherwise it is created.
-                    if (DSBeleg.Tables.Contains(AusVorgangPos)) DSBeleg.A(AusVorgangPos, Bed, false);
-                    else DSBeleg.a(AusVorgangPos, Bed, false, (AppDataSet.TableLoadOptions)null, true);
+                    if (DSBeleg.Tables.Contains(AusVorgangPos)) DSBeleg.GetTable(AusVorgangPos, Bed, false);
+                    else DSBeleg.FillTable(AusVorgangPos, Bed, false, (AppDataSet.TableLoadOptions)null, true);
                 }
             }
         }
@@ -238,7 +238,7 @@ namespace AddressEditor
         private void UpdateArchiveCheckbox()
         {
             // Ends the pending edit first so the cell values read below include the last input.
-            DSBeleg.A(AusVorgangPos).EndEdit();
+            DSBeleg.GetBindingSource(AusVorgangPos).EndEdit();
             foreach (DataGridViewRow gDr in dgvPos.Rows)
             {
                 // Empty or unconvertible cells count as 0, and as false for the flag below.
@@ -265,7 +265,7 @@ namespace AddressEditor
         private void ConfigureGrid(GridView dgv)
         {
             dgv.ThisHeaders = AppState.ThisHeaders;
-            dgv.DataSource = DSBeleg.A(AusVorgangPos);
+            dgv.DataSource = DSBeleg.GetBindingSource(AusVorgangPos);
             // The column setup below runs only while the grid's SaveVersion differs from the value
             // stored at the end.
             if (dgv.SaveVersion == StringTable.Text4317()) return;

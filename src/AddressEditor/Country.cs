@@ -225,7 +225,7 @@ namespace AddressEditor
                 if (_ds == null)
                 {
                     _ds = new AppDataSet(StringTable.Bea());
-                    _ds.a(TableName, StringTable.CachedString1020() + TableName, true, null);
+                    _ds.FillTable(TableName, StringTable.CachedString1020() + TableName, true, null);
                 }
                 return _ds;
             }
@@ -238,7 +238,7 @@ namespace AddressEditor
         /// </summary>
         public static BindingSource BindingView
         {
-            get { return TableSet.A(TableName); }
+            get { return TableSet.GetBindingSource(TableName); }
         }
 
         /// <summary>
@@ -246,7 +246,7 @@ namespace AddressEditor
         /// </summary>
         public static DataRowView Current
         {
-            get { return (DataRowView)TableSet.A(TableName).Current; }
+            get { return (DataRowView)TableSet.GetBindingSource(TableName).Current; }
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace AddressEditor
         /// </summary>
         public static void CloseTable()
         {
-            Country.TableSet.A(Country.TableName, false);
+            Country.TableSet.SaveTable(Country.TableName, false);
             // The cached data set is discarded so the next TableSet access builds and loads a new
             // one.
             Country._ds = null;
@@ -285,7 +285,7 @@ namespace AddressEditor
             // Removing the row only changes the bound table; nothing is written to the database at
             // this point.
             if (DialogResult.Yes == MessageBox.Show(StringTable.BeB() + Country.Current[StringTable.CachedString986()], StringTable.CachedString979() + Country.Current[StringTable.StringAt598()], MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
-                Country.TableSet.A(Country.TableName).Remove(Country.Current);
+                Country.TableSet.GetBindingSource(Country.TableName).Remove(Country.Current);
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace AddressEditor
             // not default.
             R[StringTable.CachedString995()] = Country.TableSet.Tables[Country.TableName].Rows.Count > 0 ? false :true;
             Country.TableSet.Tables[Country.TableName].Rows.Add(R);
-            Country.TableSet.A(Country.TableName).MoveLast();
+            Country.TableSet.GetBindingSource(Country.TableName).MoveLast();
         }
 
         /// <summary>

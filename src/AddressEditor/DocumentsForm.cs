@@ -34,7 +34,7 @@ namespace AddressEditor
     /// <summary>
     /// Loads the table on first access; the grid binding in the constructor triggers this.
     /// </summary>
-    BindingSource bs { get { if (!ds.Tables.Contains("DMS-Dokumente")) ds.A("DMS-Dokumente", cmdDokumente); return ds.A("DMS-Dokumente"); } }
+    BindingSource bs { get { if (!ds.Tables.Contains("DMS-Dokumente")) ds.GetTable("DMS-Dokumente", cmdDokumente); return ds.GetBindingSource("DMS-Dokumente"); } }
     DataTable dms { get { return ds.Tables["DMS-Dokumente"]; } }
     string cmdDokumente { get { return "SELECT CAST(0 AS BIT) AS Sel,DMSdoc_Id,Typ,DMSType,Bezeichnung,Dateiname,angelegt FROM DMS"; } }
 
@@ -62,7 +62,7 @@ namespace AddressEditor
     {
       if (DialogResult.Yes == MessageBox.Show("Alle Dokumente aus dem Datei-System in die Datenbank einlesen?\r\n(kann lange dauern - evtl. Programm updaten)", "DB < DMS Synchronisieren", MessageBoxButtons.YesNo))
       {
-        ds.A("dTemp", cmdDokumente + ", Convert(varbinary(max), '') AS dd INTO #dTemp", false);
+        ds.GetTable("dTemp", cmdDokumente + ", Convert(varbinary(max), '') AS dd INTO #dTemp", false);
         // Select() returns an array, so deleting rows in the database does not disturb this loop.
         foreach (DataRow row in ds.Tables["DMS-Dokumente"].Select())
         {
@@ -130,7 +130,7 @@ namespace AddressEditor
         cmd = cmdDokumente + @" WHERE Dateiname IS NULL OR Dateiname=''";
       else if (name == "rd_Links")
         cmd = cmdDokumente + @" WHERE Typ='link'";
-      ds.A("DMS-Dokumente", cmd);
+      ds.GetTable("DMS-Dokumente", cmd);
     }
     void OnDocumentsInPathChanged(object f, EventArgs g)
     {

@@ -24,7 +24,7 @@ namespace AddressEditor
             {
                 if (!DS.Tables.Contains(Zahl))
                 {
-                    DS.a(Zahl, StringTable.Text4515(), true, (AppDataSet.TableLoadOptions)null, true);
+                    DS.FillTable(Zahl, StringTable.Text4515(), true, (AppDataSet.TableLoadOptions)null, true);
                 }
                 return DS.Tables[Zahl];
             }
@@ -42,7 +42,7 @@ namespace AddressEditor
         {
             get
             {
-                return DS.A(Adressen);
+                return DS.GetBindingSource(Adressen);
             }
         }
 
@@ -58,7 +58,7 @@ namespace AddressEditor
         {
             get
             {
-                return DS.A(OP);
+                return DS.GetBindingSource(OP);
             }
         }
 
@@ -72,7 +72,7 @@ namespace AddressEditor
 
         private void ReloadOP()
         {
-            DS.A(OP, "", false);
+            DS.GetTable(OP, "", false);
         }
 
       
@@ -82,9 +82,9 @@ namespace AddressEditor
             {
                 if (!DS.Tables.Contains(Zahl))
                 {
-                    DS.a(Zahl, "SELECT * FROM vellalia_tblZahlungenEingehend", false, (AppDataSet.TableLoadOptions)null, true);
+                    DS.FillTable(Zahl, "SELECT * FROM vellalia_tblZahlungenEingehend", false, (AppDataSet.TableLoadOptions)null, true);
                 }
-                return DS.A(Zahl);
+                return DS.GetBindingSource(Zahl);
             }
         }
 

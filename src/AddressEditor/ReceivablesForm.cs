@@ -26,13 +26,13 @@ namespace AddressEditor
             InitializeComponent();
 
             // The address table must exist before both grids bind to it.
-            if (!DS.Tables.Contains(Adressen)) DS.a(Adressen, ADRstring, false, (AppDataSet.TableLoadOptions)null, true);
+            if (!DS.Tables.Contains(Adressen)) DS.FillTable(Adressen, ADRstring, false, (AppDataSet.TableLoadOptions)null, true);
 
             dgvAdressen.A(StringTable.GetText82(), BS_Adr, true);
             dgvAdrMahn.A(StringTable.GetText82(), BS_Adr, true);
 
             // OP must be loaded before InitializeRelations, which looks it up by name.
-            if (!DS.Tables.Contains(OP)) DS.a(OP, OPstring, false, (AppDataSet.TableLoadOptions)null, true);
+            if (!DS.Tables.Contains(OP)) DS.FillTable(OP, OPstring, false, (AppDataSet.TableLoadOptions)null, true);
             InitializeRelations(true);
 
             Bounds = FormDragHelper.AttachDragging(pKopf);
@@ -61,30 +61,30 @@ namespace AddressEditor
                  DS.Tables[OP].Columns[StringTable.GetText41()], DS.Tables[Zahl].Columns[StringTable.GetText41()]));
             // Chaining to the OP binding source through the relation name makes the payment grid
             // show only the payments of the current OP row.
-            DS.A(Zahl).DataSource = DS.A(OP);
-            DS.A(Zahl).DataMember = StringTable.Text4521();
+            DS.GetBindingSource(Zahl).DataSource = DS.GetBindingSource(OP);
+            DS.GetBindingSource(Zahl).DataMember = StringTable.Text4521();
             //Mahnungen
             if (BS_Mahn == null) { }
             // Passing false creates no constraints, so dunning rows for addresses missing from the
             // address table are accepted.
             DS.Relations.Add(new DataRelation(StringTable.Text4522(),
                  DS.Tables[Adressen].Columns[StringTable.CachedString974()], DS.Tables[StringTable.Text4523()].Columns[StringTable.CachedString974()], false));
-            DS.A(StringTable.Text4523()).DataSource = DS.A(Adressen);
-            DS.A(StringTable.Text4523()).DataMember = StringTable.Text4522();
+            DS.GetBindingSource(StringTable.Text4523()).DataSource = DS.GetBindingSource(Adressen);
+            DS.GetBindingSource(StringTable.Text4523()).DataMember = StringTable.Text4522();
             //MahnPos
             if (BS_MahnPos == null) { }
             // This relation and the next one keep their constraints, so each key in the dunning
             // table must be unique.
             DS.Relations.Add(new DataRelation(StringTable.Text4524(),
                  DS.Tables[StringTable.Text4523()].Columns[StringTable.CachedText2712()], DS.Tables[StringTable.Text4525()].Columns[StringTable.CachedText2712()]));
-            DS.A(StringTable.Text4525()).DataSource = DS.A(StringTable.Text4523());
-            DS.A(StringTable.Text4525()).DataMember = StringTable.Text4524();
+            DS.GetBindingSource(StringTable.Text4525()).DataSource = DS.GetBindingSource(StringTable.Text4523());
+            DS.GetBindingSource(StringTable.Text4525()).DataMember = StringTable.Text4524();
             //PDF
             if (BS_MahnPDF == null) { }
             DS.Relations.Add(new DataRelation(StringTable.Text4526(),
                  DS.Tables[StringTable.Text4523()].Columns[StringTable.CachedText2712()], DS.Tables[StringTable.Text4527()].Columns[StringTable.CachedText2712()]));
-            DS.A(StringTable.Text4527()).DataSource = DS.A(StringTable.Text4523());
-            DS.A(StringTable.Text4527()).DataMember = StringTable.Text4526();
+            DS.GetBindingSource(StringTable.Text4527()).DataSource = DS.GetBindingSource(StringTable.Text4523());
+            DS.GetBindingSource(StringTable.Text4527()).DataMember = StringTable.Text4526();
 
             dgvOP.A(StringTable.GetText83(), BS_OP, true);
             InitializePaymentGrid(dgvZahlungen);
@@ -157,7 +157,7 @@ namespace AddressEditor
             // Reached only on the first call; the check above stops the bindings and handlers from
             // being attached twice.
             PaymentMethods.FillCombo(cbZahlart, "id");
-            DS.A(Zahl, new AppDataSet.ControlBinding[]
+            DS.Bind(Zahl, new AppDataSet.ControlBinding[]
             {
                 new AppDataSet.ControlBinding(cbZahlart, "Zahlungsart_ID", BindableProperty.SelectedValue, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
                 new AppDataSet.ControlBinding(tAuszug, "auszugs_nr", BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
@@ -625,7 +625,7 @@ namespace AddressEditor
 
         #region Mahngrid
         
-        private BindingSource BS_Mahn => DS.a(StringTable.Text4523(), BS_MahnCommand, false);
+        private BindingSource BS_Mahn => DS.LoadBindingSource(StringTable.Text4523(), BS_MahnCommand, false);
         private string BS_MahnCommand => StringTable.Text4578();
 
         private void InitializeDunningGrid(GridView h)
@@ -665,9 +665,9 @@ namespace AddressEditor
             }
             // All three dunning tables are reloaded whatever the dialog returns, so changes made
             // in it show up.
-            DS.A(StringTable.Text4523(), BS_MahnCommand, false);
-            DS.A(StringTable.Text4525(), BS_MahnPosCommand, false);
-            DS.A(StringTable.Text4527(), BS_MahnPDFCommand, false);
+            DS.GetTable(StringTable.Text4523(), BS_MahnCommand, false);
+            DS.GetTable(StringTable.Text4525(), BS_MahnPosCommand, false);
+            DS.GetTable(StringTable.Text4527(), BS_MahnPDFCommand, false);
 
             dgvAdrMahn.ClearSelection();
             // After the reload, the selection is restored by position, not by key.
@@ -675,12 +675,12 @@ namespace AddressEditor
         }
         #endregion
         #region MWP
-        private BindingSource BS_MahnPos => DS.a(StringTable.Text4525(), BS_MahnPosCommand, false);
+        private BindingSource BS_MahnPos => DS.LoadBindingSource(StringTable.Text4525(), BS_MahnPosCommand, false);
         private string BS_MahnPosCommand => StringTable.Text4581();
         #endregion
         #region MPDF
 
-        private BindingSource BS_MahnPDF => DS.a(StringTable.Text4527(), BS_MahnPDFCommand, false);
+        private BindingSource BS_MahnPDF => DS.LoadBindingSource(StringTable.Text4527(), BS_MahnPDFCommand, false);
         private string BS_MahnPDFCommand => StringTable.Text4582();
         private void OnDunningPdfDeleteClick(object h, DataGridViewCellMouseEventArgs i)
         {

@@ -55,7 +55,7 @@ namespace AddressEditor
         private GridView dgvLinkedArbeitsgang;
         private Label lLinkedArbeitsgang;
         DataRowView CurrentRow =>
-            (DataRowView)DS.A(TabellenName).Current;
+            (DataRowView)DS.GetBindingSource(TabellenName).Current;
 
         /// <summary>
         /// Re-runs the linked work step query on every read, so each access reloads the table for
@@ -70,12 +70,12 @@ namespace AddressEditor
                 string SQL = string.Format(StringTable.Text4446(), CurrentRow[StringTable.GetText378()]);
                 // The table and the grid binding are created only on first use; later reads just
                 // reload the existing table.
-                if (DS.Tables.Contains(StringTable.Text4447())) DS.A(StringTable.Text4447(), SQL, false);
+                if (DS.Tables.Contains(StringTable.Text4447())) DS.GetTable(StringTable.Text4447(), SQL, false);
                 else
                 {
-                    DS.a(StringTable.Text4447(), SQL, false, null, true);
+                    DS.FillTable(StringTable.Text4447(), SQL, false, null, true);
                     dgvLinkedArbeitsgang.ThisHeaders = AppState.ThisHeaders;
-                    dgvLinkedArbeitsgang.DataSource = DS.A(StringTable.Text4447());
+                    dgvLinkedArbeitsgang.DataSource = DS.GetBindingSource(StringTable.Text4447());
                     // The column layout is applied only when the grid's stored version differs, so
                     // a layout already saved under this version is kept.
                     if (dgvLinkedArbeitsgang.SaveVersion != StringTable.StringAt516())
@@ -89,8 +89,8 @@ namespace AddressEditor
                     }
                     dgvLinkedArbeitsgang.SaveVersion = StringTable.StringAt516();
                 }
-                DS.A(StringTable.Text4447()).EndEdit();
-                return DS.A(StringTable.Text4447());
+                DS.GetBindingSource(StringTable.Text4447()).EndEdit();
+                return DS.GetBindingSource(StringTable.Text4447());
             }
         }
         public TenantPicker(AppDataSet mDS, string TABLE_Prototype)
@@ -143,7 +143,7 @@ namespace AddressEditor
         private void SetupGrid(GridView pDGV)
         {
             pDGV.ThisHeaders = AppState.ThisHeaders;
-            pDGV.DataSource = DS.A(TabellenName);
+            pDGV.DataSource = DS.GetBindingSource(TabellenName);
             if (pDGV.SaveVersion == StringTable.StringAt516()) return;
 
             pDGV.A(false, StringTable.GetText379(), StringTable.Text4450(), StringTable.Text4451(), StringTable.GetString2553());
@@ -161,7 +161,7 @@ namespace AddressEditor
         /// </summary>
         private void BindControls()
         {
-            DS.A(TabellenName, new AppDataSet.ControlBinding[]
+            DS.Bind(TabellenName, new AppDataSet.ControlBinding[]
             {
                 new AppDataSet.ControlBinding(tApName, StringTable.GetText379(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null),
                 new AppDataSet.ControlBinding(tApStdSatz, StringTable.Text4450(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null),
@@ -229,8 +229,8 @@ namespace AddressEditor
         /// </summary>
         private void OnOkClick(object sender, EventArgs e)
         {
-            DS.A(TabellenName, false);
-            CurrentId = ValueConverter.ToIntOrDefault((DS.A(TabellenName).Current as DataRowView).Row[StringTable.GetText378()], 0);
+            DS.SaveTable(TabellenName, false);
+            CurrentId = ValueConverter.ToIntOrDefault((DS.GetBindingSource(TabellenName).Current as DataRowView).Row[StringTable.GetText378()], 0);
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace AddressEditor
         /// </summary>
         private void OnNameLeave(object sender, EventArgs e)
         {
-            DataRowView CurrentRow = (DataRowView)DS.A(TabellenName).Current;
+            DataRowView CurrentRow = (DataRowView)DS.GetBindingSource(TabellenName).Current;
             if (CurrentRow != null && DS.Tables[TabellenName].Select(StringTable.Text4454() + CurrentRow[StringTable.GetText378()] + StringTable.Text4455() + CurrentRow[StringTable.GetText379()]?.ToString().Replace("'", "''") + StringTable.GetText393()).Count() > 0)
             {
                 tApName.ForeColor = Color.Crimson;
@@ -249,7 +249,7 @@ namespace AddressEditor
             else
             {
                 tApName.ForeColor = Color.Black;
-                DS.A(TabellenName, false);
+                DS.SaveTable(TabellenName, false);
             }
         }
         private void OnDeleteColumnClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -293,11 +293,11 @@ namespace AddressEditor
         {
             if (TAB.SelectedTab == tabLink)
             {
-                DS.A(TabellenName).CurrentChanged += OnCurrentRowChanged;
+                DS.GetBindingSource(TabellenName).CurrentChanged += OnCurrentRowChanged;
                 OnCurrentRowChanged(sender, e);
             }
             else
-                DS.A(TabellenName).CurrentChanged -= OnCurrentRowChanged;
+                DS.GetBindingSource(TabellenName).CurrentChanged -= OnCurrentRowChanged;
         }
 
         /// <summary>

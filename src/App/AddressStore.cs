@@ -41,7 +41,7 @@ namespace App
 			}
 		}
 
-		public DataRowView Current => (DataRowView)DataSet.A(TableName).Current;
+		public DataRowView Current => (DataRowView)DataSet.GetBindingSource(TableName).Current;
 
 		public DataTable AdressTable
 		{
@@ -53,7 +53,7 @@ namespace App
 				{
 					// The query text ends with AdressCode, so only rows of this store's category
 					// are loaded.
-					DataSet.a(StringTable.CachedString936(), StringTable.CachedString975() + AdressCode, true, null, true);
+					DataSet.FillTable(StringTable.CachedString936(), StringTable.CachedString975() + AdressCode, true, null, true);
 					_adressTable = DataSet.Tables[TableName];
 				}
 				return _adressTable;
@@ -72,7 +72,7 @@ namespace App
 
 		public void Refresh()
 		{
-			DataSet.A(TableName, false);
+			DataSet.SaveTable(TableName, false);
 		}
 
 		public void DeleteRecord(DataGridViewRow Dgr)
@@ -89,10 +89,10 @@ namespace App
 			{
 				// Removes the binding's current row, not necessarily the row passed in, so both
 				// must point at the same record.
-				DataRowView dataRowView = (DataRowView)DataSet.A(TableName).Current;
+				DataRowView dataRowView = (DataRowView)DataSet.GetBindingSource(TableName).Current;
 				try
 				{
-					DataSet.A(TableName).Remove(dataRowView);
+					DataSet.GetBindingSource(TableName).Remove(dataRowView);
 				}
 				catch (Exception ex)
 				{
@@ -115,12 +115,12 @@ namespace App
 			dataRow[StringTable.CachedString986()] = Setting.GetSetting<string>(StringTable.GetText118(), StringTable.StringAt598(), StringTable.CachedString987());
 			dataRow[StringTable.CachedString988()] = Setting.GetSetting<string>(StringTable.GetText118(), StringTable.CachedString904(), StringTable.CachedString989());
 			DataSet.Tables[TableName].Rows.Add(dataRow);
-			DataSet.A(TableName).MoveLast();
+			DataSet.GetBindingSource(TableName).MoveLast();
 		}
 
 		public DataTable LoadTable(string BPQuery)
 		{
-			DataSet.A(StringTable.CachedString936(), BPQuery, true);
+			DataSet.GetTable(StringTable.CachedString936(), BPQuery, true);
 			_adressTable = DataSet.Tables[StringTable.CachedString936()];
 			return _adressTable;
 		}

@@ -25,7 +25,7 @@ namespace App {
 				{
 					Liste.GetValueOrDefault(ViewKind.Artikelliste);
 				}
-				return Liste.A(StringTable.StringAt754());
+				return Liste.GetBindingSource(StringTable.StringAt754());
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace App {
 		#region Mapping
 
 		private void Referenzen () {
-			Liste.A(StringTable.StringAt754(), new global::Core.AppDataSet.ControlBinding[] {
+			Liste.Bind(StringTable.StringAt754(), new global::Core.AppDataSet.ControlBinding[] {
 				new global::Core.AppDataSet.ControlBinding(lID, StringTable.StringAt528(), global::Core.BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null),
 				new global::Core.AppDataSet.ControlBinding(lBezeichner, StringTable.StringAt757(), global::Core.BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null),
 				new global::Core.AppDataSet.ControlBinding(tStandardWert, StringTable.StringAt758(), global::Core.BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null),
@@ -160,7 +160,7 @@ namespace App {
 			}
 			private DataTable Listen {
 				get {
-					if (!Tables.Contains(StringTable.StringAt754())) this.a(StringTable.StringAt754(), StringTable.CachedText4976(), true, null, true);
+					if (!Tables.Contains(StringTable.StringAt754())) this.FillTable(StringTable.StringAt754(), StringTable.CachedText4976(), true, null, true);
 					return Liste.Tables[StringTable.StringAt754()];
 				}
 			}
@@ -169,7 +169,7 @@ namespace App {
 				if (dr == null) {
 					dr = InitRow(art, Listen.NewRow());
 					Listen.Rows.Add(dr);
-					this.A(Listen.TableName, false);
+					this.SaveTable(Listen.TableName, false);
 				}
                
 
@@ -182,7 +182,7 @@ namespace App {
                 if (dr == null) {
                     dr = InitRow(art, Listen.NewRow());
                     Listen.Rows.Add(dr);
-                    this.A(Listen.TableName, false);
+                    this.SaveTable(Listen.TableName, false);
                 }
 
                 if (dr[StringTable.StringAt756()] != System.DBNull.Value) return dr[StringTable.StringAt756()].ToString();
@@ -196,7 +196,7 @@ namespace App {
                 {
                     dr = InitRow(art, Listen.NewRow());
                     Listen.Rows.Add(dr);
-                    this.A(Listen.TableName, false);
+                    this.SaveTable(Listen.TableName, false);
                 }
 
                 return ValueConverter.ToIntOrDefault(dr[StringTable.StringAt762()], 0)==0? StringTable.StringAt661():dr[StringTable.StringAt762()].ToString();
@@ -208,7 +208,7 @@ namespace App {
                 {
                     dr = InitRow(art, Listen.NewRow());
                     Listen.Rows.Add(dr);
-                    this.A(Listen.TableName, false);
+                    this.SaveTable(Listen.TableName, false);
                 }
                 return dr;
             }

@@ -145,14 +145,14 @@ namespace App
 
     private void OK(object sender, EventArgs e)
     {
-      DS.A(StringTable.StringAt855(), false);
+      DS.SaveTable(StringTable.StringAt855(), false);
     }
 
     private void Form_Load(object sender, EventArgs e)
     {
-      this.DS.a(StringTable.StringAt855(), StringTable.StringAt856(), true, (AppDataSet.TableLoadOptions)null, true);
+      this.DS.FillTable(StringTable.StringAt855(), StringTable.StringAt856(), true, (AppDataSet.TableLoadOptions)null, true);
       this.GruppenListe.ThisHeaders = AppState.ThisHeaders;
-      this.GruppenListe.DataSource = this.DS.A(StringTable.StringAt855());
+      this.GruppenListe.DataSource = this.DS.GetBindingSource(StringTable.StringAt855());
       this.Bounds = FormDragHelper.AttachDragging(pFuss);
       this.FormatGroupColumns(GruppenListe);
       this.BindEditors();
@@ -163,8 +163,8 @@ namespace App
 
     public void BindEditors()
     {
-      DS.A(StringTable.StringAt855(), tName, StringTable.StringAt859(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, null);
-      DS.A(StringTable.StringAt855(), tBeschreibung, StringTable.StringAt733(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, null);
+      DS.BindControl(StringTable.StringAt855(), tName, StringTable.StringAt859(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, null);
+      DS.BindControl(StringTable.StringAt855(), tBeschreibung, StringTable.StringAt733(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, null);
     }
 
     public void FormatGroupColumns(GridView n)
@@ -204,7 +204,7 @@ namespace App
                   e.Cancel = true;
                   return;
                 case DialogResult.Yes:
-                  DS.A(StringTable.StringAt855(), false);
+                  DS.SaveTable(StringTable.StringAt855(), false);
                   return;
                 default:
                   // "No" closes without saving, and the pending changes are discarded.
@@ -225,12 +225,12 @@ namespace App
 
     private void MI_Add_Click(object sender, EventArgs e)
     {
-      DataRowView drv = (DataRowView)DS.A(StringTable.StringAt855()).AddNew();
+      DataRowView drv = (DataRowView)DS.GetBindingSource(StringTable.StringAt855()).AddNew();
       drv[StringTable.StringAt858()] = AppState.Sql.A<string>(StringTable.StringAt865());
       // EndEdit commits the new row, and MoveLast makes it current so the bound name and
       // description boxes show it.
-      DS.A(StringTable.StringAt855()).EndEdit();
-      DS.A(StringTable.StringAt855()).MoveLast();
+      DS.GetBindingSource(StringTable.StringAt855()).EndEdit();
+      DS.GetBindingSource(StringTable.StringAt855()).MoveLast();
     }
 
     protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -277,20 +277,20 @@ namespace App
 
     private void cRechtePanel_RechteValueUpdate(object sender, EventArgs e)
     {
-      DataRowView drv = (DataRowView)DS.A(StringTable.StringAt855()).Current;
+      DataRowView drv = (DataRowView)DS.GetBindingSource(StringTable.StringAt855()).Current;
       // The rights value is written into whichever row is current, so the grid selection must
       // match the group being edited.
       drv[StringTable.StringAt857()] = cRechtePanel.RechteValue;
-      DS.A(StringTable.StringAt855()).EndEdit();
+      DS.GetBindingSource(StringTable.StringAt855()).EndEdit();
       GruppenListe.Refresh();
     }
 
     private void bGruppeAdd_Click(object sender, EventArgs e)
     {
-      DataRowView drv = (DataRowView)DS.A(StringTable.StringAt855()).AddNew();
+      DataRowView drv = (DataRowView)DS.GetBindingSource(StringTable.StringAt855()).AddNew();
       drv[StringTable.StringAt858()] = AppState.Sql.A<string>(StringTable.StringAt866());
-      DS.A(StringTable.StringAt855()).EndEdit();
-      DS.A(StringTable.StringAt855()).MoveLast();
+      DS.GetBindingSource(StringTable.StringAt855()).EndEdit();
+      DS.GetBindingSource(StringTable.StringAt855()).MoveLast();
     }
 
     private void MI_Del_Click(object sender, EventArgs e)
@@ -302,9 +302,9 @@ namespace App
     {
       // The group is deleted in the database at once, not when Save is pressed.
       AppState.Sql.A(StringTable.StringAt867() + ValueConverter.ToIntOrDefault(GruppenListe.Rows[e.RowIndex].Cells[StringTable.StringAt858()].Value, 0).ToString(), false);
-      DataRowView drv = (DataRowView)DS.A(StringTable.StringAt855()).Current;
-      DS.A(StringTable.StringAt855()).Remove(drv);
-      DS.A(StringTable.StringAt855()).EndEdit();
+      DataRowView drv = (DataRowView)DS.GetBindingSource(StringTable.StringAt855()).Current;
+      DS.GetBindingSource(StringTable.StringAt855()).Remove(drv);
+      DS.GetBindingSource(StringTable.StringAt855()).EndEdit();
     }
 
     protected override void Dispose(bool f)

@@ -20,18 +20,18 @@ namespace App
     {
       get
       {
-        if (!DSGlobal.Tables.Contains(TableName)) DSGlobal.a(TableName, StringTable.GetText377(), true, (AppDataSet.TableLoadOptions)null, true);
+        if (!DSGlobal.Tables.Contains(TableName)) DSGlobal.FillTable(TableName, StringTable.GetText377(), true, (AppDataSet.TableLoadOptions)null, true);
         return AppState.DSGlobal.Tables[TableName];
       }
     }
 
     public static void ReloadTable()
     {
-      DSGlobal.A(TableName, false);
+      DSGlobal.SaveTable(TableName, false);
     }
     public static void ClearTable()
     {
-      DSGlobal.A(TableName, StringTable.GetText5(), true);
+      DSGlobal.GetTable(TableName, StringTable.GetText5(), true);
     }
     public static void BindLookup(ComboBoxEx cb)
     {

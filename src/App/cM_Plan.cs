@@ -132,7 +132,7 @@ namespace AddressEditor
       );
     }
     private DataRowView CurrentRow { get => (DataRowView)BSMandanten?.Current; }
-    private BindingSource BSMandanten { get => base.A(StringTable.aqG()); }
+    private BindingSource BSMandanten { get => base.GetBindingSource(StringTable.aqG()); }
     private static void Computation(object sender, DataColumnChangeEventArgs e)
     {
       if (e.Column.ColumnName == StringTable.CachedString995() && ValueConverter.A<bool>(e.ProposedValue, false))

@@ -68,7 +68,7 @@ namespace Core
                     AppState.Sql.c(string.Format(CultureInfo.InvariantCulture, "delete from artikellieferant where idAdresse = {0} and idartikel ={1}", idAdresse, idArtikel));
                 }
                 // Called even when no id could be read.
-                DS.A("ArtikelLieferant", "", true);
+                DS.GetTable("ArtikelLieferant", "", true);
             }
         }
 
@@ -90,7 +90,7 @@ namespace Core
                     // The not-exists guard keeps a second pick of the same supplier from adding a
                     // duplicate row.
                     AppState.Sql.A(string.Format("INSERT INTO artikellieferant (idArtikel, idAdresse) SELECT {0} AS idArtikel, {1} AS idAdresse FROM dual WHERE not exists (select ahØ.idArtikel from artikellieferant ahØ where ahØ.idartikel = {0} and ahØ.idadresse = {1} limit 1)", iArtikelCode, idSelektor.iAdressCode, iArtikelCode, idSelektor.iAdressCode), false);
-                    DS.A("ArtikelLieferant", "", true);
+                    DS.GetTable("ArtikelLieferant", "", true);
                 }
             }
         }
@@ -105,8 +105,8 @@ namespace Core
             {
                 if (Utilities.IsDesignMode)
                     return null;
-                DS.A("ArtikelLieferant", $"(ArtikelCode = {iArtikelCode})", false, (AppDataSet.TableLoadOptions)null, true);
-                return DS.A("ArtikelLieferant");
+                DS.LoadTable("ArtikelLieferant", $"(ArtikelCode = {iArtikelCode})", false, (AppDataSet.TableLoadOptions)null, true);
+                return DS.GetBindingSource("ArtikelLieferant");
             }
         }
 

@@ -73,8 +73,8 @@ namespace Core
         {
             get
             {
-                DS.A(StringTable.GetString2378(), cmdPreisGruppe, false, null, true);
-                return DS.A(StringTable.GetString2378());
+                DS.LoadTable(StringTable.GetString2378(), cmdPreisGruppe, false, null, true);
+                return DS.GetBindingSource(StringTable.GetString2378());
             }
         }
 
@@ -84,8 +84,8 @@ namespace Core
         {
             get
             {
-                DS.A(StringTable.GetString2380(), cmdPreisArtikelAdresse, true, null, true);
-                return DS.A(StringTable.GetString2380());
+                DS.LoadTable(StringTable.GetString2380(), cmdPreisArtikelAdresse, true, null, true);
+                return DS.GetBindingSource(StringTable.GetString2380());
             }
         }
 
@@ -117,7 +117,7 @@ namespace Core
 
                         AppState.Sql.B(cmd);
                         // Reloads the table so the newly inserted group appears in the grid.
-                        DS.A(StringTable.GetString2378(), cmdPreisGruppe, false);
+                        DS.GetTable(StringTable.GetString2378(), cmdPreisGruppe, false);
                     }
 
                 }
@@ -136,7 +136,7 @@ namespace Core
                     return;
 
                 AppState.Sql.A(string.Format(StringTable.CachedText2786(), dr.GetInt(StringTable.GetString2432(), 0)), false);
-                DS.A(StringTable.GetString2378(), cmdPreisGruppe, false);
+                DS.GetTable(StringTable.GetString2378(), cmdPreisGruppe, false);
             }
         }
 
@@ -152,7 +152,7 @@ namespace Core
                 // The address value is concatenated into the SQL text, so single quotes are
                 // doubled to keep it a literal.
                 AppState.Sql.A(StringTable.CachedText2788() + dr.GetString(StringTable.StringAt591(), StringTable.GetText5())?.Replace("'", "''") + StringTable.CachedText2789(), false);
-                DS.A(StringTable.GetString2380(), cmdPreisArtikelAdresse, true);
+                DS.GetTable(StringTable.GetString2380(), cmdPreisArtikelAdresse, true);
             }
         }
 
@@ -162,7 +162,7 @@ namespace Core
             // typed but not yet left would not be saved.
             dgvSpezAdrPreis.EndEdit();
             // The confirmation overlay appears only when the save reports success.
-            if (DS.A(StringTable.GetString2380(), false))
+            if (DS.SaveTable(StringTable.GetString2380(), false))
                 OverlayMessage.ShowOverlayDefault(this, 2, StringTable.CachedText2790(), ContentAlignment.BottomCenter, 30, 50);
         }
 

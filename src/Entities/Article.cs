@@ -655,8 +655,8 @@ namespace Entities
 		{
 			get
 			{
-				DS.A(StringTable.CachedString1262(), string.Format(StringTable.GetString6584(), ArtikelCode), false, null, true);
-				return DS.A(StringTable.CachedString1262());
+				DS.LoadTable(StringTable.CachedString1262(), string.Format(StringTable.GetString6584(), ArtikelCode), false, null, true);
+				return DS.GetBindingSource(StringTable.CachedString1262());
 			}
 		}
 

@@ -22,8 +22,8 @@ namespace App.Business
 
         private static BindingSource Load()
         {
-            ds.A("Branche", "select * from Branche", true, null);
-            return ds.A("Branche");
+            ds.GetTable("Branche", "select * from Branche", true, null);
+            return ds.GetBindingSource("Branche");
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
@@ -31,7 +31,7 @@ namespace App.Business
             base.OnFormClosing(e);
             if (DialogResult == DialogResult.OK)
             {
-                ds.A("Branche", false);
+                ds.SaveTable("Branche", false);
                 if (Uebernehmen) Result = ValueConverter.ToInt(Current?["Branche"], -1);
             }
             else dbBranche.RejectChanges();

@@ -96,7 +96,7 @@ namespace App.Business
                 // The table is loaded only on first access and then served from DS. "#kNr" in the
                 // view text is replaced by the address code, which is 0 when no address was given.
                 if (!DS.Tables.Contains(StringTable.CachedString1090()))
-                    DS.a(StringTable.CachedString1090(), DBSicht.Replace("#kNr", _adressCode.ToString()), false, null, true);
+                    DS.FillTable(StringTable.CachedString1090(), DBSicht.Replace("#kNr", _adressCode.ToString()), false, null, true);
                 return DS.Tables[StringTable.CachedString1090()];
             }
         }
@@ -106,7 +106,7 @@ namespace App.Business
             {
                 if (DT != null)
                 {
-                    return DS.A(StringTable.CachedString1090());
+                    return DS.GetBindingSource(StringTable.CachedString1090());
                 }
                 else
                     return null;
@@ -347,7 +347,7 @@ namespace App.Business
             string condition = DBSicht.Replace("#kNr", _adressCode.ToString()) + " WHERE " + string.Join(" AND ", Array.FindAll(new[] { WhereID, WhereMatchCode, WhereProjektName, WhereAdresse, WhereAdressNr }, s => s != ""));
 
             // Abfrage starten
-            DS.A(DT.TableName, condition, false);
+            DS.GetTable(DT.TableName, condition, false);
             BS.EndEdit();
             return;
         }

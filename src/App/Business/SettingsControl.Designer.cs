@@ -183,7 +183,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
         SqlCommandBuilder cb = new SqlCommandBuilder(this.taKey);
         try { this.taKey.Update((DataTable)this.dtKey); }
         catch (Exception ex) { MessageBox.Show("Es ist ein Fehler aufgetreten!\n" + ex.Message); return; }
-        this.ds.A("Stammdaten", false);
+        this.ds.SaveTable("Stammdaten", false);
 
         //wichtig bei ändern der Logos bzw. der Firmendaten
         AppSettingsTable.Row = this.dtKey.Rows[0];

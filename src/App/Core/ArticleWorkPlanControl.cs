@@ -46,12 +46,12 @@ namespace App.Core {
             OnArbeitsplanChanged(-1);
 
             dgvPlan.ThisHeaders = AppState.ThisHeaders;
-            dgvPlan.DataSource = artikel.DS.A(artikel.Arbeitsplan.TableName);
+            dgvPlan.DataSource = artikel.DS.GetBindingSource(artikel.Arbeitsplan.TableName);
 
 
             artikel.Arbeitsplan.ColumnChanged += new System.Data.DataColumnChangeEventHandler(Arbeitsplan_ColumnChanged);
 
-            artikel.DS.A(artikel.Arbeitsplan.TableName, new AppDataSet.ControlBinding(tApName, StringTable.GetText379(), BindableProperty.Text, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), (object)null), new AppDataSet.ControlBinding(tApRtftext, StringTable.GetString2553(), BindableProperty.Rtf, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), (object)null), new AppDataSet.ControlBinding(tApRtftext, StringTable.GetString2554(), BindableProperty.Text, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), (object)null));
+            artikel.DS.Bind(artikel.Arbeitsplan.TableName, new AppDataSet.ControlBinding(tApName, StringTable.GetText379(), BindableProperty.Text, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), (object)null), new AppDataSet.ControlBinding(tApRtftext, StringTable.GetString2553(), BindableProperty.Rtf, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), (object)null), new AppDataSet.ControlBinding(tApRtftext, StringTable.GetString2554(), BindableProperty.Text, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), (object)null));
 
 
 
@@ -98,7 +98,7 @@ namespace App.Core {
                 // Read the id before RemoveCurrent, because removing the row moves the current
                 // position and the id would then come from a different plan.
                 int idZumLoeschen = (int)Artikel.CurrentArbeitsplan[StringTable.GetText378()];
-                Artikel.DS.A(Artikel.Arbeitsplan.TableName).RemoveCurrent();
+                Artikel.DS.GetBindingSource(Artikel.Arbeitsplan.TableName).RemoveCurrent();
 
                 // After the plan row is removed, its work steps are deleted by matching the saved
                 // id.
@@ -108,7 +108,7 @@ namespace App.Core {
             } else {
                 return;
             }
-            Artikel.DS.A(Artikel.Arbeitsplan.TableName, false);
+            Artikel.DS.SaveTable(Artikel.Arbeitsplan.TableName, false);
             OnArbeitsplanChanged(-1);
         }
 
@@ -148,14 +148,14 @@ namespace App.Core {
                 dr[StringTable.GetText378()] = AppState.Sql.B<int>(StringTable.GetString2562());
 
                 Artikel.Arbeitsplan.Rows.Add(dr);
-                Artikel.DS.A(Artikel.Arbeitsplan.TableName, false);
+                Artikel.DS.SaveTable(Artikel.Arbeitsplan.TableName, false);
 
-                Artikel.DS.A(Artikel.Arbeitsplan.TableName);
+                Artikel.DS.GetBindingSource(Artikel.Arbeitsplan.TableName);
                 OnArbeitsplanChanged(-1);
 
                 // Moving to the last row makes the added plan current before its name is selected
                 // for editing.
-                Artikel.DS.A(Artikel.Arbeitsplan.TableName).MoveLast();
+                Artikel.DS.GetBindingSource(Artikel.Arbeitsplan.TableName).MoveLast();
                 tApName.Select();
                 tApName.SelectAll();
 

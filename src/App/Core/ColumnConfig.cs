@@ -101,8 +101,8 @@ namespace App.Core {
                 // to null.
                 if (_ds == null) {
                     _ds = new AppDataSet();
-                    _ds.a(StringTable.wg(), command, true, null, true);
-                    _ds.a(StringTable.wH(), Usercommand, true, null, true);
+                    _ds.FillTable(StringTable.wg(), command, true, null, true);
+                    _ds.FillTable(StringTable.wH(), Usercommand, true, null, true);
                 }
                 return _ds;
             }
@@ -169,7 +169,7 @@ namespace App.Core {
             get {
                 if (_ds == null) {
                     _ds = new AppDataSet(StringTable.wi());
-                    _ds.a(TableName, StringTable.CachedString1020() + TableName, true, null, true);
+                    _ds.FillTable(TableName, StringTable.CachedString1020() + TableName, true, null, true);
                 }
                 return _ds;
             }
@@ -179,20 +179,20 @@ namespace App.Core {
             }
         }
 
-        public static BindingSource BS => DS.A(TableName);
+        public static BindingSource BS => DS.GetBindingSource(TableName);
 
-        public static DataRowView Current => (DataRowView)DS.A(TableName).Current;
+        public static DataRowView Current => (DataRowView)DS.GetBindingSource(TableName).Current;
 
         /// <summary>
         /// Loads the table on demand when it is missing from the data set.
         /// </summary>
-        public static DataTable Table => DS.Tables[TableName] ?? DS.A(TableName, StringTable.wJ(), true, null);
+        public static DataTable Table => DS.Tables[TableName] ?? DS.GetTable(TableName, StringTable.wJ(), true, null);
 
         /// <summary>
         /// Refreshes the Table
         /// </summary>
         public static void Reload() {
-            DS.A(TableName, false);
+            DS.SaveTable(TableName, false);
         }
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace App.Core {
                 if (DialogResult.Yes == MessageBox.Show(StringTable.wj() + Current[StringTable.CachedString994()]?.ToString(), StringTable.CachedString979() + Current[StringTable.CachedString994()]?.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand)) {
                     // The row is removed through the binding source only. Whether that reaches the
                     // database depends on the data set's saving.
-                    DS.A(TableName).Remove(Current);
+                    DS.GetBindingSource(TableName).Remove(Current);
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace App.Core {
             // start unset.
             R[StringTable.CachedString995()] = DS.Tables[TableName].Rows.Count == 0;
             DS.Tables[TableName].Rows.Add(R);
-            DS.A(TableName).MoveLast();
+            DS.GetBindingSource(TableName).MoveLast();
         }
 
 
@@ -321,7 +321,7 @@ namespace App.Core {
             get {
                 if (_ds == null) {
                     _ds = new AppDataSet(StringTable.wK());
-                    _ds.a(TableName, StringTable.CachedString1020() + TableName + StringTable.wk() + AdressCode.ToString() + StringTable.wL(), true, null, true);
+                    _ds.FillTable(TableName, StringTable.CachedString1020() + TableName + StringTable.wk() + AdressCode.ToString() + StringTable.wL(), true, null, true);
                 }
                 return _ds;
             }
@@ -331,7 +331,7 @@ namespace App.Core {
             }
         }
 
-        public DataRowView Current => (DataRowView)DS.A(TableName).Current;
+        public DataRowView Current => (DataRowView)DS.GetBindingSource(TableName).Current;
 
         public DataTable Table => DS.Tables[TableName];
 
@@ -339,16 +339,16 @@ namespace App.Core {
         /// Refresh Table
         /// </summary>
         public void Reload() {
-            DS.A(TableName, false);
+            DS.SaveTable(TableName, false);
         }
 
         public void DeleteRow(DataGridViewRow DataRow) {
             if (DialogResult.Yes == MessageBox.Show(StringTable.wl() + DataRow.Cells[StringTable.RD()].Value?.ToString(), StringTable.CachedString979() + DataRow.Cells[StringTable.StringAt572()].Value?.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand)) {
                 // Removes the binding's current row, not necessarily the grid row passed in; the
                 // passed row is only used for the message text.
-                DataRowView DRV = (DataRowView)DS.A(TableName).Current;
+                DataRowView DRV = (DataRowView)DS.GetBindingSource(TableName).Current;
                 try {
-                    DS.A(TableName).Remove(DRV);
+                    DS.GetBindingSource(TableName).Remove(DRV);
                 }
                 catch (Exception ex) {
                     MessageBox.Show(StringTable.wM() + ex.ToString());
@@ -376,7 +376,7 @@ namespace App.Core {
             // row gets false.
             DR[StringTable.CachedString995()] = DS.Tables[TableName].Rows.Count == 0;
             DS.Tables[TableName].Rows.Add(DR);
-            DS.A(TableName).MoveLast();
+            DS.GetBindingSource(TableName).MoveLast();
         }
 
         /// <summary>
@@ -483,10 +483,10 @@ namespace App.Core {
                 // fetched for copying belongs to another table and cannot be added here directly.
                 // Later edits to DR therefore do not reach the table.
                 ArtikelTable.Rows.Add(DR.ItemArray);
-                DS.A(TableName).MoveLast();
+                DS.GetBindingSource(TableName).MoveLast();
             }
             else {
-                DS.a(TableName, StringTable.wq() + ArtikelCode.ToString(), false, null, true);
+                DS.FillTable(TableName, StringTable.wq() + ArtikelCode.ToString(), false, null, true);
             }
             // Read back from the loaded row rather than the argument: for a new or copied article
             // this becomes whatever code the stored row holds, and for an existing one whatever
@@ -509,12 +509,12 @@ namespace App.Core {
             }
         }
 
-        public DataRowView Current => (DataRowView)DS.A(TableName).Current;
+        public DataRowView Current => (DataRowView)DS.GetBindingSource(TableName).Current;
 
         public DataTable ArtikelTable {
             get {
                 if (!DS.Tables.Contains(TableName)) {
-                    DS.a(TableName, str_Artikel, true, null, true);
+                    DS.FillTable(TableName, str_Artikel, true, null, true);
                 }
                 return DS.Tables[TableName];
             }
@@ -531,9 +531,9 @@ namespace App.Core {
         public BindingSource AdressArtikel {
             get {
                 if (!DS.Tables.Contains(StringTable.wR())) {
-                    DS.a(StringTable.wR(), StringTable.wr() + ArtikelCode.ToString(), false, null, true);
+                    DS.FillTable(StringTable.wR(), StringTable.wr() + ArtikelCode.ToString(), false, null, true);
                 }
-                return DS.A(StringTable.wR());
+                return DS.GetBindingSource(StringTable.wR());
             }
         }
 
@@ -541,7 +541,7 @@ namespace App.Core {
         /// Refreshe the Artikelatble
         /// </summary>
         public void Reload() {
-            DS.A(TableName, false);
+            DS.SaveTable(TableName, false);
         }
 
         /// <summary>
@@ -559,9 +559,9 @@ namespace App.Core {
                 if (DialogResult.Yes == MessageBox.Show(StringTable.wS() + DataRow.Cells[StringTable.GetText51()].Value?.ToString(), StringTable.CachedString979() + DataRow.Cells[StringTable.GetText51()].Value?.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand)) {
                     // The row removed is the binding's current row. The grid row supplies only the
                     // text shown in the confirmation.
-                    DataRowView DRV = (DataRowView)DS.A(TableName).Current;
+                    DataRowView DRV = (DataRowView)DS.GetBindingSource(TableName).Current;
                     try {
-                        DS.A(TableName).Remove(DRV);
+                        DS.GetBindingSource(TableName).Remove(DRV);
                     }
                     catch (Exception ex) {
                         MessageBox.Show(StringTable.ws() + ex.ToString());
@@ -572,10 +572,10 @@ namespace App.Core {
 
         public BindingSource PreisGruppenArtikel {
             get {
-                if (!DS.Tables.Contains(StringTable.wT())) DS.a(StringTable.wT(), StringTable.wt() + 
+                if (!DS.Tables.Contains(StringTable.wT())) DS.FillTable(StringTable.wT(), StringTable.wt() + 
                         ArtikelCode.ToString() + 
                         StringTable.GetText40(), false, null, true);
-                return DS.A(StringTable.wT());
+                return DS.GetBindingSource(StringTable.wT());
             }
         }
 
@@ -586,25 +586,25 @@ namespace App.Core {
             // An already loaded table is refreshed with the same query. Otherwise the getter below
             // loads it for the first time.
             if (DS.Tables.Contains(StringTable.wT()))
-                DS.A(StringTable.wT(), StringTable.wt() + ArtikelCode.ToString() + StringTable.GetText40(), false);
+                DS.GetTable(StringTable.wT(), StringTable.wt() + ArtikelCode.ToString() + StringTable.GetText40(), false);
             // Ends any pending edit so the refreshed rows are committed to the binding.
             PreisGruppenArtikel.EndEdit();
         }
 
         public BindingSource SpezAdrPreis {
             get {
-                if (!DS.Tables.Contains(StringTable.wU())) DS.a(StringTable.wU(), StringTable.wu() +
+                if (!DS.Tables.Contains(StringTable.wU())) DS.FillTable(StringTable.wU(), StringTable.wu() +
                         ArtikelCode.ToString() + StringTable.wV(), true, null, true);
-                return DS.A(StringTable.wU());
+                return DS.GetBindingSource(StringTable.wU());
             }
         }
 
         public BindingSource BSArtikelHistory {
             get {
                 if (!DS.Tables.Contains(StringTable.CachedString1262()))
-                    DS.a(StringTable.CachedString1262(), String.Format(StringTable.wv(), ArtikelCode), false, null, true);
+                    DS.FillTable(StringTable.CachedString1262(), String.Format(StringTable.wv(), ArtikelCode), false, null, true);
 
-                return DS.A(StringTable.CachedString1262());
+                return DS.GetBindingSource(StringTable.CachedString1262());
             }
         }
 
@@ -642,7 +642,7 @@ namespace App.Core {
         public DataTable LoadArticleTable(string where) {
             // Reloads the article table with the given filter. ArtikelRow then refers to the first
             // row of the new result.
-            DS.A(StringTable.StringAt683(), where, true);
+            DS.GetTable(StringTable.StringAt683(), where, true);
             return ArtikelTable;
         }
 
@@ -653,7 +653,7 @@ namespace App.Core {
                     // The filter lists the ids of the plan rows loaded at the time of first
                     // access. Plans added later are not in this table until the data set is
                     // rebuilt.
-                    DS.a(TableName, StringTable.wz() + TableName + StringTable.XA() + IDArbeitsplan + StringTable.Xa(), true, null, true);
+                    DS.FillTable(TableName, StringTable.wz() + TableName + StringTable.XA() + IDArbeitsplan + StringTable.Xa(), true, null, true);
                 }
                 return DS.Tables[TableName];
             }
@@ -663,19 +663,19 @@ namespace App.Core {
         /// Reading Arbeitsplan here also loads the plan table and sets up the relation if that has
         /// not happened yet.
         /// </summary>
-        public DataRowView CurrentArbeitsplan => (DataRowView)DS.A(Arbeitsplan.TableName).Current;
+        public DataRowView CurrentArbeitsplan => (DataRowView)DS.GetBindingSource(Arbeitsplan.TableName).Current;
 
         /// <summary>
         /// Reading ArbeitsFolgen loads the step table if needed, but the relation only exists once
         /// Arbeitsplan has been read.
         /// </summary>
-        public DataRowView CurrentArbeitsgang => (DataRowView)DS.A(ArbeitsFolgen.TableName).Current;
+        public DataRowView CurrentArbeitsgang => (DataRowView)DS.GetBindingSource(ArbeitsFolgen.TableName).Current;
 
         public DataTable Arbeitsplan {
             get {
                 string TableName = StringTable.XB();
                 if (!DS.Tables.Contains(TableName)) {
-                    DS.a(TableName, StringTable.Xb() + ArtikelCode.ToString() + StringTable.XC() + TableName + StringTable.Xc() + ArtikelCode.ToString() + StringTable.XD(), true, null, true);
+                    DS.FillTable(TableName, StringTable.Xb() + ArtikelCode.ToString() + StringTable.XC() + TableName + StringTable.Xc() + ArtikelCode.ToString() + StringTable.XD(), true, null, true);
                 }
                 // The relation and the master-detail binding are created only once per data set.
                 // The detail table is fetched through ArbeitsFolgen, which builds its query from
@@ -685,8 +685,8 @@ namespace App.Core {
                     DS.Relations.Add(new DataRelation(StringTable.Xd(), DS.Tables[TableName].Columns[StringTable.GetText378()], DCind, true));
                     // Pointing the detail binding source at the plan binding source through the
                     // relation makes it show only the steps of the currently selected plan.
-                    DS.A(ArbeitsFolgen.TableName).DataSource = DS.A(TableName);
-                    DS.A(ArbeitsFolgen.TableName).DataMember = StringTable.Xd();
+                    DS.GetBindingSource(ArbeitsFolgen.TableName).DataSource = DS.GetBindingSource(TableName);
+                    DS.GetBindingSource(ArbeitsFolgen.TableName).DataMember = StringTable.Xd();
                 }
                 return DS.Tables[TableName];
             }
@@ -730,7 +730,7 @@ namespace App.Core {
             get {
                 if (_ds == null) {
                     _ds = new AppDataSet(StringTable.Xe());
-                    _ds.a(TableName, StringTable.CachedString1020() + TableName, true, null, true);
+                    _ds.FillTable(TableName, StringTable.CachedString1020() + TableName, true, null, true);
                 }
                 return _ds;
             }
@@ -740,16 +740,16 @@ namespace App.Core {
             }
         }
 
-        public static BindingSource BS => DS.A(TableName);
+        public static BindingSource BS => DS.GetBindingSource(TableName);
 
-        public static DataRowView Current => (DataRowView)DS.A(TableName).Current;
+        public static DataRowView Current => (DataRowView)DS.GetBindingSource(TableName).Current;
 
         public static DataTable Table => DS.Tables[TableName];
 
         public static void Reload() {
             // The table is saved and then reloaded in the same data set, so binding sources handed
             // out earlier keep pointing at it.
-            DS.A(TableName, false);
+            DS.SaveTable(TableName, false);
             DS.RefreshTable(TableName, StringTable.CachedString1020() + TableName);
         }
 
@@ -764,7 +764,7 @@ namespace App.Core {
             }
             else {
                 if (DialogResult.Yes == MessageBox.Show(StringTable.XF() + Current[StringTable.StringAt828()]?.ToString(), StringTable.CachedString979() + Current[StringTable.StringAt828()]?.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand)) {
-                    DS.A(TableName).Remove(Current);
+                    DS.GetBindingSource(TableName).Remove(Current);
                 }
             }
         }
@@ -777,7 +777,7 @@ namespace App.Core {
             R[StringTable.StringAt511()] = StringTable.CachedString996();
             R[StringTable.CachedString995()] = DS.Tables[TableName].Rows.Count == 0;
             DS.Tables[TableName].Rows.Add(R);
-            DS.A(TableName).MoveLast();
+            DS.GetBindingSource(TableName).MoveLast();
         }
 
         public static void BindUnitCombo(ComboBox comboBox) {
@@ -848,7 +848,7 @@ namespace App.Core {
             get {
                 if (_ds == null) {
                     _ds = new AppDataSet(StringTable.Rz());
-                    _ds.a(TableName, StringTable.CachedString1020() + TableName + StringTable.wk() + AdressCode.ToString() + StringTable.Xf(), true, null, true);
+                    _ds.FillTable(TableName, StringTable.CachedString1020() + TableName + StringTable.wk() + AdressCode.ToString() + StringTable.Xf(), true, null, true);
                 }
                 return _ds;
             }
@@ -861,17 +861,17 @@ namespace App.Core {
         /// <summary>
         /// The Current DataRowView
         /// </summary>
-        public DataRowView Current => (DataRowView)DS.A(TableName).Current;
+        public DataRowView Current => (DataRowView)DS.GetBindingSource(TableName).Current;
 
         public DataTable Table => DS.Tables[TableName];
 
-        public BindingSource BS => DS.A(TableName);
+        public BindingSource BS => DS.GetBindingSource(TableName);
 
         /// <summary>
         /// Refreshes the Table
         /// </summary>
         public void ReloadAddresses() {
-            DS.A(TableName, false);
+            DS.SaveTable(TableName, false);
         }
 
 
@@ -881,9 +881,9 @@ namespace App.Core {
         /// <param name="DataRow"></param>
         public void DeleteAddressRow(DataGridViewRow DataRow) {
             if (DialogResult.Yes == MessageBox.Show(StringTable.XG(), StringTable.CachedString979() + DataRow.Cells[StringTable.StringAt572()].Value?.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand)) {
-                DataRowView DRV = (DataRowView)DS.A(TableName).Current;
+                DataRowView DRV = (DataRowView)DS.GetBindingSource(TableName).Current;
                 try {
-                    DS.A(TableName).Remove(DRV);
+                    DS.GetBindingSource(TableName).Remove(DRV);
                 }
                 catch (Exception ex) {
                     MessageBox.Show(StringTable.Xg() + ex.ToString());

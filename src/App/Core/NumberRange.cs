@@ -21,15 +21,15 @@ namespace App.Core
                 if (_ds == null)
                 {
                     _ds = new AppDataSet("TextTable");
-                    _ds.a(TableName, StringTable.CachedString1020() + TableName, true, null, true);
+                    _ds.FillTable(TableName, StringTable.CachedString1020() + TableName, true, null, true);
                 }
                 return _ds;
             }
             set => _ds = value;
         }
         static AppDataSet DS => DataStore;
-        public static BindingSource BindingSource => DS.A(TableName);
-        public static DataRowView Current => DS.A(TableName).Current as DataRowView;
+        public static BindingSource BindingSource => DS.GetBindingSource(TableName);
+        public static DataRowView Current => DS.GetBindingSource(TableName).Current as DataRowView;
         public static DataTable Table => DS.Tables[TableName];
         /// <summary>
         /// The name of the table and the search column come from the same string.
@@ -40,12 +40,12 @@ namespace App.Core
 
         public static void Reset()
         {
-            DS.A(TableName, false);
+            DS.SaveTable(TableName, false);
         }
 
         public static void LoadAll()
         {
-            DS.A(TableName, StringTable.GetText5(), true);
+            DS.GetTable(TableName, StringTable.GetText5(), true);
         }
 
         public static string GetLabelById(object typ)

@@ -39,17 +39,17 @@ namespace App.Core
                 // The table is reloaded when missing or when RenewNeeded is set, and then the flag
                 // is cleared.
                 if (!_ds.Tables.Contains("ZahlungsArten") || RenewNeeded)
-                    _ds.A("ZahlungsArten", "SelZahlungsArten", true, null);
+                    _ds.GetTable("ZahlungsArten", "SelZahlungsArten", true, null);
                 RenewNeeded = false;
                 return _ds;
             }
             set => _ds = value;
         }
         static AppDataSet DS => DataStore;
-        public static BindingSource BindingSource => DS.A("ZahlungsArten");
+        public static BindingSource BindingSource => DS.GetBindingSource("ZahlungsArten");
 
 
-        public static DataRowView Current => DS.A("ZahlungsArten").Current as DataRowView;
+        public static DataRowView Current => DS.GetBindingSource("ZahlungsArten").Current as DataRowView;
         public static DataTable Table => DS.Tables["ZahlungsArten"];
         public static void FillCombo(ComboBox cb, string key = "ZahlungsArtCode")
         {

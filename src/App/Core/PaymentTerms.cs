@@ -27,7 +27,7 @@ namespace App.Core
                 if (_ds == null)
                     _ds = new AppDataSet("ZahlungsBedingungenTable");
                 if (RenewNeeded || !_ds.Tables.Contains(StringTable.CachedString982()))
-                    _ds.A(StringTable.CachedString982(), "SelZahlungsBedingungen", true, null);
+                    _ds.GetTable(StringTable.CachedString982(), "SelZahlungsBedingungen", true, null);
                 RenewNeeded = false;
                 return _ds;
             }

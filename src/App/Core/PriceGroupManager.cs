@@ -22,7 +22,7 @@ namespace App.Core
         {
             get
             {
-                return DS.A("Adr_Preisgruppe", "SysPreisgruppe ", true, null, true);
+                return DS.LoadTable("Adr_Preisgruppe", "SysPreisgruppe ", true, null, true);
             }
 
         }
@@ -42,11 +42,11 @@ namespace App.Core
         /// <summary>Loads the member tables of a price group (same data set as Table).</summary>
         public AppDataSet Store => DS;
 
-        public BindingSource BindingSource => Table == null ? null : DS.A("Adr_Preisgruppe");
+        public BindingSource BindingSource => Table == null ? null : DS.GetBindingSource("Adr_Preisgruppe");
 
         public void Reload()
         {
-            DS.A("Adr_Preisgruppe", false);
+            DS.SaveTable("Adr_Preisgruppe", false);
         }
 
 
@@ -81,10 +81,10 @@ namespace App.Core
                 StringTable.CachedString979() + e.Cells["PreisgruppeBezeichnung"].Value?.ToString(),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == 6)
             {
-                DataRowView r = DS.A("Adr_Preisgruppe").Current as DataRowView;
+                DataRowView r = DS.GetBindingSource("Adr_Preisgruppe").Current as DataRowView;
                 try
                 {
-                    DS.A("Adr_Preisgruppe").Remove(r);
+                    DS.GetBindingSource("Adr_Preisgruppe").Remove(r);
                 }
                 catch (Exception k)
                 { MessageBox.Show("Preisgruppe konnte nicht aus der Tabelle entfernt werden." + k.ToString()); }

@@ -32,7 +32,7 @@ internal class ReminderGrid
 			// The table is queried once per data set; later reads return the cached table even if
 			// the address code has changed since.
 			if (!DS.Tables.Contains("tbMahnung"))
-				DS.a("tbMahnung", "SELECT [MahnungID],[MahnStufe],[MahnungDatum],[JTLFibuVorgangID],[MahnungBezeichnung],[MahnungText],[MahnungGebuehr],[KundenNr],[OP],[RechnungsDatum],[FälligkeitsDatum]\r\n      ,(SELECT COUNT(*) FROM [GDIP_V2].[dbo].[tbSaveFiles] Where tbSaveFiles.UsrID = -232" + adressCode.ToString() + " and tbSaveFiles.SaveKey = 'dsMahnung___tbMahnung___IbMahnung') as [Vorschau] FROM [dbo].[XtraMahnung]", false);
+				DS.LoadBindingSource("tbMahnung", "SELECT [MahnungID],[MahnStufe],[MahnungDatum],[JTLFibuVorgangID],[MahnungBezeichnung],[MahnungText],[MahnungGebuehr],[KundenNr],[OP],[RechnungsDatum],[FälligkeitsDatum]\r\n      ,(SELECT COUNT(*) FROM [GDIP_V2].[dbo].[tbSaveFiles] Where tbSaveFiles.UsrID = -232" + adressCode.ToString() + " and tbSaveFiles.SaveKey = 'dsMahnung___tbMahnung___IbMahnung') as [Vorschau] FROM [dbo].[XtraMahnung]", false);
 			return DS.Tables["tbMahnung"];
 		}
 	}
@@ -71,7 +71,7 @@ internal class ReminderGrid
 			// Reading MahnTable first makes sure tbMahnung exists before a binding source is
 			// requested for it.
 			if (MahnTable != null)
-				return DS.A("tbMahnung");
+				return DS.GetBindingSource("tbMahnung");
 			else
 				return null;
 		}
@@ -127,9 +127,9 @@ internal class ReminderGrid
 		// other way leaves them untouched.
 		if (System.Windows.Forms.DialogResult.Yes == dialog.DialogResult)
 		{
-			data.A("tbMahnung", false);
-			data.A("tbMahnungPosition", false);
-			data.A("tbVorgangsKopf", false);
+			data.SaveTable("tbMahnung", false);
+			data.SaveTable("tbMahnungPosition", false);
+			data.SaveTable("tbVorgangsKopf", false);
 		}
 	}
 }

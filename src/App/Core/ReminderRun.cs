@@ -69,7 +69,7 @@ public class ReminderRun
 		get
 		{
 			if (!Data.Tables.Contains("tbMahnung"))
-				Data.a("tbMahnung", "select  * , cast(0 as bit) as Mahnen from [dbo].[XtraMahnung]", true);
+				Data.LoadBindingSource("tbMahnung", "select  * , cast(0 as bit) as Mahnen from [dbo].[XtraMahnung]", true);
 			return Data.Tables["tbMahnung"];
 		}
 	}
@@ -79,7 +79,7 @@ public class ReminderRun
 		get
 		{
 			if (!Data.Tables.Contains("tbMahnungPosition"))
-				Data.a("tbMahnungPosition", "select * from [dbo].[XtraMahnungPosition]", true);
+				Data.LoadBindingSource("tbMahnungPosition", "select * from [dbo].[XtraMahnungPosition]", true);
 			return Data.Tables["tbMahnungPosition"];
 		}
 	}
@@ -89,7 +89,7 @@ public class ReminderRun
 		get
 		{
 			if (!Data.Tables.Contains("tbVorgangsKopf"))
-				Data.a("tbVorgangsKopf", "SELECT * FROM [GDIP_V2].[dbo].[XtraViewOffenForMahnung]", false);
+				Data.LoadBindingSource("tbVorgangsKopf", "SELECT * FROM [GDIP_V2].[dbo].[XtraViewOffenForMahnung]", false);
 			return Data.Tables["tbVorgangsKopf"];
 		}
 	}
@@ -99,7 +99,7 @@ public class ReminderRun
 		get
 		{
 			if (!Data.Tables.Contains(global::App.Text.StringTable.CachedString936()))
-				Data.a(global::App.Text.StringTable.CachedString936(), "SELECT[KundenNrExt]  ,[Name]  ,[Zusatz]  ,[Strasse]  ,[Land]  ,[PLZ]  ,[Ort]  ,[GlobalesDisc = _INT_(OK_AK_RECHNUNG_RAW, NULL, NULL, NULL) \r\n  FROM [dbo].[XtraViewAdresseMahnung] ", false);
+				Data.LoadBindingSource(global::App.Text.StringTable.CachedString936(), "SELECT[KundenNrExt]  ,[Name]  ,[Zusatz]  ,[Strasse]  ,[Land]  ,[PLZ]  ,[Ort]  ,[GlobalesDisc = _INT_(OK_AK_RECHNUNG_RAW, NULL, NULL, NULL) \r\n  FROM [dbo].[XtraViewAdresseMahnung] ", false);
 			return Data.Tables[global::App.Text.StringTable.CachedString936()];
 		}
 	}
@@ -149,7 +149,7 @@ public class ReminderRun
 	private void CreateForDueItems(System.DateTime dueDate)
 	{
 		// Only items past due with an open amount above zero take part.
-		Data.a("tbVorgangsKopf", "SELECT * FROM [GDIP_V2].[dbo].[XtraViewOffenForMahnung] where FälligkeitsDatum < GETDATE() and OP > 0", false);
+		Data.LoadBindingSource("tbVorgangsKopf", "SELECT * FROM [GDIP_V2].[dbo].[XtraViewOffenForMahnung] where FälligkeitsDatum < GETDATE() and OP > 0", false);
 		foreach (System.Data.DataRow item in VorgangTable.Rows)
 		{
 			int customerNo = System.Convert.ToInt32(item["KundenNr"]);
@@ -177,7 +177,7 @@ public class ReminderRun
 
 	private void CreateForItem(int documentId)
 	{
-		Data.a("tbVorgangsKopf", "SELECT * FROM [GDIP_V2].[dbo].[XtraViewOffenForMahnung] where JTLFibuVorgangID =" + documentId.ToString() + ";", false);
+		Data.LoadBindingSource("tbVorgangsKopf", "SELECT * FROM [GDIP_V2].[dbo].[XtraViewOffenForMahnung] where JTLFibuVorgangID =" + documentId.ToString() + ";", false);
 		foreach (System.Data.DataRow item in VorgangTable.Rows)
 		{
 			int customerNo = System.Convert.ToInt32(item["KundenNr"]);
@@ -214,7 +214,7 @@ public class ReminderRun
 			System.Data.DataRow settings, reminder;
 			int level;
 			if (!Data.Tables.Contains(global::App.Text.StringTable.CachedString936()))
-				Data.a(global::App.Text.StringTable.CachedString936(), "SELECT * FROM [dbo].[XtraViewAdresseMahnung] where [KundenNrExt] = " + customerNo.ToString(), true);
+				Data.LoadBindingSource(global::App.Text.StringTable.CachedString936(), "SELECT * FROM [dbo].[XtraViewAdresseMahnung] where [KundenNrExt] = " + customerNo.ToString(), true);
 			else
 			{
 				System.Data.DataRow newAddress = Data.Tables[global::App.Text.StringTable.CachedString936()].NewRow();

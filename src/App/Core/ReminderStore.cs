@@ -15,15 +15,15 @@ public class ReminderStore
 			if (_ds == null)
 			{
 				_ds = new global::Core.AppDataSet("dsMahnung");
-				_ds.a("tbMahnung", "SELECT [MahnungID],[MahnungBezeichnung] FROM [dbo].[XtraMahnung]", true);
-				_ds.a("tbMahnungPosition", "SELECT tbMahnungPosition.* ,fkt_DocumentFullName = [GDIP_V2].dbo.funcTableViewShortName(JTLFibuVorgangID , 0x0 , 3) FROM [dbo].[XtraMahnungPosition]", true);
+				_ds.LoadBindingSource("tbMahnung", "SELECT [MahnungID],[MahnungBezeichnung] FROM [dbo].[XtraMahnung]", true);
+				_ds.LoadBindingSource("tbMahnungPosition", "SELECT tbMahnungPosition.* ,fkt_DocumentFullName = [GDIP_V2].dbo.funcTableViewShortName(JTLFibuVorgangID , 0x0 , 3) FROM [dbo].[XtraMahnungPosition]", true);
 				// Positions are linked to their reminder through the MahnPos relation with a
 				// constraint, so each position needs an existing reminder id.
 				Data.Relations.Add(new System.Data.DataRelation("MahnPos", Data.Tables["tbMahnung"].Columns["MahnungID"], Data.Tables["tbMahnungPosition"].Columns["MahnungID"], true));
 				// Binding the positions through the relation limits the current position list to
 				// the current reminder.
-				Data.A("tbMahnungPosition").DataSource = Data.A("tbMahnung");
-				Data.A("tbMahnungPosition").DataMember = "MahnPos";
+				Data.GetBindingSource("tbMahnungPosition").DataSource = Data.GetBindingSource("tbMahnung");
+				Data.GetBindingSource("tbMahnungPosition").DataMember = "MahnPos";
 			}
 			return _ds;
 		}
@@ -37,7 +37,7 @@ public class ReminderStore
 	{
 		get
 		{
-			return (System.Data.DataRowView)Data.A("tbMahnung").Current;
+			return (System.Data.DataRowView)Data.GetBindingSource("tbMahnung").Current;
 		}
 	}
 
@@ -45,7 +45,7 @@ public class ReminderStore
 	{
 		get
 		{
-			return (System.Data.DataRowView)Data.A("tbMahnungPosition").Current;
+			return (System.Data.DataRowView)Data.GetBindingSource("tbMahnungPosition").Current;
 		}
 	}
 

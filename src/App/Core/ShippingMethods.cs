@@ -29,7 +29,7 @@ namespace App.Core
                 {
                     _ds = new AppDataSet("VersandArtTable");
 
-                    _ds.a(TableName, StringTable.CachedString1020() + TableName, true, null, true);
+                    _ds.FillTable(TableName, StringTable.CachedString1020() + TableName, true, null, true);
                 }
                 return _ds;
             }
@@ -38,7 +38,7 @@ namespace App.Core
         static AppDataSet DS => DataStore;
         public static void Reload()
         {
-            DS.A(TableName, false);
+            DS.SaveTable(TableName, false);
             // The cache is dropped after reloading, so the next access builds a new data set and
             // reloads from scratch.
             _ds = null;
@@ -56,10 +56,10 @@ namespace App.Core
                 StringTable.CachedString979() + r.Cells[SuchSpalte].Value?.ToString(),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == 6)
             {
-                DataRowView dr = DS.A(TableName).Current as DataRowView;
+                DataRowView dr = DS.GetBindingSource(TableName).Current as DataRowView;
                 try
                 {
-                    DS.A(TableName).Remove(dr);
+                    DS.GetBindingSource(TableName).Remove(dr);
                 }
                 catch (Exception k)
                 { MessageBox.Show("Versandart konnte nicht aus der Tabelle entfernt werden." + k.ToString()); }
@@ -81,7 +81,7 @@ namespace App.Core
         {
 
             dgv.ThisHeaders = AppState.ThisHeaders;
-            dgv.DataSource = DS.A(TableName);
+            dgv.DataSource = DS.GetBindingSource(TableName);
 
             // Once a grid has been set up, its saved layout is kept and only the data source is
             // refreshed.

@@ -12,7 +12,7 @@ namespace App.Core
     {
         public int SelectCode;
 
-        public ShippingSelectDialog(bool TopMost = false) : base(ShippingMethods.DataStore.A(ShippingMethods.TableName))
+        public ShippingSelectDialog(bool TopMost = false) : base(ShippingMethods.DataStore.GetBindingSource(ShippingMethods.TableName))
         {
             this.TopMost = TopMost;
             // The grid's own delete would skip the in-use check; the Delete key goes to DeleteRow.

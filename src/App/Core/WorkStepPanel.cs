@@ -51,7 +51,7 @@ namespace App.Core
          ComboBoxBinder.BindDataTable((object)cbAgArbeitsplatz, StringTable.GetText378(), StringTable.GetText379(), TenantTable.Table);
          cbAgArbeitsplatz.Text = StringTable.GetText5();
 
-         Artikel.DS.A(Artikel.ArbeitsFolgen.TableName,
+         Artikel.DS.Bind(Artikel.ArbeitsFolgen.TableName,
                      new AppDataSet.ControlBinding(cbAgArbeitsplatz, StringTable.GetString2488(), BindableProperty.SelectedValue),     //' *** COMBOBOX ***    index
                      new AppDataSet.ControlBinding(tAgPosition, StringTable.GetString2489(), BindableProperty.Text),
                      new AppDataSet.ControlBinding(tAgName, StringTable.GetText379(), BindableProperty.Text),
@@ -63,7 +63,7 @@ namespace App.Core
                      new AppDataSet.ControlBinding(tProdTerminEnde, StringTable.GetString2495(), BindableProperty.Text),
                      new AppDataSet.ControlBinding(dmsArbeitsgang, StringTable.GetText378(), BindableProperty.Value, System.Windows.Forms.DataSourceUpdateMode.Never));
          dgvGang.ThisHeaders = AppState.ThisHeaders;           //'Besonderheiten für das dgv festlegen
-         dgvGang.DataSource = Artikel.DS.A(Artikel.ArbeitsFolgen.TableName);
+         dgvGang.DataSource = Artikel.DS.GetBindingSource(Artikel.ArbeitsFolgen.TableName);
          // Replaces the placeholder text with the display column of the selected workplace.
          cbAgArbeitsplatz.Text = (cbAgArbeitsplatz.SelectedItem as System.Data.DataRowView)[StringTable.GetText379()].ToString();
          // SaveVersion marks the column layout as applied. It is set only after all column calls
@@ -103,7 +103,7 @@ namespace App.Core
             Artikel.ArbeitsFolgen.Rows.Add(n);
             // Making the new row current moves the bound editors onto it before focus goes to the
             // name field.
-            Artikel.DS.A(Artikel.ArbeitsFolgen.TableName).MoveLast();
+            Artikel.DS.GetBindingSource(Artikel.ArbeitsFolgen.TableName).MoveLast();
             tAgName.Select();
          }
          // Runs for every sender, so the detail panel follows the grid selection even when no step
@@ -129,8 +129,8 @@ namespace App.Core
          }
 
          // Both tables get the same flag, and the plan table is written before its steps.
-         var FE = Artikel.DS.A(Artikel.Arbeitsplan.TableName, ff);
-         var AFE = Artikel.DS.A(Artikel.ArbeitsFolgen.TableName, ff);
+         var FE = Artikel.DS.SaveTable(Artikel.Arbeitsplan.TableName, ff);
+         var AFE = Artikel.DS.SaveTable(Artikel.ArbeitsFolgen.TableName, ff);
          var ERR = (Artikel.Arbeitsplan.Select(StringTable.GetString2505()).FirstOrDefault() == null);
 
          DatensicherungOK = FE && AFE && !ERR;
@@ -144,10 +144,10 @@ namespace App.Core
          {
             return;
          }
-         Artikel.DS.A(Artikel.ArbeitsFolgen.TableName).RemoveCurrent();
+         Artikel.DS.GetBindingSource(Artikel.ArbeitsFolgen.TableName).RemoveCurrent();
       }
 
-      System.Data.DataRowView CurrentArbeitsgang => (System.Data.DataRowView)Artikel.DS.A(Artikel.ArbeitsFolgen.TableName).Current;
+      System.Data.DataRowView CurrentArbeitsgang => (System.Data.DataRowView)Artikel.DS.GetBindingSource(Artikel.ArbeitsFolgen.TableName).Current;
 
       void WorkplaceLabelClick(System.Object f, System.EventArgs g)
       {

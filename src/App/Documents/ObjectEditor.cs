@@ -55,9 +55,9 @@ namespace App.Documents
             {
                 if (!DS.Tables.Contains(StringTable.GetCachedString7352()))
 
-                    DS.a(StringTable.GetCachedString7352(), StringTable.GetCachedString7353(), true, (AppDataSet.TableLoadOptions)null, true);
+                    DS.FillTable(StringTable.GetCachedString7352(), StringTable.GetCachedString7353(), true, (AppDataSet.TableLoadOptions)null, true);
 
-                return DS.A(StringTable.GetCachedString7352());
+                return DS.GetBindingSource(StringTable.GetCachedString7352());
             }
         }
 
@@ -164,7 +164,7 @@ namespace App.Documents
         private void OkButton_Click(object p0, EventArgs e)
         {
 
-            DS.A(StringTable.GetCachedString7352(), false);
+            DS.SaveTable(StringTable.GetCachedString7352(), false);
 
 
         }

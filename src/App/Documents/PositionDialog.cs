@@ -65,8 +65,8 @@ namespace App.Documents
 				{
 					DS = new AppDataSet(StringTable.GetCachedString7320());
 				}
-				DS.A(StringTable.Text4310(), GetSelectCommand(aus_id), customDataRelations: false, null);
-				return DS.A(StringTable.Text4310());
+				DS.GetTable(StringTable.Text4310(), GetSelectCommand(aus_id), addCommandBuilder: false, null);
+				return DS.GetBindingSource(StringTable.Text4310());
 			}
 		}
 

@@ -59,8 +59,8 @@ namespace App.Documents
                 // The first load creates the table, and later loads refill the same table so the
                 // bound DataSource stays valid.
                 if (!DS.Tables.Contains ( StringTable.avx () ))
-                    DS.a ( StringTable.avx (), StringTable.BSs() + _ivorgangsID.ToString()+StringTable.GetText40(), false, null, true );
-                else DS.A ( StringTable.avx (), StringTable.BSs() + _ivorgangsID.ToString()+StringTable.GetText40(), false );
+                    DS.FillTable ( StringTable.avx (), StringTable.BSs() + _ivorgangsID.ToString()+StringTable.GetText40(), false, null, true );
+                else DS.GetTable ( StringTable.avx (), StringTable.BSs() + _ivorgangsID.ToString()+StringTable.GetText40(), false );
 
                 Count = DS.Tables [ StringTable.avx () ].Rows.Count;
             }
@@ -96,7 +96,7 @@ namespace App.Documents
             InitializeGrid();
             // Binding creates the columns, which triggers OnColumnAdded, so NachPositionen must
             // already be set.
-            DataSource   = DS.A(StringTable.avx());
+            DataSource   = DS.GetBindingSource(StringTable.avx());
 
             // Control in der Liste
             panelControl.Controls.Add ( this );

@@ -78,7 +78,7 @@ namespace App.Invoicing
 				// return the cached rows and never re-query.
 				if (!DS.Tables.Contains(StringTable.GetString2374()))
 				{
-					DS.a(StringTable.GetString2374(), _cmd_ArtikelAdresse, true, null, true);
+					DS.FillTable(StringTable.GetString2374(), _cmd_ArtikelAdresse, true, null, true);
 				}
 				return DS.GetBindingSource(StringTable.GetString2374());
 			}

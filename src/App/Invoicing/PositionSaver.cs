@@ -146,7 +146,7 @@ namespace App.Invoicing
             // throws.
             try
             {
-                DS.A(StringTable.GetText38(), StringTable.GetText5(), true);                                      // Control-Befehl Positions Update
+                DS.GetTable(StringTable.GetText38(), StringTable.GetText5(), true);                                      // Control-Befehl Positions Update
             }
             finally
             {
@@ -154,7 +154,7 @@ namespace App.Invoicing
                 DS.PositionBS.ResetBindings(false);                            // ErrorProvider löschen 
             }
             // The same call is made again with events active, so the bound UI sees the result.
-            DS.A(StringTable.GetText38(), StringTable.GetText5(), true);                                          // ErrorProvider löschen
+            DS.GetTable(StringTable.GetText38(), StringTable.GetText5(), true);                                          // ErrorProvider löschen
         }
         /// <summary>
         /// Stores one row and takes the position number the database returns. A new row gets its

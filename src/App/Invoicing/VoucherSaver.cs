@@ -114,7 +114,7 @@ namespace App.Invoicing
             command.CommandText = StringTable.aKD();
             AppState.Sql.ExecuteCommandWithMessage(command);                                                      // Table Vorgang- Update
 
-            document.A(StringTable.GetText31(), StringTable.GetText5(), true);  // alle ok, validierungErrors löschen
+            document.GetTable(StringTable.GetText31(), StringTable.GetText5(), true);  // alle ok, validierungErrors löschen
             // A copy of the saved header becomes the baseline for detecting later edits.
             document.InitialRow.ItemArray = document.VorgangRow.ItemArray.Clone() as object[];
             Status = true;
@@ -272,7 +272,7 @@ namespace App.Invoicing
             // database has none for this voucher.
             if (!document.Tables.Contains(StringTable.aKV()))
             {
-                document.a(StringTable.aKV(), StringTable.aKv() + document.VorgangsID.ToString(), true, (AppDataSet.TableLoadOptions)null, true);
+                document.FillTable(StringTable.aKV(), StringTable.aKv() + document.VorgangsID.ToString(), true, (AppDataSet.TableLoadOptions)null, true);
                 if (document.Tables[StringTable.aKV()].Rows.Count == 0)                                         // aber nur wenn nicht schon vorhanden
                 {
                     ausOff = document.Tables[StringTable.aKV()].NewRow();
@@ -313,7 +313,7 @@ namespace App.Invoicing
             ausOff[StringTable.akC()] = dRow[StringTable.akc()];
             ausOff[StringTable.akD()] = dRow[StringTable.akd()];
             ausOff[StringTable.akE()] = dRow[StringTable.ake()];
-            document.A(StringTable.aKV(), false);
+            document.SaveTable(StringTable.aKV(), false);
         }
     }
 }
