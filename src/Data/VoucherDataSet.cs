@@ -144,10 +144,6 @@ namespace Data
 				DS.BindFromInfo(SuchValuesRow.Table.TableName, new CustomDataSet.BindingInfo(textBox, dataMember, target, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.c(), null));
 			}
 
-			public void A(object control, string dataMember = "") => BindTextBox(control, dataMember);
-
-			public double[] A(CustomDataGridView grid) => CalculateTotals(grid);
-
 			public double[] CalculateTotals(CustomDataGridView grid)
 			{
 				return CalculateTotals(grid, false);
@@ -333,8 +329,6 @@ namespace Data
 				return _suche;
 			}
 		}
-
-		public BindingSource A(string name) => GetBindingSource(name);
 
 		public VoucherDataSet()
 		{

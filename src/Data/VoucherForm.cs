@@ -356,7 +356,7 @@ namespace Data
 
                 case Keys.F5:
                     {
-                        tab.Data.Suche.A(tab.GetFirstGridControl());
+                        tab.Data.Suche.CalculateTotals(tab.GetFirstGridControl());
                         break;
                     }
 
