@@ -324,12 +324,6 @@ namespace App.Archiving
         }
 
 
-        public DataRow A(ImportItem aa) => AddPositionFromSource(aa);
-        public PriceRecord A(PriceRecord aa) => EnsurePrice(aa);
-        public double A(DataRow aa) => CalculateAllowanceTotal(aa);
-        public void A(DataRow aa, DataGridView ab) => DeletePosition(aa, ab);
-        public void B(DataRow aa) => RecalculateTotals(aa);
-
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private decimal _gesamtEndpreisNetto;
         public decimal GesamtEndpreisNetto { get => _gesamtEndpreisNetto; set => _gesamtEndpreisNetto = value; }

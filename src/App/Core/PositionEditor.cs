@@ -193,7 +193,7 @@ namespace App.Core
                     if (Document.PositionenTable.Select(string.Format(StringTable.GetString1541(), allocation.gruppen_id)).Count() > 0)
                         Toast.Show(StringTable.GetString1542(), StringTable.GetString1543(), null, 5000);
                     else
-                        Document.PositionenTable.A(allocation);
+                        Document.PositionenTable.AddPositionFromSource(allocation);
                 }
             }
             // The dialog is disposed whether or not it was confirmed.
@@ -410,7 +410,7 @@ namespace App.Core
 
         private void Delete_Pösition(DataRow row)
         {
-            Document.PositionenTable.A(row, dgvPosition);
+            Document.PositionenTable.DeletePosition(row, dgvPosition);
         }
 
         private void PositionNachvorneNachhinten_Click(DataRow CurrentRow)
@@ -488,7 +488,7 @@ namespace App.Core
         {
             // Invoke runs the price call on the UI thread and blocks this worker thread until it
             // returns. The table is only touched from the UI thread.
-            this.Invoke(new Func<PriceRecord, PriceRecord>(Document.PositionenTable.A), Document.PositionenTable.DBPreis);
+            this.Invoke(new Func<PriceRecord, PriceRecord>(Document.PositionenTable.EnsurePrice), Document.PositionenTable.DBPreis);
         }
 
         private void SetBindings()
@@ -1360,11 +1360,11 @@ namespace App.Core
 
             if (DialogResult.OK == eF.ShowDialog())
             {
-                double PreisGesamt = Document.PositionenTable.A(positionRow);
+                double PreisGesamt = Document.PositionenTable.CalculateAllowanceTotal(positionRow);
                 // The discount percentage is derived from the returned total and the net unit
                 // price. For example, 2.5 / 10 * 100 = 25.
                 positionRow.SetField<double>(StringTable.BR(), PreisGesamt / DataRowReader.GetValue(positionRow, StringTable.Bx(), 0.0) * 100);
-                Document.PositionenTable.B(positionRow);
+                Document.PositionenTable.RecalculateTotals(positionRow);
             }
         }
 
