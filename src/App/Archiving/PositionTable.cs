@@ -36,13 +36,13 @@ namespace App.Archiving
             }
         }
 
-        public PriceRecord EnsurePrice (PriceRecord aa)
+        public PriceRecord EnsurePrice (PriceRecord price)
         {
-            if (aa != null)
+            if (price != null)
             {
 
             }
-            return aa;
+            return price;
         }
 
         VoucherDocument DS { get { return DataSet as VoucherDocument; } }
@@ -59,24 +59,24 @@ namespace App.Archiving
         {
         }
 
-        public  DataRow AddPositionFromSource(ImportItem aa)
+        public  DataRow AddPositionFromSource(ImportItem item)
         {
             // A positive source id means the item is taken over from an earlier voucher rather
             // than created from article data.
-            bool FromVorgang = aa.aus_id > 0;
+            bool FromVorgang = item.aus_id > 0;
             if (FromVorgang)
             {
                 // Each source voucher is locked only once per document. If no session is found for
                 // it, nothing is added and null is returned.
-                if (!DS.gesperrteVorBelege.Contains(aa.ausVorgangsID))
+                if (!DS.gesperrteVorBelege.Contains(item.ausVorgangsID))
                 {
-                    UserSession CJVorgang = UserSession.FindByVorgangsId(aa.ausVorgangsID);
+                    UserSession CJVorgang = UserSession.FindByVorgangsId(item.ausVorgangsID);
                     if (CJVorgang == null)
                         return null;
-                    DS.gesperrteVorBelege.Add(aa.ausVorgangsID);
+                    DS.gesperrteVorBelege.Add(item.ausVorgangsID);
                 }
             }
-            DataRow    DR1 = AppState.Sql.QueryFirst<DataRow>(OrderPosition2.BuildListQuery(aa.ausVorgangsID, FromVorgang ? aa.aus_id : aa.id));
+            DataRow    DR1 = AppState.Sql.QueryFirst<DataRow>(OrderPosition2.BuildListQuery(item.ausVorgangsID, FromVorgang ? item.aus_id : item.id));
             DataRow    DR2 = DS.PositionenTable.NewRow();
 
             DR2.CopyColumns(DR1, StringTable.GetText103());
@@ -85,7 +85,7 @@ namespace App.Archiving
             DR2.SetField<int>(StringTable.GetText50(), App.ValueConverter.ToValue<int>(App.ValueConverter.MaxValue(DS.PositionenTable, StringTable.GetText50()), 0) + 1);
             DR2.SetField<int>(StringTable.GetText104(), 0);
             DR2.SetField<int>(StringTable.GetText41(), DS.VorgangsID);
-            DR2.SetField<float>(StringTable.GetText105(), aa.Menge);
+            DR2.SetField<float>(StringTable.GetText105(), item.Menge);
             DR2.SetField<int>(StringTable.GetText106(), DS.VorgangsArtCode);
 
             // The row is added to the table before the source-specific fields are set. Later
@@ -95,19 +95,19 @@ namespace App.Archiving
             {
                 DR2.CopyColumns(DR1, StringTable.GetText107());
                 DR2.SetField<object>(StringTable.GetText108(), DR2[StringTable.GetText106()]);
-                DataRow Pos = AppState.Sql.GetRow(String.Format(StringTable.GetText109(), aa.aus_id));
+                DataRow Pos = AppState.Sql.GetRow(String.Format(StringTable.GetText109(), item.aus_id));
                 DR2[StringTable.GetText108()] = Pos[StringTable.GetText106()];
                 DR2[StringTable.GetText110()] = Pos[StringTable.GetText43()];
                 DR2[StringTable.GetText111()] = Pos[StringTable.GetText41()];
-                DR2.SetField<int>(StringTable.GetText112(), aa.aus_id);
-                DR2.SetField<int>(StringTable.GetText113(), aa.ausVorgangsID);
-                DR2.SetField<bool>(StringTable.GetText114(), aa.abschliessen);
-                DR2.SetField<bool>(StringTable.GetText115(), aa.belegarchivieren);
+                DR2.SetField<int>(StringTable.GetText112(), item.aus_id);
+                DR2.SetField<int>(StringTable.GetText113(), item.ausVorgangsID);
+                DR2.SetField<bool>(StringTable.GetText114(), item.abschliessen);
+                DR2.SetField<bool>(StringTable.GetText115(), item.belegarchivieren);
                 int PosCodeAllowance = DR2.GetInt(StringTable.GetText116(), 0);
                 if (PosCodeAllowance > 0)
                 { 
                     {
-                        var Liste = ListLoader.FromTable<PriceAdjustment>(AppState.Sql.GetTable(String.Format(StringTable.GetText117(), aa.ausVorgangsID, PosCodeAllowance), StringTable.GetText118()));
+                        var Liste = ListLoader.FromTable<PriceAdjustment>(AppState.Sql.GetTable(String.Format(StringTable.GetText117(), item.ausVorgangsID, PosCodeAllowance), StringTable.GetText118()));
                         if (Liste.Count() > 0)
                         {
                             foreach (var ZuAbschlag in Liste)
@@ -116,7 +116,7 @@ namespace App.Archiving
                                 // over the same source twice adds no duplicates.
                                 if (DS.ZuAbschlagPosition.Count(a1 => a1.Code == ZuAbschlag.Code) > 0)
                                     continue;
-                                ZuAbschlag.VorgangsID = aa.VorgangsID;
+                                ZuAbschlag.VorgangsID = item.VorgangsID;
                                 DS.ZuAbschlagPosition.Add(ZuAbschlag);
                             }
                         // The tool tip appears only when at least one adjustment was found for the
@@ -148,19 +148,19 @@ namespace App.Archiving
 
 
 
-        public Boolean CheckDiscountLimit(ValidatedTextBox aa, ValidatedTextBox ab, Boolean ac = true)
+        public Boolean CheckDiscountLimit(ValidatedTextBox priceBox, ValidatedTextBox discountBox, Boolean skipDiscountCheck = true)
         {
             DataRow Row = DBPreis.ResolvePrice(DS.PositionCurrent.Row, false);
             if (Row == null)
                 return false;
             // Only when the caller passes false is the bound value checked against the row's
             // limit. A limit above the entered value is rejected.
-            if (!ac)
+            if (!skipDiscountCheck)
             {
-                if (App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText131()], 0d, 10) > App.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(ab), 0d, 10))
+                if (App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText131()], 0d, 10) > App.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(discountBox), 0d, 10))
                 {
                     MessageBox.Show(StringTable.GetText132());
-                    ab.Select();
+                    discountBox.Select();
                     return false;
                 }
             }
@@ -168,34 +168,34 @@ namespace App.Archiving
             // entered price after the row's discount. For example, a price of 100 with 10%
             // discount gives 90, so a minimum of 95 is rejected and the entry field is reset to
             // 95.
-            if (App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText133()], 0d, 10) != 0d && !(App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText133()], 0d, 10) < App.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(aa), 0d, 10) - (App.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(aa), 0d, 10) * (App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText122()], 0d, 10) / 100))))
+            if (App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText133()], 0d, 10) != 0d && !(App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText133()], 0d, 10) < App.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(priceBox), 0d, 10) - (App.ValueConverter.ToDoubleOrDefault(BindingValueReader.GetBoundValue(priceBox), 0d, 10) * (App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText122()], 0d, 10) / 100))))
             {
                 MessageBox.Show(StringTable.GetText134() + App.ValueConverter.ToDoubleOrDefault(Row[StringTable.GetText133()], 0d, 10).ToString() + StringTable.GetText135());
-                aa.Text = Row[StringTable.GetText133()].ToString();
-                aa.Select();
+                priceBox.Text = Row[StringTable.GetText133()].ToString();
+                priceBox.Select();
                 return false;
             }
             return true;
         }
 
-        protected override void OnColumnChanged(DataColumnChangeEventArgs aa)
+        protected override void OnColumnChanged(DataColumnChangeEventArgs e)
         {
             // RecalculateTotals sets this flag while it writes the derived columns. This return
             // stops those writes from starting another recalculation.
             if (DS.SummenrechnenAktiv)
                 return;
-            if (App.ValueConverter.IsOneOf<string>(aa.Column.ColumnName, new string[] { StringTable.GetText136(), StringTable.GetText105(), StringTable.GetText122(), StringTable.GetText137() }))
+            if (App.ValueConverter.IsOneOf<string>(e.Column.ColumnName, new string[] { StringTable.GetText136(), StringTable.GetText105(), StringTable.GetText122(), StringTable.GetText137() }))
             {
-                RecalculateTotals(aa.Row);
+                RecalculateTotals(e.Row);
             }
-            base.OnColumnChanged(aa);
+            base.OnColumnChanged(e);
         }
 
 
 
-        public double CalculateAllowanceTotal (DataRow aa)
+        public double CalculateAllowanceTotal (DataRow row)
         {
-            var PosCode = aa.GetInt(StringTable.GetText116(), 0);
+            var PosCode = row.GetInt(StringTable.GetText116(), 0);
             double dd = 0;
             if (PosCode != 0)
             {
@@ -211,7 +211,7 @@ namespace App.Archiving
                     bool isAllowance = Abschlag.isAllowance;
                     var x = value;
                     if (isPercent)
-                        x = aa.GetDouble(StringTable.GetText136(), 0d) / 100 * value;
+                        x = row.GetDouble(StringTable.GetText136(), 0d) / 100 * value;
                     // Allowances add to the result and other adjustments subtract from it.
                     dd = isAllowance ? dd + x : dd - x;
                 }
@@ -219,19 +219,19 @@ namespace App.Archiving
             return dd;
         }
 
-        internal void DeletePosition(DataRow aa, DataGridView ab)
+        internal void DeletePosition(DataRow row, DataGridView grid)
         {
-            if (!ConfirmPositionDelete(aa))
+            if (!ConfirmPositionDelete(row))
                 return;
-            aa.Delete();
+            row.Delete();
             // Deleting a row that was added and never saved detaches it instead of marking it
             // Deleted. In that case nothing is renumbered.
-            if (!(aa.RowState == DataRowState.Deleted))
+            if (!(row.RowState == DataRowState.Deleted))
                 return;
             if (Debugger.IsAttached)
                 ToastService.Show(StringTable.GetText138(), StringTable.GetText139(), null, 5000);
             //Wenn man die Position löscht, fehlt das EndEdit.
-            ab.EndEdit();
+            grid.EndEdit();
             //Die Reihenfolge neu ordnen
             DS.PositionBS.RaiseListChangedEvents = false;
             // Loading mode and the suspended binding events keep each renumbered row from
@@ -263,23 +263,23 @@ namespace App.Archiving
             }
         }
 
-        public bool ConfirmPositionDelete(DataRow aa)
+        public bool ConfirmPositionDelete(DataRow row)
         {
-            if (aa == null)
+            if (row == null)
                 return false;
             // A missing field reads as 0, which counts as a position not taken over from another
             // voucher.
-            int CaPo = aa.GetInt(StringTable.GetText112(), 0);
-            int VoID = aa.GetInt(StringTable.GetText41(), 0);
-            string GS = aa.GetString(StringTable.GetText51(), StringTable.GetText5());
-            bool ein = aa.GetBool(StringTable.GetText140(), true);
-            bool abschliessen = aa.GetBool(StringTable.GetText114(), true);
+            int CaPo = row.GetInt(StringTable.GetText112(), 0);
+            int VoID = row.GetInt(StringTable.GetText41(), 0);
+            string GS = row.GetString(StringTable.GetText51(), StringTable.GetText5());
+            bool ein = row.GetBool(StringTable.GetText140(), true);
+            bool abschliessen = row.GetBool(StringTable.GetText114(), true);
             // This flag decides whether the question names the position number or the item text.
-            bool ja = aa[StringTable.GetText141()].ToString() == StringTable.GetText142();
+            bool ja = row[StringTable.GetText141()].ToString() == StringTable.GetText142();
             // The extra hint is only added for items taken over from another voucher, that is,
             // with a non-zero source position.
-            string info = CaPo == 0 ? StringTable.GetText5() : StringTable.GetText143() + aa.GetString(StringTable.GetText127(), StringTable.GetText5()) + StringTable.GetText144();
-            if (MessageDialogs.Show(StringTable.GetText145() + (ja ? String.Format(StringTable.GetText147(), aa[StringTable.GetText50()]) : String.Format(StringTable.GetText146(), aa[StringTable.GetText51()])) + StringTable.GetText148(), StringTable.GetText149() + info, MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun) == DialogResult.No)
+            string info = CaPo == 0 ? StringTable.GetText5() : StringTable.GetText143() + row.GetString(StringTable.GetText127(), StringTable.GetText5()) + StringTable.GetText144();
+            if (MessageDialogs.Show(StringTable.GetText145() + (ja ? String.Format(StringTable.GetText147(), row[StringTable.GetText50()]) : String.Format(StringTable.GetText146(), row[StringTable.GetText51()])) + StringTable.GetText148(), StringTable.GetText149() + info, MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun) == DialogResult.No)
             {
                 return false;
             }
@@ -289,15 +289,15 @@ namespace App.Archiving
             return true;
         }
 
-        public void RecalculateTotals (DataRow aa)
+        public void RecalculateTotals (DataRow row)
         {
             DS.SummenrechnenAktiv = true;
-            if (aa != null)
+            if (row != null)
             {
-                double NEP = App.ValueConverter.ToDoubleOrDefault(aa[StringTable.GetText105()], 0d, 10);
-                double EPN = App.ValueConverter.ToDoubleOrDefault(aa[StringTable.GetText136()], 0d, 10);
-                double RA = aa.GetDouble(StringTable.GetText122(), 0d);
-                double PST = App.ValueConverter.ToDoubleOrDefault(aa[StringTable.GetText137()], 0d, 10);
+                double NEP = App.ValueConverter.ToDoubleOrDefault(row[StringTable.GetText105()], 0d, 10);
+                double EPN = App.ValueConverter.ToDoubleOrDefault(row[StringTable.GetText136()], 0d, 10);
+                double RA = row.GetDouble(StringTable.GetText122(), 0d);
+                double PST = App.ValueConverter.ToDoubleOrDefault(row[StringTable.GetText137()], 0d, 10);
                 // Derived values are written only when both quantity and net unit price are
                 // non-zero. For quantity 2, price 50, discount 10 and tax 19: the unit price
                 // becomes 45, the line net 90 and the line gross 107.1.
@@ -307,15 +307,15 @@ namespace App.Archiving
                     // they keep their previous values.
                     if (RA != 0)
                     {
-                        aa[StringTable.GetText150()] = EPN * (1 - RA / 100);
-                        aa[StringTable.GetText151()] = NEP * (EPN * (1 - RA / 100));
+                        row[StringTable.GetText150()] = EPN * (1 - RA / 100);
+                        row[StringTable.GetText151()] = NEP * (EPN * (1 - RA / 100));
                     }
-                    aa[StringTable.GetText152()] = EPN * (1 - RA / 100);
-                    aa[StringTable.GetText153()] = NEP * (EPN * (1 - RA / 100));
-                    aa[StringTable.GetText154()] = EPN + (EPN * (PST / 100));
-                    aa[StringTable.GetText155()] = (((NEP * (EPN * (1 - RA / 100))) * (1 + PST / 100)));
+                    row[StringTable.GetText152()] = EPN * (1 - RA / 100);
+                    row[StringTable.GetText153()] = NEP * (EPN * (1 - RA / 100));
+                    row[StringTable.GetText154()] = EPN + (EPN * (PST / 100));
+                    row[StringTable.GetText155()] = (((NEP * (EPN * (1 - RA / 100))) * (1 + PST / 100)));
                 }
-                aa.EndEdit();
+                row.EndEdit();
                 GesamtEndpreisNetto = App.ValueConverter.ToValue<decimal>(Compute(StringTable.GetText156(), StringTable.GetText157()), 0m);
                 GesamtEndpreisSteuer = App.ValueConverter.ToValue<decimal>(Compute(StringTable.GetText158(), StringTable.GetText159()), 0m) - GesamtEndpreisNetto;
             }
