@@ -34,26 +34,26 @@ namespace AddressEditor
         public string LandCode
         {
             get { return landcode; }
-            set { A(ref landcode, value, StringTable.CachedString986()); }
+            set { SetField(ref landcode, value, StringTable.CachedString986()); }
         }
 
         [MaxLength(50, ErrorMessage = "Das Land darf maximal 50 Zeichen lang sein.")]
         public string Land
         {
             get { return land; }
-            set { A(ref land, value, StringTable.StringAt598()); }
+            set { SetField(ref land, value, StringTable.StringAt598()); }
         }
 
         public bool EUMitglied
         {
             get { return eumitglied; }
-            set { A(ref eumitglied, value, StringTable.CachedString1139()); }
+            set { SetField(ref eumitglied, value, StringTable.CachedString1139()); }
         }
         private bool eumitglied = false;
         public int? ElectronicAdressId
         {
             get { return electronicadressid; }
-            set { A(ref electronicadressid, value, StringTable.CachedString1137()); }
+            set { SetField(ref electronicadressid, value, StringTable.CachedString1137()); }
         }
         private int? electronicadressid = null;
 
@@ -80,11 +80,11 @@ namespace AddressEditor
                         {
                             country.isdefault = false;
                             country.HasChanges = true;
-                            country.b(StringTable.CachedString995());
+                            country.OnPropertyChanged(StringTable.CachedString995());
                         }
                     // Clearing the flag on the current default is refused with a message above, so
                     // a default can only be replaced by choosing another country, never removed.
-                    A(ref isdefault, value, StringTable.CachedString995());
+                    SetField(ref isdefault, value, StringTable.CachedString995());
                 }
             }
         }
@@ -106,7 +106,7 @@ namespace AddressEditor
                     // throws, it stays true and later isDefault edits skip the single-default
                     // rule.
                     IsLoading = true;
-                    _liste = ListLoader.a<Country>(StringTable.BEW());
+                    _liste = ListLoader.LoadBindingList<Country>(StringTable.BEW());
                     IsLoading = false;
                 }
                 return _liste;
@@ -170,8 +170,8 @@ namespace AddressEditor
         {
             // The list is reloaded from the database and copied into the existing Liste instance,
             // so controls bound to Liste stay attached while all edits are discarded.
-            BindingList<Country> reloaded = ListLoader.a<Country>(StringTable.BEW()); // alle änderungen verwerfen
-            ListSynchronizer.A(reloaded, Liste); //  wieder mit den alten daten auffüllen
+            BindingList<Country> reloaded = ListLoader.LoadBindingList<Country>(StringTable.BEW()); // alle änderungen verwerfen
+            ListSynchronizer.CopyInto(reloaded, Liste); //  wieder mit den alten daten auffüllen
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace AddressEditor
                 if (_ds == null)
                 {
                     _ds = new AppDataSet(StringTable.Bea());
-                    _ds.a(TableName, StringTable.CachedString1020() + TableName, true, null);
+                    _ds.FillTable(TableName, StringTable.CachedString1020() + TableName, true, null);
                 }
                 return _ds;
             }
@@ -238,7 +238,7 @@ namespace AddressEditor
         /// </summary>
         public static BindingSource BindingView
         {
-            get { return TableSet.A(TableName); }
+            get { return TableSet.GetBindingSource(TableName); }
         }
 
         /// <summary>
@@ -246,7 +246,7 @@ namespace AddressEditor
         /// </summary>
         public static DataRowView Current
         {
-            get { return (DataRowView)TableSet.A(TableName).Current; }
+            get { return (DataRowView)TableSet.GetBindingSource(TableName).Current; }
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace AddressEditor
         /// </summary>
         public static void CloseTable()
         {
-            Country.TableSet.A(Country.TableName, false);
+            Country.TableSet.SaveTable(Country.TableName, false);
             // The cached data set is discarded so the next TableSet access builds and loads a new
             // one.
             Country._ds = null;
@@ -285,7 +285,7 @@ namespace AddressEditor
             // Removing the row only changes the bound table; nothing is written to the database at
             // this point.
             if (DialogResult.Yes == MessageBox.Show(StringTable.BeB() + Country.Current[StringTable.CachedString986()], StringTable.CachedString979() + Country.Current[StringTable.StringAt598()], MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
-                Country.TableSet.A(Country.TableName).Remove(Country.Current);
+                Country.TableSet.GetBindingSource(Country.TableName).Remove(Country.Current);
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace AddressEditor
             // not default.
             R[StringTable.CachedString995()] = Country.TableSet.Tables[Country.TableName].Rows.Count > 0 ? false :true;
             Country.TableSet.Tables[Country.TableName].Rows.Add(R);
-            Country.TableSet.A(Country.TableName).MoveLast();
+            Country.TableSet.GetBindingSource(Country.TableName).MoveLast();
         }
 
         /// <summary>

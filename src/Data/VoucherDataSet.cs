@@ -68,9 +68,9 @@ namespace Data
 				{
 					object dateFrom = SuchValuesRow[StringTable.GH()];
 					object dateTo = SuchValuesRow[StringTable.Gh()];
-					string numberFilter = DataRowReader.A(SuchValuesRow, StringTable.GG(), StringTable.c());
-					string nameFilter = DataRowReader.A(SuchValuesRow, StringTable.Ei(), StringTable.c());
-					string textFilter = DataRowReader.A(SuchValuesRow, StringTable.Gg(), StringTable.c());
+					string numberFilter = DataRowReader.GetValue(SuchValuesRow, StringTable.GG(), StringTable.c());
+					string nameFilter = DataRowReader.GetValue(SuchValuesRow, StringTable.Ei(), StringTable.c());
+					string textFilter = DataRowReader.GetValue(SuchValuesRow, StringTable.Gg(), StringTable.c());
 					string where = string.Format(StringTable.LoadString7482(), DS.belegstatus, DS.DBinVorgaenge, (DS.AdressCode > 0) ? string.Format(StringTable.LoadString7483(), DS.AdressCode) : StringTable.c(), dateFrom, dateTo);
 					where += DataExtensions.IsEmptyOrWhitespace(numberFilter, true) ? StringTable.c() : (StringTable.LoadString7484() + numberFilter.Replace("'", "''") + StringTable.LoadString7485());
 					where += DataExtensions.IsEmptyOrWhitespace(nameFilter, true) ? StringTable.c() : (StringTable.LoadString7486() + nameFilter.Trim().Replace("'", "''") + StringTable.LoadString7487() + nameFilter.Trim().Replace("'", "''") + StringTable.LoadString7488() + nameFilter.Trim().Replace("'", "''") + StringTable.LoadString7489() + nameFilter.Trim().Replace("'", "''") + StringTable.CachedString3530());
@@ -143,10 +143,6 @@ namespace Data
 				BindingTarget target = BindingTarget.Text;
 				DS.BindFromInfo(SuchValuesRow.Table.TableName, new CustomDataSet.BindingInfo(textBox, dataMember, target, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.c(), null));
 			}
-
-			public void A(object control, string dataMember = "") => BindTextBox(control, dataMember);
-
-			public double[] A(CustomDataGridView grid) => CalculateTotals(grid);
 
 			public double[] CalculateTotals(CustomDataGridView grid)
 			{
@@ -333,8 +329,6 @@ namespace Data
 				return _suche;
 			}
 		}
-
-		public BindingSource A(string name) => GetBindingSource(name);
 
 		public VoucherDataSet()
 		{

@@ -27,7 +27,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref code, value, StringTable.CachedString1136());
+				SetField<string>(ref code, value, StringTable.CachedString1136());
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref bezeichnung, value, StringTable.StringAt511());
+				SetField<string>(ref bezeichnung, value, StringTable.StringAt511());
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref details, value, StringTable.ajl());
+				SetField<string>(ref details, value, StringTable.ajl());
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref descriptionen, value, StringTable.GetString6067());
+				SetField<string>(ref descriptionen, value, StringTable.GetString6067());
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace Entities
 
 			set
 			{
-				A<string>(ref detailsen, value, StringTable.GetString6068());
+				SetField<string>(ref detailsen, value, StringTable.GetString6068());
 			}
 		}
 
@@ -112,11 +112,11 @@ namespace Entities
 						{
 							l.isdefault = false;
 							l.HasChanges = true;
-							l.b(StringTable.CachedString995());
+							l.OnPropertyChanged(StringTable.CachedString995());
 						}
 					}
 
-					A<bool>(ref isdefault, value, StringTable.CachedString995());
+					SetField<bool>(ref isdefault, value, StringTable.CachedString995());
 				}
 			}
 		}
@@ -157,7 +157,7 @@ namespace Entities
 					return;
 				}
 				Classification copy = new Classification();
-				global::App.Archiving.ListSynchronizer.A<Classification>(this, copy);
+				global::App.Archiving.ListSynchronizer.CopyInto<Classification>(this, copy);
 				(DeleteListe ?? (DeleteListe = new global::System.Collections.Generic.List<Classification>())).Add(copy);
 			}
 
@@ -179,8 +179,8 @@ namespace Entities
 
 		public static void LoadAll()
 		{
-			global::System.ComponentModel.BindingList<Classification> loaded = global::Core.ListLoader.a<Classification>(StringTable.GetString6567());
-			global::App.Archiving.ListSynchronizer.A<global::System.ComponentModel.BindingList<Classification>>(loaded, Liste);
+			global::System.ComponentModel.BindingList<Classification> loaded = global::Core.ListLoader.LoadBindingList<Classification>(StringTable.GetString6567());
+			global::App.Archiving.ListSynchronizer.CopyInto<global::System.ComponentModel.BindingList<Classification>>(loaded, Liste);
 		}
 
 		public static void CommitDeletions()
@@ -247,7 +247,7 @@ namespace Entities
 				if (_list == null)
 				{
 					IsLoading = true;
-					_list = global::Core.ListLoader.a<Classification>(StringTable.GetString6567());
+					_list = global::Core.ListLoader.LoadBindingList<Classification>(StringTable.GetString6567());
 					IsLoading = false;
 				}
 

@@ -27,7 +27,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.typ, value, App.Text.StringTable.GetText141());
+                this.SetField(ref this.typ, value, App.Text.StringTable.GetText141());
             }
         }
 
@@ -47,7 +47,7 @@ namespace Entities
             }
             set
             {
-                this.A(ref this.name, value, App.Text.StringTable.GetString6645());
+                this.SetField(ref this.name, value, App.Text.StringTable.GetString6645());
             }
         }
 
@@ -67,7 +67,7 @@ namespace Entities
                 // Loads lazily only once. Assign null to force a reload on the next read.
                 if (liste == null)
                 {
-                    liste = Core.ListLoader.A<PositionTypeInfo>(App.Text.StringTable.GetString6646());
+                    liste = Core.ListLoader.ToObjectList<PositionTypeInfo>(App.Text.StringTable.GetString6646());
 
                 }
 
