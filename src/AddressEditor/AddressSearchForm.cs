@@ -654,7 +654,7 @@ namespace AddressEditor
                     {
                         if (DialogResult.OK == MessageDialog.A(StringTable.GetCachedString5291(), StringTable.GetCachedString5292(), MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun))
                         {
-                            AppSettings.Sql.A(StringTable.GetCachedString5293() + CurrentRow.Field<int>(StringTable.GetCachedString970()).ToString(), false);
+                            AppSettings.Sql.ExecuteStatement(StringTable.GetCachedString5293() + CurrentRow.Field<int>(StringTable.GetCachedString970()).ToString(), false);
                         }
                         else { return; }
 

@@ -409,12 +409,12 @@ namespace AddressEditor
             // 14 or 15, and the dialog is not in sales-to-purchase mode.
             if (this.cbBelegArchivieren.Checked && !ValueConverter.A<int>(AusVorgangArt, new int[] { 4, 5, 14, 15 }) && !AusVkZuEk)
             {
-                AppState.Sql.A(StringTable.GetString4027() + 32.ToString() + StringTable.GetString4028() + AusVorgangsID.ToString(), false);
+                AppState.Sql.ExecuteStatement(StringTable.GetString4027() + 32.ToString() + StringTable.GetString4028() + AusVorgangsID.ToString(), false);
             }
             // One statement runs per matching row, keyed by that row's GetText104 value.
             foreach (DataRow Dr in DSBeleg.Tables[AusVorgangPos].Select(StringTable.Text4324()))
             {
-                AppState.Sql.A(StringTable.Text4325() + Dr[StringTable.GetText104()]?.ToString() + StringTable.Text4326(), false);
+                AppState.Sql.ExecuteStatement(StringTable.Text4325() + Dr[StringTable.GetText104()]?.ToString() + StringTable.Text4326(), false);
             }
 
             // Setting OK before Close lets OnFormClosing copy the attachments.
@@ -455,7 +455,7 @@ namespace AddressEditor
                     {
                         // One copy statement runs per attachment row of the source, targeting the
                         // new document ID.
-                        AppState.Sql.A(StringTable.Text4328() + string.Format(StringTable.Text4329(), NeueVorgangsID, r[StringTable.StringAt528()]), false);
+                        AppState.Sql.ExecuteStatement(StringTable.Text4328() + string.Format(StringTable.Text4329(), NeueVorgangsID, r[StringTable.StringAt528()]), false);
                     }
                 }
             }

@@ -79,7 +79,7 @@ namespace AddressEditor
             DialogResult ok = MessageBox.Show("Datei nicht gefunden:\r\n" + pfad_datei + "\r\nBezeichnung : " + pfad_datei_ + "\r\n\r\nMit 'Ok' Datei aus der Datenbank entfernen!", "", MessageBoxButtons.YesNoCancel);
             // Yes deletes the entry, No keeps it and moves on, and Cancel ends the whole run.
             if (DialogResult.Yes == ok)
-              App.Core.AppState.Sql.A(string.Format("DELETE FROM DMS WHERE DMSdoc_Id='{0}'", docId), false);
+              App.Core.AppState.Sql.ExecuteStatement(string.Format("DELETE FROM DMS WHERE DMSdoc_Id='{0}'", docId), false);
             else if (DialogResult.Cancel == ok) return;
             continue;
           }
@@ -93,7 +93,7 @@ namespace AddressEditor
             App.Core.AppState.Sql.ExecuteCommand(cmd);
             int rc = App.Core.AppState.Sql.C("SELECT Count(DMSdoc_Id) AS rc FROM #dTemp");
             // The "rc>0" term makes the UPDATE match nothing when #dTemp is empty.
-            App.Core.AppState.Sql.A(string.Format("UPDATE DMS SET daten=a.dd FROM #dTemp a WHERE Dateiname='{1}' AND {0}>0", rc, Convert.ToString(row["Dateiname"]).Replace("'", "''")), false);
+            App.Core.AppState.Sql.ExecuteStatement(string.Format("UPDATE DMS SET daten=a.dd FROM #dTemp a WHERE Dateiname='{1}' AND {0}>0", rc, Convert.ToString(row["Dateiname"]).Replace("'", "''")), false);
           }
           catch
           {

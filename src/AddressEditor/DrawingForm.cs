@@ -240,7 +240,7 @@ namespace AddressEditor
             // is gone, the user is asked about the drawing row.
             DataAccess.BSAll.RemoveCurrent();
             
-            AppSettings.Sql.A(StringTable.amv() + idVers.ToString(),false);
+            AppSettings.Sql.ExecuteStatement(StringTable.amv() + idVers.ToString(),false);
             if (dgvZeichnungVersionen.Rows.Count == 0)
                 if (DialogResult.No == MessageBox.Show(StringTable.amW(), StringTable.amw(), MessageBoxButtons.YesNo))
                     DataAccess.BSDistinct.RemoveCurrent();

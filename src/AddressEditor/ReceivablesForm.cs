@@ -497,7 +497,7 @@ namespace AddressEditor
                 // OP delete on top of the statement below, which runs at once.
                 gRow.Delete();
                 gRow.AcceptChanges();
-                AppState.Sql.A(string.Format(StringTable.Text4568(), iVorgangId, iVorgangId, iAdrID), false);
+                AppState.Sql.ExecuteStatement(string.Format(StringTable.Text4568(), iVorgangId, iVorgangId, iAdrID), false);
             }
         }
 
@@ -640,7 +640,7 @@ namespace AddressEditor
             // Rows.Remove drops the row without leaving a pending change, so a later save has
             // nothing to send. The database delete follows at once, without confirmation.
             DS.Tables[StringTable.Text4523()].Rows.Remove(DS.Tables[StringTable.Text4523()].Select(StringTable.Text4579() + iMD_id.ToString()).FirstOrDefault());
-            AppState.Sql.A(StringTable.Text4580() + iMD_id.ToString(), false);
+            AppState.Sql.ExecuteStatement(StringTable.Text4580() + iMD_id.ToString(), false);
         }
 
         private void OnDunningDoubleClick(object h, DataGridViewCellMouseEventArgs i)
@@ -688,7 +688,7 @@ namespace AddressEditor
             // As with dunnings, the row is removed locally and then deleted in the database at
             // once, without confirmation.
             DS.Tables[StringTable.Text4527()].Rows.Remove(DS.Tables[StringTable.Text4527()].Select(StringTable.StringAt553() + iMD_Dok_id.ToString()).FirstOrDefault());
-            AppState.Sql.A(StringTable.Text4583() + iMD_Dok_id.ToString(), false);
+            AppState.Sql.ExecuteStatement(StringTable.Text4583() + iMD_Dok_id.ToString(), false);
         }
 
         private void OnDunningPdfDoubleClick(object h, DataGridViewCellMouseEventArgs i)

@@ -122,7 +122,7 @@ namespace App {
                         StringTable.GetText186(),
                         MessageBoxButtons.YesNo))
                     {
-                        AppState.Sql.A(StringTable.StringAt770() +
+                        AppState.Sql.ExecuteStatement(StringTable.StringAt770() +
                             row[StringTable.StringAt760()]?.ToString().Replace("'", "''") + 
                             StringTable.StringAt771() + 
                             ValueConverter.ToIntOrDefault(tDBTop.Text, 0).ToString() + 

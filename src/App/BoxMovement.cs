@@ -120,7 +120,7 @@ namespace App
       if ((quantity == 0) && (checkedQuantity != 0))
       {
         // This statement runs only for a zero document quantity, and the result is still false.
-        AppState.Sql.A(StringTable.StringAt473() + ValueConverter.A<int>(row[StringTable.StringAt474()], 0), false);
+        AppState.Sql.ExecuteStatement(StringTable.StringAt473() + ValueConverter.A<int>(row[StringTable.StringAt474()], 0), false);
       }
 
       return (false);

@@ -301,7 +301,7 @@ namespace App
     private void GruppenListe_DeleteColumnClick(object sender, DataGridViewCellMouseEventArgs e)
     {
       // The group is deleted in the database at once, not when Save is pressed.
-      AppState.Sql.A(StringTable.StringAt867() + ValueConverter.ToIntOrDefault(GruppenListe.Rows[e.RowIndex].Cells[StringTable.StringAt858()].Value, 0).ToString(), false);
+      AppState.Sql.ExecuteStatement(StringTable.StringAt867() + ValueConverter.ToIntOrDefault(GruppenListe.Rows[e.RowIndex].Cells[StringTable.StringAt858()].Value, 0).ToString(), false);
       DataRowView drv = (DataRowView)DS.A(StringTable.StringAt855()).Current;
       DS.A(StringTable.StringAt855()).Remove(drv);
       DS.A(StringTable.StringAt855()).EndEdit();

@@ -23,7 +23,7 @@ namespace App
                 {
                     // After a failed load, runs one preparatory statement and retries once; a
                     // second failure propagates to the caller.
-                    App.Core.AppState.Sql.A(App.Text.StringTable.CachedString1007(), false);
+                    App.Core.AppState.Sql.ExecuteStatement(App.Text.StringTable.CachedString1007(), false);
                     _table = App.Core.AppState.Sql.A(command, App.Text.StringTable.CachedString1006());
                 }
                 return _table;
@@ -53,12 +53,12 @@ namespace App
 
         public static void SaveValue(string section, string key, string value, string defaultValue, bool global = false)
         {
-            App.Core.AppState.Sql.A(App.Text.StringTable.CachedString1012() + Escape(section) + App.Text.StringTable.CachedString1009() + Escape(key) + App.Text.StringTable.CachedString1013() + (global ? App.Text.StringTable.GetText5() : App.Text.StringTable.CachedString1014() + App.Core.AppState.UserNr),
+            App.Core.AppState.Sql.ExecuteStatement(App.Text.StringTable.CachedString1012() + Escape(section) + App.Text.StringTable.CachedString1009() + Escape(key) + App.Text.StringTable.CachedString1013() + (global ? App.Text.StringTable.GetText5() : App.Text.StringTable.CachedString1014() + App.Core.AppState.UserNr),
                 false);
             // A value equal to the default leaves no stored row, so lookups fall through to the
             // default again.
             if (value != defaultValue)
-                App.Core.AppState.Sql.A(App.Text.StringTable.CachedString1015() + Escape(section) + App.Text.StringTable.GetText400() + Escape(key) + App.Text.StringTable.CachedString1016() +
+                App.Core.AppState.Sql.ExecuteStatement(App.Text.StringTable.CachedString1015() + Escape(section) + App.Text.StringTable.GetText400() + Escape(key) + App.Text.StringTable.CachedString1016() +
                     (global ? 0 : App.Core.AppState.UserNr) + App.Text.StringTable.CachedString1017() + Escape(value) + App.Text.StringTable.CachedString1018(), false);
             // Reloads the whole cache so the next lookup sees the change without needing to
             // invalidate it separately.

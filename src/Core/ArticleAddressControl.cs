@@ -89,7 +89,7 @@ namespace Core
                 {
                     // The not-exists guard keeps a second pick of the same supplier from adding a
                     // duplicate row.
-                    AppState.Sql.A(string.Format("INSERT INTO artikellieferant (idArtikel, idAdresse) SELECT {0} AS idArtikel, {1} AS idAdresse FROM dual WHERE not exists (select ahØ.idArtikel from artikellieferant ahØ where ahØ.idartikel = {0} and ahØ.idadresse = {1} limit 1)", iArtikelCode, idSelektor.iAdressCode, iArtikelCode, idSelektor.iAdressCode), false);
+                    AppState.Sql.ExecuteStatement(string.Format("INSERT INTO artikellieferant (idArtikel, idAdresse) SELECT {0} AS idArtikel, {1} AS idAdresse FROM dual WHERE not exists (select ahØ.idArtikel from artikellieferant ahØ where ahØ.idartikel = {0} and ahØ.idadresse = {1} limit 1)", iArtikelCode, idSelektor.iAdressCode, iArtikelCode, idSelektor.iAdressCode), false);
                     DS.A("ArtikelLieferant", "", true);
                 }
             }

@@ -135,7 +135,7 @@ namespace Core
                 if (DialogResult.No == MessageBox.Show(StringTable.CachedText2784() + dr.GetString(StringTable.GetString2434(), StringTable.GetText5()) + StringTable.CachedString1303(), StringTable.CachedText2785(), MessageBoxButtons.YesNo))
                     return;
 
-                AppState.Sql.A(string.Format(StringTable.CachedText2786(), dr.GetInt(StringTable.GetString2432(), 0)), false);
+                AppState.Sql.ExecuteStatement(string.Format(StringTable.CachedText2786(), dr.GetInt(StringTable.GetString2432(), 0)), false);
                 DS.A(StringTable.GetString2378(), cmdPreisGruppe, false);
             }
         }
@@ -151,7 +151,7 @@ namespace Core
 
                 // The address value is concatenated into the SQL text, so single quotes are
                 // doubled to keep it a literal.
-                AppState.Sql.A(StringTable.CachedText2788() + dr.GetString(StringTable.StringAt591(), StringTable.GetText5())?.Replace("'", "''") + StringTable.CachedText2789(), false);
+                AppState.Sql.ExecuteStatement(StringTable.CachedText2788() + dr.GetString(StringTable.StringAt591(), StringTable.GetText5())?.Replace("'", "''") + StringTable.CachedText2789(), false);
                 DS.A(StringTable.GetString2380(), cmdPreisArtikelAdresse, true);
             }
         }

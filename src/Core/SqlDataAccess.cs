@@ -664,11 +664,9 @@ namespace Core
         public SqlConnection Con => GetSqlConnection;
 
         /// <summary>Runs a statement; false (with an error report unless silent) when it fails.</summary>
-        public bool A(string sql, bool silent) => ExecuteStatement(sql, silent);
         public bool Execute(string sql, bool silent) => ExecuteStatement(sql, silent);
         public bool ExecuteNonQuery(string sql, bool silent) => ExecuteStatement(sql, silent);
         public bool Query(string sql, bool silent) => ExecuteStatement(sql, silent);
-        public bool DbQ(string sql, bool silent) => ExecuteStatement(sql, silent);
         public bool ExecForQuery(string sql) => ExecuteStatement(sql);
         public bool DELETE(string sql) => ExecuteStatement(sql);
         public bool ExecuteNonQuery(string sql) => ExecuteStatement(sql);

@@ -620,7 +620,7 @@ namespace Core
             // The notice stays for 2000 ms.
             ToastService.Show(StringTable.GetText273() + value + StringTable.aCZ(), StringTable.aCz(), Color.SteelBlue, 2000);
 
-            AppState.Sql.A(StringTable.acA() + value + StringTable.GetText393(), false);
+            AppState.Sql.ExecuteStatement(StringTable.acA() + value + StringTable.GetText393(), false);
 
         }
 

@@ -255,7 +255,7 @@ namespace Data
                 LieferantAdressCode);
             // This runs before the loop. The rows inserted below set their own link columns to 0
             // and are not touched by it.
-            AppSettings.Sql.A($"Update position set PosWandelZielVorgangsID={Auftrag?.VorgangsID ?? 0} ,PosWandelZielPosID = 0,Projekt={Vorgang.ProjektID} where VorgangsID={NeueVorgangsID}", false);
+            AppSettings.Sql.ExecuteStatement($"Update position set PosWandelZielVorgangsID={Auftrag?.VorgangsID ?? 0} ,PosWandelZielPosID = 0,Projekt={Vorgang.ProjektID} where VorgangsID={NeueVorgangsID}", false);
             // cnt is raised before each insert, so the first new row gets number 2, the next 3.
             int cnt = 1;
             foreach (PositionItem T in Wandeln)
@@ -269,7 +269,7 @@ namespace Data
                 // Each new row copies the marked position (id = c), overriding text, quantity and
                 // price. OkZ and Nr both get cnt. The source columns point back to that position
                 // and its VorgangsID.
-                AppSettings.Sql.A(string.Format("INSERT INTO POSITION(OkZ,VorgangsID,ProjektID,ArtID,ArtikelNr,Artikeltext,Menge,Mwst,Preis," +
+                AppSettings.Sql.ExecuteStatement(string.Format("INSERT INTO POSITION(OkZ,VorgangsID,ProjektID,ArtID,ArtikelNr,Artikeltext,Menge,Mwst,Preis," +
                     "StaffelID,EditTime,EditUser,PosKord,PosHinweis,PosZusatz,Nr,Original,Erfasser,AdrNr,PosWandelZielVorgangsID,PosWandelZielPosID,PosWandelQuelleVorgangsID,PosWandelQuellePosID) " +
                     "Select {1},{0},ProjektID,ArtID,ArtikelNr,'{2}',{3},Mwst,{4}," +
                     "StaffelID,EditTime,EditUser,PosKord,PosHinweis,PosZusatz,'{1}',Original,Erfasser,AdrNr,0,0,VorgangsID,{5} FROM POSITION where id={5}",

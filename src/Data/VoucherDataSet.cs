@@ -172,7 +172,7 @@ namespace Data
 							text = text + row[StringTable.BH()] + StringTable.bm();
 						}
 						text = StringExtensions.RemoveLastChars(text, 1);
-						AppSettings.Sql.A(string.Format(StringTable.LoadString7496(), text), false);
+						AppSettings.Sql.ExecuteStatement(string.Format(StringTable.LoadString7496(), text), false);
 					}
 					cmdText = string.Format(StringTable.LoadString7497());
 					dataTable = AppSettings.Sql.A(cmdText, StringTable.LoadString7495());
@@ -184,7 +184,7 @@ namespace Data
 							if (!text2.Contains(row2[StringTable.Bh()] + StringTable.bm()) && dataTable.Select(StringTable.fX() + row2[StringTable.Bh()]).Count() == ValueConverter.A(row2[StringTable.BUF()], 0))
 							{
 								text2 = text2 + row2[StringTable.Bh()] + StringTable.bm();
-								AppSettings.Sql.A(string.Format(StringTable.LoadString7499(), row2[StringTable.Bh()]), false);
+								AppSettings.Sql.ExecuteStatement(string.Format(StringTable.LoadString7499(), row2[StringTable.Bh()]), false);
 							}
 						}
 					}

@@ -526,8 +526,8 @@ namespace Data
             state &= ~(DocumentState)3;
             state |= DocumentState.Archiv;
             // Both statements key on the row's id. The grid is reloaded only after both have run.
-            AppSettings.Sql.A(StringTable.CachedString3481() + ((int)state).ToString() + StringTable.CachedString3482() + ((int)selectedRow.Cells[StringTable.Bh()].Value).ToString(), false);
-            AppSettings.Sql.A(StringTable.CachedString3483() + ((int)selectedRow.Cells[StringTable.Bh()].Value).ToString(), false);
+            AppSettings.Sql.ExecuteStatement(StringTable.CachedString3481() + ((int)state).ToString() + StringTable.CachedString3482() + ((int)selectedRow.Cells[StringTable.Bh()].Value).ToString(), false);
+            AppSettings.Sql.ExecuteStatement(StringTable.CachedString3483() + ((int)selectedRow.Cells[StringTable.Bh()].Value).ToString(), false);
             ReleaseCapture();
         }
 

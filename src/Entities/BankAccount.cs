@@ -261,7 +261,7 @@ namespace Entities
             var del = App.Controls.EnumerableExtensions.ListingBy(DeletetdListe, f => f.Id, true, App.Text.StringTable.GetText37());
             if (del.Length > 0)
             {
-                global::App.Core.AppState.Sql.A(App.Text.StringTable.GetString6649() + del + App.Text.StringTable.GetText40(), false);
+                global::App.Core.AppState.Sql.ExecuteStatement(App.Text.StringTable.GetString6649() + del + App.Text.StringTable.GetText40(), false);
                 // Cleared only after the delete has run, so a failure there keeps the marks.
                 DeletetdListe.Clear();
                 if (Debugger.IsAttached) Console.WriteLine(App.Text.StringTable.GetString6543() + del + App.Text.StringTable.GetString6544());

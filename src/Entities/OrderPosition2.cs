@@ -404,7 +404,7 @@ namespace Entities
         public Boolean Delete()
         {
             if (id <= 0) return true;
-            return AppState.Sql.DbQ(string.Format(StringTable.GetString6752(), id), false);
+            return AppState.Sql.ExecuteStatement(string.Format(StringTable.GetString6752(), id), false);
         }
         /// <summary>
         /// Runs the merge command with all mapped fields. A new line takes the id the merge

@@ -230,7 +230,7 @@ namespace Entities
             if (uid.Length > 0)
             {
                 // This is a soft delete: rows are flagged isDeleted and isDirty, not removed.
-                AppState.Sql.A("Update Zahlung Set isDeleted = 1, isDirty = 1 Where ZahlungsArtCode In(" + uid + ")", false);
+                AppState.Sql.ExecuteStatement("Update Zahlung Set isDeleted = 1, isDirty = 1 Where ZahlungsArtCode In(" + uid + ")", false);
                 // The queue is cleared only after the update, so deletions already sent are not
                 // repeated on the next save.
                 DeletetdListe.Clear();

@@ -146,7 +146,7 @@ namespace Entities
             switch (StateValue)
             {
                 case ChangeKind.deleted:
-                    AppState.Sql.DbQ(string.Format(StringTable.GetString6759(), Id), false);
+                    AppState.Sql.ExecuteStatement(string.Format(StringTable.GetString6759(), Id), false);
                     return Id;
                 case ChangeKind.none:
                 case ChangeKind.updated:

@@ -44,10 +44,10 @@ namespace App.Archiving
                 // cleanup pattern.
                 string d = DateTime.Now.ToString(@"yyyy-MM-dd_hh-mm").Replace(" ", "").Replace(":", "").Replace("-", "");
                 string path = BackupPath + @"databasenbackup_"+ d + ".bak";
-                AppState.Sql.A(@"use master BACKUP Database " + path + @" with INIT", false);
+                AppState.Sql.ExecuteStatement(@"use master BACKUP Database " + path + @" with INIT", false);
                 // The note is set only when this command succeeds; otherwise an empty string is
                 // returned.
-                if (AppState.Sql.A(StringTable.GetText25() + AppState.Sql.Con.Database + StringTable.GetText26(), false))
+                if (AppState.Sql.ExecuteStatement(StringTable.GetText25() + AppState.Sql.Con.Database + StringTable.GetText26(), false))
                 {
                     B = StringTable.GetText27() + path + StringTable.GetText28();
                 }

@@ -65,7 +65,7 @@ namespace App.Archiving
             if (abc.Erfolgreich)  // erst wenn die Distanz und Dauer gefunden wird schreiben wir in die Datenbank
             {
                 // Dauer in Sekunden speichern
-                AppState.Sql.A(string.Format(StringTable.aps(), abc.DauerSekunden, abc.DistanzMeter, Id), false);
+                AppState.Sql.ExecuteStatement(string.Format(StringTable.aps(), abc.DauerSekunden, abc.DistanzMeter, Id), false);
             }
 
             return abc;
@@ -93,7 +93,7 @@ namespace App.Archiving
             if (AdressAbfrage.Erfolgreich)  // erst wenn die Distanz und Dauer gefunden wird schreiben wir in die Datenbank
             {
                 // Dauer in Sekunden speichern
-                AppState.Sql.A(string.Format(StringTable.apT(), AdressAbfrage.DauerSekunden, AdressAbfrage.DistanzMeter, AdressCode), false);
+                AppState.Sql.ExecuteStatement(string.Format(StringTable.apT(), AdressAbfrage.DauerSekunden, AdressAbfrage.DistanzMeter, AdressCode), false);
             }
 
             return AdressAbfrage;

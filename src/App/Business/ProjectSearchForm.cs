@@ -537,7 +537,7 @@ namespace App.Business
                 return;
             if (DialogResult.Yes == MessageBox.Show("Soll die Buchung " + dgvProjekte.A(dgvProjekte.iDGV, StringTable.StringAt609()), "Löschen: " + dgvProjekte.SelectedRows[0].Cells[StringTable.StringAt609()].Value.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
             {
-                if (AppState.Sql.A("DELETE FROM tProjekt WHERE kProjekt = " + ValueConverter.ToIntOrDefault(dgvProjekte.A(dgvProjekte.iDGV, StringTable.StringAt609()), 0), false))
+                if (AppState.Sql.ExecuteStatement("DELETE FROM tProjekt WHERE kProjekt = " + ValueConverter.ToIntOrDefault(dgvProjekte.A(dgvProjekte.iDGV, StringTable.StringAt609()), 0), false))
                 {
                     // Only set when the delete succeeded, so the caller can tell that the list
                     // changed.

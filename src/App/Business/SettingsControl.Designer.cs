@@ -233,7 +233,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
       {
         if (DialogResult.Yes == MessageBox.Show(StringTable.GetString1446(), StringTable.GetString1447(), MessageBoxButtons.YesNo))
         {
-          if (AppState.Sql.A(StringTable.GetString1448(), false))
+          if (AppState.Sql.ExecuteStatement(StringTable.GetString1448(), false))
             OverlayMessage.ShowOverlayDefault((Control) this, 2, StringTable.GetString1449(), ContentAlignment.BottomCenter, 30, 50);
           else
             OverlayMessage.ShowOverlayDefault((Control) this, 2, StringTable.GetString1450(), ContentAlignment.BottomCenter, 30, 50);

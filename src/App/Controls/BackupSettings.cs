@@ -53,10 +53,10 @@ namespace App.Controls
                 var BackupFullFile = BackupPath +StringTable.aP()+ bsn + StringTable.ap();
 
 
-                global::App.Core.AppSettings.Sql.A(StringTable.aQ() + BackupFullFile + StringTable.aq(), false);
+                global::App.Core.AppSettings.Sql.ExecuteStatement(StringTable.aQ() + BackupFullFile + StringTable.aq(), false);
                 // ret keeps its initial value unless this second statement reports success. The
                 // result of the first statement is ignored.
-                if (global::App.Core.AppSettings.Sql.A(StringTable.aR() + global::App.Core.AppSettings.Sql.Con.Database + StringTable.ar(), false))
+                if (global::App.Core.AppSettings.Sql.ExecuteStatement(StringTable.aR() + global::App.Core.AppSettings.Sql.Con.Database + StringTable.ar(), false))
                     ret = StringTable.aS() + BackupFullFile + StringTable.@as();
 
                 //Aufrümen

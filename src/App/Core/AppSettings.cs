@@ -59,10 +59,10 @@ public static partial class AppSettings
                string txt = RemoteFileClient.FetchText(ModuleCategory.none, StringTable.GetString1366() + inst, null);
                if (txt.Split(':').Length == 3)
                {
-                  Sql.A(StringTable.GetString1367() + txt.Split(':')[1] + StringTable.Ep(), false);
+                  Sql.ExecuteStatement(StringTable.GetString1367() + txt.Split(':')[1] + StringTable.Ep(), false);
                }
                if (txt.Split(':')[0] == u && (txt.Split(':')[1] ?? StringTable.c()) == i) regname = StringTable.GetString1368() + u;
-               else Sql.A(StringTable.GetString1369(), false);
+               else Sql.ExecuteStatement(StringTable.GetString1369(), false);
             }
             else regname = StringTable.GetString1368() + u;
 

@@ -86,7 +86,7 @@ namespace App.Core
             t["AktuelleNummer"] = ValueConverter.ToIntOrDefault(t["AktuelleNummer"], 0) + 1;
             // The new counter is written as a plain UPDATE. Read and write are separate steps, not
             // one atomic one.
-            AppState.Sql.A("UPDATE " + TableName + " SET AktuelleNummer = " + t["AktuelleNummer"].ToString()
+            AppState.Sql.ExecuteStatement("UPDATE " + TableName + " SET AktuelleNummer = " + t["AktuelleNummer"].ToString()
                                           + " WHERE " + PriKey + " = " + t[PriKey].ToString(), false);
             return variableERgebnis;
         }

@@ -979,7 +979,7 @@ namespace App.Core
                 // statement and skips the prompt.
                 if (EinzelpreisNetto == VkListPreis)
                 {
-                    AppSettings.Sql.A(StringTable.GetString1587() + artikelNr.ToString() + StringTable.GetString1588() + Document.AdressCode.ToString(), false);
+                    AppSettings.Sql.ExecuteStatement(StringTable.GetString1587() + artikelNr.ToString() + StringTable.GetString1588() + Document.AdressCode.ToString(), false);
                     return false;
                 }
                 // A price equal to the post-calculation price is left unstored, and no prompt is

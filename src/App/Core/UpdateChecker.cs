@@ -500,7 +500,7 @@ namespace App.Core
         private static void ApplyVersion(string version, bool showMessage = false)
         {
             Toast.Show(StringTable.cw() + version + StringTable.GetString2423(), StringTable.GetString2424(), System.Drawing.Color.SteelBlue, 2000);
-            AppSettings.Sql.A(StringTable.GetString2425() + version + StringTable.Ep(), false);
+            AppSettings.Sql.ExecuteStatement(StringTable.GetString2425() + version + StringTable.Ep(), false);
         }
 
         /// <summary>

@@ -172,7 +172,7 @@ SELECT SCOPE_IDENTITY();
 			{
 				case ChangeKind.deleted:
 					{
-						AppSettings.Sql.A($"DELETE FROM [Allowance] WHERE [ID] = {Id}", false);
+						AppSettings.Sql.ExecuteStatement($"DELETE FROM [Allowance] WHERE [ID] = {Id}", false);
 						return Id;
 					}
 				// An unchanged entry goes through the UPDATE too, so every save rewrites it.

@@ -424,7 +424,7 @@ namespace App.Documents
                 && DialogResult.Yes == MessageDialogs.ShowWithButtons(StringTable.Text7095()
                 + rch.Bezeichnung + StringTable.Text7096(), StringTable.Text7097(), MessageBoxButtons.YesNo, MessageResult.Nein, ColorScheme2.DefaultBraun))
             {
-                AppState.Sql.A(string.Format(StringTable.Text7098(), rch.Code, Document.AdressCode), false);
+                AppState.Sql.ExecuteStatement(string.Format(StringTable.Text7098(), rch.Code, Document.AdressCode), false);
             }
         }
 

@@ -225,7 +225,7 @@ namespace App.Documents
                 if (r == DialogResult.Yes)
                 {
                     BelStatus = DocumentStatus.unbearbeitet;
-                    AppState.Sql.A($"{StringTable.BpC()}{Document.AdressCode}", false);
+                    AppState.Sql.ExecuteStatement($"{StringTable.BpC()}{Document.AdressCode}", false);
                 }
                 else
                 {
@@ -469,7 +469,7 @@ namespace App.Documents
                         {
                             if (MessageResult.Ja == MessageDialogs.ShowChoiceWithDefault(StringTable.Bpk(), StringTable.BpL(), StringTable.GetText5(), new MessageResult[] { MessageResult.Ja, MessageResult.Abbrechen }, MessageResult.OK, ColorScheme2.DefaultBraun))
                             {
-                                AppState.Sql.A($"{StringTable.Bpl()}{Document.VorgangsID}", false);
+                                AppState.Sql.ExecuteStatement($"{StringTable.Bpl()}{Document.VorgangsID}", false);
                             }
                             else return;
                         }
@@ -496,7 +496,7 @@ namespace App.Documents
                     {
                         if (MessageResult.Ja == MessageDialogs.ShowChoiceWithDefault(StringTable.Bpk(), StringTable.BpL(), StringTable.GetText5(), new MessageResult[] { MessageResult.Ja, MessageResult.Abbrechen }, MessageResult.OK, ColorScheme2.DefaultBraun))
                         {
-                            AppState.Sql.A($"{StringTable.Bpl()}{Document.VorgangsID}", false);
+                            AppState.Sql.ExecuteStatement($"{StringTable.Bpl()}{Document.VorgangsID}", false);
                             BelStatus = DocumentStatus.unbearbeitet;
                         }
                         else return;

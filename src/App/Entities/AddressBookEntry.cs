@@ -284,7 +284,7 @@ namespace App.Entities
         public void MarkUnchanged()
         {
             // The Id is formatted into the statement text.
-            AppSettings.Sql.A(string.Format(StringTable.GetString7236(), Id), false);
+            AppSettings.Sql.ExecuteStatement(string.Format(StringTable.GetString7236(), Id), false);
         }
 
         public static BindingList<AddressBookEntry> LoadByAddress(int AdressId)
@@ -364,7 +364,7 @@ namespace App.Entities
                 av.isDefault = true;
 
                 var cmd = string.Format(StringTable.GetString7239(), av.Id, av.AdressCode);
-                AppSettings.Sql.A(cmd, false);
+                AppSettings.Sql.ExecuteStatement(cmd, false);
             }
         }
     }

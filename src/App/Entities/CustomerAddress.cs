@@ -529,7 +529,7 @@ namespace App.Entities
         /// </summary>
         public void Remove(CustomerAddress customerAddress)
         {
-            AppSettings.Sql.A(string.Format(StringTable.GetCachedString5258(), customerAddress.AdressCode), false);
+            AppSettings.Sql.ExecuteStatement(string.Format(StringTable.GetCachedString5258(), customerAddress.AdressCode), false);
         }
         /// <summary>
         /// Writes the record to the database. The order of the two checks decides which statement

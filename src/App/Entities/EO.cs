@@ -636,7 +636,7 @@ namespace App.Entities
                 // Deletions run before inserts and updates.
                 foreach (var l in DeletetdListe)
                 {
-                    AppSettings.Sql.A($"delete from Artikelgruppen where ArtikelGruppenCode = {l.ArtikelGruppenCode}", false);
+                    AppSettings.Sql.ExecuteStatement($"delete from Artikelgruppen where ArtikelGruppenCode = {l.ArtikelGruppenCode}", false);
                 }
             }
             //Liste geänderter Datensätze

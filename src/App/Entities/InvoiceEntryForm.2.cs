@@ -498,7 +498,7 @@ namespace App.Entities
 
         if (e1 == DialogResult.Yes)
         {
-          AppSettings.Sql.A(
+          AppSettings.Sql.ExecuteStatement(
             string.Format(StringTable.GetString6739(), erg.Code, Data.AdressCode), false);
         }
       }

@@ -94,7 +94,7 @@ namespace App.Invoicing
                      ))
                 {
                     // Positions are deactivated before the record itself.
-                    AppState.Sql.A ( StringTable.akK () + iBelegestammID.ToString (), false );          // setzt die Positionen auf inaktiv
+                    AppState.Sql.ExecuteStatement ( StringTable.akK () + iBelegestammID.ToString (), false );          // setzt die Positionen auf inaktiv
                     AppState.Sql.c ( StringTable.akk () + iBelegestammID.ToString () );             // setzt den Vorgang auf inaktiv
                     return true;
                 }
