@@ -448,7 +448,7 @@ namespace AddressEditor
             // ID.
             if (DialogResult == DialogResult.OK && NeueVorgangsID > AusVorgangsID)
             {
-                DataRow[] dAnhangVorg = AppState.Sql.A(string.Format(StringTable.Text4327(), AusVorgangsID), StringTable.GetText118()).Select();
+                DataRow[] dAnhangVorg = AppState.Sql.QueryRowOrTable(string.Format(StringTable.Text4327(), AusVorgangsID), StringTable.GetText118()).Select();
                 if (dAnhangVorg.Length > 0)
                 {
                     foreach (DataRow r in dAnhangVorg)

@@ -181,7 +181,7 @@ namespace AddressEditor
             else
             {
                 // The query looks for an existing address that already uses this number.
-                DataTable tbl = AppSettings.Sql.A(StringTable.GetString5582() + ValueConverter.A(tAdressNr.Text, 0).ToString(), StringTable.BP());
+                DataTable tbl = AppSettings.Sql.QueryRowOrTable(StringTable.GetString5582() + ValueConverter.A(tAdressNr.Text, 0).ToString(), StringTable.BP());
                 if (tbl.Rows.Count > 0)
                     Hinweis.Text = "Die Nummer ist bereits vergeben worden.\r\nAdressbezeichnung: " + tbl.Rows[0]["Adressbezeichnung"]?.ToString() + ".";
                 else
@@ -211,7 +211,7 @@ namespace AddressEditor
         {
             EnsureHintLabel();
             // Rows[0] requires the query to return at least one row; an empty result throws.
-            DataRow r = AppSettings.Sql.A(StringTable.GetString5585(), StringTable.BP()).Rows[0];
+            DataRow r = AppSettings.Sql.QueryRowOrTable(StringTable.GetString5585(), StringTable.BP()).Rows[0];
 
             Hinweis.Text = r["AdressSuchName"]?.ToString() + StringTable.GetString5586();
             Hinweis.Location = new Point((s as Control).Location.X + 100, (s as Control).Location.Y + 3);
@@ -298,7 +298,7 @@ namespace AddressEditor
         {
             // The row's own LfNr is excluded, so keeping the current number does not count as a
             // duplicate.
-            DataTable tbl = AppSettings.Sql.A("Select * From Adressen Where AdressNr=" + ValueConverter.A(tAdressNr.Text, 0).ToString() + " AND LfNr<>" + AdressCode.ToString(), StringTable.BP());
+            DataTable tbl = AppSettings.Sql.QueryRowOrTable("Select * From Adressen Where AdressNr=" + ValueConverter.A(tAdressNr.Text, 0).ToString() + " AND LfNr<>" + AdressCode.ToString(), StringTable.BP());
 
             // The number 9999 may be shared by several addresses.
             if (tbl.Rows.Count > 0 && tAdressNr.Text != "9999")
@@ -332,7 +332,7 @@ namespace AddressEditor
                 // A new address gets its LfNr from Nummernkreise by search name. An empty result
                 // throws, and the (int) cast needs an int column. Accepting the key keeps the
                 // next save an update of the inserted row.
-                dataSet.Tables[NameAdressen].Rows[0]["LfNr"] = AppSettings.Sql.A("Select LfNr From Nummernkreise Where Name='" + dataSet.Tables[NameAdressen].Rows[0]["AdressSuchName"]?.ToString()?.Replace("'", "''") + "'", StringTable.BP()).Rows[0][0];
+                dataSet.Tables[NameAdressen].Rows[0]["LfNr"] = AppSettings.Sql.QueryRowOrTable("Select LfNr From Nummernkreise Where Name='" + dataSet.Tables[NameAdressen].Rows[0]["AdressSuchName"]?.ToString()?.Replace("'", "''") + "'", StringTable.BP()).Rows[0][0];
                 AdressCode = (int)dataSet.Tables[NameAdressen].Rows[0]["LfNr"];
                 dataSet.Tables[NameAdressen].Rows[0].AcceptChanges();
             }

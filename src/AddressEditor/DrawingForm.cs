@@ -230,7 +230,7 @@ namespace AddressEditor
 
             // The usage query runs before anything is removed, so a revision that is still
             // referenced stays in both the grid and the database.
-            if (AppSettings.Sql.A(StringTable.amu() + idVers.ToString(), StringTable.BP()).Rows.Count > 0)
+            if (AppSettings.Sql.QueryRowOrTable(StringTable.amu() + idVers.ToString(), StringTable.BP()).Rows.Count > 0)
             {
                 MessageBox.Show(StringTable.amV());
                 return;

@@ -147,16 +147,16 @@ namespace AddressEditor
 
             // Falls back to a second query when the first returns no row; if both are empty,
             // Rows[0] throws.
-            var belegRow_ = AppState.Sql.A(string.Format(StringTable.aUT(), VorgangsID),
+            var belegRow_ = AppState.Sql.QueryRowOrTable(string.Format(StringTable.aUT(), VorgangsID),
                                          StringTable.aUt());
             if (belegRow_.Rows.Count == 0)
             {
-                belegRow_ = AppState.Sql.A(string.Format(StringTable.aUU(), VorgangsID),
+                belegRow_ = AppState.Sql.QueryRowOrTable(string.Format(StringTable.aUU(), VorgangsID),
                                          StringTable.aUt());
             }
             Druck.ListLabelEngine.Variables.AddFromDataRow(belegRow_.Rows[0], StringTable.aUt());
 
-            DataTable vorgangsPos = AppState.Sql.A(string.Format(StringTable.aUu(), belegRow.GetInt(StringTable.CachedString974(), 0), belegRow.GetInt(StringTable.RD(), 0)), StringTable.GetText118());
+            DataTable vorgangsPos = AppState.Sql.QueryRowOrTable(string.Format(StringTable.aUu(), belegRow.GetInt(StringTable.CachedString974(), 0), belegRow.GetInt(StringTable.RD(), 0)), StringTable.GetText118());
             // An empty result still yields a blank row, so the report variables exist with empty
             // values instead of being missing.
             DataRow vorgangsPosRow = vorgangsPos.Rows.Count == 0 ? vorgangsPos.NewRow() : vorgangsPos.Rows[0];
@@ -319,12 +319,12 @@ namespace AddressEditor
                 DS = new DataSet();
 
             var strVorgangsPos = string.Format(StringTable.auj(), VorgangsID);
-            DS.Tables.Add(AppState.Sql.A(strVorgangsPos, StringTable.GetText31()));
+            DS.Tables.Add(AppState.Sql.QueryRowOrTable(strVorgangsPos, StringTable.GetText31()));
 
             var strVorgangsPosServices = string.Format(StringTable.auK(), VorgangsID);
-            DS.Tables.Add(AppState.Sql.A(strVorgangsPosServices, StringTable.GetText38()));
+            DS.Tables.Add(AppState.Sql.QueryRowOrTable(strVorgangsPosServices, StringTable.GetText38()));
 
-            DS.Tables.Add(AppState.Sql.A(string.Format(StringTable.auk(), PriceAdjustment.SelectQuery, VorgangsID), StringTable.auL()));
+            DS.Tables.Add(AppState.Sql.QueryRowOrTable(string.Format(StringTable.auk(), PriceAdjustment.SelectQuery, VorgangsID), StringTable.auL()));
 
             // The table loaded here is chosen by a value from the first voucher row, which must
             // therefore exist.
@@ -342,7 +342,7 @@ namespace AddressEditor
                              DS.Tables[StringTable.GetText31()].Columns[StringTable.GetText41()],
                              DS.Tables[StringTable.auL()].Columns[StringTable.GetText41()]);
 
-            DS.Tables.Add(AppState.Sql.A(string.Format(StringTable.auN(), PriceAdjustment.SelectQuery, VorgangsID), StringTable.aun()));
+            DS.Tables.Add(AppState.Sql.QueryRowOrTable(string.Format(StringTable.auN(), PriceAdjustment.SelectQuery, VorgangsID), StringTable.aun()));
             // The last argument turns off constraints, so rows in the child table need no matching
             // parent.
             DS.Relations.Add(StringTable.auO(),

@@ -325,7 +325,7 @@ namespace AddressEditor
 
             // Reads the OP list from the database again, so unsaved changes in this form are not
             // printed.
-            iDS.Tables.Add(AppState.Sql.A(OPstring, StringTable.GetText31()));
+            iDS.Tables.Add(AppState.Sql.QueryRowOrTable(OPstring, StringTable.GetText31()));
             ListLabel_Uebersicht.ListLabelEngine.SetDataBinding(iDS,
                 StringTable.GetText31());
             ListLabel_Uebersicht.ShowDialog();

@@ -51,7 +51,7 @@ namespace AddressEditor
     }
 
     private DataRow LoadDetailRow(int id)
-      => AppState.Sql.A(StringTable.aUP() + id.ToString(), StringTable.GetText118()).Rows[0];
+      => AppState.Sql.QueryRowOrTable(StringTable.aUP() + id.ToString(), StringTable.GetText118()).Rows[0];
 
   }
 }

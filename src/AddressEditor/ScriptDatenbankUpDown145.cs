@@ -446,7 +446,7 @@ namespace AddressEditor
         }
         public string ProcessDatabaseRows()
         {
-            DataTable ld = SQL.A(StringTable.LoadString6289(), StringTable.GetString1912());
+            DataTable ld = SQL.QueryRowOrTable(StringTable.LoadString6289(), StringTable.GetString1912());
             // When the filter matches exactly one row, the rows count as already processed and the
             // whole step is skipped. Two or more matches do not skip it.
             if (ld.Select(StringTable.LoadString6290()).Count() == 1)
@@ -569,7 +569,7 @@ namespace AddressEditor
         }
         public string CheckStep62()
         {
-            DataTable dtTabellenversion = SQL.A(StringTable.LoadString6311() + SQL.Con.Database + StringTable.Ep(), StringTable.BP());
+            DataTable dtTabellenversion = SQL.QueryRowOrTable(StringTable.LoadString6311() + SQL.Con.Database + StringTable.Ep(), StringTable.BP());
             Int32 iVersion = 0;
             // The version is read here only when exactly one row came back. Otherwise it stays 0
             // for the check below.

@@ -272,7 +272,7 @@ namespace AddressEditor
         private void DeleteWorkstation(DataGridViewRow SelectedRow)
         {
             string SQL = string.Format(StringTable.Text4456(), SelectedRow.Cells[StringTable.GetText378()].Value);
-            DataRow[] tAufträge = AppState.Sql.A(SQL, StringTable.GetText118()).Select();
+            DataRow[] tAufträge = AppState.Sql.QueryRowOrTable(SQL, StringTable.GetText118()).Select();
             if (tAufträge.Length == 0 && MessageDialogs.Show(StringTable.Text4457(), StringTable.Text4458(), MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun) == DialogResult.OK)
             {
                 DataRow DeleteRow = DS.Tables[TabellenName].Select(StringTable.GetString2509() + SelectedRow.Cells[StringTable.GetText378()].Value).FirstOrDefault();

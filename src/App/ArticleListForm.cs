@@ -114,7 +114,7 @@ namespace App {
 					return;
 				}
 
-				dgvResult.DataSource = AppState.Sql.A(sql, StringTable.StringAt768());
+				dgvResult.DataSource = AppState.Sql.QueryRowOrTable(sql, StringTable.StringAt768());
 				isValid = true;
                 if (dgvResult.Rows.Count > 0)
                 {

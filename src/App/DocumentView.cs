@@ -721,8 +721,8 @@ namespace App
             DataSet set = new DataSet(Data.DBFormularName.ToString());
             // Both tables share the current search's WHERE clause, so the report lists exactly
             // what the grid shows. The first table is the one bound below.
-            set.Tables.Add(AppSettings.Sql.A(StringTable.GD() + Data.DBFormularName + StringTable.Gd() + Data.Suche.CommandWhere, StringTable.GE()));
-            set.Tables.Add(AppSettings.Sql.A(StringTable.Ge() + Data.Suche.CommandWhere + StringTable.bs(), StringTable.GF()));
+            set.Tables.Add(AppSettings.Sql.QueryRowOrTable(StringTable.GD() + Data.DBFormularName + StringTable.Gd() + Data.Suche.CommandWhere, StringTable.GE()));
+            set.Tables.Add(AppSettings.Sql.QueryRowOrTable(StringTable.Ge() + Data.Suche.CommandWhere + StringTable.bs(), StringTable.GF()));
             frmListeLL.ListLabelEngine.SetDataBinding(set, StringTable.GE());
 
             frmListeLL.ShowDialog();

@@ -117,7 +117,7 @@ namespace App
 
             // Lese die Gruppenrechte des Mitarbeiters ein und weise sie zu.
             string sql = string.Format("SELECT SachbearbeiterMAKNr, DefaultUser FROM MATab WHERE SachbearbeiterMAKNr = {0}", UserNr);
-            DataTable dt = AppSettings.Sql.A(sql, StringTable.BP());
+            DataTable dt = AppSettings.Sql.QueryRowOrTable(sql, StringTable.BP());
             foreach (DataRow row in dt.Rows)
             {
                 int gruppenId = ValueConverter.A(row[StringTable.Db()], 0);

@@ -171,7 +171,7 @@ namespace App
             // used, and a missing row leaves every M_iRecht at None. Every row matching the group
             // filter is folded in. With blnRechtePruefung true, group rows are not read and every
             // M_iRechtGruppe stays None.
-            DataTable DT = AppState.Sql.A(Zugriff, StringTable.GetText118());
+            DataTable DT = AppState.Sql.QueryRowOrTable(Zugriff, StringTable.GetText118());
 
             // Eigene Benutzerrechte übernehmen
             EigeneRechteUebernehmen(DT.Select(StringTable.StringAt900()).FirstOrDefault());

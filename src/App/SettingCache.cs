@@ -17,14 +17,14 @@ namespace App
                 {
                     // Loaded once and kept until a save replaces it.
                     if (_table == null)
-                        _table = App.Core.AppState.Sql.A(command, App.Text.StringTable.CachedString1006());
+                        _table = App.Core.AppState.Sql.QueryRowOrTable(command, App.Text.StringTable.CachedString1006());
                 }
                 catch (Exception)
                 {
                     // After a failed load, runs one preparatory statement and retries once; a
                     // second failure propagates to the caller.
                     App.Core.AppState.Sql.ExecuteStatement(App.Text.StringTable.CachedString1007(), false);
-                    _table = App.Core.AppState.Sql.A(command, App.Text.StringTable.CachedString1006());
+                    _table = App.Core.AppState.Sql.QueryRowOrTable(command, App.Text.StringTable.CachedString1006());
                 }
                 return _table;
             }
@@ -62,7 +62,7 @@ namespace App
                     (global ? 0 : App.Core.AppState.UserNr) + App.Text.StringTable.CachedString1017() + Escape(value) + App.Text.StringTable.CachedString1018(), false);
             // Reloads the whole cache so the next lookup sees the change without needing to
             // invalidate it separately.
-            _table = App.Core.AppState.Sql.A(command, App.Text.StringTable.CachedString1006());
+            _table = App.Core.AppState.Sql.QueryRowOrTable(command, App.Text.StringTable.CachedString1006());
         }
     }
 }

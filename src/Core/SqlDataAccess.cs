@@ -672,7 +672,6 @@ namespace Core
         public bool ExecuteNonQuery(string sql) => ExecuteStatement(sql);
 
         /// <summary>The query's rows as a table with the given name (null when it fails).</summary>
-        public DataTable A(string sql, string tableName) => QueryRowOrTable(sql, tableName);
         public DataTable Execute(string sql, string tableName) => QueryRowOrTable(sql, tableName);
         public DataTable GetDataTable(string sql, string tableName) => QueryRowOrTable(sql, tableName);
         public DataTable Query(string sql, string tableName) => QueryRowOrTable(sql, tableName);

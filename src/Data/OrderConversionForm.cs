@@ -174,7 +174,7 @@ namespace Data
                 // When both boxes are blank no query runs. The empty table then opens the search
                 // dialog.
                 if (!string.IsNullOrWhiteSpace(tAdressNr.Text+tLName1.Text))
-                    dt = AppSettings.Sql.A("SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND (1=0 " + q, wert);
+                    dt = AppSettings.Sql.QueryRowOrTable("SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND (1=0 " + q, wert);
                 // With no match, the other search box and the dispo date are cleared. The dialog
                 // then opens with empty filters.
                 if (dt.Rows.Count == 0)

@@ -163,7 +163,7 @@ namespace Data
 				if (cleanUp)
 				{
 					string cmdText = string.Format(StringTable.LoadString7494(), DS.DBinVorgaenge);
-					DataTable dataTable = AppSettings.Sql.A(cmdText, StringTable.LoadString7495());
+					DataTable dataTable = AppSettings.Sql.QueryRowOrTable(cmdText, StringTable.LoadString7495());
 					if (dataTable.Rows.Count > 0)
 					{
 						string text = StringTable.c();
@@ -175,7 +175,7 @@ namespace Data
 						AppSettings.Sql.ExecuteStatement(string.Format(StringTable.LoadString7496(), text), false);
 					}
 					cmdText = string.Format(StringTable.LoadString7497());
-					dataTable = AppSettings.Sql.A(cmdText, StringTable.LoadString7495());
+					dataTable = AppSettings.Sql.QueryRowOrTable(cmdText, StringTable.LoadString7495());
 					if (dataTable.Rows.Count > 0)
 					{
 						string text2 = StringTable.c();

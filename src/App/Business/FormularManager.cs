@@ -95,20 +95,20 @@ namespace App.Business
         public DataSet LoadTables(int number, bool customer = false, bool tline = false, bool township = false)
         {
             DataSet ds = new DataSet();
-            ds.Tables.Add(AppState.Sql.A(StringTable.CachedString1254() + number.ToString(), StringTable.CachedString936()));
+            ds.Tables.Add(AppState.Sql.QueryRowOrTable(StringTable.CachedString1254() + number.ToString(), StringTable.CachedString936()));
             if (tline)
             {
-                ds.Tables.Add(AppState.Sql.A(StringTable.CachedString1255() + number.ToString(), StringTable.CachedString1256()));
+                ds.Tables.Add(AppState.Sql.QueryRowOrTable(StringTable.CachedString1255() + number.ToString(), StringTable.CachedString1256()));
                 ds.Relations.Add(StringTable.CachedString1257(), ds.Tables[StringTable.CachedString936()].Columns[StringTable.CachedString974()], ds.Tables[StringTable.CachedString1256()].Columns[StringTable.CachedString974()]);
             }
             if (customer)
             {
-                ds.Tables.Add(AppState.Sql.A(StringTable.CachedString1258() + number.ToString(), StringTable.StringAt599()));
+                ds.Tables.Add(AppState.Sql.QueryRowOrTable(StringTable.CachedString1258() + number.ToString(), StringTable.StringAt599()));
                 ds.Relations.Add(StringTable.CachedString1259(), ds.Tables[StringTable.CachedString936()].Columns[StringTable.CachedString974()], ds.Tables[StringTable.StringAt599()].Columns[StringTable.CachedString974()]);
             }
             if (township)
             {
-                ds.Tables.Add(AppState.Sql.A(StringTable.CachedString1260() + number.ToString() + StringTable.CachedString1261(), StringTable.CachedString1262()));
+                ds.Tables.Add(AppState.Sql.QueryRowOrTable(StringTable.CachedString1260() + number.ToString() + StringTable.CachedString1261(), StringTable.CachedString1262()));
                 ds.Relations.Add(StringTable.CachedString1263(), ds.Tables[StringTable.CachedString936()].Columns[StringTable.CachedString974()], ds.Tables[StringTable.CachedString1262()].Columns[StringTable.CachedString974()]);
             }
             return ds;
@@ -116,7 +116,7 @@ namespace App.Business
 
         public DataTable LoadTable(int number)
         {
-            var dt = AppState.Sql.A(StringTable.CachedString1264() + number.ToString(), StringTable.CachedString982());
+            var dt = AppState.Sql.QueryRowOrTable(StringTable.CachedString1264() + number.ToString(), StringTable.CachedString982());
             return dt;
         }
 
@@ -125,7 +125,7 @@ namespace App.Business
         /// </summary>
         public DataRow LoadRow(int number)
         {
-            var dt = AppState.Sql.A(StringTable.CachedString1265() + number.ToString(), StringTable.GetText118());
+            var dt = AppState.Sql.QueryRowOrTable(StringTable.CachedString1265() + number.ToString(), StringTable.GetText118());
             return dt.Rows[0];
         }
 

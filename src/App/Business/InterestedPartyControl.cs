@@ -200,7 +200,7 @@ namespace App.Business
             foreach (DataGridViewColumn c in InteressentList.Columns)
                 if (c.Visible)
                     cbSucheNach.Items.Add(c.DataPropertyName);
-            ComboBoxBinder.BindDataTable((object)cbBranche, "Branche", "Bezeichnung", AppState.Sql.A("select Bezeichnung from Branche", StringTable.GetText118()));
+            ComboBoxBinder.BindDataTable((object)cbBranche, "Branche", "Bezeichnung", AppState.Sql.QueryRowOrTable("select Bezeichnung from Branche", StringTable.GetText118()));
             SucheParameter();
             // These handlers are wired here and not in the designer, because both use
             // dtInteressent, which exists only after Load.
@@ -333,11 +333,11 @@ namespace App.Business
             // least one row. The row exists only locally until it is committed.
             DataRow newRow = dtInteressent.NewRow();
 
-            newRow[StringTable.StringAt528()] = AppState.Sql.A("SELECT Anrede FROM Interessent", StringTable.GetText118()).Rows[0]["Anrede"];
-            newRow["InteressentenNr"] = AppState.Sql.A(StringTable.GetString1371(), StringTable.GetText118()).Rows[0][StringTable.GetString1372()];
+            newRow[StringTable.StringAt528()] = AppState.Sql.QueryRowOrTable("SELECT Anrede FROM Interessent", StringTable.GetText118()).Rows[0]["Anrede"];
+            newRow["InteressentenNr"] = AppState.Sql.QueryRowOrTable(StringTable.GetString1371(), StringTable.GetText118()).Rows[0][StringTable.GetString1372()];
             newRow[StringTable.CachedString1156()] = 0;
             newRow["Name1"] = "(neu)";
-            newRow["Branche"] = AppState.Sql.A(StringTable.GetString1374(), StringTable.GetText118()).Rows[0]["Branche"];
+            newRow["Branche"] = AppState.Sql.QueryRowOrTable(StringTable.GetString1374(), StringTable.GetText118()).Rows[0]["Branche"];
             dtInteressent.Rows.Add(newRow);
 
             bsInteressent.MoveLast();

@@ -134,7 +134,7 @@ public static partial class AppSettings
    {
       get
       {
-         if (_stammdaten == null) _stammdaten=Sql.A(StringTable.GetString1370(),StringTable.hh());
+         if (_stammdaten == null) _stammdaten=Sql.QueryRowOrTable(StringTable.GetString1370(),StringTable.hh());
          return _stammdaten;
       }
       set
@@ -159,7 +159,7 @@ public static partial class AppSettings
    {
       get
       {
-         StammDaten =Sql.A(StringTable.GetString1370(),StringTable.hh());
+         StammDaten =Sql.QueryRowOrTable(StringTable.GetString1370(),StringTable.hh());
          var x = (new Version((StammDatenRow[StringTable.GetString1371()].ToString()))).Revision;
 
          return x;

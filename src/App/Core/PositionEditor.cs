@@ -840,7 +840,7 @@ namespace App.Core
             // Return codes used by GetPositionData: 0 means the article was not found or the copy
             // failed, 1 means the description contains the GetString1573 marker, and 2 means any
             // other successful fill.
-            var DBRow = AppSettings.Sql.A(string.Format(StringTable.GetString1577(), DBPositionsNr), StringTable.BP())
+            var DBRow = AppSettings.Sql.QueryRowOrTable(string.Format(StringTable.GetString1577(), DBPositionsNr), StringTable.BP())
                 .Select()
                 .FirstOrDefault();
 

@@ -40,7 +40,7 @@ namespace App.Core
                  "and IsVerkaufspreis = {1}", AdressCode, Verkaufspreise ? 1 : 0);
                 // This holds every cached price row for this address and price direction. The
                 // other members look up and patch rows here by article code.
-                AdressPreisTable = AppState.Sql.A(Qry, "Kun_Pre");
+                AdressPreisTable = AppState.Sql.QueryRowOrTable(Qry, "Kun_Pre");
             }
         }
 

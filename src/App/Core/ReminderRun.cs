@@ -26,7 +26,7 @@ public class ReminderRun
 		{
 			// New ids continue after the highest stored id; an empty table gives 0 and so a first
 			// id of 1.
-			NextMahnungID = global::App.ValueConverter.ToIntOrDefault(AppState.Sql.A("SELECT MAX(MahnungID) FROM[Mahnung]", global::App.Text.StringTable.GetText118()).Rows[0][global::App.Text.StringTable.CachedString1299()], 0) + 1;
+			NextMahnungID = global::App.ValueConverter.ToIntOrDefault(AppState.Sql.QueryRowOrTable("SELECT MAX(MahnungID) FROM[Mahnung]", global::App.Text.StringTable.GetText118()).Rows[0][global::App.Text.StringTable.CachedString1299()], 0) + 1;
 			if (reminderId > 0)
 			{
 				this.LoadById(reminderId);
@@ -35,7 +35,7 @@ public class ReminderRun
 			{
 				// Takes the first row with a positive LetzteMahnID; with no such row the Rows[0]
 				// access throws.
-				string lastReminderId = AppState.Sql.A("SELECT [LetzteMahnID] FROM [dbo].[XtraMahnung] WHERE [JTLFibuVorgangID] = " + documentId.ToString() + "  AND [LetzteMahnID] > 0", global::App.Text.StringTable.GetText118()).Rows[0]["LetzteMahnID"].ToString();
+				string lastReminderId = AppState.Sql.QueryRowOrTable("SELECT [LetzteMahnID] FROM [dbo].[XtraMahnung] WHERE [JTLFibuVorgangID] = " + documentId.ToString() + "  AND [LetzteMahnID] > 0", global::App.Text.StringTable.GetText118()).Rows[0]["LetzteMahnID"].ToString();
 				this.LoadById(System.Convert.ToInt32(lastReminderId));
 			}
 			else if (documentId == 0)
@@ -107,12 +107,12 @@ public class ReminderRun
 	private void LoadReminder(int reminderId)
 	{
 		// A missing id leaves the data set without rows rather than throwing.
-		System.Data.DataRowCollection reminderRows = AppState.Sql.A("SELECT * FROM [dbo].[XtraMahnung] where [MahnungID] = " + reminderId.ToString(), global::App.Text.StringTable.GetText118()).Rows;
+		System.Data.DataRowCollection reminderRows = AppState.Sql.QueryRowOrTable("SELECT * FROM [dbo].[XtraMahnung] where [MahnungID] = " + reminderId.ToString(), global::App.Text.StringTable.GetText118()).Rows;
 		System.Data.DataRow reminder = reminderRows.Count > 0 ? reminderRows[0] : null;
 		if (reminder == null)
 			return;
 		MahnungTable.Rows.Add(reminder.ItemArray);
-		System.Data.DataTable positions = AppState.Sql.A("SELECT * FROM [dbo].[XtraMahnungPosition] where MahnungID = " + reminderId.ToString(), global::App.Text.StringTable.GetText118());
+		System.Data.DataTable positions = AppState.Sql.QueryRowOrTable("SELECT * FROM [dbo].[XtraMahnungPosition] where MahnungID = " + reminderId.ToString(), global::App.Text.StringTable.GetText118());
 		System.Data.DataRow address;
 		foreach (System.Data.DataRow position in positions.Rows)
 		{
@@ -121,11 +121,11 @@ public class ReminderRun
 			// is not added twice.
 			if (VorgangTable.Select("StornoVerweisId = " + ((int)position["JTLFibuVorgangID"]).ToString()).Length == 0)
 			{
-				System.Data.DataRow item = AppState.Sql.A("SELECT * FROM [GDIP_V2].[dbo].[XtraViewOffenForMahnung] where JTLFibuVorgangID = " + ((int)position["JTLFibuVorgangID"]).ToString(), global::App.Text.StringTable.GetText118()).Rows[0];
+				System.Data.DataRow item = AppState.Sql.QueryRowOrTable("SELECT * FROM [GDIP_V2].[dbo].[XtraViewOffenForMahnung] where JTLFibuVorgangID = " + ((int)position["JTLFibuVorgangID"]).ToString(), global::App.Text.StringTable.GetText118()).Rows[0];
 				VorgangTable.Rows.Add(item.ItemArray);
 			}
 		}
-		address = AppState.Sql.A("SELECT * FROM [dbo].[XtraViewAdresseMahnung] where [KundenNrExt] = " + reminder["KundenNr"]?.ToString(), global::App.Text.StringTable.GetText118()).Rows[0];
+		address = AppState.Sql.QueryRowOrTable("SELECT * FROM [dbo].[XtraViewAdresseMahnung] where [KundenNrExt] = " + reminder["KundenNr"]?.ToString(), global::App.Text.StringTable.GetText118()).Rows[0];
 		AdressenTable.Rows.Add(address.ItemArray);
 	}
 
@@ -135,7 +135,7 @@ public class ReminderRun
 			return;
 		// Matches the item itself or the item that refers to it as cancelled.
 		string query = "SELECT * FROM [GDIP_V2].[dbo].[XtraViewOffenForMahnung] where JTLFibuVorgangID = " + documentId.ToString() + " or StornoVerweisId = " + documentId.ToString() + " option(recompile)";
-		System.Data.DataRow item = AppState.Sql.A(query, global::App.Text.StringTable.GetText118()).Rows[0];
+		System.Data.DataRow item = AppState.Sql.QueryRowOrTable(query, global::App.Text.StringTable.GetText118()).Rows[0];
 		VorgangTable.Rows.Add(item.ItemArray);
 	}
 
@@ -218,13 +218,13 @@ public class ReminderRun
 			else
 			{
 				System.Data.DataRow newAddress = Data.Tables[global::App.Text.StringTable.CachedString936()].NewRow();
-				System.Data.DataRow source = AppState.Sql.A("SELECT * FROM [dbo].[XtraViewAdresseMahnung] where [KundenNrExt] = " + customerNo.ToString(), global::App.Text.StringTable.GetText118()).Rows[0];
+				System.Data.DataRow source = AppState.Sql.QueryRowOrTable("SELECT * FROM [dbo].[XtraViewAdresseMahnung] where [KundenNrExt] = " + customerNo.ToString(), global::App.Text.StringTable.GetText118()).Rows[0];
 				global::Grids.RowCopier.CopyRow(source, newAddress);
 				Data.Tables[global::App.Text.StringTable.CachedString936()].Rows.Add(newAddress);
 			}
 			// The settings row for the customer must exist, since Rows[0] throws when it is
 			// missing.
-			settings = AppState.Sql.A("SELECT *  FROM [GDIP_V2].[dbo].[tbMahnstufeKeyValueList] where KeyVal = " + customerNo.ToString() + "and KeySection = 'TORDENIA_MAHNUNG'", global::App.Text.StringTable.GetText118()).Rows[0];
+			settings = AppState.Sql.QueryRowOrTable("SELECT *  FROM [GDIP_V2].[dbo].[tbMahnstufeKeyValueList] where KeyVal = " + customerNo.ToString() + "and KeySection = 'TORDENIA_MAHNUNG'", global::App.Text.StringTable.GetText118()).Rows[0];
 			// Index 0 of each array is the level before any reminder; fee, rate, title and text
 			// are empty there, only the days are configured.
 			Tage = new int[] {global::App.ValueConverter.ToIntOrDefault(settings["KeyFloat"], 0), global::App.ValueConverter.ToIntOrDefault(settings["KeyFloat1"], 0), global::App.ValueConverter.ToIntOrDefault(settings["KeyFloat2"], 0), global::App.ValueConverter.ToIntOrDefault(settings["KeyFloat3"], 0)};

@@ -513,11 +513,11 @@ namespace App.Entities
             {
                 if (adressnrs == null)
                 {
-                    AppSettings.Sql.A(StringTable.GetString7149(), StringTable.BP());
+                    AppSettings.Sql.QueryRowOrTable(StringTable.GetString7149(), StringTable.BP());
                     adressnrs = new List<int>();
                     // One number per row of the result. Repeats and order do not matter, because
                     // the AdressNr setter only counts matches.
-                    foreach (DataRow dr in AppSettings.Sql.A(StringTable.GetString7149(), StringTable.BP()).Select())
+                    foreach (DataRow dr in AppSettings.Sql.QueryRowOrTable(StringTable.GetString7149(), StringTable.BP()).Select())
                         adressnrs.Add(DataRowReader.A(dr, StringTable.GM(), 0));
                 }
                 return adressnrs;  
