@@ -162,12 +162,12 @@ namespace AddressEditor
             DataRow vorgangsPosRow = vorgangsPos.Rows.Count == 0 ? vorgangsPos.NewRow() : vorgangsPos.Rows[0];
             Druck.ListLabelEngine.Variables.AddFromDataRow(vorgangsPosRow, StringTable.StringAt599());
             
-            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUV(), belegRow.GetInt(StringTable.GetText106(), 0))), StringTable.StringAt592());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.QueryFirstRow(string.Format(StringTable.aUV(), belegRow.GetInt(StringTable.GetText106(), 0))), StringTable.StringAt592());
             // Single quotes are doubled because the value is spliced into the SQL text.
-            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(StringTable.aUv() + belegRow.GetString(StringTable.CachedString986(), StringTable.CachedString987()).Replace("'", "''") + StringTable.GetText393()), StringTable.StringAt598());
-            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUW(), belegRow.GetInt(StringTable.StringAt730(), 0))), StringTable.CachedString931());
-            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUw(), belegRow.GetInt(StringTable.CachedString983(), 0))), StringTable.OQ());
-            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(StringTable.aUX() + belegRow.GetString(StringTable.CachedString988(), StringTable.CachedString989()).Replace("'", "''") + StringTable.GetText393()), StringTable.aUx());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.QueryFirstRow(StringTable.aUv() + belegRow.GetString(StringTable.CachedString986(), StringTable.CachedString987()).Replace("'", "''") + StringTable.GetText393()), StringTable.StringAt598());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.QueryFirstRow(string.Format(StringTable.aUW(), belegRow.GetInt(StringTable.StringAt730(), 0))), StringTable.CachedString931());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.QueryFirstRow(string.Format(StringTable.aUw(), belegRow.GetInt(StringTable.CachedString983(), 0))), StringTable.OQ());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.QueryFirstRow(StringTable.aUX() + belegRow.GetString(StringTable.CachedString988(), StringTable.CachedString989()).Replace("'", "''") + StringTable.GetText393()), StringTable.aUx());
 
             // Charges minus allowances, e.g. 12.00 charges and 2.50 allowances give 9.50.
             decimal chargesSumme = eRechnung.TotalChargeAmountBelegebene - eRechnung.TotalAllowanceAmountBelegebene;

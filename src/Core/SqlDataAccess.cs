@@ -700,7 +700,6 @@ namespace Core
             return (T)(object)FillTable(sql, new DataTable(), command)?.Select().FirstOrDefault();
         }
 
-        public DataRow a(string sql) => QueryFirstRow(sql);
         public DataRow GetRow(string sql) => QueryFirstRow(sql);
         public DataRow ExecuteDataRow(string sql) => QueryFirstRow(sql);
 

@@ -49,7 +49,7 @@ namespace App.Archiving
                 ToastService.Show(StringTable.apR(), StringTable.apr(), null, 5000);
                 return abc;
             }
-            DataRow CTF = AppState.Sql.a(string.Format(StringTable.apS(), Id));
+            DataRow CTF = AppState.Sql.QueryFirstRow(string.Format(StringTable.apS(), Id));
 
             // The three address fields are joined with the separator text. A missing field falls
             // back to the default text, so the address can still be built.

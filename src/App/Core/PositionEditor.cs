@@ -964,10 +964,10 @@ namespace App.Core
             // The address-specific price row is tried first, and the article-wide row is the
             // fallback. If neither exists, both reference prices read as 0 and the user is asked
             // anyway.
-            DataRow priceRow = AppSettings.Sql.a(string.Format(StringTable.GetString1582(), artikelNr, Document.AdressCode));
+            DataRow priceRow = AppSettings.Sql.QueryFirstRow(string.Format(StringTable.GetString1582(), artikelNr, Document.AdressCode));
             if (priceRow == null)
             {
-                priceRow = AppSettings.Sql.a(string.Format(StringTable.GetString1583(), artikelNr));
+                priceRow = AppSettings.Sql.QueryFirstRow(string.Format(StringTable.GetString1583(), artikelNr));
             }
 
             double VkListPreis = DataRowReader.A(priceRow, StringTable.GetString1584(), 0d);

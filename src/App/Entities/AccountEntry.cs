@@ -252,7 +252,7 @@ namespace App.Entities
         public static void FillComboBox(ComboBox cb, string displ = "Description") => App.Business.ComboBoxBinder.BindEnumerable<AccountEntry>(cb, StringTable.BH(), displ, Liste, StringTable.c(), 0);
         public static DataRow LoadRow(int Konto)
         {
-            var row=AppSettings.Sql.a(string.Format(StringTable.GetString7171(), Konto));
+            var row=AppSettings.Sql.QueryFirstRow(string.Format(StringTable.GetString7171(), Konto));
             return row;
 
         }
