@@ -704,9 +704,7 @@ namespace Core
         public DataRow ExecuteDataRow(string sql) => QueryFirstRow(sql);
 
         /// <summary>Scalar of a prepared command when it is of type T, else default.</summary>
-        public T A<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
         public T Execute<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
-        public T DbQ<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
         public T ExecuteScalar<T>(SqlCommand command, bool flag) => ScalarOfType<T>(command, flag);
 
         /// <summary>Scalar of a prepared command converted to T, default when empty or failed.</summary>

@@ -308,7 +308,7 @@ namespace Entities
             }
 
             );
-            var result = global::App.Core.AppState.Sql.A<int>(sqlcommand, true);
+            var result = global::App.Core.AppState.Sql.ScalarOfType<int>(sqlcommand, true);
 
             if (NewItem)
             {

@@ -279,7 +279,7 @@ namespace Entities
                         new SqlParameter("@isdefault", SqlDbType.Bit){ Value = entry.isDefault},
           });
 
-            var _id = AppState.Sql.A<int>(cmdcommand, true);
+            var _id = AppState.Sql.ScalarOfType<int>(cmdcommand, true);
             if (isNew)
             {
                 if (System.Diagnostics.Debugger.IsAttached) Console.WriteLine("Dataset saved for PKID: " + entry.ZahlungsArtCode + " ");

@@ -172,7 +172,7 @@ namespace Entities
             SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6154(), 2, vatCode, SqlDbType.NVarChar);
             SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6126(), 250, reason, SqlDbType.NVarChar);
 
-            var returnid = AppState.Sql.DbQ<int>(cmd, true);
+            var returnid = AppState.Sql.ScalarOfType<int>(cmd, true);
             // Only an insert takes the returned key as the new Id. State is then reset to 0, so a
             // second Save on the same object updates instead of inserting again.
             if (StateValue.HasFlag(ChangeKind.added))

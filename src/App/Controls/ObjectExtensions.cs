@@ -21,7 +21,7 @@ namespace App.Controls
             using (SqlCommand cmd = new SqlCommand(sql))
             {
                 cmd.Parameters.AddWithValue(  StringTable.DN() , wert);
-				return AppSettings.Sql.A<bool>(cmd, true);
+				return AppSettings.Sql.ScalarOfType<bool>(cmd, true);
 			}
         }
 

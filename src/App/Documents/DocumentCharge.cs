@@ -224,7 +224,7 @@ SELECT SCOPE_IDENTITY();
 			cmp.Parameters.AddParameter(nameof(vatRate), (decimal?)vatRate, null);
 			cmp.Parameters.AddParameter(nameof(vatCode), 2, vatCode, SqlDbType.NVarChar);
 			cmp.Parameters.AddParameter(nameof(reason), 250, reason, SqlDbType.NVarChar);
-			int newid = AppSettings.Sql.A<int>(cmp, true);
+			int newid = AppSettings.Sql.ScalarOfType<int>(cmp, true);
 
 			// Only an insert replaces Id. For updates and deletes the id that was passed in stays.
 			if (StateValue.HasFlag(ChangeKind.added))

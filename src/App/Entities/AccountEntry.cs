@@ -219,7 +219,7 @@ namespace App.Entities
                     new(StringTable.GetCachedString970(), SqlDbType.Int) { Value = item.AdressCode ?? (object)DBNull.Value },
                     new(StringTable.LoadString5951(), SqlDbType.Int) { Value = item.ExportKonto ?? (object)DBNull.Value }
                     ]);                
-                var newOid = AppSettings.Sql.A<int>(scmd, true);
+                var newOid = AppSettings.Sql.ScalarOfType<int>(scmd, true);
                 return newOid;
             }
             

@@ -271,7 +271,7 @@ namespace App.Entities
             // Only this entry's flag is written here. Entries cleared by the isDefault setter need
             // their own save.
             cmd.Parameters.Add(StringTable.GetCachedString1016(), SqlDbType.Bit).Value = isDefault;
-            int _id = AppSettings.Sql.A<int>(cmd, true);
+            int _id = AppSettings.Sql.ScalarOfType<int>(cmd, true);
 
             // The scalar result is taken as the new Id only for an entry that had none. An
             // existing Id is kept whatever the result is.

@@ -679,7 +679,7 @@ namespace App.Entities
             try
             {
                 // Only a SqlException turns into 0. Any other exception reaches the caller.
-                return AppSettings.Sql.A<int>(cmd, true);
+                return AppSettings.Sql.ScalarOfType<int>(cmd, true);
             }
             catch (SqlException e)
             {

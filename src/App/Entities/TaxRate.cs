@@ -303,7 +303,7 @@ namespace App.Entities
                 new(StringTable.GetString1601(), SqlDbType.NVarChar ) { Value = item.TaxTypeCode ?? (object)DBNull.Value},
                 new(StringTable.GetCachedString5218(), SqlDbType.NVarChar) { Value = item.TaxCodeDescription ?? (object)DBNull.Value},
                 ]);
-            var id = AppSettings.Sql.A<int>(scmd, true);
+            var id = AppSettings.Sql.ScalarOfType<int>(scmd, true);
             return id;
         }
 
