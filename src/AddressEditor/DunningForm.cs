@@ -345,7 +345,7 @@ namespace AddressEditor
                             SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.GetString1992(), SqlDbType.NVarChar, row);
                             SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.GetString2203(), SqlDbType.TinyInt, row);
                             SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.GetCachedString1016(), SqlDbType.Bit, row);
-                            AppSettings.Sql.B(sqlCommand);
+                            AppSettings.Sql.ExecuteCommand(sqlCommand);
                             break;
                         }
                 }
@@ -390,7 +390,7 @@ namespace AddressEditor
                 SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.CachedString4327(), SqlDbType.Float, row);
                 SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.GetString1992(), SqlDbType.NVarChar, row);
                 SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.CachedString4307(), SqlDbType.Text, row);
-                AppSettings.Sql.B(sqlCommand);
+                AppSettings.Sql.ExecuteCommand(sqlCommand);
             }
         }
 

@@ -115,7 +115,7 @@ namespace Core
                         cmd.Parameters.AddWithValue(StringTable.GetText136(), SqlDbType.Money).Value = (object)dr?.GetDecimal(StringTable.GetText136(), decimal.Zero) ?? DBNull.Value;
                         cmd.Parameters.AddWithValue(StringTable.GetText122(), SqlDbType.Float).Value = (object)dr?.GetDecimal(StringTable.GetText122(), decimal.Zero) ?? DBNull.Value;
 
-                        AppState.Sql.B(cmd);
+                        AppState.Sql.ExecuteCommand(cmd);
                         // Reloads the table so the newly inserted group appears in the grid.
                         DS.A(StringTable.GetString2378(), cmdPreisGruppe, false);
                     }
@@ -188,7 +188,7 @@ namespace Core
                     cmd.Parameters.Add(new SqlParameter(StringTable.GetString2420(), App.ValueConverter.ToDoubleOrDefault(dgvPreisGruppen.CurrentCell.Value, 0.00, 10)));
                     cmd.Parameters.Add(new SqlParameter(StringTable.CachedText2792(), dgvPreisGruppen.Rows[e.RowIndex].Cells[StringTable.CachedText2793()].Value));
                     cmd.Parameters.Add(new SqlParameter(StringTable.GetString2421(), Artikelcode));
-                    AppState.Sql.B(cmd);
+                    AppState.Sql.ExecuteCommand(cmd);
                 }
 
             dgvPreisGruppen.CellValueChanged -= dgvPreisGruppen_CellValueChanged;
@@ -221,7 +221,7 @@ namespace Core
                     cmd.Parameters.Add(new SqlParameter(StringTable.CachedText2795(), dgvSpezAdrPreis.CurrentCell.Value));
                     cmd.Parameters.Add(new SqlParameter(StringTable.StringAt591(), dgvSpezAdrPreis.Rows[e.RowIndex].Cells[StringTable.StringAt591()].Value));
                     cmd.Parameters.Add(new SqlParameter(StringTable.GetText102(), Artikelcode));
-                    AppState.Sql.B(cmd);
+                    AppState.Sql.ExecuteCommand(cmd);
                 }
 
             dgvSpezAdrPreis.CellValueChanged -= dgvSpezAdrPreis_CellValueChanged;

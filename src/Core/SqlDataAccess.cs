@@ -712,8 +712,6 @@ namespace Core
         public T ExecuteScalar<T>(SqlCommand command, T defaultValue) => ExecuteScalarOr(command, defaultValue);
 
         /// <summary>Runs a prepared command; false with an error report when it fails.</summary>
-        public bool B(SqlCommand command) => ExecuteCommand(command);
-        public bool a(SqlCommand command) => ExecuteCommand(command);
         public bool ExecuteNonQuery(SqlCommand command) => ExecuteCommand(command);
         public bool ExecCommand(SqlCommand command) => ExecuteCommand(command);
 

@@ -128,7 +128,7 @@ namespace App.Core
             cmd.Parameters.Add(new SqlParameter("@AbrufDatum", newRow?["AbrufDatum"] ?? DBNull.Value));
             cmd.Parameters.Add(new SqlParameter("@Sonderpreis", newRow?["Sonderpreis"] ?? DBNull.Value));
 
-            AppSettings.Sql.a(cmd);
+            AppSettings.Sql.ExecuteCommand(cmd);
         }
     }
 }

@@ -145,7 +145,7 @@ namespace App.Core
             m.Parameters.Add(new SqlParameter("@IsArtikelkategorieArtikel", preisRow != null ? preisRow["IsArtikelkategorieArtikel"] : DBNull.Value));
             m.Parameters.Add(new SqlParameter("@KundenPreisGruppe", preisRow != null ? preisRow["KundenPreisGruppe"] : DBNull.Value));
 
-            AppState.Sql.B(m);
+            AppState.Sql.ExecuteCommand(m);
         }
     }
 }

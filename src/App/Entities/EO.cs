@@ -378,11 +378,11 @@ namespace App.Entities
                         new SqlParameter("@modified", SqlDbType.Date){Value = DateTime.Now}
             });
 
-            AppSettings.Sql.B(cmd);
+            AppSettings.Sql.ExecuteCommand(cmd);
 
             // Runs after the merge so the procedure works on the row just written. Keep this
             // order.
-            AppSettings.Sql.B(new SqlCommand($"Execute P_Setdefault @Artikel = {ArtikelCode}, @bp = {AdressCode}"));
+            AppSettings.Sql.ExecuteCommand(new SqlCommand($"Execute P_Setdefault @Artikel = {ArtikelCode}, @bp = {AdressCode}"));
         }
     }
 
