@@ -292,7 +292,7 @@ namespace AddressEditor
                 // The length is cast to int, so files of 2 GB or more cannot be read this way.
                 _BinaryReader.Read(imagedata, 0, (int)_FileStream.Length);
                 _FileStream.Close();
-                AppState.Sql.A(StringTable.auI() + vorgangsId.ToString() + StringTable.GetText37() + AppState.UserNr + StringTable.aui() + filename + StringTable.GetText400() + fileextension + StringTable.auJ() + ((int)Druck.Drucktyp).ToString(), imagedata);
+                AppState.Sql.SaveBinary(StringTable.auI() + vorgangsId.ToString() + StringTable.GetText37() + AppState.UserNr + StringTable.aui() + filename + StringTable.GetText400() + fileextension + StringTable.auJ() + ((int)Druck.Drucktyp).ToString(), imagedata);
             }
         }
         /// <summary>
@@ -306,7 +306,7 @@ namespace AddressEditor
             dateiStrom.Read(imagedata, 0, (int)dateiStrom.Length);
             dateiStrom.Close();
 
-            AppState.Sql.A(StringTable.auI() + vorgangsId.ToString() + StringTable.GetText37() + AppState.UserNr + StringTable.aui() + filename + StringTable.GetText400() + fileextension + StringTable.auJ() + ((int)Druck.Drucktyp).ToString(), imagedata);
+            AppState.Sql.SaveBinary(StringTable.auI() + vorgangsId.ToString() + StringTable.GetText37() + AppState.UserNr + StringTable.aui() + filename + StringTable.GetText400() + fileextension + StringTable.auJ() + ((int)Druck.Drucktyp).ToString(), imagedata);
         }
 
         /// <summary>

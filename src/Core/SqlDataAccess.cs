@@ -715,11 +715,7 @@ namespace Core
         public bool ExecuteNonQuery(SqlCommand command) => ExecuteCommand(command);
         public bool ExecCommand(SqlCommand command) => ExecuteCommand(command);
 
-        /// <summary>Writes the table's changes back through the select statement.</summary>
-        public bool A(DataTable table, string selectSql) => SaveTable(table, selectSql);
-
         /// <summary>Runs the statement with @ID set to the bytes.</summary>
-        public bool A(string sql, byte[] data) => SaveBinary(sql, data);
         public bool InsertBlob(string sql, byte[] data) => SaveBinary(sql, data);
 
         public bool TryExecute(string sql) => TryExecuteScalar(sql);

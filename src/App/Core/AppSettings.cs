@@ -139,7 +139,7 @@ public static partial class AppSettings
       }
       set
       {
-         Sql.A(value,StringTable.hI());
+         Sql.SaveTable(value,StringTable.hI());
          _stammdaten = value;
       }
    }
