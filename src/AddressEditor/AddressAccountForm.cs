@@ -404,8 +404,8 @@ namespace AddressEditor
             // The account stays if either AppState.Sql.E query returns true. The first query runs
             // only for a typ that ValueConverter.A matches against 60 or 70; the second runs for
             // every typ.
-            if ((ValueConverter.A(eh.typ, new[] { 60, 70 }) && AppState.Sql.E(string.Format(StringTable.GetString6024(), eh.konto))) ||
-                 AppState.Sql.E(string.Format(StringTable.GetString6026(), eh.konto)))
+            if ((ValueConverter.A(eh.typ, new[] { 60, 70 }) && AppState.Sql.HasRows(string.Format(StringTable.GetString6024(), eh.konto))) ||
+                 AppState.Sql.HasRows(string.Format(StringTable.GetString6026(), eh.konto)))
             {
                 ToastService.Show($"SachKonto {eh.kz}", "Die SachKonto wird noch benötigt!", Color.Orange, 5000);
             }

@@ -269,7 +269,7 @@ namespace AddressEditor
                     , StringTable.GetCachedString1201() + DataRowReader.A(drDelete, StringTable.fZ(), StringTable.c()) + StringTable.GetCachedString5257()
                     , MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
                 {
-                    AppSettings.Sql.c(string.Format(StringTable.GetCachedString5258(), intDelete));
+                    AppSettings.Sql.TryExecuteScalar(string.Format(StringTable.GetCachedString5258(), intDelete));
                     // Bumping this counter in the parameter row raises ColumnChanged, which
                     // reloads the list without the deleted address.
                     SuchParRow[StringTable.GetCachedString5259()] = (int)SuchParRow[StringTable.GetCachedString5259()] + 1;

@@ -414,7 +414,7 @@ namespace AddressEditor
         {
             if (dgvMahnungen.SelectedRows.Count == 0) return;
             // Only the first selected row is deleted, keyed by the value of its first cell.
-            AppSettings.Sql.c("Delete From Mahnungen Where LfNr=" + Convert.ToInt32(dgvMahnungen.SelectedRows[0].Cells[0].Value).ToString());
+            AppSettings.Sql.TryExecuteScalar("Delete From Mahnungen Where LfNr=" + Convert.ToInt32(dgvMahnungen.SelectedRows[0].Cells[0].Value).ToString());
 
             LoadReminders();
         }

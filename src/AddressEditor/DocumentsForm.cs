@@ -68,7 +68,7 @@ namespace AddressEditor
         {
           // Single quotes are doubled because the id is placed inside a quoted SQL literal.
           string docId = Convert.ToString(row["DMSdoc_Id"]).Replace("'", "''");
-          if (App.Core.AppState.Sql.a("DMS-Dokumente", string.Format("DMSdoc_Id='{0}'", docId)) > 0) continue;
+          if (App.Core.AppState.Sql.GetIntValue("DMS-Dokumente", string.Format("DMSdoc_Id='{0}'", docId)) > 0) continue;
           string pfad_datei_ = string.Format("{0}", row["Dateiname"]);
           // For example, DMSPfad "\Dokumente", Typ "link" and Dateiname "a.pdf" give
           // "\Dokumente\link\a.pdf".
@@ -91,7 +91,7 @@ namespace AddressEditor
             // The file content goes in as a parameter and is never formatted into the SQL text.
             cmd.Parameters.Add("@dd", SqlDbType.VarBinary).Value = doc;
             App.Core.AppState.Sql.ExecuteCommand(cmd);
-            int rc = App.Core.AppState.Sql.C("SELECT Count(DMSdoc_Id) AS rc FROM #dTemp");
+            int rc = App.Core.AppState.Sql.CountOrDefault("SELECT Count(DMSdoc_Id) AS rc FROM #dTemp");
             // The "rc>0" term makes the UPDATE match nothing when #dTemp is empty.
             App.Core.AppState.Sql.ExecuteStatement(string.Format("UPDATE DMS SET daten=a.dd FROM #dTemp a WHERE Dateiname='{1}' AND {0}>0", rc, Convert.ToString(row["Dateiname"]).Replace("'", "''")), false);
           }

@@ -209,7 +209,7 @@ namespace AddressEditor
                     // An original value of 544 is passed through unchanged; every other value,
                     // including an empty one, becomes 1.
                     int artId = global::App.ValueConverter.A<int>(row[StringTable.CachedString3788(), DataRowVersion.Original], 0) == 544 ? 544 : 1;
-                    AppState.Sql.c(StringTable.CachedString3816() + row[StringTable.GetText41(), DataRowVersion.Original]?.ToString() + StringTable.Text4532() + artId.ToString() + StringTable.Text4533() + row[StringTable.GetText41(), DataRowVersion.Original]?.ToString());
+                    AppState.Sql.TryExecuteScalar(StringTable.CachedString3816() + row[StringTable.GetText41(), DataRowVersion.Original]?.ToString() + StringTable.Text4532() + artId.ToString() + StringTable.Text4533() + row[StringTable.GetText41(), DataRowVersion.Original]?.ToString());
                 }
             }
 
@@ -219,7 +219,7 @@ namespace AddressEditor
                     // Rows whose key is empty or 0 are skipped; only rows with a database key
                     // issue a delete.
                     if (global::App.ValueConverter.ToIntOrDefault(row[StringTable.GetText104(), DataRowVersion.Original], 0) > 0)
-                        AppState.Sql.c(StringTable.Text4534() + row[StringTable.GetText104(), DataRowVersion.Original]?.ToString());
+                        AppState.Sql.TryExecuteScalar(StringTable.Text4534() + row[StringTable.GetText104(), DataRowVersion.Original]?.ToString());
                 }
 
             //Änderungen an Zahlungen
@@ -260,7 +260,7 @@ namespace AddressEditor
                     int iZahl = 4;
                     if (global::App.ValueConverter.ToIntOrDefault(row[StringTable.CachedString3788()], 0) == 1) iZahl = 8;
                     else if (global::App.ValueConverter.ToIntOrDefault(row[StringTable.CachedString3788()], 0) == 2) iZahl = 48;
-                    AppState.Sql.c(StringTable.Text4545() + DateTime.Now.ToShortDateString() + StringTable.Text4546() + row[StringTable.CachedString3788()]?.ToString() + StringTable.Text4547() + row[StringTable.GetText41()]?.ToString() + StringTable.Text4532() + iZahl.ToString() + StringTable.GetString4028() + row[StringTable.GetText41()]?.ToString());
+                    AppState.Sql.TryExecuteScalar(StringTable.Text4545() + DateTime.Now.ToShortDateString() + StringTable.Text4546() + row[StringTable.CachedString3788()]?.ToString() + StringTable.Text4547() + row[StringTable.GetText41()]?.ToString() + StringTable.Text4532() + iZahl.ToString() + StringTable.GetString4028() + row[StringTable.GetText41()]?.ToString());
                     DocumentStatus iZahlstatus = (DocumentStatus)iZahl;
                     // Only rows whose mapped flags include komplettbezahlt leave the list; the
                     // save does not reload the table.
@@ -528,7 +528,7 @@ namespace AddressEditor
             // immediately.
             int iDel = global::App.ValueConverter.ToIntOrDefault(h[StringTable.GetText104()], 0);
             h.Delete();
-            return AppState.Sql.c(StringTable.Text4534() + iDel.ToString());
+            return AppState.Sql.TryExecuteScalar(StringTable.Text4534() + iDel.ToString());
         }
 
         private void OnNewPaymentClick(object h, EventArgs i) //Neue Zahlung

@@ -65,7 +65,7 @@ namespace Core
                     && TryGetId(dgv.Rows[e.RowIndex].Cells["MatchCode"].Value, out idArtikel))
                 {
                     // Invariant formatting writes the ids as plain digits.
-                    AppState.Sql.c(string.Format(CultureInfo.InvariantCulture, "delete from artikellieferant where idAdresse = {0} and idartikel ={1}", idAdresse, idArtikel));
+                    AppState.Sql.TryExecuteScalar(string.Format(CultureInfo.InvariantCulture, "delete from artikellieferant where idAdresse = {0} and idartikel ={1}", idAdresse, idArtikel));
                 }
                 // Called even when no id could be read.
                 DS.A("ArtikelLieferant", "", true);

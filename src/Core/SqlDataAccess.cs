@@ -719,16 +719,8 @@ namespace Core
         public bool InsertBlob(string sql, byte[] data) => SaveBinary(sql, data);
 
         public bool TryExecute(string sql) => TryExecuteScalar(sql);
-        public bool c(string sql) => TryExecuteScalar(sql);
-
-        /// <summary>The first value of the query as an int; 1 when there is no row.</summary>
-        public int C(string sql) => CountOrDefault(sql);
-
-        /// <summary>Row count of the table under the condition.</summary>
-        public int a(string table, string condition) => GetIntValue(table, condition);
 
         /// <summary>Whether the query returns a row.</summary>
-        public bool E(string sql) => HasRows(sql);
         public bool Has(string sql) => HasRows(sql);
         public bool Exists(string sql, string tableName = "Default") => QueryRowOrTable(sql, tableName)?.Rows.Count > 0;
 

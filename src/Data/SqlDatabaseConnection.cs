@@ -542,7 +542,7 @@ namespace Data
 				return new(_v);
 			}
 
-			return Sql.c(StringTable.GetString2484() + f + StringTable.GetString2485() + f + StringTable.alt()) ? new(StringTable.GetString2487()) : new(f);
+			return Sql.TryExecuteScalar(StringTable.GetString2484() + f + StringTable.GetString2485() + f + StringTable.alt()) ? new(StringTable.GetString2487()) : new(f);
 		}
 
 		public T QueryValue<T>(string f, SqlCommand cmd = null) => QueryValueCore<T>(f, cmd);

@@ -233,7 +233,7 @@ namespace Entities
             {
                 // The question is asked only when the check query returns true. "No" keeps the
                 // account in both lists.
-                if (global::App.Core.AppState.Sql.E(string.Format(App.Text.StringTable.GetString6648(), zuLoeschen.Id))
+                if (global::App.Core.AppState.Sql.HasRows(string.Format(App.Text.StringTable.GetString6648(), zuLoeschen.Id))
                     && DialogResult.No == MessageBox.Show(App.Text.StringTable.aTv(), App.Text.StringTable.aTW(), MessageBoxButtons.YesNo))
                     return;  // verweigert zu löschen!
 

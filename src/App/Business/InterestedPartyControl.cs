@@ -360,7 +360,7 @@ namespace App.Business
                 // The delete runs straight against the database, not through taInt, and only when
                 // the number cell parses as a long.
                 if (long.TryParse(InteressentList.SelectedRows[0].Cells[InteressentList.B("InteressentenNr")].Value?.ToString(), out interessentenNr))
-                    AppState.Sql.c("DELETE FROM Interessent WHERE InteressentenNr = " + interessentenNr + ";");
+                    AppState.Sql.TryExecuteScalar("DELETE FROM Interessent WHERE InteressentenNr = " + interessentenNr + ";");
                 // The reload clears the table first, so any edits not yet saved with bOK are lost.
                 FillBestellungen("");
             }

@@ -173,7 +173,7 @@ namespace App.Controls
 			{
 				return 0;
 			}
-			int num = AppSettings.Sql.a(StringTable.BD(), StringTable.Bd() + DBinVorgaenge + StringTable.BE() + Filter + StringTable.am() + ((Liste.adressCode > 0) ? string.Format(StringTable.Be(), Liste.adressCode) : StringTable.c()));
+			int num = AppSettings.Sql.GetIntValue(StringTable.BD(), StringTable.Bd() + DBinVorgaenge + StringTable.BE() + Filter + StringTable.am() + ((Liste.adressCode > 0) ? string.Format(StringTable.Be(), Liste.adressCode) : StringTable.c()));
 			return num;
 		}
 

@@ -84,7 +84,7 @@ internal class ReminderGrid
 			// The row is removed from the binding before the database delete, so a failing delete
 			// leaves the grid out of step with the table.
 			MahnBinding.Remove(MahnBinding.Current);
-			AppState.Sql.c("DELETE FROM [XtraMahnung] WHERE [MahnungID] = " + reminderId.ToString());
+			AppState.Sql.TryExecuteScalar("DELETE FROM [XtraMahnung] WHERE [MahnungID] = " + reminderId.ToString());
 		}
 	}
 

@@ -461,7 +461,7 @@ namespace App.Documents
                 case var a when a == StringTable.arq():
                     // Setting unpaid when matching records exist first asks for confirmation and
                     // runs the delete statement; cancelling leaves the status unchanged.
-                    if (AppState.Sql.a(StringTable.StringAt607(), $"{StringTable.BpK()}{Document.VorgangsID}") > 0)
+                    if (AppState.Sql.GetIntValue(StringTable.StringAt607(), $"{StringTable.BpK()}{Document.VorgangsID}") > 0)
                     {
                         // HasFlag(none) is true for any value if none is 0, so this confirmation
                         // would then always be shown.

@@ -134,7 +134,7 @@ namespace App.Entities
             {
                 // When the check holds, the row stays in Liste and the toast names its
                 // Description.
-                if (AppSettings.Sql.E(string.Format(StringTable.GetString7181(), Id, Id, Id, Id)))
+                if (AppSettings.Sql.HasRows(string.Format(StringTable.GetString7181(), Id, Id, Id, Id)))
                 {
                     Toast.Show(StringTable.GetString7182() + Description + StringTable.LoadString5959(), StringTable.GetString7183(), Color.Orange, 5000);
                     return;

@@ -95,7 +95,7 @@ namespace App.Invoicing
                 {
                     // Positions are deactivated before the record itself.
                     AppState.Sql.ExecuteStatement ( StringTable.akK () + iBelegestammID.ToString (), false );          // setzt die Positionen auf inaktiv
-                    AppState.Sql.c ( StringTable.akk () + iBelegestammID.ToString () );             // setzt den Vorgang auf inaktiv
+                    AppState.Sql.TryExecuteScalar ( StringTable.akk () + iBelegestammID.ToString () );             // setzt den Vorgang auf inaktiv
                     return true;
                 }
                 return false;
@@ -110,7 +110,7 @@ namespace App.Invoicing
                 {
                     // Answering No returns false below, so callers see that
                     // nothing changed.
-                    AppState.Sql.c ( StringTable.akk () + iBelegestammID.ToString () );             // setzt den Vorgang auf inaktiv
+                    AppState.Sql.TryExecuteScalar ( StringTable.akk () + iBelegestammID.ToString () );             // setzt den Vorgang auf inaktiv
                 }
                 else return false;
             }
