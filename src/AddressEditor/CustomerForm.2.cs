@@ -595,7 +595,7 @@ namespace AddressEditor
             // An unsaved address (code 0) cannot get documents.
             if (AdressCode < 1) return;
             // Any existing order for this customer account blocks the editor.
-            bool HasVK = ValueConverter.ToBoolOrDefault(AppSettings.Sql.B<bool>("Select COUNT(*) From dbo.Auftragskopf Where Kundenkonto=" + AdressCode.ToString()), false);
+            bool HasVK = ValueConverter.ToBoolOrDefault(AppSettings.Sql.QuerySingle<bool>("Select COUNT(*) From dbo.Auftragskopf Where Kundenkonto=" + AdressCode.ToString()), false);
             if (HasVK)
             { menu.A("Es sind bereits Aufträge zu dieser Adresse vorhanden.", 5000, null); return; }
 

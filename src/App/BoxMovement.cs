@@ -88,7 +88,7 @@ namespace App
     /// </summary>
     private static bool CheckBooking(int bookingId, DocumentType documentType, StockDirection direction)
     {
-      var row = AppState.Sql.B<DataRow>(StringTable.StringAt466() + bookingId.ToString());
+      var row = AppState.Sql.QuerySingle<DataRow>(StringTable.StringAt466() + bookingId.ToString());
       var documentId = bookingId;
       var quantity = (ValueConverter.A<int>(row[StringTable.StringAt467()], 0));
       var resentQuantity = (ValueConverter.A<int>(row[StringTable.StringAt468()], 0));
@@ -128,7 +128,7 @@ namespace App
     [Browsable(false)]
     public static double GetBoxQuantity(int boxId)
     {
-      var row = AppState.Sql.B<DataRow>(StringTable.StringAt475() + boxId.ToString());
+      var row = AppState.Sql.QuerySingle<DataRow>(StringTable.StringAt475() + boxId.ToString());
       if (row == null)
       {
         return 0;

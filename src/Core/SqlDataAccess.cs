@@ -682,7 +682,6 @@ namespace Core
         /// <summary>Whole table (T = DataTable), first row (T = DataRow) or the first value converted to T.</summary>
         public T A<T>(string sql, string tableName = null) =>
             typeof(T) == typeof(DataTable) ? QueryRowOrTable<T>(sql, tableName ?? "Default") : FirstValue<T>(sql);
-        public T B<T>(string sql) => FirstValue<T>(sql);
         public T QueryFirst<T>(string sql) => FirstValue<T>(sql);
         public T QuerySingle<T>(string sql) => FirstValue<T>(sql);
         public T SelectFirst<T>(string sql) => FirstValue<T>(sql);

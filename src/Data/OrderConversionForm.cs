@@ -155,7 +155,7 @@ namespace Data
             if (DialogResult.OK == Form.ShowDialog())
             {
                 if (Form.iAdressCode > 0)
-                    ApplySupplier(AppSettings.Sql.B<DataRow>($"SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND Adresscode={Form.iAdressCode}"));
+                    ApplySupplier(AppSettings.Sql.QuerySingle<DataRow>($"SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND Adresscode={Form.iAdressCode}"));
             }
         }
 
@@ -208,7 +208,7 @@ namespace Data
             if (DialogResult.OK == App.Ui.DraggableForm.ShowFormDialog(Form))
             {
                 if (Form.iAdressCode > 0)
-                    ApplySupplier(AppSettings.Sql.B<DataRow>($"SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND Adresscode={Form.iAdressCode}"));
+                    ApplySupplier(AppSettings.Sql.QuerySingle<DataRow>($"SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND Adresscode={Form.iAdressCode}"));
             }
             else
             {

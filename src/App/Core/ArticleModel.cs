@@ -33,7 +33,7 @@ namespace App.Core {
                 NewArtikel = true;
                 DataRow row;
                 if(copy) {
-                    row = AppSettings.Sql.B<DataRow>(StringTable.GetString1817() + ArtikelCode.ToString());
+                    row = AppSettings.Sql.QuerySingle<DataRow>(StringTable.GetString1817() + ArtikelCode.ToString());
                     row[StringTable.GetArticleNameColumn()] = row[StringTable.GetArticleNameColumn()]?.ToString() + StringTable.GetString1818();
                     row[StringTable.GetArticleKeyColumn()] = this.ArtikelTable.NewRow()[StringTable.GetArticleKeyColumn()];
                 } else {

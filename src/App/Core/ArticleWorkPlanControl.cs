@@ -145,7 +145,7 @@ namespace App.Core {
                 dr[StringTable.GetText379()] = Artikel.Arbeitsplan.Rows.Count == 0 ? StringTable.StringAt759() : StringTable.GetString2561() + Artikel.Arbeitsplan.Rows.Count + StringTable.GetText40();
                 dr[StringTable.GetText102()] = Artikel.ArtikelCode;
                 dr[StringTable.GetString2409()] = false;
-                dr[StringTable.GetText378()] = AppState.Sql.B<int>(StringTable.GetString2562());
+                dr[StringTable.GetText378()] = AppState.Sql.QuerySingle<int>(StringTable.GetString2562());
 
                 Artikel.Arbeitsplan.Rows.Add(dr);
                 Artikel.DS.A(Artikel.Arbeitsplan.TableName, false);

@@ -457,7 +457,7 @@ namespace App.Core {
                 NewArtikel = true;
                 DataRow DR;
                 if (NewArt) {
-                    DR = AppState.Sql.B<DataRow>(StringTable.wP() + ArtikelCode.ToString());
+                    DR = AppState.Sql.QuerySingle<DataRow>(StringTable.wP() + ArtikelCode.ToString());
                     // A copy keeps every value of the source row and only has text appended to
                     // this column, so it can be told apart from its source.
                     DR[StringTable.GetText51()] = DR[StringTable.GetText51()]?.ToString() + StringTable.wp();

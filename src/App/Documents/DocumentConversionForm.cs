@@ -58,7 +58,7 @@ namespace App.Documents
             {
                 // Lazy cache: -1 means not yet queried, so the count query runs at most once per
                 // form instance; later reads reuse the stored count even if the database changes.
-                if (CountFibubelege == -1) CountFibubelege = AppState.Sql.B<int>($"{StringTable.BPY()}{Document.VorgangsID}");
+                if (CountFibubelege == -1) CountFibubelege = AppState.Sql.QuerySingle<int>($"{StringTable.BPY()}{Document.VorgangsID}");
                 return CountFibubelege > 0;
             }
         }
@@ -68,7 +68,7 @@ namespace App.Documents
             {
                 // Unlike FibuBelegvorhanden this is not cached, so every read runs a new query
                 // against the database.
-                return AppState.Sql.B<int>($"{StringTable.BPy()}{Document.VorgangsID}{StringTable.GetText40()}") > 0;
+                return AppState.Sql.QuerySingle<int>($"{StringTable.BPy()}{Document.VorgangsID}{StringTable.GetText40()}") > 0;
             }
         }
         DocumentStatus _belstatustemp = DocumentStatus.none;
