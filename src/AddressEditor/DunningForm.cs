@@ -472,7 +472,7 @@ namespace AddressEditor
         {
             // The count comes from the database. When it is above zero, only a message is shown
             // and the row stays.
-            int num = AppSettings.Sql.A<int>(string.Format(StringTable.GetCachedString5108(), DataRowReader.A(row, StringTable.BH(), 0)));
+            int num = AppSettings.Sql.QueryValueOrTable<int>(string.Format(StringTable.GetCachedString5108(), DataRowReader.A(row, StringTable.BH(), 0)));
             if (num > 0)
             {
                 MessageDialog.A(StringTable.GetCachedString973(), StringTable.GetCachedString5109(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);

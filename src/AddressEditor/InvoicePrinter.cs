@@ -364,10 +364,10 @@ namespace AddressEditor
             parameter.AddValue(StringTable.StringAt592(), belegtext);
             parameter.AddValue(StringTable.atT(), AppState.UserLogin);
             parameter.AddMailFrom(belegDateiInfo.GetString(StringTable.xm(), StringTable.GetText5()));
-            parameter.AddMailFrom(AppState.Sql.A<string>(StringTable.att() + AppState.UserNr, null));
+            parameter.AddMailFrom(AppState.Sql.QueryValueOrTable<string>(StringTable.att() + AppState.UserNr, null));
             parameter.AddMailFrom(AppState.StammDatenRow.GetString(StringTable.CachedString1292(), StringTable.GetText5()));
             parameter.AddMailTo(vorgangsRow.GetString(StringTable.aKP(), firmenRow.GetString(StringTable.aKP(), StringTable.GetText5())));
-            parameter.AddMailTo(AppState.Sql.A<string>(string.Format(StringTable.auo(), vorgangsRow.GetInt(StringTable.CachedString974(), 0), vorgangsRow.GetInt(StringTable.RD(), 0)), null));
+            parameter.AddMailTo(AppState.Sql.QueryValueOrTable<string>(string.Format(StringTable.auo(), vorgangsRow.GetInt(StringTable.CachedString974(), 0), vorgangsRow.GetInt(StringTable.RD(), 0)), null));
             parameter.AddMailTo(firmenRow.GetString(StringTable.CachedString1292(), StringTable.GetText5()));
             // The consent value is only set when recipients exist; 2 is used when the column is
             // empty.

@@ -226,7 +226,7 @@ namespace App
     private void MI_Add_Click(object sender, EventArgs e)
     {
       DataRowView drv = (DataRowView)DS.A(StringTable.StringAt855()).AddNew();
-      drv[StringTable.StringAt858()] = AppState.Sql.A<string>(StringTable.StringAt865());
+      drv[StringTable.StringAt858()] = AppState.Sql.QueryValueOrTable<string>(StringTable.StringAt865());
       // EndEdit commits the new row, and MoveLast makes it current so the bound name and
       // description boxes show it.
       DS.A(StringTable.StringAt855()).EndEdit();
@@ -288,7 +288,7 @@ namespace App
     private void bGruppeAdd_Click(object sender, EventArgs e)
     {
       DataRowView drv = (DataRowView)DS.A(StringTable.StringAt855()).AddNew();
-      drv[StringTable.StringAt858()] = AppState.Sql.A<string>(StringTable.StringAt866());
+      drv[StringTable.StringAt858()] = AppState.Sql.QueryValueOrTable<string>(StringTable.StringAt866());
       DS.A(StringTable.StringAt855()).EndEdit();
       DS.A(StringTable.StringAt855()).MoveLast();
     }

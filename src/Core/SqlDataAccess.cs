@@ -680,7 +680,7 @@ namespace Core
         public DataTable GetTable(string sql, string tableName) => QueryRowOrTable(sql, tableName);
 
         /// <summary>Whole table (T = DataTable), first row (T = DataRow) or the first value converted to T.</summary>
-        public T A<T>(string sql, string tableName = null) =>
+        public T QueryValueOrTable<T>(string sql, string tableName = null) =>
             typeof(T) == typeof(DataTable) ? QueryRowOrTable<T>(sql, tableName ?? "Default") : FirstValue<T>(sql);
         public T QueryFirst<T>(string sql) => FirstValue<T>(sql);
         public T QuerySingle<T>(string sql) => FirstValue<T>(sql);

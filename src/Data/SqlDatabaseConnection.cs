@@ -536,7 +536,7 @@ namespace Data
 				string _v = QueryValue<string>(StringTable.GetString2482());
 				if (_v.IsEmptyOrWhitespace(false))
 				{
-					_v = Sql.A<string>(StringTable.GetString2483());
+					_v = Sql.QueryValueOrTable<string>(StringTable.GetString2483());
 					return new(_v);
 				}
 				return new(_v);

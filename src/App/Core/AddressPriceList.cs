@@ -55,7 +55,7 @@ namespace App.Core
         {
             get
             {
-                DataRow row = AppSettings.Sql.A<DataRow>($@"exec usp_0_GetArtikelPreise {ArtikelCode} , {AdressCode}, { (Verkaufspreise ? 1 : 0)} ", StringTable.GetString1854());
+                DataRow row = AppSettings.Sql.QueryValueOrTable<DataRow>($@"exec usp_0_GetArtikelPreise {ArtikelCode} , {AdressCode}, { (Verkaufspreise ? 1 : 0)} ", StringTable.GetString1854());
 
                 //rückschreiben der GetArtikelpreis zu Adressspezifischen DataTable
                 MergePriceRow(row, AdressPreisTable.Select("ArtikelCode = "+ArtikelCode).FirstOrDefault());

@@ -51,7 +51,7 @@ namespace App.Core
             {
                 // Each read of this property runs the stored procedure again and refreshes the
                 // cache. Repeated reads therefore each cost a database call.
-                DataRow PreisRow = AppState.Sql.A<DataRow>("exec Kun_PreisFindung " + ArtikelCode.ToString() + " ," + AdressCode.ToString() + " ," + (Verkaufspreise ? 1:0).ToString() + StringTable.GetText40(), "ArtikelPreis");
+                DataRow PreisRow = AppState.Sql.QueryValueOrTable<DataRow>("exec Kun_PreisFindung " + ArtikelCode.ToString() + " ," + AdressCode.ToString() + " ," + (Verkaufspreise ? 1:0).ToString() + StringTable.GetText40(), "ArtikelPreis");
                 CheckAndUpgradePreisCache(PreisRow, AdressPreisTable.Select(StringTable.GetText101() + ArtikelCode).FirstOrDefault());
                 return PreisRow;
             }

@@ -300,7 +300,7 @@ namespace App.Documents
 
         private void OnAuftragsIdChanged(object r, EventArgs s)
         {
-            tAuftragsID.Text = AppState.Sql.A<string>(StringTable.Text7092() + App.ValueConverter.ToIntOrDefault(tAuftragsID.Value, 0).ToString());
+            tAuftragsID.Text = AppState.Sql.QueryValueOrTable<string>(StringTable.Text7092() + App.ValueConverter.ToIntOrDefault(tAuftragsID.Value, 0).ToString());
         }
 
         private void FindAdressByName()

@@ -257,7 +257,7 @@ namespace App.Documents
             // Strip one trailing separator so the id list passed to the count query does not end
             // with an empty item.
             if (VorgangsidFuerDms.EndsWith(StringTable.GetText37())) VorgangsidFuerDms = StringExtensions.RemoveLastChars(VorgangsidFuerDms, 1);
-            var count = AppState.Sql.A<int>($"{StringTable.Bpc()}{VorgangsidFuerDms}{StringTable.BpD()}{EntityKind.Vorgang}{StringTable.GetText393()}");
+            var count = AppState.Sql.QueryValueOrTable<int>($"{StringTable.Bpc()}{VorgangsidFuerDms}{StringTable.BpD()}{EntityKind.Vorgang}{StringTable.GetText393()}");
             // The documents tab shows a plain caption when nothing is archived, otherwise the
             // caption with the archived file count appended.
             tabDokumente.Text = count == 0 ? StringTable.StringAt506() : $"{StringTable.StringAt505()}{count}{StringTable.GetText40()}";
@@ -325,7 +325,7 @@ namespace App.Documents
                 {
                     // When the address check query returns true the user is told and creation is
                     // aborted before the address is attached.
-                    if (AppState.Sql.A<bool>($"{StringTable.BpE()}{Document.AdressCode}{StringTable.aTm()}"))
+                    if (AppState.Sql.QueryValueOrTable<bool>($"{StringTable.BpE()}{Document.AdressCode}{StringTable.aTm()}"))
                     {
                         _ = MessageDialogs.Show(StringTable.Bpe(), StringTable.BpF(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
                         AbortDialog();

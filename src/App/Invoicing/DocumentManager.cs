@@ -84,7 +84,7 @@ namespace App.Invoicing
 
             // If there are positions, the user must confirm. Then the positions and the record are
             // both set inactive instead of being removed.
-            var anzahlPositionen = AppState.Sql.A<Int32> ( StringTable.akh () + iBelegestammID.ToString () );
+            var anzahlPositionen = AppState.Sql.QueryValueOrTable<Int32> ( StringTable.akh () + iBelegestammID.ToString () );
             if (0 < anzahlPositionen)
             {
                 if (DialogResult.Yes == MessageBox.Show ( StringTable.akI () + DataRowExtensions2.GetString ( f, StringTable.GetText43 (), StringTable.GetText5 () )
