@@ -636,7 +636,7 @@ namespace AddressEditor
             // The two preparing scripts run only when SQL.c is true, and their results are
             // ignored. The third script must succeed, or the step stops with
             // StringTable.LoadString6330().
-            if (SQL.c(StringTable.LoadString6326(), StringTable.c()))
+            if (SQL.FirstValueIsTrue(StringTable.LoadString6326(), StringTable.c()))
             {
                 RunQuery(StringTable.LoadString6327());
                 RunQuery(StringTable.LoadString6328());
@@ -649,7 +649,7 @@ namespace AddressEditor
         {
             // Which script runs depends on SQL.c. Exactly one of the two always runs, and its
             // result is returned.
-            Boolean bExists = SQL.c(StringTable.GetCachedString946(), StringTable.CachedString2828());
+            Boolean bExists = SQL.FirstValueIsTrue(StringTable.GetCachedString946(), StringTable.CachedString2828());
             if (bExists)
             {
                 return RunQuery(StringTable.LoadString6334());

@@ -724,10 +724,10 @@ namespace Core
         public bool Exists(string sql, string tableName = "Default") => QueryRowOrTable(sql, tableName)?.Rows.Count > 0;
 
         /// <summary>Whether the first value of the query is true or non-zero (false without rows).</summary>
-        public bool c(string sql, string tableName) => IsTrue(QueryRowOrTable(sql, tableName)?.Select().FirstOrDefault()?[0]);
+        public bool FirstValueIsTrue(string sql, string tableName) => IsTrue(QueryRowOrTable(sql, tableName)?.Select().FirstOrDefault()?[0]);
 
         /// <summary>Whether the given column of the query's first row is true or non-zero.</summary>
-        public bool C(string sql, string column) => IsTrue(QueryRowOrTable(sql)?.Select().FirstOrDefault()?[column]);
+        public bool ColumnIsTrue(string sql, string column) => IsTrue(QueryRowOrTable(sql)?.Select().FirstOrDefault()?[column]);
 
         private static bool IsTrue(object value)
         {

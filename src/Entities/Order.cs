@@ -665,7 +665,7 @@ namespace Entities
         /// The user number comes from AppState, not from this order. The second argument names the
         /// column that C reads from the procedure's result.
         /// </summary>
-        public static bool CheckSqlUser() => AppState.Sql.C($"EXECUTE dbo.bp_vorgang_GetAnwesenheitAnzeigeModus @UserNr = {AppState.UserNr}", "AnwesenheitAnzeigeModus");
+        public static bool CheckSqlUser() => AppState.Sql.ColumnIsTrue($"EXECUTE dbo.bp_vorgang_GetAnwesenheitAnzeigeModus @UserNr = {AppState.UserNr}", "AnwesenheitAnzeigeModus");
 
         private static Order LoadMultiple(int vorgangsID, int shortVersion = 0)
         {

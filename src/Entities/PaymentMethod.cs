@@ -197,7 +197,7 @@ namespace Entities
             if (box == null) return;
             if (box.ZahlungsArtCode > 0)
             {
-                var cnt = AppState.Sql.c($"Select Count(*) From basisRechnung where Zahlungsart = {box.ZahlungsArtCode} And isnull(IsDeleted,0) = 0", StringTable.GetText5());
+                var cnt = AppState.Sql.FirstValueIsTrue($"Select Count(*) From basisRechnung where Zahlungsart = {box.ZahlungsArtCode} And isnull(IsDeleted,0) = 0", StringTable.GetText5());
                 // A used entry stays in Liste, so it is saved again with the others.
                 if (cnt)
                 {

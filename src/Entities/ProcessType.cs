@@ -386,7 +386,7 @@ namespace Entities
         {
             // An existence check by ID decides between the update and insert statements. ID goes
             // into the check text through string.Format.
-            bool is_exist = global::App.Core.AppState.Sql.c(string.Format(App.Text.StringTable.GetString6642(), this.ID),
+            bool is_exist = global::App.Core.AppState.Sql.FirstValueIsTrue(string.Format(App.Text.StringTable.GetString6642(), this.ID),
                                        App.Text.StringTable.GetText5());
 
             string q = App.Text.StringTable.GetText5();

@@ -79,7 +79,7 @@ namespace App.Entities {
 		public static void SaveBatch(List<ArticleValuation> f, List<int> g, int h) {
 			if (g.Count > 0) {
 				foreach (int k in g) {
-					global::App.Core.AppSettings.Sql.C(string.Format(StringTable.GetString6994(), k), StringTable.c());
+					global::App.Core.AppSettings.Sql.ColumnIsTrue(string.Format(StringTable.GetString6994(), k), StringTable.c());
 				}
 			}
 

@@ -542,7 +542,7 @@ namespace App.Entities
             // The first check is keyed on AdressCode. When it is false, this object goes through
             // the statement in jspforsave with its AdressCode left as it is, it is marked
             // unchanged, and the method ends.
-            bool t = AppSettings.Sql.c(string.Format(StringTable.GetString7150(), AdressCode), StringTable.c());
+            bool t = AppSettings.Sql.FirstValueIsTrue(string.Format(StringTable.GetString7150(), AdressCode), StringTable.c());
             var jspforsave = StringTable.GetString7151();
             if (!t)
             {
@@ -554,7 +554,7 @@ namespace App.Entities
             // The second check is keyed on AdressNr and is reached only when the first check was
             // true. A true result shows a message and returns without writing and without calling
             // MarkUnchanged.
-            t = AppSettings.Sql.c(string.Format(StringTable.GetString7152(), AdressNr), StringTable.c());
+            t = AppSettings.Sql.FirstValueIsTrue(string.Format(StringTable.GetString7152(), AdressNr), StringTable.c());
             if (t)
             {
                 MessageBox.Show(StringTable.GetString7153());

@@ -693,7 +693,7 @@ namespace App.Entities
         {
             // The statement is built with the current AppSettings.UserNr. The second argument is
             // passed with it.
-            return AppSettings.Sql.C(string.Format(StringTable.GetString7233(), AppSettings.UserNr), StringTable.LookupString3220());
+            return AppSettings.Sql.ColumnIsTrue(string.Format(StringTable.GetString7233(), AppSettings.UserNr), StringTable.LookupString3220());
         }
     }
 }
