@@ -261,7 +261,7 @@ namespace AddressEditor
             {
                 // A count above zero means the address is still referenced, so it is not deleted
                 // and only a toast is shown.
-                int iExists = AppSettings.Sql.A(new string[] { StringTable.GE(), StringTable.GetCachedString920() }, StringTable.GetCachedString970(), dgvAdressen.Rows[e.RowIndex].Cells[StringTable.GetCachedString970()].Value);
+                int iExists = AppSettings.Sql.CountReferences(new string[] { StringTable.GE(), StringTable.GetCachedString920() }, StringTable.GetCachedString970(), dgvAdressen.Rows[e.RowIndex].Cells[StringTable.GetCachedString970()].Value);
 
                 if (iExists > 0) { Toast.Show(StringTable.GetCachedString973(), StringTable.GetCachedString5254(), System.Drawing.Color.DarkOrange, 5000); }
                 else if (DialogResult.Yes == MessageBox.Show(

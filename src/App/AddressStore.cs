@@ -79,7 +79,7 @@ namespace App
 		{
 			// Counts rows elsewhere that refer to the current key; any reference blocks deletion
 			// before the user is asked.
-			int num = AppState.Sql.A(new string[1] { StringTable.CachedString976() }, StringTable.CachedString974(), Current[StringTable.CachedString974()]);
+			int num = AppState.Sql.CountReferences(new string[1] { StringTable.CachedString976() }, StringTable.CachedString974(), Current[StringTable.CachedString974()]);
 			if (num > 0)
 			{
 				MessageBox.Show(StringTable.CachedString977());

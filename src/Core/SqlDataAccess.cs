@@ -738,7 +738,7 @@ namespace Core
         }
 
         /// <summary>How many rows of all given tables hold the value in the column (references before a delete).</summary>
-        public int A(string[] tables, string column, object value)
+        public int CountReferences(string[] tables, string column, object value)
         {
             int count = 0;
             foreach (string table in tables)
@@ -749,8 +749,7 @@ namespace Core
             }
             return count;
         }
-        public int CountReferences(string[] tables, string column, object value) => A(tables, column, value);
-        public int ExecForData(string[] tables, string column, object value) => A(tables, column, value);
+        public int ExecForData(string[] tables, string column, object value) => CountReferences(tables, column, value);
 
         #endregion
     }

@@ -117,7 +117,7 @@ namespace App.Core {
         public void DeleteArticleRow(DataGridViewRow gridrow) {
             // Both the stock check and the removal act on the binding source's Current row.
             // gridrow only supplies the name shown in the prompt.
-            int instock = AppSettings.Sql.A(new string[] { StringTable.GetOrderArticleTextColumn() }, StringTable.GetArticleKeyColumn(), this.Current[StringTable.GetArticleKeyColumn()]);
+            int instock = AppSettings.Sql.CountReferences(new string[] { StringTable.GetOrderArticleTextColumn() }, StringTable.GetArticleKeyColumn(), this.Current[StringTable.GetArticleKeyColumn()]);
             if(instock > 0) {
                 MessageBox.Show(StringTable.GetCachedString973());
                 return;

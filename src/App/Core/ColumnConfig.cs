@@ -201,7 +201,7 @@ namespace App.Core {
         public static void DeleteCurrent() {
             // Counts references to the current key in the listed tables. Deletion is offered only
             // when the count is 0.
-            int count = AppState.Sql.A(new string[] { StringTable.CachedString936() }, StringTable.CachedString994(), Current[StringTable.CachedString994()]);
+            int count = AppState.Sql.CountReferences(new string[] { StringTable.CachedString936() }, StringTable.CachedString994(), Current[StringTable.CachedString994()]);
             if (count > 0) {
                 MessageBox.Show(StringTable.CachedString977());
             }
@@ -551,7 +551,7 @@ namespace App.Core {
         public void DeleteArticle(DataGridViewRow DataRow) {
             // The usage check uses the binding's current article, so it should match the grid row
             // the user chose.
-            int count = AppState.Sql.A(new string[] { StringTable.GetText38() }, StringTable.GetText102(), Current[StringTable.GetText102()]);
+            int count = AppState.Sql.CountReferences(new string[] { StringTable.GetText38() }, StringTable.GetText102(), Current[StringTable.GetText102()]);
             if (count > 0) {
                 MessageBox.Show(StringTable.CachedString977());
             }
@@ -758,7 +758,7 @@ namespace App.Core {
         /// </summary>
         public static void DeleteUnit() {
             // A unit counts as in use if it appears in either of these tables.
-            int count = AppState.Sql.A(new string[] { StringTable.StringAt683(), StringTable.GetText38() }, StringTable.StringAt828(), Current[StringTable.StringAt828()]);
+            int count = AppState.Sql.CountReferences(new string[] { StringTable.StringAt683(), StringTable.GetText38() }, StringTable.StringAt828(), Current[StringTable.StringAt828()]);
             if (count > 0) {
                 MessageBox.Show(StringTable.CachedString977());
             }

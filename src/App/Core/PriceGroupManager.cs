@@ -69,7 +69,7 @@ namespace App.Core
         public void DeleteRow(DataGridViewRow e)
         {
             // This counts references to the price group in other tables. Any use blocks deletion.
-            int i = AppState.Sql.A(new string[] { "Adresse", StringTable.CachedString936() }, "PreisgruppeCode", e.Cells["PreisgruppeCode"].Value);
+            int i = AppState.Sql.CountReferences(new string[] { "Adresse", StringTable.CachedString936() }, "PreisgruppeCode", e.Cells["PreisgruppeCode"].Value);
             if (i > 0)
             {
                 MessageBox.Show(StringTable.CachedString977());

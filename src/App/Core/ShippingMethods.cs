@@ -46,7 +46,7 @@ namespace App.Core
         public static void DeleteRow(DataGridViewRow r)
         {
             // Deletion is refused while the shipping method is still referenced elsewhere.
-            int i = AppState.Sql.A(new string[] { StringTable.GetText31(), StringTable.CachedString936() }, PriKey, r.Cells[PriKey].Value);
+            int i = AppState.Sql.CountReferences(new string[] { StringTable.GetText31(), StringTable.CachedString936() }, PriKey, r.Cells[PriKey].Value);
             if (i > 0)
             {
                 MessageBox.Show(StringTable.CachedString977());

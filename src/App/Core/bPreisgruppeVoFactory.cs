@@ -61,7 +61,7 @@ namespace App.Core
         {
             // Counts uses of the code in both price views. Any use blocks deletion before the user
             // is asked.
-            int n = AppSettings.Sql.A(new string[] { "vAdressPreise", "vPreisgruppenPreise" }, "PreisgruppeCode", _row.Cells["PreisgruppeCode"].Value);
+            int n = AppSettings.Sql.CountReferences(new string[] { "vAdressPreise", "vPreisgruppenPreise" }, "PreisgruppeCode", _row.Cells["PreisgruppeCode"].Value);
 
             if (n > 0)
             {
@@ -168,7 +168,7 @@ namespace App.Core
         public static void DeleteRow(DataGridViewRow _row)
         {
             // Deletion is refused while either price view still references the code.
-            int n = AppSettings.Sql.A(new string[] { "vAdressPreise", "vPreisgruppenPreise" }, "RabattgruppeCode", _row.Cells["RabattgruppeCode"].Value);
+            int n = AppSettings.Sql.CountReferences(new string[] { "vAdressPreise", "vPreisgruppenPreise" }, "RabattgruppeCode", _row.Cells["RabattgruppeCode"].Value);
 
             if (n > 0) { MessageBox.Show(StringTable.GetCachedString973()); return; }
             if (DialogResult.Yes == MessageBox.Show(StringTable.GetString1880() + _row.Cells[SuchSpalte].Value?.ToString(), "Löschen von " + _row.Cells[SuchSpalte].Value?.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Stop))

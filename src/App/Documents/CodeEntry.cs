@@ -82,7 +82,7 @@ namespace App.Documents
 		{
 			if (!DataExtensions.IsEmptyOrWhitespace(Code, false))
 			{
-				if (AppSettings.Sql.A(new[] { "[Allowance]" }, "Code", code) > 0)
+				if (AppSettings.Sql.CountReferences(new[] { "[Allowance]" }, "Code", code) > 0)
 				{
 					Toast.Show("Der " + code + " kann nicht gelöscht werden, da er bereits benutzt wurde.", "Hinweis", Color.Orange, 5000);
 					return;

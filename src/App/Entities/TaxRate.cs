@@ -213,7 +213,7 @@ namespace App.Entities
             {
                 // A saved row that meets either check stays in Liste and a warning is shown.
                 // Unsaved rows (Id2 <= 0) are only dropped from Liste.
-                if (AppSettings.Sql.A(new[] { StringTable.HH() }, StringTable.GetString1552(), Id2) > 0 || AppSettings.Sql.A(new[] { StringTable.GK() }, StringTable.GetString1552(), Id2) > 0)
+                if (AppSettings.Sql.CountReferences(new[] { StringTable.HH() }, StringTable.GetString1552(), Id2) > 0 || AppSettings.Sql.CountReferences(new[] { StringTable.GK() }, StringTable.GetString1552(), Id2) > 0)
                 {
                     Toast.Show(string.Format(StringTable.GetString7173(), Id2), StringTable.GetString7174(), Color.Orange, 5000);
                     return;

@@ -74,7 +74,7 @@ namespace App.Invoicing
                 }
             }
 
-            var vorgaengeMitDatei = AppState.Sql.A ( new[] { StringTable.akG (), StringTable.aAb (), StringTable.StringAt607 () }, StringTable.GetText41 (), iBelegestammID );
+            var vorgaengeMitDatei = AppState.Sql.CountReferences ( new[] { StringTable.akG (), StringTable.aAb (), StringTable.StringAt607 () }, StringTable.GetText41 (), iBelegestammID );
             // A record with linked file entries is never deleted.
             if (0 < vorgaengeMitDatei)
             {
