@@ -221,7 +221,7 @@ namespace AddressEditor
         void ResetAddressNr(object s, EventArgs t)
         {
             // The proposed number depends on the current address type.
-            tAdressNr.Text = AppSettings.Sql.A<string>(StringTable.GetString5587() + ((int)adressTyp).ToString() + StringTable.GetString5588(), null);
+            tAdressNr.Text = AppSettings.Sql.QueryScalar<string>(StringTable.GetString5587() + ((int)adressTyp).ToString() + StringTable.GetString5588(), null);
             tAdressNr.ForeColor = Color.Black;
 
             if (Hinweis != null)

@@ -363,9 +363,9 @@ namespace AddressEditor
         {
             // The two conditional scripts run only when SQL.D reports a count above zero. Their
             // results are ignored, and only the last script decides the outcome.
-            if (SQL.D(StringTable.LoadString6261(), StringTable.c()) > 0)
+            if (SQL.GetIntValue(StringTable.LoadString6261(), StringTable.c()) > 0)
                 RunQuery(StringTable.LoadString6262());
-            if (SQL.D(StringTable.LoadString6263(), StringTable.c()) > 0)
+            if (SQL.GetIntValue(StringTable.LoadString6263(), StringTable.c()) > 0)
                 RunQuery(StringTable.LoadString6264());
             return RunQuery(StringTable.LoadString6265());
         }
@@ -390,7 +390,7 @@ namespace AddressEditor
         public string CheckTwentyThirdStage()
         {
             // When SQL.D returns exactly 1, the stage counts as already done and nothing runs.
-            Int32 r = SQL.D(StringTable.LoadString6272(), StringTable.GetCachedString5218());
+            Int32 r = SQL.GetIntValue(StringTable.LoadString6272(), StringTable.GetCachedString5218());
             if (r == 1)
                 return StringTable.l();
             RunQuery(StringTable.LoadString6273());
@@ -399,7 +399,7 @@ namespace AddressEditor
         public string RunTwentyFourthStage()
         {
             // When SQL.D returns 1, the stage is skipped.
-            Int32 r = SQL.D(StringTable.LoadString6121(), StringTable.LoadString6276());
+            Int32 r = SQL.GetIntValue(StringTable.LoadString6121(), StringTable.LoadString6276());
             if (r == 1)
                 return StringTable.l();
             RunQuery(StringTable.LoadString6277());
@@ -412,7 +412,7 @@ namespace AddressEditor
         }
         public string CheckTwentyFourthStage()
         {
-            Int32 r = SQL.D(StringTable.GE(), StringTable.LoadString6280());
+            Int32 r = SQL.GetIntValue(StringTable.GE(), StringTable.LoadString6280());
             // When SQL.D returns zero, there is nothing to change.
             if (r == 0)
                 return StringTable.l();
@@ -433,7 +433,7 @@ namespace AddressEditor
         }
         public string RunTwentySixthStage()
         {
-            Int32 r = SQL.d(StringTable.LoadString6286(), StringTable.LoadString6284());
+            Int32 r = SQL.GetFirstInt(StringTable.LoadString6286(), StringTable.LoadString6284());
             // A failure here is only kept in Meldung. The method always returns success, so the
             // update goes on.
             if (r > 0)
@@ -517,39 +517,39 @@ namespace AddressEditor
         public string RunStep55()
         {
             // A count of zero from SQL.D means the script is not needed.
-            if (SQL.D(StringTable.LoadString6299(), StringTable.c()) == 0)
+            if (SQL.GetIntValue(StringTable.LoadString6299(), StringTable.c()) == 0)
                 return StringTable.l();
             return RunQuery(StringTable.LoadString6300());
         }
         public string CheckStep56()
         {
-            if (SQL.D(StringTable.LoadString6301(), StringTable.c()) > 0)
+            if (SQL.GetIntValue(StringTable.LoadString6301(), StringTable.c()) > 0)
                 RunQuery(StringTable.LoadString6302());
             return RunQuery(StringTable.LoadString6303());
         }
         public string RunStep57()
         {
             // A count above zero means the change already exists, and the script is skipped.
-            if (SQL.D(StringTable.GetCachedString953(), StringTable.GetString2063()) > 0)
+            if (SQL.GetIntValue(StringTable.GetCachedString953(), StringTable.GetString2063()) > 0)
                 return StringTable.l();
             return RunQuery(StringTable.LoadString6304());
         }
         public string CheckStep58()
         {
-            if (SQL.D(StringTable.GetCachedString953(), StringTable.hg()) > 0)
+            if (SQL.GetIntValue(StringTable.GetCachedString953(), StringTable.hg()) > 0)
                 return StringTable.l();
             return RunQuery(StringTable.LoadString6305());
         }
 
         public string RunStep59()
         {
-            if (SQL.D(StringTable.GE(), StringTable.CachedString2807()) > 0)
+            if (SQL.GetIntValue(StringTable.GE(), StringTable.CachedString2807()) > 0)
                 return StringTable.l();
             return RunQuery(StringTable.LoadString6306());
         }
         public string CheckStep60()
         {
-            if (SQL.D(StringTable.Gm(), StringTable.LoadString6280()) > 0)
+            if (SQL.GetIntValue(StringTable.Gm(), StringTable.LoadString6280()) > 0)
                 return StringTable.l();
             String s = RunQuery(StringTable.LoadString6307());
             if (s == StringTable.l())
@@ -620,13 +620,13 @@ namespace AddressEditor
         }
         public string RunStep63()
         {
-            if (SQL.D(StringTable.LoadString6263(), StringTable.c()) > 0)
+            if (SQL.GetIntValue(StringTable.LoadString6263(), StringTable.c()) > 0)
                 return StringTable.l();
             return RunQuery(StringTable.LoadString6322());
         }
         public string CheckStep64()
         {
-            Int32 r = SQL.d(StringTable.LoadString6323(), StringTable.LoadString6324());
+            Int32 r = SQL.GetFirstInt(StringTable.LoadString6323(), StringTable.LoadString6324());
             if (r > 0)
                 return StringTable.l();
             return RunQuery(StringTable.LoadString6325());
@@ -750,7 +750,7 @@ namespace AddressEditor
             String s = StringTable.c();
             // When the setting is true, the warning dialog and its script are skipped, and the
             // chain goes on to RunStep79.
-            if (AppSettings.Sql.A<bool>(StringTable.LoadString6356(), (SqlCommand)null))
+            if (AppSettings.Sql.QueryScalar<bool>(StringTable.LoadString6356(), (SqlCommand)null))
             {
                 s = StringTable.l();
             }
@@ -867,7 +867,7 @@ namespace AddressEditor
         {
             // The prompt appears only when the setting reports a count above zero. The script runs
             // only after a Yes, and its result is ignored. The scripts after it run either way.
-            Int32 count = AppSettings.Sql.A<int>(StringTable.LoadString6392(), (SqlCommand)null);
+            Int32 count = AppSettings.Sql.QueryScalar<int>(StringTable.LoadString6392(), (SqlCommand)null);
             AppContext.D();
             if (count > 0 && DialogResult.Yes == MessageBox.Show(string.Format(StringTable.LoadString6393(), count), StringTable.LoadString6394(), MessageBoxButtons.YesNo))
             {

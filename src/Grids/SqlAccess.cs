@@ -15,12 +15,6 @@ namespace Grids
         {
         }
 
-        /// <summary>An adapter for the select on a new connection.</summary>
-        public SqlDataAdapter A(string sql) => CreateDataAdapter(sql);
-
-        /// <summary>The first value of the query converted to T (first row for T = DataRow).</summary>
-        public T A<T>(string sql, SqlCommand command) => FirstValue<T>(sql, command);
-
         /// <summary>Runs the statement or query and reports table, messages and exception.</summary>
         public OperationResult d(string sql) => RunQuery(new SqlCommand(sql), new OperationResult());
 
@@ -28,14 +22,6 @@ namespace Grids
 
         /// <summary>Distinct columns of the table's rows under the condition.</summary>
         public OperationResult a(string table, string condition, string columns) => d(FilterSql(table, condition, columns));
-
-        /// <summary>Row count of the table (all rows for an empty condition).</summary>
-        public int D(string table, string condition) => GetIntValue(table, condition);
-
-        public int d(string table, string condition) => GetFirstInt(table, condition);
-
-        /// <summary>Whether the query returns a row.</summary>
-        public bool Exists360(string sql, bool silent) => Exists(sql);
 
         public bool HasValue(string sql, string tableName) => Exists(sql, tableName);
 

@@ -74,7 +74,7 @@ namespace App.Core
                 // A TableInfo passed in keeps its DataTable and UseOptimisticConcurrency setting;
                 // adapter, command and name are replaced, and an existing DataTable is renamed to
                 // name.
-                tbl.DAdapter = AppSettings.Sql.A(command);
+                tbl.DAdapter = AppSettings.Sql.CreateDataAdapter(command);
                 tbl.Commandtext = command;
                 tbl.Name = name;
                 if (tbl.DTable == null)
@@ -243,7 +243,7 @@ namespace App.Core
         {
             if (Tables[table].ChildRelations.Count > 0)
                 EnforceConstraints = false;
-            var sqlDataAdapter = AppSettings.Sql.A(command);
+            var sqlDataAdapter = AppSettings.Sql.CreateDataAdapter(command);
             sqlDataAdapter.FillSchema(this, SchemaType.Mapped, table);
             GetBindingSource(table).EndEdit();
 
@@ -339,7 +339,7 @@ namespace App.Core
             {
                 var tableInfo = custTables.Find(p => p.Name == tablename);
                 tableInfo.Source?.EndEdit();
-                var sqlDataAdapter = AppSettings.Sql.A(tableInfo.Commandtext);
+                var sqlDataAdapter = AppSettings.Sql.CreateDataAdapter(tableInfo.Commandtext);
                 var commandBuilder = new SqlCommandBuilder(sqlDataAdapter);
 
                 if (!tableInfo.UseOptimisticConcurrency)

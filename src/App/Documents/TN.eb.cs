@@ -538,7 +538,7 @@ namespace App.Documents
     public new bool ClearErrors()
     {
       if (Id <= 0) return true;
-      return global::App.Core.AppSettings.Sql.Exists360($"select id from {nameofEp.View.Vorgangpos} where id={Id}", false);
+      return global::App.Core.AppSettings.Sql.Exists($"select id from {nameofEp.View.Vorgangpos} where id={Id}");
     }
 
     public new int MarkUnchanged()

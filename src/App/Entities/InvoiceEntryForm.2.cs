@@ -382,7 +382,7 @@ namespace App.Entities
 
     private void UpdateOrderIdText(object sender, EventArgs e)
     {
-      tAuftragsID.Text = AppSettings.Sql.A<string>(
+      tAuftragsID.Text = AppSettings.Sql.QueryScalar<string>(
         StringTable.GetString6733() + ValueConverter.A(tAuftragsID.Value, 0).ToString(),null);    
     }
 
