@@ -336,7 +336,7 @@ namespace AddressEditor
                     case DataRowState.Deleted:
                         // A deleted row only gives access to its Original values, so the key is
                         // read from that version.
-                        AppSettings.Sql.d(string.Format(StringTable.GetCachedString5096(), row[StringTable.BH(), DataRowVersion.Original]));
+                        AppSettings.Sql.Execute(string.Format(StringTable.GetCachedString5096(), row[StringTable.BH(), DataRowVersion.Original]));
                         break;
                     case DataRowState.Modified:
                         {
@@ -365,7 +365,7 @@ namespace AddressEditor
                         break;
 
                     case DataRowState.Deleted:
-                        AppSettings.Sql.d(string.Format(StringTable.GetCachedString5099(), row[StringTable.GetCachedString980(), DataRowVersion.Original]));
+                        AppSettings.Sql.Execute(string.Format(StringTable.GetCachedString5099(), row[StringTable.GetCachedString980(), DataRowVersion.Original]));
                         // Deletes skip the shared parameter block below; unchanged rows are
                         // skipped by the default branch.
                         continue;

@@ -425,7 +425,7 @@ namespace AddressEditor
         }
         public string CheckTwentyFifthStage()
         {
-            SqlAccess.OperationResult r = SQL.a(StringTable.GE(), StringTable.LoadString6283(), StringTable.LoadString6284());
+            SqlAccess.OperationResult r = SQL.ExecuteWithFilter(StringTable.GE(), StringTable.LoadString6283(), StringTable.LoadString6284());
             // When the lookup returns no rows, the script is not needed.
             if (r.RowsCount == 0)
                 return StringTable.l();
@@ -1042,7 +1042,7 @@ namespace App.Core
             // The checks below run in order. An exception always counts as a failure, even when
             // the message also contains the tolerated text g. A message containing g counts as
             // success before any reported errors are looked at. Without either, the user decides.
-            SqlAccess.OperationResult res = SQL.d(f);
+            SqlAccess.OperationResult res = SQL.Execute(f);
 
             if (res.exception != null)
             {

@@ -287,7 +287,7 @@ namespace Data
             // AdresseID takes the supplier's code, and {0} becomes "0 AS " so RechnungAbweichend
             // is reset. With 0 both stay empty and the source values are kept. The user number
             // fills both ErfasserID and BearbeiterID.
-            AppSettings.Sql.d(string.Format("INSERT INTO VORGANG(VorgangsstatusID,VerkaufSichtbar,VorgangsDatum,VorgangsartID,AdresseID,ErfasserID,BearbeiterID,Vertreter,Erfassungstyp,Adressenkategorie,ErfFreiOkURL,Zahlart,Handel,VerwendeRabataufFSumme,AuftragsID,ProjektID,OrgID,RechnungAbweichend) " +
+            AppSettings.Sql.Execute(string.Format("INSERT INTO VORGANG(VorgangsstatusID,VerkaufSichtbar,VorgangsDatum,VorgangsartID,AdresseID,ErfasserID,BearbeiterID,Vertreter,Erfassungstyp,Adressenkategorie,ErfFreiOkURL,Zahlart,Handel,VerwendeRabataufFSumme,AuftragsID,ProjektID,OrgID,RechnungAbweichend) " +
                 "SELECT Vorgangsstatus,Verkaufsicht,GETDATE(),{2},{5}AdresseID,{3},{3},Vertreter,Erfassungstyp,Adressenkategorie,ErfFreiOkURL,Zahlart,Handel,VerwendeRabataufFSumme,Auftragsid,ProjektID,OrgID,{0}RechnungAbweichend" +
                 " FROM VORGANG where vorgangsid={1}",
                 _ziellieferant == 0 ? "" : "0 AS ",

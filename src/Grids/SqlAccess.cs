@@ -16,12 +16,12 @@ namespace Grids
         }
 
         /// <summary>Runs the statement or query and reports table, messages and exception.</summary>
-        public OperationResult d(string sql) => RunQuery(new SqlCommand(sql), new OperationResult());
+        public OperationResult Execute(string sql) => RunQuery(new SqlCommand(sql), new OperationResult());
 
         public OperationResult Execute(SqlCommand command) => RunQuery(command, new OperationResult());
 
         /// <summary>Distinct columns of the table's rows under the condition.</summary>
-        public OperationResult a(string table, string condition, string columns) => d(FilterSql(table, condition, columns));
+        public OperationResult ExecuteWithFilter(string table, string condition, string columns) => Execute(FilterSql(table, condition, columns));
 
         public bool HasValue(string sql, string tableName) => Exists(sql, tableName);
 

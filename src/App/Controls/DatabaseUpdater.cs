@@ -99,7 +99,7 @@ namespace App.Controls
         /// </summary>
         public string ExecuteCommand(string command, string FromWhere, string success = "Die Befehle wurden erfolgreich ausgeführt")
         {
-            var b = SQL.d(command);
+            var b = SQL.Execute(command);
             if (b.exception != null)
             {
                 var f1 = new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, b.exception, StringTable.ad() + FromWhere + StringTable.aE() + b.FatalError + StringTable.ae() + command);

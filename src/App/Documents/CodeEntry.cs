@@ -124,7 +124,7 @@ namespace App.Documents
 				foreach (CodeEntry item in DeleteListe)
 				{
 					// Single quotes are doubled for the SQL literal, so O'K becomes O''K.
-					var result = AppSettings.Sql.d(StringTable.LoadString7404() + item.Code?.Replace("'", "''") + StringTable.Ep());
+					var result = AppSettings.Sql.Execute(StringTable.LoadString7404() + item.Code?.Replace("'", "''") + StringTable.Ep());
 
 					if (result.Errors != null)
 					{

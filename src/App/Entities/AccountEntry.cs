@@ -160,7 +160,7 @@ namespace App.Entities
                 // gets the same derived Id, and deleting afterwards would remove it again.
                 foreach (var id in DelList)
                 {
-                    var q = AppSettings.Sql.d(string.Format(StringTable.GetString7168(), id));
+                    var q = AppSettings.Sql.Execute(string.Format(StringTable.GetString7168(), id));
                     var item = Liste.FirstOrDefault(a => a.Id == id);
                     // Keeps the cache in step with the deleted rows.
                     Liste.Remove(item);

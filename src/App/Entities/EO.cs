@@ -339,7 +339,7 @@ namespace App.Entities
                 {
                     // Removal happens at once on the server through the stored procedure. The
                     // codes are inserted as ints.
-                    SqlAccess.OperationResult result = AppSettings.Sql.d($"Execute Artikelpreis_Zuordnung_entfernen @ArtikelCode = {ArtikelCode}, @Adresscode = {AdressCode}");
+                    SqlAccess.OperationResult result = AppSettings.Sql.Execute($"Execute Artikelpreis_Zuordnung_entfernen @ArtikelCode = {ArtikelCode}, @Adresscode = {AdressCode}");
                     // A message from the procedure replaces the standard confirmation text.
                     Toast.Show("Info", DataExtensions.IsEmptyOrWhitespace(result.Message, false) ? "Änderung wurde vorgenommen." : result.Message, null, 5000);
                     // The return value reflects the user's confirmation, not the procedure's
@@ -568,7 +568,7 @@ namespace App.Entities
                 {
                     // Deletes immediately on the server and bypasses DeletetdListe. The group is
                     // not removed from Liste here.
-                    SqlAccess.OperationResult result = AppSettings.Sql.d($"delete from Artikelgruppen where ArtikelGruppenCode = {ArtikelGruppenCode}");
+                    SqlAccess.OperationResult result = AppSettings.Sql.Execute($"delete from Artikelgruppen where ArtikelGruppenCode = {ArtikelGruppenCode}");
                     Toast.Show("Info", DataExtensions.IsEmptyOrWhitespace(result.Message, false) ? "Änderung wurde vorgenommen." : result.Message, null, 5000);
                     return true;
                 }

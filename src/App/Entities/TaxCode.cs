@@ -179,7 +179,7 @@ namespace App.Entities
             {
                 foreach (var item in DeleteListe)
                 {
-                    var  q = AppSettings.Sql.d(string.Format(StringTable.GetString7185(), item.Id));
+                    var  q = AppSettings.Sql.Execute(string.Format(StringTable.GetString7185(), item.Id));
                     if (q.Errors != null)
                     {
                         foreach (string a in q.Errors)

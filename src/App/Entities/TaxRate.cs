@@ -258,7 +258,7 @@ namespace App.Entities
             {
                 foreach (var item in DeleteListe)
                 {
-                    var r = AppSettings.Sql.d(string.Format(StringTable.GetString7175(), item.Id));
+                    var r = AppSettings.Sql.Execute(string.Format(StringTable.GetString7175(), item.Id));
                     if (r.Errors != null)
                     {
                         foreach (string a in r.Errors)
