@@ -665,7 +665,7 @@ namespace AddressEditor
                 {
                     // A true result from this lookup blocks the pick; false or an unreadable value
                     // lets it through.
-                    if (DataExtensions.ConvertOrDefault<bool>(AppSettings.Sql.QueryScalar<bool>(StringTable.GetCachedString5294() + iAdressCode.ToString(), (SqlCommand)null), false))
+                    if (DataExtensions.ConvertOrDefault<bool>(AppSettings.Sql.QueryScalar<bool>(StringTable.GetCachedString5294() + iAdressCode.ToString(), null), false))
                     {
                         System.Windows.Forms.MessageBox.Show(StringTable.GetCachedString5295());
                         return;

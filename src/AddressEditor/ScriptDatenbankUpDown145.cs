@@ -750,7 +750,7 @@ namespace AddressEditor
             String s = StringTable.c();
             // When the setting is true, the warning dialog and its script are skipped, and the
             // chain goes on to RunStep79.
-            if (AppSettings.Sql.QueryScalar<bool>(StringTable.LoadString6356(), (SqlCommand)null))
+            if (AppSettings.Sql.QueryScalar<bool>(StringTable.LoadString6356(), null))
             {
                 s = StringTable.l();
             }
@@ -867,7 +867,7 @@ namespace AddressEditor
         {
             // The prompt appears only when the setting reports a count above zero. The script runs
             // only after a Yes, and its result is ignored. The scripts after it run either way.
-            Int32 count = AppSettings.Sql.QueryScalar<int>(StringTable.LoadString6392(), (SqlCommand)null);
+            Int32 count = AppSettings.Sql.QueryScalar<int>(StringTable.LoadString6392(), null);
             AppContext.D();
             if (count > 0 && DialogResult.Yes == MessageBox.Show(string.Format(StringTable.LoadString6393(), count), StringTable.LoadString6394(), MessageBoxButtons.YesNo))
             {

@@ -296,7 +296,7 @@ namespace Data
                 AppSettings.UserNr,
                 _adrinfo,
                 _ziellieferant == 0 ? "" : string.Format("{0} AS ", _ziellieferant)));
-            int newvorgangsid = AppSettings.Sql.QueryScalar<int>("VK_VorgangBrutto", (SqlCommand)null);
+            int newvorgangsid = AppSettings.Sql.QueryScalar<int>("VK_VorgangBrutto", null);
             return newvorgangsid;
         }
 

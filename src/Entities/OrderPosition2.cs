@@ -413,7 +413,7 @@ namespace Entities
         public int Save()
         {
             global::System.Data.SqlClient.SqlCommand command = this.CreateMergeCommand(this.MergeCommandText);
-            int result = (int)AppState.Sql.ScalarOfType<int>(command, true);
+            int result = AppState.Sql.ScalarOfType<int>(command, true);
             if (result > 0) id = result;
             return id;
         }

@@ -175,7 +175,7 @@ namespace App.Core
         {
             // Only the delivery-note import button depends on this count. The other import button
             // stays visible.
-            int count = AppSettings.Sql.QueryScalar<int>(string.Format(StringTable.GetString1540(), Document.VorgangsArtCode, Document.AdressCode), (SqlCommand)null);
+            int count = AppSettings.Sql.QueryScalar<int>(string.Format(StringTable.GetString1540(), Document.VorgangsArtCode, Document.AdressCode), null);
             pbLS.Visible = count > 0;
             return count;
         }
@@ -1054,7 +1054,7 @@ namespace App.Core
 
             // Single quotes are doubled because the text is concatenated into an SQL literal. For
             // example, "O'Neil" becomes "O''Neil".
-            int result = AppSettings.Sql.QueryScalar<int>(StringTable.GetString1592() + trrArtikel.Text.Replace("'", "''") + StringTable.Ep(), (SqlCommand)null);
+            int result = AppSettings.Sql.QueryScalar<int>(StringTable.GetString1592() + trrArtikel.Text.Replace("'", "''") + StringTable.Ep(), null);
 
             switch (FillCurrentDestination(result))
             {
@@ -1298,7 +1298,7 @@ namespace App.Core
             BekForm.ShowDialog();
             // The remark is reloaded after the article form closes, because it may have been
             // edited there.
-            Document.PositionCurrent.Row.SetField<string>(StringTable.GS(), AppSettings.Sql.QueryScalar<string>(StringTable.GetString1604() + belegArtikel.ToString(), (SqlCommand)null));
+            Document.PositionCurrent.Row.SetField<string>(StringTable.GS(), AppSettings.Sql.QueryScalar<string>(StringTable.GetString1604() + belegArtikel.ToString(), null));
             if (rtfBemerkung.Text.Trim().Length < 1)
             {
                 bArtikelBemerkung.Text = Artikelstammbemerkung + StringTable.GetString1602();
