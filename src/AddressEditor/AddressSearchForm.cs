@@ -261,7 +261,7 @@ namespace AddressEditor
             {
                 // A count above zero means the address is still referenced, so it is not deleted
                 // and only a toast is shown.
-                int iExists = AppSettings.Sql.A(new string[] { StringTable.GE(), StringTable.GetCachedString920() }, StringTable.GetCachedString970(), dgvAdressen.Rows[e.RowIndex].Cells[StringTable.GetCachedString970()].Value);
+                int iExists = AppSettings.Sql.CountReferences(new string[] { StringTable.GE(), StringTable.GetCachedString920() }, StringTable.GetCachedString970(), dgvAdressen.Rows[e.RowIndex].Cells[StringTable.GetCachedString970()].Value);
 
                 if (iExists > 0) { Toast.Show(StringTable.GetCachedString973(), StringTable.GetCachedString5254(), System.Drawing.Color.DarkOrange, 5000); }
                 else if (DialogResult.Yes == MessageBox.Show(
@@ -269,7 +269,7 @@ namespace AddressEditor
                     , StringTable.GetCachedString1201() + DataRowReader.GetValue(drDelete, StringTable.fZ(), StringTable.c()) + StringTable.GetCachedString5257()
                     , MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
                 {
-                    AppSettings.Sql.c(string.Format(StringTable.GetCachedString5258(), intDelete));
+                    AppSettings.Sql.TryExecuteScalar(string.Format(StringTable.GetCachedString5258(), intDelete));
                     // Bumping this counter in the parameter row raises ColumnChanged, which
                     // reloads the list without the deleted address.
                     SuchParRow[StringTable.GetCachedString5259()] = (int)SuchParRow[StringTable.GetCachedString5259()] + 1;
@@ -654,7 +654,7 @@ namespace AddressEditor
                     {
                         if (DialogResult.OK == MessageDialog.A(StringTable.GetCachedString5291(), StringTable.GetCachedString5292(), MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun))
                         {
-                            AppSettings.Sql.A(StringTable.GetCachedString5293() + CurrentRow.Field<int>(StringTable.GetCachedString970()).ToString(), false);
+                            AppSettings.Sql.ExecuteStatement(StringTable.GetCachedString5293() + CurrentRow.Field<int>(StringTable.GetCachedString970()).ToString(), false);
                         }
                         else { return; }
 
@@ -665,7 +665,7 @@ namespace AddressEditor
                 {
                     // A true result from this lookup blocks the pick; false or an unreadable value
                     // lets it through.
-                    if (DataExtensions.ConvertOrDefault<bool>(AppSettings.Sql.A<bool>(StringTable.GetCachedString5294() + iAdressCode.ToString(), (SqlCommand)null), false))
+                    if (DataExtensions.ConvertOrDefault<bool>(AppSettings.Sql.QueryScalar<bool>(StringTable.GetCachedString5294() + iAdressCode.ToString(), null), false))
                     {
                         System.Windows.Forms.MessageBox.Show(StringTable.GetCachedString5295());
                         return;

@@ -230,7 +230,7 @@ namespace AddressEditor
 
             // The usage query runs before anything is removed, so a revision that is still
             // referenced stays in both the grid and the database.
-            if (AppSettings.Sql.A(StringTable.amu() + idVers.ToString(), StringTable.BP()).Rows.Count > 0)
+            if (AppSettings.Sql.QueryRowOrTable(StringTable.amu() + idVers.ToString(), StringTable.BP()).Rows.Count > 0)
             {
                 MessageBox.Show(StringTable.amV());
                 return;
@@ -240,7 +240,7 @@ namespace AddressEditor
             // is gone, the user is asked about the drawing row.
             DataAccess.BSAll.RemoveCurrent();
             
-            AppSettings.Sql.A(StringTable.amv() + idVers.ToString(),false);
+            AppSettings.Sql.ExecuteStatement(StringTable.amv() + idVers.ToString(),false);
             if (dgvZeichnungVersionen.Rows.Count == 0)
                 if (DialogResult.No == MessageBox.Show(StringTable.amW(), StringTable.amw(), MessageBoxButtons.YesNo))
                     DataAccess.BSDistinct.RemoveCurrent();

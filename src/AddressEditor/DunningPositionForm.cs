@@ -336,7 +336,7 @@ namespace AddressEditor
                     case DataRowState.Deleted:
                         // A deleted row only gives access to its Original values, so the key is
                         // read from that version.
-                        AppSettings.Sql.d(string.Format(StringTable.GetCachedString5096(), row[StringTable.BH(), DataRowVersion.Original]));
+                        AppSettings.Sql.Execute(string.Format(StringTable.GetCachedString5096(), row[StringTable.BH(), DataRowVersion.Original]));
                         break;
                     case DataRowState.Modified:
                         {
@@ -345,7 +345,7 @@ namespace AddressEditor
                             SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.GetString1992(), SqlDbType.NVarChar, row);
                             SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.GetString2203(), SqlDbType.TinyInt, row);
                             SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.GetCachedString1016(), SqlDbType.Bit, row);
-                            AppSettings.Sql.B(sqlCommand);
+                            AppSettings.Sql.ExecuteCommand(sqlCommand);
                             break;
                         }
                 }
@@ -365,7 +365,7 @@ namespace AddressEditor
                         break;
 
                     case DataRowState.Deleted:
-                        AppSettings.Sql.d(string.Format(StringTable.GetCachedString5099(), row[StringTable.GetCachedString980(), DataRowVersion.Original]));
+                        AppSettings.Sql.Execute(string.Format(StringTable.GetCachedString5099(), row[StringTable.GetCachedString980(), DataRowVersion.Original]));
                         // Deletes skip the shared parameter block below; unchanged rows are
                         // skipped by the default branch.
                         continue;
@@ -390,7 +390,7 @@ namespace AddressEditor
                 SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.CachedString4327(), SqlDbType.Float, row);
                 SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.GetString1992(), SqlDbType.NVarChar, row);
                 SqlParameterExtensions.AddParameterFromRow(sqlCommand.Parameters, StringTable.CachedString4307(), SqlDbType.Text, row);
-                AppSettings.Sql.B(sqlCommand);
+                AppSettings.Sql.ExecuteCommand(sqlCommand);
             }
         }
 
@@ -472,7 +472,7 @@ namespace AddressEditor
         {
             // The count comes from the database. When it is above zero, only a message is shown
             // and the row stays.
-            int num = AppSettings.Sql.A<int>(string.Format(StringTable.GetCachedString5108(), DataRowReader.GetValue(row, StringTable.BH(), 0)));
+            int num = AppSettings.Sql.QueryValueOrTable<int>(string.Format(StringTable.GetCachedString5108(), DataRowReader.GetValue(row, StringTable.BH(), 0)));
             if (num > 0)
             {
                 MessageDialog.A(StringTable.GetCachedString973(), StringTable.GetCachedString5109(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);

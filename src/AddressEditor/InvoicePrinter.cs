@@ -147,27 +147,27 @@ namespace AddressEditor
 
             // Falls back to a second query when the first returns no row; if both are empty,
             // Rows[0] throws.
-            var belegRow_ = AppState.Sql.A(string.Format(StringTable.aUT(), VorgangsID),
+            var belegRow_ = AppState.Sql.QueryRowOrTable(string.Format(StringTable.aUT(), VorgangsID),
                                          StringTable.aUt());
             if (belegRow_.Rows.Count == 0)
             {
-                belegRow_ = AppState.Sql.A(string.Format(StringTable.aUU(), VorgangsID),
+                belegRow_ = AppState.Sql.QueryRowOrTable(string.Format(StringTable.aUU(), VorgangsID),
                                          StringTable.aUt());
             }
             Druck.ListLabelEngine.Variables.AddFromDataRow(belegRow_.Rows[0], StringTable.aUt());
 
-            DataTable vorgangsPos = AppState.Sql.A(string.Format(StringTable.aUu(), belegRow.GetInt(StringTable.CachedString974(), 0), belegRow.GetInt(StringTable.RD(), 0)), StringTable.GetText118());
+            DataTable vorgangsPos = AppState.Sql.QueryRowOrTable(string.Format(StringTable.aUu(), belegRow.GetInt(StringTable.CachedString974(), 0), belegRow.GetInt(StringTable.RD(), 0)), StringTable.GetText118());
             // An empty result still yields a blank row, so the report variables exist with empty
             // values instead of being missing.
             DataRow vorgangsPosRow = vorgangsPos.Rows.Count == 0 ? vorgangsPos.NewRow() : vorgangsPos.Rows[0];
             Druck.ListLabelEngine.Variables.AddFromDataRow(vorgangsPosRow, StringTable.StringAt599());
             
-            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUV(), belegRow.GetInt(StringTable.GetText106(), 0))), StringTable.StringAt592());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.QueryFirstRow(string.Format(StringTable.aUV(), belegRow.GetInt(StringTable.GetText106(), 0))), StringTable.StringAt592());
             // Single quotes are doubled because the value is spliced into the SQL text.
-            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(StringTable.aUv() + belegRow.GetString(StringTable.CachedString986(), StringTable.CachedString987()).Replace("'", "''") + StringTable.GetText393()), StringTable.StringAt598());
-            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUW(), belegRow.GetInt(StringTable.StringAt730(), 0))), StringTable.CachedString931());
-            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(string.Format(StringTable.aUw(), belegRow.GetInt(StringTable.CachedString983(), 0))), StringTable.OQ());
-            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.a(StringTable.aUX() + belegRow.GetString(StringTable.CachedString988(), StringTable.CachedString989()).Replace("'", "''") + StringTable.GetText393()), StringTable.aUx());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.QueryFirstRow(StringTable.aUv() + belegRow.GetString(StringTable.CachedString986(), StringTable.CachedString987()).Replace("'", "''") + StringTable.GetText393()), StringTable.StringAt598());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.QueryFirstRow(string.Format(StringTable.aUW(), belegRow.GetInt(StringTable.StringAt730(), 0))), StringTable.CachedString931());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.QueryFirstRow(string.Format(StringTable.aUw(), belegRow.GetInt(StringTable.CachedString983(), 0))), StringTable.OQ());
+            Druck.ListLabelEngine.Variables.AddFromDataRow(AppState.Sql.QueryFirstRow(StringTable.aUX() + belegRow.GetString(StringTable.CachedString988(), StringTable.CachedString989()).Replace("'", "''") + StringTable.GetText393()), StringTable.aUx());
 
             // Charges minus allowances, e.g. 12.00 charges and 2.50 allowances give 9.50.
             decimal chargesSumme = eRechnung.TotalChargeAmountBelegebene - eRechnung.TotalAllowanceAmountBelegebene;
@@ -292,7 +292,7 @@ namespace AddressEditor
                 // The length is cast to int, so files of 2 GB or more cannot be read this way.
                 _BinaryReader.Read(imagedata, 0, (int)_FileStream.Length);
                 _FileStream.Close();
-                AppState.Sql.A(StringTable.auI() + vorgangsId.ToString() + StringTable.GetText37() + AppState.UserNr + StringTable.aui() + filename + StringTable.GetText400() + fileextension + StringTable.auJ() + ((int)Druck.Drucktyp).ToString(), imagedata);
+                AppState.Sql.SaveBinary(StringTable.auI() + vorgangsId.ToString() + StringTable.GetText37() + AppState.UserNr + StringTable.aui() + filename + StringTable.GetText400() + fileextension + StringTable.auJ() + ((int)Druck.Drucktyp).ToString(), imagedata);
             }
         }
         /// <summary>
@@ -306,7 +306,7 @@ namespace AddressEditor
             dateiStrom.Read(imagedata, 0, (int)dateiStrom.Length);
             dateiStrom.Close();
 
-            AppState.Sql.A(StringTable.auI() + vorgangsId.ToString() + StringTable.GetText37() + AppState.UserNr + StringTable.aui() + filename + StringTable.GetText400() + fileextension + StringTable.auJ() + ((int)Druck.Drucktyp).ToString(), imagedata);
+            AppState.Sql.SaveBinary(StringTable.auI() + vorgangsId.ToString() + StringTable.GetText37() + AppState.UserNr + StringTable.aui() + filename + StringTable.GetText400() + fileextension + StringTable.auJ() + ((int)Druck.Drucktyp).ToString(), imagedata);
         }
 
         /// <summary>
@@ -319,12 +319,12 @@ namespace AddressEditor
                 DS = new DataSet();
 
             var strVorgangsPos = string.Format(StringTable.auj(), VorgangsID);
-            DS.Tables.Add(AppState.Sql.A(strVorgangsPos, StringTable.GetText31()));
+            DS.Tables.Add(AppState.Sql.QueryRowOrTable(strVorgangsPos, StringTable.GetText31()));
 
             var strVorgangsPosServices = string.Format(StringTable.auK(), VorgangsID);
-            DS.Tables.Add(AppState.Sql.A(strVorgangsPosServices, StringTable.GetText38()));
+            DS.Tables.Add(AppState.Sql.QueryRowOrTable(strVorgangsPosServices, StringTable.GetText38()));
 
-            DS.Tables.Add(AppState.Sql.A(string.Format(StringTable.auk(), PriceAdjustment.SelectQuery, VorgangsID), StringTable.auL()));
+            DS.Tables.Add(AppState.Sql.QueryRowOrTable(string.Format(StringTable.auk(), PriceAdjustment.SelectQuery, VorgangsID), StringTable.auL()));
 
             // The table loaded here is chosen by a value from the first voucher row, which must
             // therefore exist.
@@ -342,7 +342,7 @@ namespace AddressEditor
                              DS.Tables[StringTable.GetText31()].Columns[StringTable.GetText41()],
                              DS.Tables[StringTable.auL()].Columns[StringTable.GetText41()]);
 
-            DS.Tables.Add(AppState.Sql.A(string.Format(StringTable.auN(), PriceAdjustment.SelectQuery, VorgangsID), StringTable.aun()));
+            DS.Tables.Add(AppState.Sql.QueryRowOrTable(string.Format(StringTable.auN(), PriceAdjustment.SelectQuery, VorgangsID), StringTable.aun()));
             // The last argument turns off constraints, so rows in the child table need no matching
             // parent.
             DS.Relations.Add(StringTable.auO(),
@@ -364,10 +364,10 @@ namespace AddressEditor
             parameter.AddValue(StringTable.StringAt592(), belegtext);
             parameter.AddValue(StringTable.atT(), AppState.UserLogin);
             parameter.AddMailFrom(belegDateiInfo.GetString(StringTable.xm(), StringTable.GetText5()));
-            parameter.AddMailFrom(AppState.Sql.A<string>(StringTable.att() + AppState.UserNr, null));
+            parameter.AddMailFrom(AppState.Sql.QueryValueOrTable<string>(StringTable.att() + AppState.UserNr, null));
             parameter.AddMailFrom(AppState.StammDatenRow.GetString(StringTable.CachedString1292(), StringTable.GetText5()));
             parameter.AddMailTo(vorgangsRow.GetString(StringTable.aKP(), firmenRow.GetString(StringTable.aKP(), StringTable.GetText5())));
-            parameter.AddMailTo(AppState.Sql.A<string>(string.Format(StringTable.auo(), vorgangsRow.GetInt(StringTable.CachedString974(), 0), vorgangsRow.GetInt(StringTable.RD(), 0)), null));
+            parameter.AddMailTo(AppState.Sql.QueryValueOrTable<string>(string.Format(StringTable.auo(), vorgangsRow.GetInt(StringTable.CachedString974(), 0), vorgangsRow.GetInt(StringTable.RD(), 0)), null));
             parameter.AddMailTo(firmenRow.GetString(StringTable.CachedString1292(), StringTable.GetText5()));
             // The consent value is only set when recipients exist; 2 is used when the column is
             // empty.

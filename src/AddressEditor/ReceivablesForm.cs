@@ -209,7 +209,7 @@ namespace AddressEditor
                     // An original value of 544 is passed through unchanged; every other value,
                     // including an empty one, becomes 1.
                     int artId = global::App.ValueConverter.A<int>(row[StringTable.CachedString3788(), DataRowVersion.Original], 0) == 544 ? 544 : 1;
-                    AppState.Sql.c(StringTable.CachedString3816() + row[StringTable.GetText41(), DataRowVersion.Original]?.ToString() + StringTable.Text4532() + artId.ToString() + StringTable.Text4533() + row[StringTable.GetText41(), DataRowVersion.Original]?.ToString());
+                    AppState.Sql.TryExecuteScalar(StringTable.CachedString3816() + row[StringTable.GetText41(), DataRowVersion.Original]?.ToString() + StringTable.Text4532() + artId.ToString() + StringTable.Text4533() + row[StringTable.GetText41(), DataRowVersion.Original]?.ToString());
                 }
             }
 
@@ -219,7 +219,7 @@ namespace AddressEditor
                     // Rows whose key is empty or 0 are skipped; only rows with a database key
                     // issue a delete.
                     if (global::App.ValueConverter.ToIntOrDefault(row[StringTable.GetText104(), DataRowVersion.Original], 0) > 0)
-                        AppState.Sql.c(StringTable.Text4534() + row[StringTable.GetText104(), DataRowVersion.Original]?.ToString());
+                        AppState.Sql.TryExecuteScalar(StringTable.Text4534() + row[StringTable.GetText104(), DataRowVersion.Original]?.ToString());
                 }
 
             //Änderungen an Zahlungen
@@ -260,7 +260,7 @@ namespace AddressEditor
                     int iZahl = 4;
                     if (global::App.ValueConverter.ToIntOrDefault(row[StringTable.CachedString3788()], 0) == 1) iZahl = 8;
                     else if (global::App.ValueConverter.ToIntOrDefault(row[StringTable.CachedString3788()], 0) == 2) iZahl = 48;
-                    AppState.Sql.c(StringTable.Text4545() + DateTime.Now.ToShortDateString() + StringTable.Text4546() + row[StringTable.CachedString3788()]?.ToString() + StringTable.Text4547() + row[StringTable.GetText41()]?.ToString() + StringTable.Text4532() + iZahl.ToString() + StringTable.GetString4028() + row[StringTable.GetText41()]?.ToString());
+                    AppState.Sql.TryExecuteScalar(StringTable.Text4545() + DateTime.Now.ToShortDateString() + StringTable.Text4546() + row[StringTable.CachedString3788()]?.ToString() + StringTable.Text4547() + row[StringTable.GetText41()]?.ToString() + StringTable.Text4532() + iZahl.ToString() + StringTable.GetString4028() + row[StringTable.GetText41()]?.ToString());
                     DocumentStatus iZahlstatus = (DocumentStatus)iZahl;
                     // Only rows whose mapped flags include komplettbezahlt leave the list; the
                     // save does not reload the table.
@@ -325,7 +325,7 @@ namespace AddressEditor
 
             // Reads the OP list from the database again, so unsaved changes in this form are not
             // printed.
-            iDS.Tables.Add(AppState.Sql.A(OPstring, StringTable.GetText31()));
+            iDS.Tables.Add(AppState.Sql.QueryRowOrTable(OPstring, StringTable.GetText31()));
             ListLabel_Uebersicht.ListLabelEngine.SetDataBinding(iDS,
                 StringTable.GetText31());
             ListLabel_Uebersicht.ShowDialog();
@@ -497,7 +497,7 @@ namespace AddressEditor
                 // OP delete on top of the statement below, which runs at once.
                 gRow.Delete();
                 gRow.AcceptChanges();
-                AppState.Sql.A(string.Format(StringTable.Text4568(), iVorgangId, iVorgangId, iAdrID), false);
+                AppState.Sql.ExecuteStatement(string.Format(StringTable.Text4568(), iVorgangId, iVorgangId, iAdrID), false);
             }
         }
 
@@ -528,7 +528,7 @@ namespace AddressEditor
             // immediately.
             int iDel = global::App.ValueConverter.ToIntOrDefault(h[StringTable.GetText104()], 0);
             h.Delete();
-            return AppState.Sql.c(StringTable.Text4534() + iDel.ToString());
+            return AppState.Sql.TryExecuteScalar(StringTable.Text4534() + iDel.ToString());
         }
 
         private void OnNewPaymentClick(object h, EventArgs i) //Neue Zahlung
@@ -640,7 +640,7 @@ namespace AddressEditor
             // Rows.Remove drops the row without leaving a pending change, so a later save has
             // nothing to send. The database delete follows at once, without confirmation.
             DS.Tables[StringTable.Text4523()].Rows.Remove(DS.Tables[StringTable.Text4523()].Select(StringTable.Text4579() + iMD_id.ToString()).FirstOrDefault());
-            AppState.Sql.A(StringTable.Text4580() + iMD_id.ToString(), false);
+            AppState.Sql.ExecuteStatement(StringTable.Text4580() + iMD_id.ToString(), false);
         }
 
         private void OnDunningDoubleClick(object h, DataGridViewCellMouseEventArgs i)
@@ -688,7 +688,7 @@ namespace AddressEditor
             // As with dunnings, the row is removed locally and then deleted in the database at
             // once, without confirmation.
             DS.Tables[StringTable.Text4527()].Rows.Remove(DS.Tables[StringTable.Text4527()].Select(StringTable.StringAt553() + iMD_Dok_id.ToString()).FirstOrDefault());
-            AppState.Sql.A(StringTable.Text4583() + iMD_Dok_id.ToString(), false);
+            AppState.Sql.ExecuteStatement(StringTable.Text4583() + iMD_Dok_id.ToString(), false);
         }
 
         private void OnDunningPdfDoubleClick(object h, DataGridViewCellMouseEventArgs i)

@@ -114,7 +114,7 @@ namespace App {
 					return;
 				}
 
-				dgvResult.DataSource = AppState.Sql.A(sql, StringTable.StringAt768());
+				dgvResult.DataSource = AppState.Sql.QueryRowOrTable(sql, StringTable.StringAt768());
 				isValid = true;
                 if (dgvResult.Rows.Count > 0)
                 {
@@ -122,7 +122,7 @@ namespace App {
                         StringTable.GetText186(),
                         MessageBoxButtons.YesNo))
                     {
-                        AppState.Sql.A(StringTable.StringAt770() +
+                        AppState.Sql.ExecuteStatement(StringTable.StringAt770() +
                             row[StringTable.StringAt760()]?.ToString().Replace("'", "''") + 
                             StringTable.StringAt771() + 
                             ValueConverter.ToIntOrDefault(tDBTop.Text, 0).ToString() + 

@@ -88,7 +88,7 @@ namespace App
     /// </summary>
     private static bool CheckBooking(int bookingId, DocumentType documentType, StockDirection direction)
     {
-      var row = AppState.Sql.B<DataRow>(StringTable.StringAt466() + bookingId.ToString());
+      var row = AppState.Sql.QuerySingle<DataRow>(StringTable.StringAt466() + bookingId.ToString());
       var documentId = bookingId;
       var quantity = (ValueConverter.A<int>(row[StringTable.StringAt467()], 0));
       var resentQuantity = (ValueConverter.A<int>(row[StringTable.StringAt468()], 0));
@@ -120,7 +120,7 @@ namespace App
       if ((quantity == 0) && (checkedQuantity != 0))
       {
         // This statement runs only for a zero document quantity, and the result is still false.
-        AppState.Sql.A(StringTable.StringAt473() + ValueConverter.A<int>(row[StringTable.StringAt474()], 0), false);
+        AppState.Sql.ExecuteStatement(StringTable.StringAt473() + ValueConverter.A<int>(row[StringTable.StringAt474()], 0), false);
       }
 
       return (false);
@@ -128,7 +128,7 @@ namespace App
     [Browsable(false)]
     public static double GetBoxQuantity(int boxId)
     {
-      var row = AppState.Sql.B<DataRow>(StringTable.StringAt475() + boxId.ToString());
+      var row = AppState.Sql.QuerySingle<DataRow>(StringTable.StringAt475() + boxId.ToString());
       if (row == null)
       {
         return 0;

@@ -226,7 +226,7 @@ namespace App
     private void MI_Add_Click(object sender, EventArgs e)
     {
       DataRowView drv = (DataRowView)DS.GetBindingSource(StringTable.StringAt855()).AddNew();
-      drv[StringTable.StringAt858()] = AppState.Sql.A<string>(StringTable.StringAt865());
+      drv[StringTable.StringAt858()] = AppState.Sql.QueryValueOrTable<string>(StringTable.StringAt865());
       // EndEdit commits the new row, and MoveLast makes it current so the bound name and
       // description boxes show it.
       DS.GetBindingSource(StringTable.StringAt855()).EndEdit();
@@ -288,7 +288,7 @@ namespace App
     private void bGruppeAdd_Click(object sender, EventArgs e)
     {
       DataRowView drv = (DataRowView)DS.GetBindingSource(StringTable.StringAt855()).AddNew();
-      drv[StringTable.StringAt858()] = AppState.Sql.A<string>(StringTable.StringAt866());
+      drv[StringTable.StringAt858()] = AppState.Sql.QueryValueOrTable<string>(StringTable.StringAt866());
       DS.GetBindingSource(StringTable.StringAt855()).EndEdit();
       DS.GetBindingSource(StringTable.StringAt855()).MoveLast();
     }
@@ -301,7 +301,7 @@ namespace App
     private void GruppenListe_DeleteColumnClick(object sender, DataGridViewCellMouseEventArgs e)
     {
       // The group is deleted in the database at once, not when Save is pressed.
-      AppState.Sql.A(StringTable.StringAt867() + ValueConverter.ToIntOrDefault(GruppenListe.Rows[e.RowIndex].Cells[StringTable.StringAt858()].Value, 0).ToString(), false);
+      AppState.Sql.ExecuteStatement(StringTable.StringAt867() + ValueConverter.ToIntOrDefault(GruppenListe.Rows[e.RowIndex].Cells[StringTable.StringAt858()].Value, 0).ToString(), false);
       DataRowView drv = (DataRowView)DS.GetBindingSource(StringTable.StringAt855()).Current;
       DS.GetBindingSource(StringTable.StringAt855()).Remove(drv);
       DS.GetBindingSource(StringTable.StringAt855()).EndEdit();

@@ -65,7 +65,7 @@ namespace Core
                     && TryGetId(dgv.Rows[e.RowIndex].Cells["MatchCode"].Value, out idArtikel))
                 {
                     // Invariant formatting writes the ids as plain digits.
-                    AppState.Sql.c(string.Format(CultureInfo.InvariantCulture, "delete from artikellieferant where idAdresse = {0} and idartikel ={1}", idAdresse, idArtikel));
+                    AppState.Sql.TryExecuteScalar(string.Format(CultureInfo.InvariantCulture, "delete from artikellieferant where idAdresse = {0} and idartikel ={1}", idAdresse, idArtikel));
                 }
                 // Called even when no id could be read.
                 DS.GetTable("ArtikelLieferant", "", true);
@@ -89,7 +89,7 @@ namespace Core
                 {
                     // The not-exists guard keeps a second pick of the same supplier from adding a
                     // duplicate row.
-                    AppState.Sql.A(string.Format("INSERT INTO artikellieferant (idArtikel, idAdresse) SELECT {0} AS idArtikel, {1} AS idAdresse FROM dual WHERE not exists (select ahØ.idArtikel from artikellieferant ahØ where ahØ.idartikel = {0} and ahØ.idadresse = {1} limit 1)", iArtikelCode, idSelektor.iAdressCode, iArtikelCode, idSelektor.iAdressCode), false);
+                    AppState.Sql.ExecuteStatement(string.Format("INSERT INTO artikellieferant (idArtikel, idAdresse) SELECT {0} AS idArtikel, {1} AS idAdresse FROM dual WHERE not exists (select ahØ.idArtikel from artikellieferant ahØ where ahØ.idartikel = {0} and ahØ.idadresse = {1} limit 1)", iArtikelCode, idSelektor.iAdressCode, iArtikelCode, idSelektor.iAdressCode), false);
                     DS.GetTable("ArtikelLieferant", "", true);
                 }
             }

@@ -115,7 +115,7 @@ namespace Core
                         cmd.Parameters.AddWithValue(StringTable.GetText136(), SqlDbType.Money).Value = (object)dr?.GetDecimal(StringTable.GetText136(), decimal.Zero) ?? DBNull.Value;
                         cmd.Parameters.AddWithValue(StringTable.GetText122(), SqlDbType.Float).Value = (object)dr?.GetDecimal(StringTable.GetText122(), decimal.Zero) ?? DBNull.Value;
 
-                        AppState.Sql.B(cmd);
+                        AppState.Sql.ExecuteCommand(cmd);
                         // Reloads the table so the newly inserted group appears in the grid.
                         DS.GetTable(StringTable.GetString2378(), cmdPreisGruppe, false);
                     }
@@ -135,7 +135,7 @@ namespace Core
                 if (DialogResult.No == MessageBox.Show(StringTable.CachedText2784() + dr.GetString(StringTable.GetString2434(), StringTable.GetText5()) + StringTable.CachedString1303(), StringTable.CachedText2785(), MessageBoxButtons.YesNo))
                     return;
 
-                AppState.Sql.A(string.Format(StringTable.CachedText2786(), dr.GetInt(StringTable.GetString2432(), 0)), false);
+                AppState.Sql.ExecuteStatement(string.Format(StringTable.CachedText2786(), dr.GetInt(StringTable.GetString2432(), 0)), false);
                 DS.GetTable(StringTable.GetString2378(), cmdPreisGruppe, false);
             }
         }
@@ -151,7 +151,7 @@ namespace Core
 
                 // The address value is concatenated into the SQL text, so single quotes are
                 // doubled to keep it a literal.
-                AppState.Sql.A(StringTable.CachedText2788() + dr.GetString(StringTable.StringAt591(), StringTable.GetText5())?.Replace("'", "''") + StringTable.CachedText2789(), false);
+                AppState.Sql.ExecuteStatement(StringTable.CachedText2788() + dr.GetString(StringTable.StringAt591(), StringTable.GetText5())?.Replace("'", "''") + StringTable.CachedText2789(), false);
                 DS.GetTable(StringTable.GetString2380(), cmdPreisArtikelAdresse, true);
             }
         }
@@ -188,7 +188,7 @@ namespace Core
                     cmd.Parameters.Add(new SqlParameter(StringTable.GetString2420(), App.ValueConverter.ToDoubleOrDefault(dgvPreisGruppen.CurrentCell.Value, 0.00, 10)));
                     cmd.Parameters.Add(new SqlParameter(StringTable.CachedText2792(), dgvPreisGruppen.Rows[e.RowIndex].Cells[StringTable.CachedText2793()].Value));
                     cmd.Parameters.Add(new SqlParameter(StringTable.GetString2421(), Artikelcode));
-                    AppState.Sql.B(cmd);
+                    AppState.Sql.ExecuteCommand(cmd);
                 }
 
             dgvPreisGruppen.CellValueChanged -= dgvPreisGruppen_CellValueChanged;
@@ -221,7 +221,7 @@ namespace Core
                     cmd.Parameters.Add(new SqlParameter(StringTable.CachedText2795(), dgvSpezAdrPreis.CurrentCell.Value));
                     cmd.Parameters.Add(new SqlParameter(StringTable.StringAt591(), dgvSpezAdrPreis.Rows[e.RowIndex].Cells[StringTable.StringAt591()].Value));
                     cmd.Parameters.Add(new SqlParameter(StringTable.GetText102(), Artikelcode));
-                    AppState.Sql.B(cmd);
+                    AppState.Sql.ExecuteCommand(cmd);
                 }
 
             dgvSpezAdrPreis.CellValueChanged -= dgvSpezAdrPreis_CellValueChanged;

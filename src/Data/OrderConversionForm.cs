@@ -155,7 +155,7 @@ namespace Data
             if (DialogResult.OK == Form.ShowDialog())
             {
                 if (Form.iAdressCode > 0)
-                    ApplySupplier(AppSettings.Sql.B<DataRow>($"SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND Adresscode={Form.iAdressCode}"));
+                    ApplySupplier(AppSettings.Sql.QuerySingle<DataRow>($"SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND Adresscode={Form.iAdressCode}"));
             }
         }
 
@@ -174,7 +174,7 @@ namespace Data
                 // When both boxes are blank no query runs. The empty table then opens the search
                 // dialog.
                 if (!string.IsNullOrWhiteSpace(tAdressNr.Text+tLName1.Text))
-                    dt = AppSettings.Sql.A("SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND (1=0 " + q, wert);
+                    dt = AppSettings.Sql.QueryRowOrTable("SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND (1=0 " + q, wert);
                 // With no match, the other search box and the dispo date are cleared. The dialog
                 // then opens with empty filters.
                 if (dt.Rows.Count == 0)
@@ -208,7 +208,7 @@ namespace Data
             if (DialogResult.OK == App.Ui.DraggableForm.ShowFormDialog(Form))
             {
                 if (Form.iAdressCode > 0)
-                    ApplySupplier(AppSettings.Sql.B<DataRow>($"SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND Adresscode={Form.iAdressCode}"));
+                    ApplySupplier(AppSettings.Sql.QuerySingle<DataRow>($"SELECT ANr,Adresscode,Name1,Name2,Ort from ADRESSEN WHERE AdresseListe=1 AND AdresseKunde=0 AND AdresseLager=0 AND AdresseLieferant=1 AND Adresscode={Form.iAdressCode}"));
             }
             else
             {
@@ -255,7 +255,7 @@ namespace Data
                 LieferantAdressCode);
             // This runs before the loop. The rows inserted below set their own link columns to 0
             // and are not touched by it.
-            AppSettings.Sql.A($"Update position set PosWandelZielVorgangsID={Auftrag?.VorgangsID ?? 0} ,PosWandelZielPosID = 0,Projekt={Vorgang.ProjektID} where VorgangsID={NeueVorgangsID}", false);
+            AppSettings.Sql.ExecuteStatement($"Update position set PosWandelZielVorgangsID={Auftrag?.VorgangsID ?? 0} ,PosWandelZielPosID = 0,Projekt={Vorgang.ProjektID} where VorgangsID={NeueVorgangsID}", false);
             // cnt is raised before each insert, so the first new row gets number 2, the next 3.
             int cnt = 1;
             foreach (PositionItem T in Wandeln)
@@ -269,7 +269,7 @@ namespace Data
                 // Each new row copies the marked position (id = c), overriding text, quantity and
                 // price. OkZ and Nr both get cnt. The source columns point back to that position
                 // and its VorgangsID.
-                AppSettings.Sql.A(string.Format("INSERT INTO POSITION(OkZ,VorgangsID,ProjektID,ArtID,ArtikelNr,Artikeltext,Menge,Mwst,Preis," +
+                AppSettings.Sql.ExecuteStatement(string.Format("INSERT INTO POSITION(OkZ,VorgangsID,ProjektID,ArtID,ArtikelNr,Artikeltext,Menge,Mwst,Preis," +
                     "StaffelID,EditTime,EditUser,PosKord,PosHinweis,PosZusatz,Nr,Original,Erfasser,AdrNr,PosWandelZielVorgangsID,PosWandelZielPosID,PosWandelQuelleVorgangsID,PosWandelQuellePosID) " +
                     "Select {1},{0},ProjektID,ArtID,ArtikelNr,'{2}',{3},Mwst,{4}," +
                     "StaffelID,EditTime,EditUser,PosKord,PosHinweis,PosZusatz,'{1}',Original,Erfasser,AdrNr,0,0,VorgangsID,{5} FROM POSITION where id={5}",
@@ -287,7 +287,7 @@ namespace Data
             // AdresseID takes the supplier's code, and {0} becomes "0 AS " so RechnungAbweichend
             // is reset. With 0 both stay empty and the source values are kept. The user number
             // fills both ErfasserID and BearbeiterID.
-            AppSettings.Sql.d(string.Format("INSERT INTO VORGANG(VorgangsstatusID,VerkaufSichtbar,VorgangsDatum,VorgangsartID,AdresseID,ErfasserID,BearbeiterID,Vertreter,Erfassungstyp,Adressenkategorie,ErfFreiOkURL,Zahlart,Handel,VerwendeRabataufFSumme,AuftragsID,ProjektID,OrgID,RechnungAbweichend) " +
+            AppSettings.Sql.Execute(string.Format("INSERT INTO VORGANG(VorgangsstatusID,VerkaufSichtbar,VorgangsDatum,VorgangsartID,AdresseID,ErfasserID,BearbeiterID,Vertreter,Erfassungstyp,Adressenkategorie,ErfFreiOkURL,Zahlart,Handel,VerwendeRabataufFSumme,AuftragsID,ProjektID,OrgID,RechnungAbweichend) " +
                 "SELECT Vorgangsstatus,Verkaufsicht,GETDATE(),{2},{5}AdresseID,{3},{3},Vertreter,Erfassungstyp,Adressenkategorie,ErfFreiOkURL,Zahlart,Handel,VerwendeRabataufFSumme,Auftragsid,ProjektID,OrgID,{0}RechnungAbweichend" +
                 " FROM VORGANG where vorgangsid={1}",
                 _ziellieferant == 0 ? "" : "0 AS ",
@@ -296,7 +296,7 @@ namespace Data
                 AppSettings.UserNr,
                 _adrinfo,
                 _ziellieferant == 0 ? "" : string.Format("{0} AS ", _ziellieferant)));
-            int newvorgangsid = AppSettings.Sql.A<int>("VK_VorgangBrutto", (SqlCommand)null);
+            int newvorgangsid = AppSettings.Sql.QueryScalar<int>("VK_VorgangBrutto", null);
             return newvorgangsid;
         }
 

@@ -536,13 +536,13 @@ namespace Data
 				string _v = QueryValue<string>(StringTable.GetString2482());
 				if (_v.IsEmptyOrWhitespace(false))
 				{
-					_v = Sql.A<string>(StringTable.GetString2483());
+					_v = Sql.QueryValueOrTable<string>(StringTable.GetString2483());
 					return new(_v);
 				}
 				return new(_v);
 			}
 
-			return Sql.c(StringTable.GetString2484() + f + StringTable.GetString2485() + f + StringTable.alt()) ? new(StringTable.GetString2487()) : new(f);
+			return Sql.TryExecuteScalar(StringTable.GetString2484() + f + StringTable.GetString2485() + f + StringTable.alt()) ? new(StringTable.GetString2487()) : new(f);
 		}
 
 		public T QueryValue<T>(string f, SqlCommand cmd = null) => QueryValueCore<T>(f, cmd);

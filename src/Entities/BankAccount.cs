@@ -233,7 +233,7 @@ namespace Entities
             {
                 // The question is asked only when the check query returns true. "No" keeps the
                 // account in both lists.
-                if (global::App.Core.AppState.Sql.E(string.Format(App.Text.StringTable.GetString6648(), zuLoeschen.Id))
+                if (global::App.Core.AppState.Sql.HasRows(string.Format(App.Text.StringTable.GetString6648(), zuLoeschen.Id))
                     && DialogResult.No == MessageBox.Show(App.Text.StringTable.aTv(), App.Text.StringTable.aTW(), MessageBoxButtons.YesNo))
                     return;  // verweigert zu löschen!
 
@@ -261,7 +261,7 @@ namespace Entities
             var del = App.Controls.EnumerableExtensions.ListingBy(DeletetdListe, f => f.Id, true, App.Text.StringTable.GetText37());
             if (del.Length > 0)
             {
-                global::App.Core.AppState.Sql.A(App.Text.StringTable.GetString6649() + del + App.Text.StringTable.GetText40(), false);
+                global::App.Core.AppState.Sql.ExecuteStatement(App.Text.StringTable.GetString6649() + del + App.Text.StringTable.GetText40(), false);
                 // Cleared only after the delete has run, so a failure there keeps the marks.
                 DeletetdListe.Clear();
                 if (Debugger.IsAttached) Console.WriteLine(App.Text.StringTable.GetString6543() + del + App.Text.StringTable.GetString6544());
@@ -308,7 +308,7 @@ namespace Entities
             }
 
             );
-            var result = global::App.Core.AppState.Sql.A<int>(sqlcommand, true);
+            var result = global::App.Core.AppState.Sql.ScalarOfType<int>(sqlcommand, true);
 
             if (NewItem)
             {

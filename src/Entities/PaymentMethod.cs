@@ -195,7 +195,7 @@ namespace Entities
             if (box == null) return;
             if (box.ZahlungsArtCode > 0)
             {
-                var cnt = AppState.Sql.c($"Select Count(*) From basisRechnung where Zahlungsart = {box.ZahlungsArtCode} And isnull(IsDeleted,0) = 0", StringTable.GetText5());
+                var cnt = AppState.Sql.FirstValueIsTrue($"Select Count(*) From basisRechnung where Zahlungsart = {box.ZahlungsArtCode} And isnull(IsDeleted,0) = 0", StringTable.GetText5());
                 // A used entry stays in Liste, so it is saved again with the others.
                 if (cnt)
                 {
@@ -228,7 +228,7 @@ namespace Entities
             if (uid.Length > 0)
             {
                 // This is a soft delete: rows are flagged isDeleted and isDirty, not removed.
-                AppState.Sql.A("Update Zahlung Set isDeleted = 1, isDirty = 1 Where ZahlungsArtCode In(" + uid + ")", false);
+                AppState.Sql.ExecuteStatement("Update Zahlung Set isDeleted = 1, isDirty = 1 Where ZahlungsArtCode In(" + uid + ")", false);
                 // The queue is cleared only after the update, so deletions already sent are not
                 // repeated on the next save.
                 DeletetdListe.Clear();
@@ -277,7 +277,7 @@ namespace Entities
                         new SqlParameter("@isdefault", SqlDbType.Bit){ Value = entry.isDefault},
           });
 
-            var _id = AppState.Sql.A<int>(cmdcommand, true);
+            var _id = AppState.Sql.ScalarOfType<int>(cmdcommand, true);
             if (isNew)
             {
                 if (System.Diagnostics.Debugger.IsAttached) Console.WriteLine("Dataset saved for PKID: " + entry.ZahlungsArtCode + " ");

@@ -49,7 +49,7 @@ namespace App.Archiving
                 ToastService.Show(StringTable.apR(), StringTable.apr(), null, 5000);
                 return abc;
             }
-            DataRow CTF = AppState.Sql.a(string.Format(StringTable.apS(), Id));
+            DataRow CTF = AppState.Sql.QueryFirstRow(string.Format(StringTable.apS(), Id));
 
             // The three address fields are joined with the separator text. A missing field falls
             // back to the default text, so the address can still be built.
@@ -65,7 +65,7 @@ namespace App.Archiving
             if (abc.Erfolgreich)  // erst wenn die Distanz und Dauer gefunden wird schreiben wir in die Datenbank
             {
                 // Dauer in Sekunden speichern
-                AppState.Sql.A(string.Format(StringTable.aps(), abc.DauerSekunden, abc.DistanzMeter, Id), false);
+                AppState.Sql.ExecuteStatement(string.Format(StringTable.aps(), abc.DauerSekunden, abc.DistanzMeter, Id), false);
             }
 
             return abc;
@@ -93,7 +93,7 @@ namespace App.Archiving
             if (AdressAbfrage.Erfolgreich)  // erst wenn die Distanz und Dauer gefunden wird schreiben wir in die Datenbank
             {
                 // Dauer in Sekunden speichern
-                AppState.Sql.A(string.Format(StringTable.apT(), AdressAbfrage.DauerSekunden, AdressAbfrage.DistanzMeter, AdressCode), false);
+                AppState.Sql.ExecuteStatement(string.Format(StringTable.apT(), AdressAbfrage.DauerSekunden, AdressAbfrage.DistanzMeter, AdressCode), false);
             }
 
             return AdressAbfrage;

@@ -55,7 +55,7 @@ namespace App.Core
         {
             get
             {
-                DataRow row = AppSettings.Sql.A<DataRow>($@"exec usp_0_GetArtikelPreise {ArtikelCode} , {AdressCode}, { (Verkaufspreise ? 1 : 0)} ", StringTable.GetString1854());
+                DataRow row = AppSettings.Sql.QueryValueOrTable<DataRow>($@"exec usp_0_GetArtikelPreise {ArtikelCode} , {AdressCode}, { (Verkaufspreise ? 1 : 0)} ", StringTable.GetString1854());
 
                 //rückschreiben der GetArtikelpreis zu Adressspezifischen DataTable
                 MergePriceRow(row, AdressPreisTable.Select("ArtikelCode = "+ArtikelCode).FirstOrDefault());
@@ -128,7 +128,7 @@ namespace App.Core
             cmd.Parameters.Add(new SqlParameter("@AbrufDatum", newRow?["AbrufDatum"] ?? DBNull.Value));
             cmd.Parameters.Add(new SqlParameter("@Sonderpreis", newRow?["Sonderpreis"] ?? DBNull.Value));
 
-            AppSettings.Sql.a(cmd);
+            AppSettings.Sql.ExecuteCommand(cmd);
         }
     }
 }

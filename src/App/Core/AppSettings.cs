@@ -59,10 +59,10 @@ public static partial class AppSettings
                string txt = RemoteFileClient.FetchText(ModuleCategory.none, StringTable.GetString1366() + inst, null);
                if (txt.Split(':').Length == 3)
                {
-                  Sql.A(StringTable.GetString1367() + txt.Split(':')[1] + StringTable.Ep(), false);
+                  Sql.ExecuteStatement(StringTable.GetString1367() + txt.Split(':')[1] + StringTable.Ep(), false);
                }
                if (txt.Split(':')[0] == u && (txt.Split(':')[1] ?? StringTable.c()) == i) regname = StringTable.GetString1368() + u;
-               else Sql.A(StringTable.GetString1369(), false);
+               else Sql.ExecuteStatement(StringTable.GetString1369(), false);
             }
             else regname = StringTable.GetString1368() + u;
 
@@ -134,12 +134,12 @@ public static partial class AppSettings
    {
       get
       {
-         if (_stammdaten == null) _stammdaten=Sql.A(StringTable.GetString1370(),StringTable.hh());
+         if (_stammdaten == null) _stammdaten=Sql.QueryRowOrTable(StringTable.GetString1370(),StringTable.hh());
          return _stammdaten;
       }
       set
       {
-         Sql.A(value,StringTable.hI());
+         Sql.SaveTable(value,StringTable.hI());
          _stammdaten = value;
       }
    }
@@ -159,7 +159,7 @@ public static partial class AppSettings
    {
       get
       {
-         StammDaten =Sql.A(StringTable.GetString1370(),StringTable.hh());
+         StammDaten =Sql.QueryRowOrTable(StringTable.GetString1370(),StringTable.hh());
          var x = (new Version((StammDatenRow[StringTable.GetString1371()].ToString()))).Revision;
 
          return x;

@@ -33,7 +33,7 @@ namespace App.Core {
                 NewArtikel = true;
                 DataRow row;
                 if(copy) {
-                    row = AppSettings.Sql.B<DataRow>(StringTable.GetString1817() + ArtikelCode.ToString());
+                    row = AppSettings.Sql.QuerySingle<DataRow>(StringTable.GetString1817() + ArtikelCode.ToString());
                     row[StringTable.GetArticleNameColumn()] = row[StringTable.GetArticleNameColumn()]?.ToString() + StringTable.GetString1818();
                     row[StringTable.GetArticleKeyColumn()] = this.ArtikelTable.NewRow()[StringTable.GetArticleKeyColumn()];
                 } else {
@@ -117,7 +117,7 @@ namespace App.Core {
         public void DeleteArticleRow(DataGridViewRow gridrow) {
             // Both the stock check and the removal act on the binding source's Current row.
             // gridrow only supplies the name shown in the prompt.
-            int instock = AppSettings.Sql.A(new string[] { StringTable.GetOrderArticleTextColumn() }, StringTable.GetArticleKeyColumn(), this.Current[StringTable.GetArticleKeyColumn()]);
+            int instock = AppSettings.Sql.CountReferences(new string[] { StringTable.GetOrderArticleTextColumn() }, StringTable.GetArticleKeyColumn(), this.Current[StringTable.GetArticleKeyColumn()]);
             if(instock > 0) {
                 MessageBox.Show(StringTable.GetCachedString973());
                 return;

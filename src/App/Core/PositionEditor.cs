@@ -175,7 +175,7 @@ namespace App.Core
         {
             // Only the delivery-note import button depends on this count. The other import button
             // stays visible.
-            int count = AppSettings.Sql.A<int>(string.Format(StringTable.GetString1540(), Document.VorgangsArtCode, Document.AdressCode), (SqlCommand)null);
+            int count = AppSettings.Sql.QueryScalar<int>(string.Format(StringTable.GetString1540(), Document.VorgangsArtCode, Document.AdressCode), null);
             pbLS.Visible = count > 0;
             return count;
         }
@@ -840,7 +840,7 @@ namespace App.Core
             // Return codes used by GetPositionData: 0 means the article was not found or the copy
             // failed, 1 means the description contains the GetString1573 marker, and 2 means any
             // other successful fill.
-            var DBRow = AppSettings.Sql.A(string.Format(StringTable.GetString1577(), DBPositionsNr), StringTable.BP())
+            var DBRow = AppSettings.Sql.QueryRowOrTable(string.Format(StringTable.GetString1577(), DBPositionsNr), StringTable.BP())
                 .Select()
                 .FirstOrDefault();
 
@@ -964,10 +964,10 @@ namespace App.Core
             // The address-specific price row is tried first, and the article-wide row is the
             // fallback. If neither exists, both reference prices read as 0 and the user is asked
             // anyway.
-            DataRow priceRow = AppSettings.Sql.a(string.Format(StringTable.GetString1582(), artikelNr, Document.AdressCode));
+            DataRow priceRow = AppSettings.Sql.QueryFirstRow(string.Format(StringTable.GetString1582(), artikelNr, Document.AdressCode));
             if (priceRow == null)
             {
-                priceRow = AppSettings.Sql.a(string.Format(StringTable.GetString1583(), artikelNr));
+                priceRow = AppSettings.Sql.QueryFirstRow(string.Format(StringTable.GetString1583(), artikelNr));
             }
 
             double VkListPreis = DataRowReader.GetValue(priceRow, StringTable.GetString1584(), 0d);
@@ -979,7 +979,7 @@ namespace App.Core
                 // statement and skips the prompt.
                 if (EinzelpreisNetto == VkListPreis)
                 {
-                    AppSettings.Sql.A(StringTable.GetString1587() + artikelNr.ToString() + StringTable.GetString1588() + Document.AdressCode.ToString(), false);
+                    AppSettings.Sql.ExecuteStatement(StringTable.GetString1587() + artikelNr.ToString() + StringTable.GetString1588() + Document.AdressCode.ToString(), false);
                     return false;
                 }
                 // A price equal to the post-calculation price is left unstored, and no prompt is
@@ -1054,7 +1054,7 @@ namespace App.Core
 
             // Single quotes are doubled because the text is concatenated into an SQL literal. For
             // example, "O'Neil" becomes "O''Neil".
-            int result = AppSettings.Sql.A<int>(StringTable.GetString1592() + trrArtikel.Text.Replace("'", "''") + StringTable.Ep(), (SqlCommand)null);
+            int result = AppSettings.Sql.QueryScalar<int>(StringTable.GetString1592() + trrArtikel.Text.Replace("'", "''") + StringTable.Ep(), null);
 
             switch (FillCurrentDestination(result))
             {
@@ -1298,7 +1298,7 @@ namespace App.Core
             BekForm.ShowDialog();
             // The remark is reloaded after the article form closes, because it may have been
             // edited there.
-            Document.PositionCurrent.Row.SetField<string>(StringTable.GS(), AppSettings.Sql.A<string>(StringTable.GetString1604() + belegArtikel.ToString(), (SqlCommand)null));
+            Document.PositionCurrent.Row.SetField<string>(StringTable.GS(), AppSettings.Sql.QueryScalar<string>(StringTable.GetString1604() + belegArtikel.ToString(), null));
             if (rtfBemerkung.Text.Trim().Length < 1)
             {
                 bArtikelBemerkung.Text = Artikelstammbemerkung + StringTable.GetString1602();

@@ -40,7 +40,7 @@ namespace App.Core
                  "and IsVerkaufspreis = {1}", AdressCode, Verkaufspreise ? 1 : 0);
                 // This holds every cached price row for this address and price direction. The
                 // other members look up and patch rows here by article code.
-                AdressPreisTable = AppState.Sql.A(Qry, "Kun_Pre");
+                AdressPreisTable = AppState.Sql.QueryRowOrTable(Qry, "Kun_Pre");
             }
         }
 
@@ -51,7 +51,7 @@ namespace App.Core
             {
                 // Each read of this property runs the stored procedure again and refreshes the
                 // cache. Repeated reads therefore each cost a database call.
-                DataRow PreisRow = AppState.Sql.A<DataRow>("exec Kun_PreisFindung " + ArtikelCode.ToString() + " ," + AdressCode.ToString() + " ," + (Verkaufspreise ? 1:0).ToString() + StringTable.GetText40(), "ArtikelPreis");
+                DataRow PreisRow = AppState.Sql.QueryValueOrTable<DataRow>("exec Kun_PreisFindung " + ArtikelCode.ToString() + " ," + AdressCode.ToString() + " ," + (Verkaufspreise ? 1:0).ToString() + StringTable.GetText40(), "ArtikelPreis");
                 CheckAndUpgradePreisCache(PreisRow, AdressPreisTable.Select(StringTable.GetText101() + ArtikelCode).FirstOrDefault());
                 return PreisRow;
             }
@@ -145,7 +145,7 @@ namespace App.Core
             m.Parameters.Add(new SqlParameter("@IsArtikelkategorieArtikel", preisRow != null ? preisRow["IsArtikelkategorieArtikel"] : DBNull.Value));
             m.Parameters.Add(new SqlParameter("@KundenPreisGruppe", preisRow != null ? preisRow["KundenPreisGruppe"] : DBNull.Value));
 
-            AppState.Sql.B(m);
+            AppState.Sql.ExecuteCommand(m);
         }
     }
 }

@@ -82,7 +82,7 @@ namespace App.Documents
 		{
 			if (!DataExtensions.IsEmptyOrWhitespace(Code, false))
 			{
-				if (AppSettings.Sql.A(new[] { "[Allowance]" }, "Code", code) > 0)
+				if (AppSettings.Sql.CountReferences(new[] { "[Allowance]" }, "Code", code) > 0)
 				{
 					Toast.Show("Der " + code + " kann nicht gelöscht werden, da er bereits benutzt wurde.", "Hinweis", Color.Orange, 5000);
 					return;
@@ -124,7 +124,7 @@ namespace App.Documents
 				foreach (CodeEntry item in DeleteListe)
 				{
 					// Single quotes are doubled for the SQL literal, so O'K becomes O''K.
-					var result = AppSettings.Sql.d(StringTable.LoadString7404() + item.Code?.Replace("'", "''") + StringTable.Ep());
+					var result = AppSettings.Sql.Execute(StringTable.LoadString7404() + item.Code?.Replace("'", "''") + StringTable.Ep());
 
 					if (result.Errors != null)
 					{

@@ -300,7 +300,7 @@ namespace App.Documents
 
         private void OnAuftragsIdChanged(object r, EventArgs s)
         {
-            tAuftragsID.Text = AppState.Sql.A<string>(StringTable.Text7092() + App.ValueConverter.ToIntOrDefault(tAuftragsID.Value, 0).ToString());
+            tAuftragsID.Text = AppState.Sql.QueryValueOrTable<string>(StringTable.Text7092() + App.ValueConverter.ToIntOrDefault(tAuftragsID.Value, 0).ToString());
         }
 
         private void FindAdressByName()
@@ -424,7 +424,7 @@ namespace App.Documents
                 && DialogResult.Yes == MessageDialogs.ShowWithButtons(StringTable.Text7095()
                 + rch.Bezeichnung + StringTable.Text7096(), StringTable.Text7097(), MessageBoxButtons.YesNo, MessageResult.Nein, ColorScheme2.DefaultBraun))
             {
-                AppState.Sql.A(string.Format(StringTable.Text7098(), rch.Code, Document.AdressCode), false);
+                AppState.Sql.ExecuteStatement(string.Format(StringTable.Text7098(), rch.Code, Document.AdressCode), false);
             }
         }
 

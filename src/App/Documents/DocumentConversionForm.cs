@@ -58,7 +58,7 @@ namespace App.Documents
             {
                 // Lazy cache: -1 means not yet queried, so the count query runs at most once per
                 // form instance; later reads reuse the stored count even if the database changes.
-                if (CountFibubelege == -1) CountFibubelege = AppState.Sql.B<int>($"{StringTable.BPY()}{Document.VorgangsID}");
+                if (CountFibubelege == -1) CountFibubelege = AppState.Sql.QuerySingle<int>($"{StringTable.BPY()}{Document.VorgangsID}");
                 return CountFibubelege > 0;
             }
         }
@@ -68,7 +68,7 @@ namespace App.Documents
             {
                 // Unlike FibuBelegvorhanden this is not cached, so every read runs a new query
                 // against the database.
-                return AppState.Sql.B<int>($"{StringTable.BPy()}{Document.VorgangsID}{StringTable.GetText40()}") > 0;
+                return AppState.Sql.QuerySingle<int>($"{StringTable.BPy()}{Document.VorgangsID}{StringTable.GetText40()}") > 0;
             }
         }
         DocumentStatus _belstatustemp = DocumentStatus.none;
@@ -225,7 +225,7 @@ namespace App.Documents
                 if (r == DialogResult.Yes)
                 {
                     BelStatus = DocumentStatus.unbearbeitet;
-                    AppState.Sql.A($"{StringTable.BpC()}{Document.AdressCode}", false);
+                    AppState.Sql.ExecuteStatement($"{StringTable.BpC()}{Document.AdressCode}", false);
                 }
                 else
                 {
@@ -257,7 +257,7 @@ namespace App.Documents
             // Strip one trailing separator so the id list passed to the count query does not end
             // with an empty item.
             if (VorgangsidFuerDms.EndsWith(StringTable.GetText37())) VorgangsidFuerDms = StringExtensions.RemoveLastChars(VorgangsidFuerDms, 1);
-            var count = AppState.Sql.A<int>($"{StringTable.Bpc()}{VorgangsidFuerDms}{StringTable.BpD()}{EntityKind.Vorgang}{StringTable.GetText393()}");
+            var count = AppState.Sql.QueryValueOrTable<int>($"{StringTable.Bpc()}{VorgangsidFuerDms}{StringTable.BpD()}{EntityKind.Vorgang}{StringTable.GetText393()}");
             // The documents tab shows a plain caption when nothing is archived, otherwise the
             // caption with the archived file count appended.
             tabDokumente.Text = count == 0 ? StringTable.StringAt506() : $"{StringTable.StringAt505()}{count}{StringTable.GetText40()}";
@@ -325,7 +325,7 @@ namespace App.Documents
                 {
                     // When the address check query returns true the user is told and creation is
                     // aborted before the address is attached.
-                    if (AppState.Sql.A<bool>($"{StringTable.BpE()}{Document.AdressCode}{StringTable.aTm()}"))
+                    if (AppState.Sql.QueryValueOrTable<bool>($"{StringTable.BpE()}{Document.AdressCode}{StringTable.aTm()}"))
                     {
                         _ = MessageDialogs.Show(StringTable.Bpe(), StringTable.BpF(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
                         AbortDialog();
@@ -461,7 +461,7 @@ namespace App.Documents
                 case var a when a == StringTable.arq():
                     // Setting unpaid when matching records exist first asks for confirmation and
                     // runs the delete statement; cancelling leaves the status unchanged.
-                    if (AppState.Sql.a(StringTable.StringAt607(), $"{StringTable.BpK()}{Document.VorgangsID}") > 0)
+                    if (AppState.Sql.GetIntValue(StringTable.StringAt607(), $"{StringTable.BpK()}{Document.VorgangsID}") > 0)
                     {
                         // HasFlag(none) is true for any value if none is 0, so this confirmation
                         // would then always be shown.
@@ -469,7 +469,7 @@ namespace App.Documents
                         {
                             if (MessageResult.Ja == MessageDialogs.ShowChoiceWithDefault(StringTable.Bpk(), StringTable.BpL(), StringTable.GetText5(), new MessageResult[] { MessageResult.Ja, MessageResult.Abbrechen }, MessageResult.OK, ColorScheme2.DefaultBraun))
                             {
-                                AppState.Sql.A($"{StringTable.Bpl()}{Document.VorgangsID}", false);
+                                AppState.Sql.ExecuteStatement($"{StringTable.Bpl()}{Document.VorgangsID}", false);
                             }
                             else return;
                         }
@@ -496,7 +496,7 @@ namespace App.Documents
                     {
                         if (MessageResult.Ja == MessageDialogs.ShowChoiceWithDefault(StringTable.Bpk(), StringTable.BpL(), StringTable.GetText5(), new MessageResult[] { MessageResult.Ja, MessageResult.Abbrechen }, MessageResult.OK, ColorScheme2.DefaultBraun))
                         {
-                            AppState.Sql.A($"{StringTable.Bpl()}{Document.VorgangsID}", false);
+                            AppState.Sql.ExecuteStatement($"{StringTable.Bpl()}{Document.VorgangsID}", false);
                             BelStatus = DocumentStatus.unbearbeitet;
                         }
                         else return;

@@ -160,7 +160,7 @@ namespace App.Entities
                 // gets the same derived Id, and deleting afterwards would remove it again.
                 foreach (var id in DelList)
                 {
-                    var q = AppSettings.Sql.d(string.Format(StringTable.GetString7168(), id));
+                    var q = AppSettings.Sql.Execute(string.Format(StringTable.GetString7168(), id));
                     var item = Liste.FirstOrDefault(a => a.Id == id);
                     // Keeps the cache in step with the deleted rows.
                     Liste.Remove(item);
@@ -219,7 +219,7 @@ namespace App.Entities
                     new(StringTable.GetCachedString970(), SqlDbType.Int) { Value = item.AdressCode ?? (object)DBNull.Value },
                     new(StringTable.LoadString5951(), SqlDbType.Int) { Value = item.ExportKonto ?? (object)DBNull.Value }
                     ]);                
-                var newOid = AppSettings.Sql.A<int>(scmd, true);
+                var newOid = AppSettings.Sql.ScalarOfType<int>(scmd, true);
                 return newOid;
             }
             
@@ -246,7 +246,7 @@ namespace App.Entities
         public static void FillComboBox(ComboBox cb, string displ = "Description") => App.Business.ComboBoxBinder.BindEnumerable<AccountEntry>(cb, StringTable.BH(), displ, Liste, StringTable.c(), 0);
         public static DataRow LoadRow(int Konto)
         {
-            var row=AppSettings.Sql.a(string.Format(StringTable.GetString7171(), Konto));
+            var row=AppSettings.Sql.QueryFirstRow(string.Format(StringTable.GetString7171(), Konto));
             return row;
 
         }

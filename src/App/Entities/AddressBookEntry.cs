@@ -271,7 +271,7 @@ namespace App.Entities
             // Only this entry's flag is written here. Entries cleared by the isDefault setter need
             // their own save.
             cmd.Parameters.Add(StringTable.GetCachedString1016(), SqlDbType.Bit).Value = isDefault;
-            int _id = AppSettings.Sql.A<int>(cmd, true);
+            int _id = AppSettings.Sql.ScalarOfType<int>(cmd, true);
 
             // The scalar result is taken as the new Id only for an entry that had none. An
             // existing Id is kept whatever the result is.
@@ -284,7 +284,7 @@ namespace App.Entities
         public void MarkUnchanged()
         {
             // The Id is formatted into the statement text.
-            AppSettings.Sql.A(string.Format(StringTable.GetString7236(), Id), false);
+            AppSettings.Sql.ExecuteStatement(string.Format(StringTable.GetString7236(), Id), false);
         }
 
         public static BindingList<AddressBookEntry> LoadByAddress(int AdressId)
@@ -362,7 +362,7 @@ namespace App.Entities
                 av.isDefault = true;
 
                 var cmd = string.Format(StringTable.GetString7239(), av.Id, av.AdressCode);
-                AppSettings.Sql.A(cmd, false);
+                AppSettings.Sql.ExecuteStatement(cmd, false);
             }
         }
     }

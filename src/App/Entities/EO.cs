@@ -339,7 +339,7 @@ namespace App.Entities
                 {
                     // Removal happens at once on the server through the stored procedure. The
                     // codes are inserted as ints.
-                    SqlAccess.OperationResult result = AppSettings.Sql.d($"Execute Artikelpreis_Zuordnung_entfernen @ArtikelCode = {ArtikelCode}, @Adresscode = {AdressCode}");
+                    SqlAccess.OperationResult result = AppSettings.Sql.Execute($"Execute Artikelpreis_Zuordnung_entfernen @ArtikelCode = {ArtikelCode}, @Adresscode = {AdressCode}");
                     // A message from the procedure replaces the standard confirmation text.
                     Toast.Show("Info", DataExtensions.IsEmptyOrWhitespace(result.Message, false) ? "Änderung wurde vorgenommen." : result.Message, null, 5000);
                     // The return value reflects the user's confirmation, not the procedure's
@@ -378,11 +378,11 @@ namespace App.Entities
                         new SqlParameter("@modified", SqlDbType.Date){Value = DateTime.Now}
             });
 
-            AppSettings.Sql.B(cmd);
+            AppSettings.Sql.ExecuteCommand(cmd);
 
             // Runs after the merge so the procedure works on the row just written. Keep this
             // order.
-            AppSettings.Sql.B(new SqlCommand($"Execute P_Setdefault @Artikel = {ArtikelCode}, @bp = {AdressCode}"));
+            AppSettings.Sql.ExecuteCommand(new SqlCommand($"Execute P_Setdefault @Artikel = {ArtikelCode}, @bp = {AdressCode}"));
         }
     }
 
@@ -568,7 +568,7 @@ namespace App.Entities
                 {
                     // Deletes immediately on the server and bypasses DeletetdListe. The group is
                     // not removed from Liste here.
-                    SqlAccess.OperationResult result = AppSettings.Sql.d($"delete from Artikelgruppen where ArtikelGruppenCode = {ArtikelGruppenCode}");
+                    SqlAccess.OperationResult result = AppSettings.Sql.Execute($"delete from Artikelgruppen where ArtikelGruppenCode = {ArtikelGruppenCode}");
                     Toast.Show("Info", DataExtensions.IsEmptyOrWhitespace(result.Message, false) ? "Änderung wurde vorgenommen." : result.Message, null, 5000);
                     return true;
                 }
@@ -636,7 +636,7 @@ namespace App.Entities
                 // Deletions run before inserts and updates.
                 foreach (var l in DeletetdListe)
                 {
-                    AppSettings.Sql.A($"delete from Artikelgruppen where ArtikelGruppenCode = {l.ArtikelGruppenCode}", false);
+                    AppSettings.Sql.ExecuteStatement($"delete from Artikelgruppen where ArtikelGruppenCode = {l.ArtikelGruppenCode}", false);
                 }
             }
             //Liste geänderter Datensätze
@@ -679,7 +679,7 @@ namespace App.Entities
             try
             {
                 // Only a SqlException turns into 0. Any other exception reaches the caller.
-                return AppSettings.Sql.A<int>(cmd, true);
+                return AppSettings.Sql.ScalarOfType<int>(cmd, true);
             }
             catch (SqlException e)
             {

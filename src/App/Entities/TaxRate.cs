@@ -213,7 +213,7 @@ namespace App.Entities
             {
                 // A saved row that meets either check stays in Liste and a warning is shown.
                 // Unsaved rows (Id2 <= 0) are only dropped from Liste.
-                if (AppSettings.Sql.A(new[] { StringTable.HH() }, StringTable.GetString1552(), Id2) > 0 || AppSettings.Sql.A(new[] { StringTable.GK() }, StringTable.GetString1552(), Id2) > 0)
+                if (AppSettings.Sql.CountReferences(new[] { StringTable.HH() }, StringTable.GetString1552(), Id2) > 0 || AppSettings.Sql.CountReferences(new[] { StringTable.GK() }, StringTable.GetString1552(), Id2) > 0)
                 {
                     Toast.Show(string.Format(StringTable.GetString7173(), Id2), StringTable.GetString7174(), Color.Orange, 5000);
                     return;
@@ -258,7 +258,7 @@ namespace App.Entities
             {
                 foreach (var item in DeleteListe)
                 {
-                    var r = AppSettings.Sql.d(string.Format(StringTable.GetString7175(), item.Id));
+                    var r = AppSettings.Sql.Execute(string.Format(StringTable.GetString7175(), item.Id));
                     if (r.Errors != null)
                     {
                         foreach (string a in r.Errors)
@@ -303,7 +303,7 @@ namespace App.Entities
                 new(StringTable.GetString1601(), SqlDbType.NVarChar ) { Value = item.TaxTypeCode ?? (object)DBNull.Value},
                 new(StringTable.GetCachedString5218(), SqlDbType.NVarChar) { Value = item.TaxCodeDescription ?? (object)DBNull.Value},
                 ]);
-            var id = AppSettings.Sql.A<int>(scmd, true);
+            var id = AppSettings.Sql.ScalarOfType<int>(scmd, true);
             return id;
         }
 

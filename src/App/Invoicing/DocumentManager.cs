@@ -74,7 +74,7 @@ namespace App.Invoicing
                 }
             }
 
-            var vorgaengeMitDatei = AppState.Sql.A ( new[] { StringTable.akG (), StringTable.aAb (), StringTable.StringAt607 () }, StringTable.GetText41 (), iBelegestammID );
+            var vorgaengeMitDatei = AppState.Sql.CountReferences ( new[] { StringTable.akG (), StringTable.aAb (), StringTable.StringAt607 () }, StringTable.GetText41 (), iBelegestammID );
             // A record with linked file entries is never deleted.
             if (0 < vorgaengeMitDatei)
             {
@@ -84,7 +84,7 @@ namespace App.Invoicing
 
             // If there are positions, the user must confirm. Then the positions and the record are
             // both set inactive instead of being removed.
-            var anzahlPositionen = AppState.Sql.A<Int32> ( StringTable.akh () + iBelegestammID.ToString () );
+            var anzahlPositionen = AppState.Sql.QueryValueOrTable<Int32> ( StringTable.akh () + iBelegestammID.ToString () );
             if (0 < anzahlPositionen)
             {
                 if (DialogResult.Yes == MessageBox.Show ( StringTable.akI () + DataRowExtensions2.GetString ( f, StringTable.GetText43 (), StringTable.GetText5 () )
@@ -94,8 +94,8 @@ namespace App.Invoicing
                      ))
                 {
                     // Positions are deactivated before the record itself.
-                    AppState.Sql.A ( StringTable.akK () + iBelegestammID.ToString (), false );          // setzt die Positionen auf inaktiv
-                    AppState.Sql.c ( StringTable.akk () + iBelegestammID.ToString () );             // setzt den Vorgang auf inaktiv
+                    AppState.Sql.ExecuteStatement ( StringTable.akK () + iBelegestammID.ToString (), false );          // setzt die Positionen auf inaktiv
+                    AppState.Sql.TryExecuteScalar ( StringTable.akk () + iBelegestammID.ToString () );             // setzt den Vorgang auf inaktiv
                     return true;
                 }
                 return false;
@@ -110,7 +110,7 @@ namespace App.Invoicing
                 {
                     // Answering No returns false below, so callers see that
                     // nothing changed.
-                    AppState.Sql.c ( StringTable.akk () + iBelegestammID.ToString () );             // setzt den Vorgang auf inaktiv
+                    AppState.Sql.TryExecuteScalar ( StringTable.akk () + iBelegestammID.ToString () );             // setzt den Vorgang auf inaktiv
                 }
                 else return false;
             }
