@@ -135,7 +135,7 @@ namespace AddressEditor
 
             ViewList = original;
             BS.DataSource = ViewList;
-            dgv.A("SachKonten", BS, false);
+            dgv.SetDataSource("SachKonten", BS, false);
             Dock = DockStyle.Fill;
 
             // Without a rahmen, every AccountCategory is offered. Otherwise only the categories

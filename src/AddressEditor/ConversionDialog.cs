@@ -270,18 +270,18 @@ namespace AddressEditor
             // stored at the end.
             if (dgv.SaveVersion == StringTable.Text4317()) return;
 
-            dgv.A(false, StringTable.GetText50(), StringTable.GetText51(), StringTable.GetText141(), StringTable.GetText52(), StringTable.GetText105(), StringTable.Text4316(), StringTable.Text4314(), StringTable.GetString4053(), StringTable.GetString4102());
+            dgv.SetVisibleColumns(false, StringTable.GetText50(), StringTable.GetText51(), StringTable.GetText141(), StringTable.GetText52(), StringTable.GetText105(), StringTable.Text4316(), StringTable.Text4314(), StringTable.GetString4053(), StringTable.GetString4102());
 
-            dgv.A(StringTable.GetText50(), 30, DataGridViewContentAlignment.TopCenter, true, StringTable.GetText53(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A(StringTable.GetText51(), 100, DataGridViewContentAlignment.TopLeft, true, StringTable.GetText54(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A(StringTable.GetText141(), 30, DataGridViewContentAlignment.TopCenter, true, StringTable.StringAt512(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A(StringTable.GetText52(), 100, DataGridViewContentAlignment.TopLeft, true, StringTable.StringAt511(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.Fill);
+            dgv.FormatColumn(StringTable.GetText50(), 30, DataGridViewContentAlignment.TopCenter, true, StringTable.GetText53(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn(StringTable.GetText51(), 100, DataGridViewContentAlignment.TopLeft, true, StringTable.GetText54(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn(StringTable.GetText141(), 30, DataGridViewContentAlignment.TopCenter, true, StringTable.StringAt512(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn(StringTable.GetText52(), 100, DataGridViewContentAlignment.TopLeft, true, StringTable.StringAt511(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.Fill);
             dgv.Columns[StringTable.GetText52()].DefaultCellStyle.WrapMode = DataGridViewTriState.False;
-            dgv.A(StringTable.GetText105(), 60, DataGridViewContentAlignment.TopCenter, true, StringTable.GetText105(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A(StringTable.Text4316(), 60, DataGridViewContentAlignment.TopCenter, true, StringTable.Text4318(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A(StringTable.Text4314(), 60, DataGridViewContentAlignment.TopCenter, false, StringTable.Text4314(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A(StringTable.GetString4053(), 60, DataGridViewContentAlignment.TopCenter, false, StringTable.GetString4053(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A(StringTable.GetString4102(), 70, DataGridViewContentAlignment.TopCenter, false, StringTable.CachedString2128(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn(StringTable.GetText105(), 60, DataGridViewContentAlignment.TopCenter, true, StringTable.GetText105(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn(StringTable.Text4316(), 60, DataGridViewContentAlignment.TopCenter, true, StringTable.Text4318(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn(StringTable.Text4314(), 60, DataGridViewContentAlignment.TopCenter, false, StringTable.Text4314(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn(StringTable.GetString4053(), 60, DataGridViewContentAlignment.TopCenter, false, StringTable.GetString4053(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn(StringTable.GetString4102(), 70, DataGridViewContentAlignment.TopCenter, false, StringTable.CachedString2128(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
 
             dgv.SaveVersion = StringTable.Text4317();
         }

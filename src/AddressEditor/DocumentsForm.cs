@@ -45,7 +45,7 @@ namespace AddressEditor
     {
       InitializeComponent();
       LoadSettings();
-      dgv.A("Dokumente", bs);
+      dgv.SetDataSource("Dokumente", bs);
     }
     void LoadSettings()
     {

@@ -28,8 +28,8 @@ namespace AddressEditor
             // The address table must exist before both grids bind to it.
             if (!DS.Tables.Contains(Adressen)) DS.a(Adressen, ADRstring, false, (AppDataSet.TableLoadOptions)null, true);
 
-            dgvAdressen.A(StringTable.GetText82(), BS_Adr, true);
-            dgvAdrMahn.A(StringTable.GetText82(), BS_Adr, true);
+            dgvAdressen.SetDataSource(StringTable.GetText82(), BS_Adr, true);
+            dgvAdrMahn.SetDataSource(StringTable.GetText82(), BS_Adr, true);
 
             // OP must be loaded before InitializeRelations, which looks it up by name.
             if (!DS.Tables.Contains(OP)) DS.a(OP, OPstring, false, (AppDataSet.TableLoadOptions)null, true);
@@ -86,11 +86,11 @@ namespace AddressEditor
             DS.A(StringTable.Text4527()).DataSource = DS.A(StringTable.Text4523());
             DS.A(StringTable.Text4527()).DataMember = StringTable.Text4526();
 
-            dgvOP.A(StringTable.GetText83(), BS_OP, true);
+            dgvOP.SetDataSource(StringTable.GetText83(), BS_OP, true);
             InitializePaymentGrid(dgvZahlungen);
             InitializeDunningGrid(dgvMahn);
-            dgvMahnPos.A(StringTable.GetText84(), BS_MahnPos, true); 
-            dgvMahnPDF.A(StringTable.GetText84(), BS_MahnPDF, true);
+            dgvMahnPos.SetDataSource(StringTable.GetText84(), BS_MahnPos, true); 
+            dgvMahnPDF.SetDataSource(StringTable.GetText84(), BS_MahnPDF, true);
 
             dgvMahnPos.CellClick += new DataGridViewCellEventHandler(OnGridCellClick);
             dgvOP.CellClick += new DataGridViewCellEventHandler(OnGridCellClick);
@@ -102,7 +102,7 @@ namespace AddressEditor
 
         private void InitializePaymentGrid(GridView h)
         {
-            dgvZahlungen.A(StringTable.GetText83(), BS_Zahl, true);
+            dgvZahlungen.SetDataSource(StringTable.GetText83(), BS_Zahl, true);
             var iComboBoxColumn = dgvZahlungen.Columns["Zahlungsart_ID"] as DataGridViewComboBoxColumn;
             iComboBoxColumn.DataSource = PaymentMethods.BindingSource;
             iComboBoxColumn.ValueMember = "id";
@@ -630,7 +630,7 @@ namespace AddressEditor
 
         private void InitializeDunningGrid(GridView h)
         {
-            dgvMahn.A(StringTable.GetText82(), BS_Mahn, false);
+            dgvMahn.SetDataSource(StringTable.GetText82(), BS_Mahn, false);
         }
 
         private void OnDunningDeleteClick(object h, DataGridViewCellMouseEventArgs i)

@@ -80,12 +80,12 @@ namespace AddressEditor
                     // a layout already saved under this version is kept.
                     if (dgvLinkedArbeitsgang.SaveVersion != StringTable.StringAt516())
                     {
-                        dgvLinkedArbeitsgang.A(false, StringTable.GetString2497(), StringTable.GetString2390(), StringTable.GetString2394(), StringTable.StringAt512(), StringTable.Text4448());
-                        dgvLinkedArbeitsgang.A(StringTable.GetString2497(), 35, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-                        dgvLinkedArbeitsgang.A(StringTable.GetString2390(), 90, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-                        dgvLinkedArbeitsgang.A(StringTable.GetString2394(), 90, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-                        dgvLinkedArbeitsgang.A(StringTable.StringAt512(), 90, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-                        dgvLinkedArbeitsgang.A(StringTable.Text4448(), 90, DataGridViewContentAlignment.MiddleLeft, StringTable.Text4448(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.Fill);
+                        dgvLinkedArbeitsgang.SetVisibleColumns(false, StringTable.GetString2497(), StringTable.GetString2390(), StringTable.GetString2394(), StringTable.StringAt512(), StringTable.Text4448());
+                        dgvLinkedArbeitsgang.FormatColumn(StringTable.GetString2497(), 35, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+                        dgvLinkedArbeitsgang.FormatColumn(StringTable.GetString2390(), 90, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+                        dgvLinkedArbeitsgang.FormatColumn(StringTable.GetString2394(), 90, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+                        dgvLinkedArbeitsgang.FormatColumn(StringTable.StringAt512(), 90, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+                        dgvLinkedArbeitsgang.FormatColumn(StringTable.Text4448(), 90, DataGridViewContentAlignment.MiddleLeft, StringTable.Text4448(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.Fill);
                     }
                     dgvLinkedArbeitsgang.SaveVersion = StringTable.StringAt516();
                 }
@@ -146,12 +146,12 @@ namespace AddressEditor
             pDGV.DataSource = DS.A(TabellenName);
             if (pDGV.SaveVersion == StringTable.StringAt516()) return;
 
-            pDGV.A(false, StringTable.GetText379(), StringTable.Text4450(), StringTable.Text4451(), StringTable.GetString2553());
-            pDGV.A(StringTable.GetText379(), 80, DataGridViewContentAlignment.MiddleLeft, StringTable.GetText169(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            pDGV.A(StringTable.Text4450(), 60, DataGridViewContentAlignment.MiddleCenter, StringTable.Text4452(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            pDGV.A(StringTable.Text4451(), 60, DataGridViewContentAlignment.MiddleCenter, StringTable.Text4453(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            pDGV.A(StringTable.GetString2553(), 100, DataGridViewContentAlignment.MiddleLeft, StringTable.StringAt511(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.Fill);
-            pDGV.A(StringTable.GetString2491(), 100, DataGridViewContentAlignment.MiddleLeft, StringTable.GetText7(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            pDGV.SetVisibleColumns(false, StringTable.GetText379(), StringTable.Text4450(), StringTable.Text4451(), StringTable.GetString2553());
+            pDGV.FormatColumn(StringTable.GetText379(), 80, DataGridViewContentAlignment.MiddleLeft, StringTable.GetText169(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            pDGV.FormatColumn(StringTable.Text4450(), 60, DataGridViewContentAlignment.MiddleCenter, StringTable.Text4452(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            pDGV.FormatColumn(StringTable.Text4451(), 60, DataGridViewContentAlignment.MiddleCenter, StringTable.Text4453(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            pDGV.FormatColumn(StringTable.GetString2553(), 100, DataGridViewContentAlignment.MiddleLeft, StringTable.StringAt511(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.Fill);
+            pDGV.FormatColumn(StringTable.GetString2491(), 100, DataGridViewContentAlignment.MiddleLeft, StringTable.GetText7(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
             pDGV.SaveVersion = StringTable.StringAt516();
         }
 

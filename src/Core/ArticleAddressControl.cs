@@ -35,7 +35,7 @@ namespace Core
                 if (value < 0)
                     return;
                 if (AdressArtikel != null)
-                    dgv.A(StringTable.GetText42(), AdressArtikel, false);
+                    dgv.SetDataSource(StringTable.GetText42(), AdressArtikel, false);
             }
         }
 

@@ -52,13 +52,13 @@ namespace Core
 
                     var preisGruppen = PreisGruppenArtikel;
                     if (preisGruppen != null)
-                        dgvPreisGruppen.A(StringTable.CachedString1754(), preisGruppen, true);
+                        dgvPreisGruppen.SetDataSource(StringTable.CachedString1754(), preisGruppen, true);
 
 
 
                     var spezAdrPreis = SpezAdrPreis;
                     if (spezAdrPreis != null)
-                        dgvSpezAdrPreis.A(StringTable.CachedString1754(), spezAdrPreis, true);
+                        dgvSpezAdrPreis.SetDataSource(StringTable.CachedString1754(), spezAdrPreis, true);
                 }
 
             }

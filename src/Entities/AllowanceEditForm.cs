@@ -166,7 +166,7 @@ namespace Entities
             BSZuAbschlag.DataSource = ZuAbschlagListe;
             InitializeComponent();
             lblPositionInfo.Text = PositionText;
-            dgv.A(StringTable.GetString6125(), BSZuAbschlag, false);
+            dgv.SetDataSource(StringTable.GetString6125(), BSZuAbschlag, false);
             BindControls();
             btnZuschlag.Click += AddButton_Click;
             btnNachlass.Click += AddButton_Click;

@@ -662,7 +662,7 @@ namespace Entities
 
 		public void BindHistory(global::App.Ui.GridView grid)
 		{
-			grid.A(StringTable.GetText42(), BSArtikelHistory, false);
+			grid.SetDataSource(StringTable.GetText42(), BSArtikelHistory, false);
 		}
 	}
 }

@@ -83,7 +83,7 @@ namespace Entities
             BSZuAbschlag.DataSource = ZuAbschlagListe;
             InitializeComponent();
             ComboBoxBinder.BindEnumerable<Classification>(cbCategory, StringTable.CachedString1136(), StringTable.StringAt511(), Classification.Liste, StringTable.GetText5(), 0);
-            dgv.A(StringTable.GetText82(), BSZuAbschlag, false);
+            dgv.SetDataSource(StringTable.GetText82(), BSZuAbschlag, false);
             SetupBindings();
             
             txtWert.KeyUp += KeyUpButCtr;

@@ -354,12 +354,12 @@ namespace App.Business
         {
             if (InteressentList.SelectedRows.Count < 1)
                 return;
-            if (DialogResult.Yes == MessageBox.Show("Eintrag von " + InteressentList.SelectedRows[0].Cells[InteressentList.B("Name1")].Value.ToString() + " wirklich entfernen?", "Interessent " + InteressentList.SelectedRows[0].Cells[InteressentList.B("Name1")].Value.ToString() + " wirklich löschen?", MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
+            if (DialogResult.Yes == MessageBox.Show("Eintrag von " + InteressentList.SelectedRows[0].Cells[InteressentList.FindColumn("Name1")].Value.ToString() + " wirklich entfernen?", "Interessent " + InteressentList.SelectedRows[0].Cells[InteressentList.FindColumn("Name1")].Value.ToString() + " wirklich löschen?", MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
             {
                 long interessentenNr;
                 // The delete runs straight against the database, not through taInt, and only when
                 // the number cell parses as a long.
-                if (long.TryParse(InteressentList.SelectedRows[0].Cells[InteressentList.B("InteressentenNr")].Value?.ToString(), out interessentenNr))
+                if (long.TryParse(InteressentList.SelectedRows[0].Cells[InteressentList.FindColumn("InteressentenNr")].Value?.ToString(), out interessentenNr))
                     AppState.Sql.c("DELETE FROM Interessent WHERE InteressentenNr = " + interessentenNr + ";");
                 // The reload clears the table first, so any edits not yet saved with bOK are lost.
                 FillBestellungen("");

@@ -535,9 +535,9 @@ namespace App.Business
         {
             if (dgvProjekte.SelectedRows.Count < 1)
                 return;
-            if (DialogResult.Yes == MessageBox.Show("Soll die Buchung " + dgvProjekte.A(dgvProjekte.iDGV, StringTable.StringAt609()), "Löschen: " + dgvProjekte.SelectedRows[0].Cells[StringTable.StringAt609()].Value.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
+            if (DialogResult.Yes == MessageBox.Show("Soll die Buchung " + dgvProjekte.CellValue(dgvProjekte.iDGV, StringTable.StringAt609()), "Löschen: " + dgvProjekte.SelectedRows[0].Cells[StringTable.StringAt609()].Value.ToString(), MessageBoxButtons.YesNo, MessageBoxIcon.Hand))
             {
-                if (AppState.Sql.A("DELETE FROM tProjekt WHERE kProjekt = " + ValueConverter.ToIntOrDefault(dgvProjekte.A(dgvProjekte.iDGV, StringTable.StringAt609()), 0), false))
+                if (AppState.Sql.A("DELETE FROM tProjekt WHERE kProjekt = " + ValueConverter.ToIntOrDefault(dgvProjekte.CellValue(dgvProjekte.iDGV, StringTable.StringAt609()), 0), false))
                 {
                     // Only set when the delete succeeded, so the caller can tell that the list
                     // changed.

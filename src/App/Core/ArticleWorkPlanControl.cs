@@ -59,11 +59,11 @@ namespace App.Core {
             // later Bind calls keep the existing columns.
             if (dgvPlan.SaveVersion == StringTable.GetString2555()) return;
 
-            dgvPlan.A(true, StringTable.CachedString995(), StringTable.GetText379(), StringTable.GetString2554());
-            dgvPlan.A(StringTable.GetText379(), 130, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, StringTable.GetString2556(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
+            dgvPlan.SetVisibleColumns(true, StringTable.CachedString995(), StringTable.GetText379(), StringTable.GetString2554());
+            dgvPlan.FormatColumn(StringTable.GetText379(), 130, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, StringTable.GetString2556(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
 
-            dgvPlan.A(StringTable.GetString2554(), 80, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, StringTable.StringAt511(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill);
-            dgvPlan.A(StringTable.CachedString995(), 35, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, StringTable.CachedString1141(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
+            dgvPlan.FormatColumn(StringTable.GetString2554(), 80, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, StringTable.StringAt511(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill);
+            dgvPlan.FormatColumn(StringTable.CachedString995(), 35, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, StringTable.CachedString1141(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
             dgvPlan.SaveVersion = StringTable.GetString2555();
         }
 

@@ -612,26 +612,26 @@ namespace App.Core {
             dataGridView1.DataSource = BSArtikelHistory;
             // Returns early once the grid already holds this saved layout, so user changes to the
             // layout are kept.
-            if (dataGridView1.A(StringTable.wW()))
+            if (dataGridView1.LoadColumnSettings(StringTable.wW()))
                 return;
-            dataGridView1.A(true, StringTable.StringAt591(), StringTable.StringAt572(), 
+            dataGridView1.SetVisibleColumns(true, StringTable.StringAt591(), StringTable.StringAt572(), 
                     StringTable.GetText43(), StringTable.ww(), 
                     StringTable.GetText51(), StringTable.GetText52(), 
                     StringTable.StringAt828(), StringTable.GetText137(), 
                     StringTable.GetText136(), StringTable.GetText105(), 
                     StringTable.GetText122());
-            dataGridView1.A(StringTable.StringAt591(), 60, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dataGridView1.A(StringTable.StringAt572(), 130, DataGridViewContentAlignment.MiddleLeft, StringTable.wX(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dataGridView1.A(StringTable.GetText51(), 100, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dataGridView1.A(StringTable.StringAt828(), 40, DataGridViewContentAlignment.MiddleCenter, StringTable.wx(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dataGridView1.FormatColumn(StringTable.StringAt591(), 60, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dataGridView1.FormatColumn(StringTable.StringAt572(), 130, DataGridViewContentAlignment.MiddleLeft, StringTable.wX(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dataGridView1.FormatColumn(StringTable.GetText51(), 100, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dataGridView1.FormatColumn(StringTable.StringAt828(), 40, DataGridViewContentAlignment.MiddleCenter, StringTable.wx(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
             // This column uses a different overload, unlike the aligned text columns around it.
-            dataGridView1.A(StringTable.GetText52(), true, StringTable.GetText5(), 80, true, StringTable.GetText5());
-            dataGridView1.A(StringTable.GetText43(), 70, DataGridViewContentAlignment.MiddleCenter, StringTable.StringAt652(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dataGridView1.A(StringTable.GetText137(), 50, DataGridViewContentAlignment.MiddleCenter, StringTable.VY(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dataGridView1.A(StringTable.GetText105(), 40, DataGridViewContentAlignment.MiddleCenter, StringTable.wY(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dataGridView1.A(StringTable.GetText122(), 40, DataGridViewContentAlignment.MiddleCenter, StringTable.wy(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dataGridView1.A(StringTable.GetText136(), 80, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText136(), StringTable.StringAt694(), DataGridViewAutoSizeColumnMode.NotSet);
-            dataGridView1.A(StringTable.ww(), 40, DataGridViewContentAlignment.MiddleCenter, StringTable.StringAt471(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dataGridView1.FormatColumn(StringTable.GetText52(), true, StringTable.GetText5(), 80, true, StringTable.GetText5());
+            dataGridView1.FormatColumn(StringTable.GetText43(), 70, DataGridViewContentAlignment.MiddleCenter, StringTable.StringAt652(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dataGridView1.FormatColumn(StringTable.GetText137(), 50, DataGridViewContentAlignment.MiddleCenter, StringTable.VY(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dataGridView1.FormatColumn(StringTable.GetText105(), 40, DataGridViewContentAlignment.MiddleCenter, StringTable.wY(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dataGridView1.FormatColumn(StringTable.GetText122(), 40, DataGridViewContentAlignment.MiddleCenter, StringTable.wy(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dataGridView1.FormatColumn(StringTable.GetText136(), 80, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText136(), StringTable.StringAt694(), DataGridViewAutoSizeColumnMode.NotSet);
+            dataGridView1.FormatColumn(StringTable.ww(), 40, DataGridViewContentAlignment.MiddleCenter, StringTable.StringAt471(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
             // Stores the layout version so the check above skips formatting next time.
             dataGridView1.SaveVersion = StringTable.wW();
         }

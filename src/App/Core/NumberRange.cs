@@ -149,23 +149,23 @@ namespace App.Core
         public static void ConfigureGrid(GridView dgv)
         {
             // The arguments list the columns this call acts on; the column setup follows below.
-            dgv.A(true, SuchSpalte, "TextErgebnis", StringTable.StringAt733(), "AktuelleNummer", "Stellen", "TextVorlage");
+            dgv.SetVisibleColumns(true, SuchSpalte, "TextErgebnis", StringTable.StringAt733(), "AktuelleNummer", "Stellen", "TextVorlage");
 
-            dgv.a(StringTable.StringAt528(), 25, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.a(PriKey, 30, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A(SuchSpalte, 80, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A(StringTable.StringAt733(), StringTable.GetText5(), true, StringTable.GetText5());
-            dgv.A("TextErgebnis", 40, DataGridViewContentAlignment.MiddleCenter, "letzt. Zahl", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A("AktuelleNummer", 40, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.a("AufrundungAutomatik", 40, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.a("AufrundungAutomatik", 45, DataGridViewContentAlignment.MiddleCenter, "Autom.Aufrundung", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A("TextVorlage", 90, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A("AnzNachkomma", 55, DataGridViewContentAlignment.MiddleCenter, "Stellen nach Komma", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A("vorformatTitel", 120, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A("Indenter", 100, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A("FontBold", 60, DataGridViewContentAlignment.MiddleCenter, "Textkopf B.", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A("FontItalic", 60, DataGridViewContentAlignment.MiddleCenter, "Textkopf I.", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
-            dgv.A("VolleBreite", 60, DataGridViewContentAlignment.MiddleCenter, "VolleBreite", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumnKeepVisible(StringTable.StringAt528(), 25, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumnKeepVisible(PriKey, 30, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn(SuchSpalte, 80, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn(StringTable.StringAt733(), StringTable.GetText5(), true, StringTable.GetText5());
+            dgv.FormatColumn("TextErgebnis", 40, DataGridViewContentAlignment.MiddleCenter, "letzt. Zahl", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn("AktuelleNummer", 40, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumnKeepVisible("AufrundungAutomatik", 40, DataGridViewContentAlignment.MiddleCenter, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumnKeepVisible("AufrundungAutomatik", 45, DataGridViewContentAlignment.MiddleCenter, "Autom.Aufrundung", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn("TextVorlage", 90, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn("AnzNachkomma", 55, DataGridViewContentAlignment.MiddleCenter, "Stellen nach Komma", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn("vorformatTitel", 120, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn("Indenter", 100, DataGridViewContentAlignment.NotSet, StringTable.GetText5(), StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn("FontBold", 60, DataGridViewContentAlignment.MiddleCenter, "Textkopf B.", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn("FontItalic", 60, DataGridViewContentAlignment.MiddleCenter, "Textkopf I.", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
+            dgv.FormatColumn("VolleBreite", 60, DataGridViewContentAlignment.MiddleCenter, "VolleBreite", StringTable.GetText5(), DataGridViewAutoSizeColumnMode.NotSet);
 
         }
 

@@ -69,12 +69,12 @@ namespace App.Core
          // SaveVersion marks the column layout as applied. It is set only after all column calls
          // succeed, so a failed setup runs again next time.
          if (dgvGang.SaveVersion == StringTable.GetString2496()) return;
-         dgvGang.A(true, StringTable.GetString2489(), StringTable.GetText379(), StringTable.GetString2488(), StringTable.GetString2492(), StringTable.GetString2493());
-         dgvGang.A(StringTable.GetString2489(), 40, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, StringTable.GetString2497(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
-         dgvGang.A(StringTable.GetText379(), 80, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, StringTable.GetString2498(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill);
-         dgvGang.A(StringTable.GetString2488(), 80, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, StringTable.GetString2499(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
-         dgvGang.A(StringTable.GetString2492(), 45, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, StringTable.GetString2500(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
-         dgvGang.A(StringTable.GetString2493(), 45, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, StringTable.GetString2501(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
+         dgvGang.SetVisibleColumns(true, StringTable.GetString2489(), StringTable.GetText379(), StringTable.GetString2488(), StringTable.GetString2492(), StringTable.GetString2493());
+         dgvGang.FormatColumn(StringTable.GetString2489(), 40, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, StringTable.GetString2497(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
+         dgvGang.FormatColumn(StringTable.GetText379(), 80, System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft, StringTable.GetString2498(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill);
+         dgvGang.FormatColumn(StringTable.GetString2488(), 80, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, StringTable.GetString2499(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
+         dgvGang.FormatColumn(StringTable.GetString2492(), 45, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, StringTable.GetString2500(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
+         dgvGang.FormatColumn(StringTable.GetString2493(), 45, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, StringTable.GetString2501(), StringTable.GetText5(), System.Windows.Forms.DataGridViewAutoSizeColumnMode.NotSet);
          dgvGang.SaveVersion = StringTable.GetString2496();
       }
       void CheckPlanName(System.Object f, System.EventArgs g)

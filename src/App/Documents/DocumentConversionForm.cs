@@ -267,7 +267,7 @@ namespace App.Documents
             adressNumberBox.B();
             UpdateStatusDisplay((DocumentStatus)DataRowExtensions2.GetInt(Document.VorgangRow, StringTable.ajN(), 0));
             btnBelegstatus.Visible = ValueConverter.A(Document.VorgangsartCode, 1, 2);
-            dgvZuAbschlag.A(StringTable.wW(), Document.ZuAbschlagBeleg, false);
+            dgvZuAbschlag.SetDataSource(StringTable.wW(), Document.ZuAbschlagBeleg, false);
             UpdateTotals();
             // Totals are computed once above; turning automatic summing off afterwards leaves
             // later recalculation to explicit UpdateTotals calls.

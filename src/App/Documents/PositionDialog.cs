@@ -105,7 +105,7 @@ namespace App.Documents
 			aus_id = paf.aus_id;
 			// InitializeComponent creates dgvPositionen, so it must run before this call. aus_id
 			// must already be set here too.
-			dgvPositionen.A(StringTable.GetText42(), GetPositions(aus_id), false);
+			dgvPositionen.SetDataSource(StringTable.GetText42(), GetPositions(aus_id), false);
 		}
 
 		protected override void Dispose(bool disposing)

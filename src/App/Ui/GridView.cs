@@ -47,7 +47,6 @@ namespace App.Ui
             return SaveVersion == version;
         }
         public bool CheckDGV(string version) => LoadColumnSettings(version);
-        public bool A(string version) => LoadColumnSettings(version);
         public void LoadLayout(string version) => LoadColumnSettings(version);
 
         private void ReadLayout()
@@ -70,7 +69,6 @@ namespace App.Ui
         public void Configure(string version, object source, bool autoColumns) => SetDataSource(version, source, autoColumns);
         public void Set_BindingSource(string version, object source, bool autoColumns) => SetDataSource(version, source, autoColumns);
         public void cbData(string version, object source, bool autoColumns) => SetDataSource(version, source, autoColumns);
-        public void A(string version, object source, bool autoColumns = false) => SetDataSource(version, source, autoColumns);
         public void Fill(string version, object source, bool autoColumns) => SetDataSource(version, source, autoColumns);
 
         /// <summary>Formats the column (width, alignment, header, format, size mode) and shows it.</summary>
@@ -89,17 +87,14 @@ namespace App.Ui
             c.ReadOnly = readOnly;
             if (fill) c.MinimumWidth = width;
         }
-        public void A(string name, string header, bool fill, string format) => FormatColumn(name, fill, header, 80, Columns.Contains(name) && Columns[name].ReadOnly, format);
+        public void FormatColumn(string name, string header, bool fill, string format) => FormatColumn(name, fill, header, 80, Columns.Contains(name) && Columns[name].ReadOnly, format);
 
         public void SetColumn(string name, int width, DataGridViewContentAlignment align, string header, string format, DataGridViewAutoSizeColumnMode sizeMode) => Format(name, width, align, header, format, sizeMode);
         public void SetCol(string name, int width, DataGridViewContentAlignment align, string header, string format) => Format(name, width, align, header, format, DataGridViewAutoSizeColumnMode.NotSet);
         public void SetCol(string name, bool fill, string header, int width, bool readOnly, string format) => FormatColumn(name, fill, header, width, readOnly, format);
-        public void A(string name, int width, DataGridViewContentAlignment align, string header, string format, DataGridViewAutoSizeColumnMode sizeMode) => Format(name, width, align, header, format, sizeMode);
-        public void A(string name, int width, DataGridViewContentAlignment align, bool readOnly, string header, string format, DataGridViewAutoSizeColumnMode sizeMode) => FormatColumn(name, width, align, readOnly, header, format, sizeMode);
-        public void A(string name, bool fill, string header, int width, bool readOnly, string format) => FormatColumn(name, fill, header, width, readOnly, format);
 
-        /// <summary>Formats the column like A but leaves its visibility as it is.</summary>
-        public void a(string name, int width, DataGridViewContentAlignment align, string header, string format, DataGridViewAutoSizeColumnMode sizeMode)
+        /// <summary>Formats the column like FormatColumn but leaves its visibility as it is.</summary>
+        public void FormatColumnKeepVisible(string name, int width, DataGridViewContentAlignment align, string header, string format, DataGridViewAutoSizeColumnMode sizeMode)
         {
             if (!Columns.Contains(name)) return;
             bool visible = Columns[name].Visible;
@@ -131,7 +126,6 @@ namespace App.Ui
         }
         public void SetColumns(bool onlyThese, params object[] names) => SetVisibleColumns(onlyThese, names);
         public void SetColsNot(bool onlyThese, params object[] names) => SetVisibleColumns(onlyThese, names);
-        public void A(bool onlyThese, params string[] names) => SetVisibleColumns(onlyThese, names);
 
         /// <summary>Index of the column with this name or data property name; -1 if none.</summary>
         public int FindColumn(string name)
@@ -140,16 +134,14 @@ namespace App.Ui
             DataGridViewColumn c = Columns.Cast<DataGridViewColumn>().FirstOrDefault(col => col.DataPropertyName == name);
             return c == null ? -1 : c.Index;
         }
-        public int B(string name) => FindColumn(name);
         public int ColumnIndex(string name) => FindColumn(name);
 
         /// <summary>Value of the named cell in the given row; null outside the grid.</summary>
-        public object A(int rowIndex, string column)
+        public object CellValue(int rowIndex, string column)
         {
             if (rowIndex < 0 || rowIndex >= Rows.Count || !Columns.Contains(column)) return null;
             return Rows[rowIndex].Cells[column].Value;
         }
-        public object CellValue(int rowIndex, string column) => A(rowIndex, column);
 
         public void ShiftSelection(int step) => MoveSelection(step);
     }
