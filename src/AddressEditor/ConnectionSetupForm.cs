@@ -117,7 +117,7 @@ namespace AddressEditor
             {
                 if (!MeldungenUnterdruecken)
                 {
-                    TAB.b(StringTable.LoadString6413());
+                    TAB.ShowError(StringTable.LoadString6413());
                     cb_Datenbank.Items.Clear();
                 }
                 MeldungenUnterdruecken = true;
@@ -126,7 +126,7 @@ namespace AddressEditor
 
             if (connect.RemoveError(connect.Connectionstring))
             {
-                TAB.C(StringTable.LoadString6414());
+                TAB.ShowSuccess(StringTable.LoadString6414());
                 chk_User.Checked = connect.sqlUser;
                 chk_Admin.Checked = connect.sqlMaster;
                 btn_NeueDatenbank.Enabled = true;
@@ -137,7 +137,7 @@ namespace AddressEditor
             }
             else
             {
-                TAB.b(StringTable.LoadString6415());
+                TAB.ShowError(StringTable.LoadString6415());
                 return;
             }
             if (chk_Admin.Checked)      // daten beziehen
@@ -159,7 +159,7 @@ namespace AddressEditor
 
             if (!connect.Status.HasFlag(AccessRights2.Server))
             {
-                TAB.b(StringTable.LoadString6416());
+                TAB.ShowError(StringTable.LoadString6416());
                 return;
             }
             if (sender == btnRestoreDataBase)
@@ -243,14 +243,14 @@ namespace AddressEditor
                 App.Core.AppContext.D();
 
                 if (networklist.Count > 0) dgvServer.BindDataSource(StringTable.av(), networklist, false);
-                else TAB.b(StringTable.LoadString6433());
+                else TAB.ShowError(StringTable.LoadString6433());
             }
             else return;
             dgvServer.RowStateChanged += dgvServer_RowStateChanged;
             btn_SearchSqlServer.Text = StringTable.LoadString6434();
 
             if (dgvServer.Rows.Count == 0)
-                TAB.b(StringTable.LoadString6435());
+                TAB.ShowError(StringTable.LoadString6435());
         }
         private void dgvServer_RowStateChanged(object sender, DataGridViewRowStateChangedEventArgs e)
         {
@@ -460,7 +460,7 @@ namespace AddressEditor
                     try
                     {
                         command.ExecuteNonQuery();
-                        TAB.C(StringTable.LoadString6485());
+                        TAB.ShowSuccess(StringTable.LoadString6485());
                     }
                     catch (System.Exception EX)
                     {
@@ -473,12 +473,12 @@ namespace AddressEditor
         {
             if (DataExtensions.IsEmptyOrWhitespace(txtDatenbankname.Text, false))
             {
-                TAB.b(StringTable.LoadString6487());
+                TAB.ShowError(StringTable.LoadString6487());
                 return;
             }
             if (DatabaseNameExists())
             {
-                TAB.b(StringTable.LoadString6488());
+                TAB.ShowError(StringTable.LoadString6488());
                 return;
             }
             BackupRestore();
@@ -496,7 +496,7 @@ namespace AddressEditor
                 else
                 {
                     e.Cancel = true;
-                    TAB.B(StringTable.LoadString6489());
+                    TAB.ShowWarning(StringTable.LoadString6489());
                 }
             }
             TAB.Selecting += TAB_SelectedIndexChanging; // verhindert, dass der Event rekursiv aufgerufen wird!

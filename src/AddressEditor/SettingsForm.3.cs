@@ -162,8 +162,8 @@ namespace AddressEditor
             // An empty or whitespace-only path skips every check, and no message is shown.
             if (string.IsNullOrWhiteSpace(txtGlobalFormularPath.Text)) return;
 
-            if (!Directory.Exists(Path.Combine(txtGlobalFormularPath.Text, StringTable.GE()))) TAB.B(StringTable.GetCachedString5086());
-            else if (DialogResult.No == MessageBox.Show(StringTable.GetCachedString5087(), StringTable.GetCachedString5088(), MessageBoxButtons.YesNo)) TAB.B(StringTable.GetCachedString5089());
+            if (!Directory.Exists(Path.Combine(txtGlobalFormularPath.Text, StringTable.GE()))) TAB.ShowWarning(StringTable.GetCachedString5086());
+            else if (DialogResult.No == MessageBox.Show(StringTable.GetCachedString5087(), StringTable.GetCachedString5088(), MessageBoxButtons.YesNo)) TAB.ShowWarning(StringTable.GetCachedString5089());
             else ReportLocations.GlobalFormularPath = txtGlobalFormularPath.Text;
         }
 

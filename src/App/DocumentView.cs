@@ -388,7 +388,7 @@ namespace App
             // ist Zahlung nur für die Rechnung aktiv
             if (!DataExtensions.IsIn<int>(WGID, new int[] { 4, 5, 14, 15 }))
             {
-                TabPosition.A(tabZahlungen);
+                TabPosition.HidePages(tabZahlungen);
                 return;
             }
 
@@ -398,11 +398,11 @@ namespace App
             int count = Data.Tables[StringTable.Gu()].Rows.Count;
             if (count == 0)
             {
-                TabPosition.A(tabZahlungen);
+                TabPosition.HidePages(tabZahlungen);
                 return;
             }
 
-            TabPosition.a(tabZahlungen);
+            TabPosition.ShowPages(tabZahlungen);
             // The tab caption carries the number of payment rows.
             tabZahlungen.Text = string.Format(StringTable.GV(), count);
         }
@@ -429,9 +429,9 @@ namespace App
 
             // Tab visibility follows the number of listed documents for the current ID.
             if (ucDMS.Liste.Count > 0)
-                TabPosition.a(tabDokumente);
+                TabPosition.ShowPages(tabDokumente);
             else
-                TabPosition.A(tabDokumente);
+                TabPosition.HidePages(tabDokumente);
         }
 
         /// <summary>
@@ -446,13 +446,13 @@ namespace App
 
             if (vorglink.Count == 0)
             {
-                TabPosition.A(tabLinkBelege);
+                TabPosition.HidePages(tabLinkBelege);
                 return;
             }
 
             // The page is added back when it is no longer part of TabPages.
             if (!TabPosition.TabPages.Contains(tabLinkBelege)) TabPosition.TabPages.Add(tabLinkBelege);
-            TabPosition.a(tabLinkBelege);
+            TabPosition.ShowPages(tabLinkBelege);
             tabLinkBelege.Text = vorglink.BelegText;
             return;
         }

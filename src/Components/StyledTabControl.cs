@@ -4,8 +4,8 @@ namespace Components
 {
     /// <summary>
     /// The drawn tab control of the dialogs: DocumentTabControl with the Components theme names,
-    /// ShowPages/HidePages and short status messages in the info area (b error, B warning,
-    /// C success).
+    /// ShowPages/HidePages and short status messages in the info area (ShowError, ShowWarning,
+    /// ShowSuccess).
     /// </summary>
     public class StyledTabControl : App.Invoicing.DocumentTabControl
     {
@@ -19,16 +19,12 @@ namespace Components
 
         public void HidePages(params TabPage[] pages) => HideTabs(pages);
         public void ShowPages(params TabPage[] pages) => ShowTabs(pages);
-        /// <summary>Hides one page.</summary>
-        public void A(TabPage page) => HideTabs(page);
-        /// <summary>Shows one page again at its place.</summary>
-        public void a(TabPage page) => ShowTabs(page);
 
         /// <summary>Shows an error message in InfoRedColor.</summary>
-        public void b(string text) => ShowInfo(text, InfoRedColor);
+        public void ShowError(string text) => ShowInfo(text, InfoRedColor);
         /// <summary>Shows a warning in InfoGoldColor.</summary>
-        public void B(string text) => ShowInfo(text, InfoGoldColor);
+        public void ShowWarning(string text) => ShowInfo(text, InfoGoldColor);
         /// <summary>Shows a confirmation in InfoForeColor.</summary>
-        public void C(string text) => ShowInfo(text, InfoForeColor);
+        public void ShowSuccess(string text) => ShowInfo(text, InfoForeColor);
     }
 }
