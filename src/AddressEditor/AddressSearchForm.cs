@@ -652,7 +652,7 @@ namespace AddressEditor
                     // update on it. Cancelling keeps the dialog open.
                     if (CurrentRow.Field<int>(StringTable.GetCachedString5290()) != 2)
                     {
-                        if (DialogResult.OK == MessageDialog.A(StringTable.GetCachedString5291(), StringTable.GetCachedString5292(), MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun))
+                        if (DialogResult.OK == MessageDialog.Show(StringTable.GetCachedString5291(), StringTable.GetCachedString5292(), MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun))
                         {
                             AppSettings.Sql.A(StringTable.GetCachedString5293() + CurrentRow.Field<int>(StringTable.GetCachedString970()).ToString(), false);
                         }

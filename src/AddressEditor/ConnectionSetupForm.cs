@@ -236,7 +236,7 @@ namespace AddressEditor
                 return;
             }
 
-            if (dgvServer.Rows.Count == 0 || (dgvServer.Rows.Count > 0 && DialogResult.Yes == MessageDialog.A(StringTable.LoadString6431(), StringTable.LoadString6432(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun)))
+            if (dgvServer.Rows.Count == 0 || (dgvServer.Rows.Count > 0 && DialogResult.Yes == MessageDialog.Show(StringTable.LoadString6431(), StringTable.LoadString6432(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun)))
             {
                 App.Core.AppContext.c();
                 networklist = SqlInstance.ListInstances(sender == btn_NurLokaleServer);

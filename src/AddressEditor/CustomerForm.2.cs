@@ -305,7 +305,7 @@ namespace AddressEditor
             {
                 tAdressNr.ForeColor = ErrorColor;
                 // Choosing Verwerfen closes the form. Both choices report the save as failed.
-                if (ResponseOptions.Verwerfen.ToString() == MessageDialog.A("Die Adressnummer ist bereits vorhanden.", "Ändern Sie bitte die Adressnummer.", "", 0, true, new string[] { ResponseOptions.Zurück.ToString(), ResponseOptions.Verwerfen.ToString() }))
+                if (ResponseOptions.Verwerfen.ToString() == MessageDialog.ShowOptions("Die Adressnummer ist bereits vorhanden.", "Ändern Sie bitte die Adressnummer.", "", 0, true, new string[] { ResponseOptions.Zurück.ToString(), ResponseOptions.Verwerfen.ToString() }))
                     this.Close();
                 return false;
             }

@@ -167,7 +167,7 @@ namespace AddressEditor
         private void bESC_Click(object sender, EventArgs e)
         {
             if (DialogResult.OK
-                == MessageDialog.A("Es werden keine Daten gespeichert!" + Environment.NewLine
+                == MessageDialog.Show("Es werden keine Daten gespeichert!" + Environment.NewLine
                                     + "Wirklich verlassen?",
                                     "Formular verlassen!", MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun)) 
             {

@@ -475,9 +475,9 @@ namespace AddressEditor
             int num = AppSettings.Sql.A<int>(string.Format(StringTable.GetCachedString5108(), DataRowReader.A(row, StringTable.BH(), 0)));
             if (num > 0)
             {
-                MessageDialog.A(StringTable.GetCachedString973(), StringTable.GetCachedString5109(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
+                MessageDialog.Show(StringTable.GetCachedString973(), StringTable.GetCachedString5109(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
             }
-            else if (DialogResult.Yes == MessageDialog.A(StringTable.GetCachedString5110() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5111(), StringTable.CachedString4524() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5112(), MessageBoxButtons.YesNo, ResponseOptions.Ja, ColorScheme2.DefaultBraun))
+            else if (DialogResult.Yes == MessageDialog.Show(StringTable.GetCachedString5110() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5111(), StringTable.CachedString4524() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5112(), MessageBoxButtons.YesNo, ResponseOptions.Ja, ColorScheme2.DefaultBraun))
             {
                 // Delete only marks a stored row for the DELETE on save. A row added in this
                 // session is removed at once and leaves nothing to save.
@@ -487,7 +487,7 @@ namespace AddressEditor
 
         private void DeleteMahnPos(DataRow row)
         {
-            if (DialogResult.Yes == MessageDialog.A(StringTable.GetCachedString5113() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5111(), StringTable.CachedString4524() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5112(), MessageBoxButtons.YesNo, ResponseOptions.Ja, ColorScheme2.DefaultBraun))
+            if (DialogResult.Yes == MessageDialog.Show(StringTable.GetCachedString5113() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5111(), StringTable.CachedString4524() + DataRowReader.A(row, StringTable.GetString1992(), StringTable.c()) + StringTable.GetCachedString5112(), MessageBoxButtons.YesNo, ResponseOptions.Ja, ColorScheme2.DefaultBraun))
             {
                 row.Delete();
             }

@@ -322,7 +322,7 @@ namespace AddressEditor
             {
                 // Failure here is not returned to the caller. After the dialog the process ends
                 // with exit code 0, and no later stage or cleanup runs.
-                MessageDialog.A(StringTable.LoadString6250() + s + StringTable.LoadString6251(), StringTable.CachedString3356(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
+                MessageDialog.Show(StringTable.LoadString6250() + s + StringTable.LoadString6251(), StringTable.CachedString3356(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
                 System.Environment.Exit(0);
             }
             return RunQuery(StringTable.LoadString6252());

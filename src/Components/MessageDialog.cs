@@ -10,21 +10,18 @@ namespace Components
     /// </summary>
     public static class MessageDialog
     {
-        public static DialogResult A(string text, string caption, MessageBoxButtons buttons, ColorScheme2 colors) =>
-            MessageDialogs.Show(text, caption, buttons, colors);
-
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, ColorScheme2 colors) =>
             MessageDialogs.Show(text, caption, buttons, colors);
 
-        /// <summary>Like A(text, caption, buttons, colors), with the button that has the focus first.</summary>
-        public static DialogResult A(string text, string caption, MessageBoxButtons buttons, ResponseOptions defaultButton, ColorScheme2 colors) =>
+        /// <summary>Like Show(text, caption, buttons, colors), with the button that has the focus first.</summary>
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, ResponseOptions defaultButton, ColorScheme2 colors) =>
             MessageDialogs.ShowWithButtons(text, caption, buttons, defaultButton, colors);
 
         /// <summary>
         /// Offers the given texts as buttons and returns the text of the one clicked. defaultButton
         /// is the index of the focused button; the dialog has no setting for the flag.
         /// </summary>
-        public static string A(string heading, string text, string hint, int defaultButton, bool flag, string[] buttons) =>
+        public static string ShowOptions(string heading, string text, string hint, int defaultButton, bool flag, string[] buttons) =>
             MessageDialogs.ShowOptions(heading, text, hint, defaultButton, buttons);
     }
 }

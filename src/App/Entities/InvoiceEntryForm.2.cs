@@ -167,7 +167,7 @@ namespace App.Entities
     {
       if (BelStatus != DocumentState.none
         && DialogResult != DialogResult.Cancel
-        && MessageDialog.A(
+        && MessageDialog.Show(
           StringTable.GetString6713() + (FibuBelegvorhanden ? StringTable.GetString6714() : StringTable.c())
           , StringTable.GetString6715(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun) == DialogResult.Yes)
       {
@@ -189,7 +189,7 @@ namespace App.Entities
       // Converting requires a selected address (code 1 or higher).
       if (Data.AdressCode < 1)
       {
-        MessageDialog.A(StringTable.GetString6717(), StringTable.CachedString3356(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
+        MessageDialog.Show(StringTable.GetString6717(), StringTable.CachedString3356(), MessageBoxButtons.OK, ColorScheme2.DefaultBraun);
         return;
       }
 
@@ -288,7 +288,7 @@ namespace App.Entities
         {
           // When the document is neither new nor unprocessed, the user decides whether to book
           // before printing.
-          if (DialogResult.Yes == MessageDialog.A(StringTable.GetString6725(), StringTable.GetString6726(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun))
+          if (DialogResult.Yes == MessageDialog.Show(StringTable.GetString6725(), StringTable.GetString6726(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun))
           {
             HandleBookClick(sender, e);
             vorgpReturn = true;
@@ -402,7 +402,7 @@ namespace App.Entities
       // When sender equals StringTable.c(), the user picks one of four options. Unmatched text
       // leaves BelStatus unchanged.
       if (sender == StringTable.c())
-        sender = MessageDialog.A(StringTable.GetString6734(), StringTable.GetString6735(), StringTable.c(), 0, true, new string[] { StringTable.GetString1597(), StringTable.GetString6672(), StringTable.GetString6671(), StringTable.GetString6679() });
+        sender = MessageDialog.ShowOptions(StringTable.GetString6734(), StringTable.GetString6735(), StringTable.c(), 0, true, new string[] { StringTable.GetString1597(), StringTable.GetString6672(), StringTable.GetString6671(), StringTable.GetString6679() });
 
       if (sender == StringTable.GetString1597())
         BelStatus = DocumentState.unbearbeitet;
@@ -493,7 +493,7 @@ namespace App.Entities
       // The default answer is No, and Yes writes the code to the address.
       if (erg.Code > 0 && erg.Code != DataRowReader.A(Data.AdressRow, StringTable.CachedString2828(), 0))
       {
-        DialogResult e1 = MessageDialog.A(StringTable.GetString6736() + erg.Bezeichnung + StringTable.GetString6737()
+        DialogResult e1 = MessageDialog.Show(StringTable.GetString6736() + erg.Bezeichnung + StringTable.GetString6737()
           , StringTable.GetString6738(), MessageBoxButtons.YesNo, ResponseOptions.Nein, ColorScheme2.DefaultBraun);
 
         if (e1 == DialogResult.Yes)
