@@ -176,7 +176,7 @@ namespace AddressEditor
         {
             if (!this.RunAsControl)
             {
-                FormHelper.A(this);
+                FormHelper.SaveFormLayout(this);
             }
             EmployeeSetting.SaveSettings(this.tDBTop);
             EmployeeSetting.SaveSettings(this.chSucheKeyUp);

@@ -25,7 +25,7 @@ namespace AddressEditor
             // Skips data binding when the form is hosted in the designer.
             if (this.DesignMode) return;
             rtfText.FontDefaultStyle = rtfText.Font = Setting.DefaultRtfFont;
-            Bounds = FormHelper.A(pKopf);
+            Bounds = FormHelper.AttachDragging(pKopf);
             DGVZeichnung.BindDataSource(StringTable.av(), DataAccess.BSDistinct, false);
             dgvZeichnungVersionen.BindDataSource(StringTable.av(), DataAccess.BSAll, false);
             InitBindings();
@@ -44,7 +44,7 @@ namespace AddressEditor
         #region //--------- Form-Functions/Event's ----------
         private void dragNDrop_init(object sender, FormClosingEventArgs e)
         {
-            FormHelper.A(this);
+            FormHelper.SaveFormLayout(this);
         }
         /// <summary>
         /// Stamps bd with the current user whenever one of these columns changes. bd is not in the

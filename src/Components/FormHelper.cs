@@ -4,13 +4,11 @@ using System.Windows.Forms;
 namespace Components
 {
     /// <summary>
-    /// The name the forms use for App.Ui.FormDragHelper: A(header) hooks dragging onto the header
-    /// and returns the stored bounds; A(form) and the closing names store the form's bounds.
+    /// The name the forms use for App.Ui.FormDragHelper: AttachDragging(header) hooks dragging onto the header
+    /// and returns the stored bounds; SaveFormLayout(form) and the closing names store the form's bounds.
     /// </summary>
     public class FormHelper : App.Ui.FormDragHelper
     {
-        public static Rectangle A(Control header) => AttachDragging(header);
-        public static void A(Form form) => SaveFormLayout(form);
         public static void HandleFormClosing(Form form) => SaveFormLayout(form);
         public static void SaveFormSettings(Form form) => SaveFormLayout(form);
         public static void SaveLayout(Form form) => SaveFormLayout(form);

@@ -55,7 +55,7 @@ namespace App.Entities
     private void HandleFormClosing(object sender, FormClosingEventArgs e)
     {
 
-      if (TopLevel) FormHelper.A(this);
+      if (TopLevel) FormHelper.SaveFormLayout(this);
 
       var closeReturn = DialogResultAction.Closed;
 
