@@ -7,7 +7,5 @@ namespace Components
     /// </summary>
     public class RichTextEditor : App.Invoicing.RichTextField
     {
-        /// <summary>Resets the selection (or the whole text) to the default font and black.</summary>
-        public void d(object sender, EventArgs e) => ResetSelectionFormat(sender, e);
     }
 }

@@ -1256,7 +1256,7 @@ namespace App.Core
 
         private void btnRTFStyle_Click(object sender, EventArgs e)
         {
-            tPosBez.d(tPosBez, EventArgs.Empty);
+            tPosBez.ResetSelectionFormat(tPosBez, EventArgs.Empty);
         }
 
         private void copyCellText_miClicked_TextToClipboard(object sender, EventArgs e)
