@@ -637,7 +637,7 @@ namespace AddressEditor
             {
                 if (dgvAdressen.SelectedRows.Count == 0)
                 {
-                    MessagePopup.A(this, 2, StringTable.GetCachedString5289(), ContentAlignment.MiddleCenter, 30, 50);
+                    MessagePopup.Show(this, 2, StringTable.GetCachedString5289(), ContentAlignment.MiddleCenter, 30, 50);
                     return;
                 }
 

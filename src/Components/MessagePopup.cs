@@ -9,9 +9,6 @@ namespace Components
     /// </summary>
     public static class MessagePopup
     {
-        public static void A(Control control, int seconds, string text, System.Drawing.ContentAlignment align, int height, int distance) =>
-            OverlayMessage.ShowOverlayDefault(control, seconds, text, align, height, distance);
-
         public static void Show(Control control, int seconds, string text, System.Drawing.ContentAlignment align, int height, int distance) =>
             OverlayMessage.ShowOverlayDefault(control, seconds, text, align, height, distance);
     }
