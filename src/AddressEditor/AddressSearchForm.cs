@@ -741,7 +741,7 @@ namespace AddressEditor
         /// The binding mode is chosen only while the form is built, so a change here takes effect
         /// the next time the form opens. The handler just shows a notice for 3000 ms.
         /// </summary>
-        private void chSucheKeyUp_CheckedChanged(object sender, EventArgs e) => menu.A(StringTable.GetLiteral4578(), 3000, Icons.warnzeichen);
+        private void chSucheKeyUp_CheckedChanged(object sender, EventArgs e) => menu.ShowInfoTimed(StringTable.GetLiteral4578(), 3000, Icons.warnzeichen);
 
         protected override void Dispose(bool disposing)
         {

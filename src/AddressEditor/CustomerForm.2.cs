@@ -40,7 +40,7 @@ namespace AddressEditor
             if (isNewAdress)
             {
                 // Erster Datensatz wurde noch nicht angelegt.
-                menu.A("Bitte speichern Sie den ersten Datensatz, bevor im der Form Adresse weiter arbeiten.",
+                menu.ShowInfoTimed("Bitte speichern Sie den ersten Datensatz, bevor im der Form Adresse weiter arbeiten.",
                     3000, null);
                 t.Cancel = true;
                 return;
@@ -90,7 +90,7 @@ namespace AddressEditor
                     if (dgvArtHistory.DataSource != null) return;
 
                     Cursor = Cursors.WaitCursor;
-                    menu.A("Berechnungsgrundlage wird abgefragt.", 3000, Icons.database_go);
+                    menu.ShowInfoTimed("Berechnungsgrundlage wird abgefragt.", 3000, Icons.database_go);
 
                     // Reading BSArtHistory runs the query when the ArtHistory table does not exist
                     // yet.
@@ -141,7 +141,7 @@ namespace AddressEditor
         }
         void ReloadArticleHistory(object s, EventArgs t)
         {
-            menu.A("Berechnungsgrundlage wird abgefragt.", 3000, Icons.database_go);
+            menu.ShowInfoTimed("Berechnungsgrundlage wird abgefragt.", 3000, Icons.database_go);
             // This re-queries with the current count. BSArtHistory only queries when the table is
             // absent.
             dataSet.GetTable("ArtHistory", ArtHistoryCommand, false, null);
@@ -356,7 +356,7 @@ namespace AddressEditor
             // This clears the lock on the other tabs in OnTabSelecting.
             isNewAdress = false;
             
-            menu.A("Gespeichert.", 3000, null);
+            menu.ShowInfoTimed("Gespeichert.", 3000, null);
         }
         void CloseForm(object s, EventArgs t)
         {
@@ -597,7 +597,7 @@ namespace AddressEditor
             // Any existing order for this customer account blocks the editor.
             bool HasVK = ValueConverter.ToBoolOrDefault(AppSettings.Sql.B<bool>("Select COUNT(*) From dbo.Auftragskopf Where Kundenkonto=" + AdressCode.ToString()), false);
             if (HasVK)
-            { menu.A("Es sind bereits Aufträge zu dieser Adresse vorhanden.", 5000, null); return; }
+            { menu.ShowInfoTimed("Es sind bereits Aufträge zu dieser Adresse vorhanden.", 5000, null); return; }
 
 
             Cursor = Cursors.WaitCursor;

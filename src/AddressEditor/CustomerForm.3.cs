@@ -37,7 +37,7 @@ namespace AddressEditor {
         );
         // On failure nothing is shown and the travel fields stay unchanged.
         if (Result.Erfolgreich) {
-          this.menu.A(
+          this.menu.ShowInfoTimed(
             StringTable.LoadString7504() +
             Result.DistanzText +
             StringTable.LoadString7505() +

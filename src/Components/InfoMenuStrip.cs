@@ -4,12 +4,11 @@ namespace Components
 {
     /// <summary>
     /// The menu strip with the info area at its right end (ActionMenu) under the name the forms
-    /// write. A, ShowInfo and SetTextAndTag show a message there for the given milliseconds.
+    /// write. ShowInfo and SetTextAndTag show a message there for the given milliseconds.
     /// </summary>
     public class InfoMenuStrip : App.Ui.ActionMenu
     {
         public void ShowInfo(string text, int duration, Image image = null) => ShowInfoTimed(text, duration, image);
         public void SetTextAndTag(string text, int duration, Image image = null) => ShowInfoTimed(text, duration, image);
-        public void A(string text, int duration, Image image = null) => ShowInfoTimed(text, duration, image);
     }
 }

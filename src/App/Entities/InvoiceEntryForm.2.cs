@@ -326,7 +326,7 @@ namespace App.Entities
     /// </summary>
     private void ShowStatusMessage(string sMsg,int ireturn = 2, System.Drawing.Bitmap pMsgBild = null)
     {
-      msMain.A(sMsg, ireturn*1000, pMsgBild);
+      msMain.ShowInfoTimed(sMsg, ireturn*1000, pMsgBild);
     }
 
     private void HandleDetailClick(object sender, EventArgs e)
