@@ -60,7 +60,7 @@ namespace AddressEditor {
                 tRegName.Text = regCheckName;
                 tRegKey.Text = regCheckKey;
                 tRegMail.Text = regCheckEmail;
-                AppContext.HauptMenu.A(StringTable.GetString1368() + regCheckName);
+                AppContext.HauptMenu.ShowInfoUntilHidden(StringTable.GetString1368() + regCheckName);
             } catch (Exception) {
                 MessageBox.Show(StringTable.GetLiteral4787());
             }

@@ -112,7 +112,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
                 tRegName.Text = orgname;
                 tRegKey.Text = orgkey;
                 tRegMail.Text = orgemail;
-                Program.HauptMenu.A("basicPLAN ERP" + orgname);
+                Program.HauptMenu.ShowInfoUntilHidden("basicPLAN ERP" + orgname);
             }
             
         }

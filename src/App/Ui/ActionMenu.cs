@@ -267,7 +267,7 @@ namespace App.Ui
         /// Shows the text in the info area until HideInfo, without checkbox (e.g. the registered
         /// name after a registration).
         /// </summary>
-        public void A(string text)
+        public void ShowInfoUntilHidden(string text)
         {
             if (_infoTimer != null) _infoTimer.Stop();
             InfoText = text;
