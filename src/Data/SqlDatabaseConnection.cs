@@ -346,16 +346,16 @@ namespace Data
 				return false;
 			}
 
-			IniFile.a(StringTable.alC() , Instanz , StringTable.alo());
-			IniFile.a(StringTable.ald() , Port.ToString() , StringTable.alo());
-			IniFile.a(StringTable.alc() , DataBase , StringTable.alo());
-			IniFile.a(StringTable.LookupString3196() , User , StringTable.alo());
+			IniFile.Write(StringTable.alC() , Instanz , StringTable.alo());
+			IniFile.Write(StringTable.ald() , Port.ToString() , StringTable.alo());
+			IniFile.Write(StringTable.alc() , DataBase , StringTable.alo());
+			IniFile.Write(StringTable.LookupString3196() , User , StringTable.alo());
 			// The password is stored through CryptoHelper.Encrypt, and MarkChanged reads it back through CryptoHelper.Decrypt.
-			IniFile.a(StringTable.DT() , CryptoHelper.Encrypt(Password , string.Empty) , StringTable.alo());
-			IniFile.a(StringTable.alP() , IntegratedSecurity.ToString() , StringTable.alo());
-			IniFile.a(StringTable.alF() , TrustServerCertificate.ToString() , StringTable.alo());
-			IniFile.a(StringTable.CachedString2518() , BackupPfad , StringTable.alo());
-			IniFile.a(StringTable.GetCachedString1191() , eMail , StringTable.alo());
+			IniFile.Write(StringTable.DT() , CryptoHelper.Encrypt(Password , string.Empty) , StringTable.alo());
+			IniFile.Write(StringTable.alP() , IntegratedSecurity.ToString() , StringTable.alo());
+			IniFile.Write(StringTable.alF() , TrustServerCertificate.ToString() , StringTable.alo());
+			IniFile.Write(StringTable.CachedString2518() , BackupPfad , StringTable.alo());
+			IniFile.Write(StringTable.GetCachedString1191() , eMail , StringTable.alo());
 
 			return true;
 		}
@@ -365,8 +365,8 @@ namespace Data
 		/// </summary>
 		public void ClearPaths( bool f)
 		{
-			IniFile.a(StringTable.CachedString2518() , BackupPfad , StringTable.GetCachedString1144());
-			IniFile.a(StringTable.GetCachedString1191() , eMail , StringTable.GetCachedString1144());
+			IniFile.Write(StringTable.CachedString2518() , BackupPfad , StringTable.GetCachedString1144());
+			IniFile.Write(StringTable.GetCachedString1191() , eMail , StringTable.GetCachedString1144());
 		}
 
         /// <summary>
@@ -375,15 +375,15 @@ namespace Data
         /// </summary>
         public bool MarkChanged()
         {
-            Instanz		= IniFile.A(StringTable.alC() , StringTable.alo() , Instanz);
-            DataBase	= IniFile.A(StringTable.alc() , StringTable.alo() , DataBase);
-            User		= IniFile.A(StringTable.LookupString3196() , StringTable.alo() , User);
-            TrustServerCertificate	= ValueConverter.ToBoolOrDefault(IniFile.A(StringTable.alF() , StringTable.alo() , TrustServerCertificate.ToString()) , TrustServerCertificate);
+            Instanz		= IniFile.Read(StringTable.alC() , StringTable.alo() , Instanz);
+            DataBase	= IniFile.Read(StringTable.alc() , StringTable.alo() , DataBase);
+            User		= IniFile.Read(StringTable.LookupString3196() , StringTable.alo() , User);
+            TrustServerCertificate	= ValueConverter.ToBoolOrDefault(IniFile.Read(StringTable.alF() , StringTable.alo() , TrustServerCertificate.ToString()) , TrustServerCertificate);
             try
             {
                 // If the stored password cannot be read back, the user is told and the process
                 // exits with code 0.
-                Password = CryptoHelper.Decrypt(IniFile.A(StringTable.DT() , StringTable.alo() , CryptoHelper.Encrypt(Password??StringTable.alp() , string.Empty)) , string.Empty) ;
+                Password = CryptoHelper.Decrypt(IniFile.Read(StringTable.DT() , StringTable.alo() , CryptoHelper.Encrypt(Password??StringTable.alp() , string.Empty)) , string.Empty) ;
             }
             catch (Exception e)
             {
@@ -391,11 +391,11 @@ namespace Data
                 System.Windows.Forms.MessageBox.Show(StringTable.alR());
                 Environment.Exit(0);
             }
-            IntegratedSecurity  = ValueConverter.ToBoolOrDefault(IniFile.A(StringTable.alP() , StringTable.alo() , IntegratedSecurity.ToString()) , false);
-            Port				= ValueConverter.A(IniFile.A(StringTable.ald() , StringTable.alo() , Port.ToString()) , 0);
+            IntegratedSecurity  = ValueConverter.ToBoolOrDefault(IniFile.Read(StringTable.alP() , StringTable.alo() , IntegratedSecurity.ToString()) , false);
+            Port				= ValueConverter.A(IniFile.Read(StringTable.ald() , StringTable.alo() , Port.ToString()) , 0);
 
-			BackupPfad			= IniFile.A(StringTable.CachedString2518() , StringTable.alo() , BackupPfad);
-			eMail				= IniFile.A(StringTable.GetCachedString1191() , StringTable.alo() , eMail);
+			BackupPfad			= IniFile.Read(StringTable.CachedString2518() , StringTable.alo() , BackupPfad);
+			eMail				= IniFile.Read(StringTable.GetCachedString1191() , StringTable.alo() , eMail);
 			return RemoveError(string.Empty);
 
         }

@@ -38,7 +38,7 @@ namespace App.Business
                 // time the check holds.
                 if (ValueConverter.A(_globalFormularPath, false))
                 {
-                    var dbpath = Program.IniFile.A(StringTable.CachedString1245(), StringTable.CachedString1246(), StringTable.CachedString1247());
+                    var dbpath = Program.IniFile.Read(StringTable.CachedString1245(), StringTable.CachedString1246(), StringTable.CachedString1247());
                     if (dbpath.StartsWith(StringTable.GetText179()))
                         dbpath = System.Windows.Forms.Application.StartupPath + dbpath;
 
@@ -79,7 +79,7 @@ namespace App.Business
                     if (!value.EndsWith(StringTable.GetText179()))
                         value += StringTable.GetText179();
 
-                    Program.IniFile.a(StringTable.CachedString1245(), value, StringTable.CachedString1246());
+                    Program.IniFile.Write(StringTable.CachedString1245(), value, StringTable.CachedString1246());
 
                     _globalFormularPath = value;
                 }

@@ -99,10 +99,6 @@ namespace App.Ui
         // Schreibt Schlüssel in Section (Argumente: Key, Value, Section)
         public void Write(string Key, string Value, string Section) => WriteValue(Section, Key, Value);
 
-        public string A(string Key, string Section, string Default = "") => Read(Key, Section, Default);
-
-        public void a(string Key, string Value, string Section) => Write(Key, Value, Section);
-
         // Liest Schlüssel in Section innerhalt der geladenen INI-Datei
         public string ReadValueOrWrite(string Section, string Key, bool _isRequired = false, string title = "")
         {
