@@ -234,10 +234,10 @@ namespace App.Core
         }
 
         public event EventHandler Closeevent;
-        private void miTopMeeseeks_Click(object sender, EventArgs e) => Program.StartForm.B(this, e);
+        private void miTopMeeseeks_Click(object sender, EventArgs e) => Program.StartForm.LogoutAndClose(this, e);
 
         /// <summary>
-        /// Set only on the way out (B), so frmMain_FormClosing lets the window close.
+        /// Set only on the way out (LogoutAndClose), so frmMain_FormClosing lets the window close.
         /// </summary>
         public bool ProgrammEndeSofort { get; private set; }
 
@@ -247,7 +247,7 @@ namespace App.Core
         /// Ends the user's session and closes the main window, which ends the program. The flag is
         /// set first, so a second call (e.g. from the session shutdown) returns at once.
         /// </summary>
-        public void B(object sender, EventArgs e)
+        public void LogoutAndClose(object sender, EventArgs e)
         {
             if (ProgrammEndeSofort) return;
             ProgrammEndeSofort = true;
@@ -261,8 +261,8 @@ namespace App.Core
         /// </summary>
         public void btnLogout_Click(object sender, EventArgs e)
         {
-            if (InvokeRequired) BeginInvoke(new EventHandler(B), sender, e);
-            else B(sender, e);
+            if (InvokeRequired) BeginInvoke(new EventHandler(LogoutAndClose), sender, e);
+            else LogoutAndClose(sender, e);
         }
 
         private ToolTip _toolTip;
@@ -271,9 +271,9 @@ namespace App.Core
         /// Balloon with title and icon at the bottom of the window for TimeMS milliseconds; calls
         /// from other threads are moved to the UI thread.
         /// </summary>
-        public void A(string Titel, string Message, int TimeMS, ToolTipIcon icon)
+        public void ShowToolTip(string Titel, string Message, int TimeMS, ToolTipIcon icon)
         {
-            if (InvokeRequired) { BeginInvoke(new Action(() => A(Titel, Message, TimeMS, icon))); return; }
+            if (InvokeRequired) { BeginInvoke(new Action(() => ShowToolTip(Titel, Message, TimeMS, icon))); return; }
             if (_toolTip == null) _toolTip = new ToolTip(components) { IsBalloon = true };
             _toolTip.ToolTipTitle = Titel;
             _toolTip.ToolTipIcon = icon;

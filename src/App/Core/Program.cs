@@ -69,7 +69,7 @@ namespace App.Core
         static public void ShowToolTip(string Titel, string Message, int TimeMS = 5000, ToolTipIcon icon = ToolTipIcon.Info)
         {
             if (StartForm == null) ToastService.Show(Titel, Message, null, TimeMS);
-            else StartForm.A(Titel, Message, TimeMS, icon);
+            else StartForm.ShowToolTip(Titel, Message, TimeMS, icon);
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
