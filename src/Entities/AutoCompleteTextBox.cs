@@ -103,7 +103,7 @@ namespace Entities
         #endregion
 
         /// <summary>
-        /// Query whose rows fill AutoCompleteList in a(); searchColumn names the column taken
+        /// Query whose rows fill AutoCompleteList in LoadAutoCompleteList(); searchColumn names the column taken
         /// from each row.
         /// </summary>
         public string searchColumn { get; set; }
@@ -111,15 +111,15 @@ namespace Entities
         public string searchCommand { get; set; }
 
         /// <summary>
-        /// Set by DisableValuesChanged: typing no longer filters or opens the drop-down until B()
-        /// clears it again.
+        /// Set by DisableValuesChanged: typing no longer filters or opens the drop-down until
+        /// EnableValuesChanged clears it again.
         /// </summary>
         private bool valuesChangedDisabled;
 
         /// <summary>
         /// Replaces AutoCompleteList with the searchColumn values of the rows searchCommand returns.
         /// </summary>
-        public void a()
+        public void LoadAutoCompleteList()
         {
             if (this.DesignMode || string.IsNullOrEmpty(searchCommand))
                 return;
@@ -127,7 +127,7 @@ namespace Entities
                 .Select(r => r[searchColumn].ToString()).ToList();
         }
 
-        public void B()
+        public void EnableValuesChanged()
         {
             valuesChangedDisabled = false;
         }

@@ -154,7 +154,7 @@ namespace App.Core
             // The designer text of the label is kept so that later suffixes can be appended to the
             // original wording.
             Artikelstammbemerkung = bArtikelBemerkung.Text;
-            trrArtikel.a();
+            trrArtikel.LoadAutoCompleteList();
             textposBez.FontDefaultStyle = tPosBez.FontDefaultStyle = Setting.DefaultRtfFont;
         }
 

@@ -264,7 +264,7 @@ namespace App.Documents
             // Change tracking is hooked up only after the initial values are bound, so loading
             // itself does not raise change events.
             Document.VorgangTable.ColumnChanged += OnDataColumnChanged;
-            adressNumberBox.B();
+            adressNumberBox.EnableValuesChanged();
             UpdateStatusDisplay((DocumentStatus)DataRowExtensions2.GetInt(Document.VorgangRow, StringTable.ajN(), 0));
             btnBelegstatus.Visible = ValueConverter.A(Document.VorgangsartCode, 1, 2);
             dgvZuAbschlag.SetDataSource(StringTable.wW(), Document.ZuAbschlagBeleg, false);
