@@ -234,7 +234,7 @@ namespace App.Core
         }
 
         public event EventHandler Closeevent;
-        private void miTopMeeseeks_Click(object sender, EventArgs e) => Program.StartForm.LogoutAndClose(this, e);
+        private void miBeenden_Click(object sender, EventArgs e) => Program.StartForm.LogoutAndClose(this, e);
 
         /// <summary>
         /// Set only on the way out (LogoutAndClose), so frmMain_FormClosing lets the window close.
@@ -1692,7 +1692,7 @@ namespace App.Core
             this.bendenToolStripMenuItem.Name = StringTable.CachedString1996();
             this.bendenToolStripMenuItem.Size = new Size(119, 24);
             this.bendenToolStripMenuItem.Text = StringTable.CachedString1997();
-            this.bendenToolStripMenuItem.Click += new EventHandler(this.miTopMeeseeks_Click);
+            this.bendenToolStripMenuItem.Click += new EventHandler(this.miBeenden_Click);
             // 
             // miTopEinstellungen
             // 
@@ -2050,7 +2050,7 @@ namespace App.Core
             this.cmProgramBeenden.Name = StringTable.CachedString2047();
             this.cmProgramBeenden.Size = new Size(230, 30);
             this.cmProgramBeenden.Text = StringTable.CachedString2048();
-            this.cmProgramBeenden.Click += new EventHandler(this.miTopMeeseeks_Click);
+            this.cmProgramBeenden.Click += new EventHandler(this.miBeenden_Click);
             // 
             // cmProgrammMinimieren
             // 
