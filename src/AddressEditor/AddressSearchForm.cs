@@ -176,7 +176,7 @@ namespace AddressEditor
         {
             if (!this.RunAsControl)
             {
-                FormHelper.A(this);
+                FormHelper.SaveFormLayout(this);
             }
             EmployeeSetting.SaveSettings(this.tDBTop);
             EmployeeSetting.SaveSettings(this.chSucheKeyUp);
@@ -637,7 +637,7 @@ namespace AddressEditor
             {
                 if (dgvAdressen.SelectedRows.Count == 0)
                 {
-                    MessagePopup.A(this, 2, StringTable.GetCachedString5289(), ContentAlignment.MiddleCenter, 30, 50);
+                    MessagePopup.Show(this, 2, StringTable.GetCachedString5289(), ContentAlignment.MiddleCenter, 30, 50);
                     return;
                 }
 
@@ -652,7 +652,7 @@ namespace AddressEditor
                     // update on it. Cancelling keeps the dialog open.
                     if (CurrentRow.Field<int>(StringTable.GetCachedString5290()) != 2)
                     {
-                        if (DialogResult.OK == MessageDialog.A(StringTable.GetCachedString5291(), StringTable.GetCachedString5292(), MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun))
+                        if (DialogResult.OK == MessageDialog.Show(StringTable.GetCachedString5291(), StringTable.GetCachedString5292(), MessageBoxButtons.OKCancel, ColorScheme2.DefaultBraun))
                         {
                             AppSettings.Sql.ExecuteStatement(StringTable.GetCachedString5293() + CurrentRow.Field<int>(StringTable.GetCachedString970()).ToString(), false);
                         }
@@ -741,7 +741,7 @@ namespace AddressEditor
         /// The binding mode is chosen only while the form is built, so a change here takes effect
         /// the next time the form opens. The handler just shows a notice for 3000 ms.
         /// </summary>
-        private void chSucheKeyUp_CheckedChanged(object sender, EventArgs e) => menu.A(StringTable.GetLiteral4578(), 3000, Icons.warnzeichen);
+        private void chSucheKeyUp_CheckedChanged(object sender, EventArgs e) => menu.ShowInfoTimed(StringTable.GetLiteral4578(), 3000, Icons.warnzeichen);
 
         protected override void Dispose(bool disposing)
         {

@@ -154,7 +154,7 @@ namespace App.Core
             // The designer text of the label is kept so that later suffixes can be appended to the
             // original wording.
             Artikelstammbemerkung = bArtikelBemerkung.Text;
-            trrArtikel.a();
+            trrArtikel.LoadAutoCompleteList();
             textposBez.FontDefaultStyle = tPosBez.FontDefaultStyle = Setting.DefaultRtfFont;
         }
 
@@ -1256,7 +1256,7 @@ namespace App.Core
 
         private void btnRTFStyle_Click(object sender, EventArgs e)
         {
-            tPosBez.d(tPosBez, EventArgs.Empty);
+            tPosBez.ResetSelectionFormat(tPosBez, EventArgs.Empty);
         }
 
         private void copyCellText_miClicked_TextToClipboard(object sender, EventArgs e)

@@ -264,10 +264,10 @@ namespace App.Documents
             // Change tracking is hooked up only after the initial values are bound, so loading
             // itself does not raise change events.
             Document.VorgangTable.ColumnChanged += OnDataColumnChanged;
-            adressNumberBox.B();
+            adressNumberBox.EnableValuesChanged();
             UpdateStatusDisplay((DocumentStatus)DataRowExtensions2.GetInt(Document.VorgangRow, StringTable.ajN(), 0));
             btnBelegstatus.Visible = ValueConverter.A(Document.VorgangsartCode, 1, 2);
-            dgvZuAbschlag.A(StringTable.wW(), Document.ZuAbschlagBeleg, false);
+            dgvZuAbschlag.SetDataSource(StringTable.wW(), Document.ZuAbschlagBeleg, false);
             UpdateTotals();
             // Totals are computed once above; turning automatic summing off afterwards leaves
             // later recalculation to explicit UpdateTotals calls.
