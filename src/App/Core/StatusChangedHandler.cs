@@ -4,5 +4,5 @@ namespace App.Core
   /// Handlers must match (object, bL) exactly, because delegate types never convert into one
   /// another.
   /// </summary>
-  public delegate void StatusChangedHandler(object sender, bL e);
+  public delegate void StatusChangedHandler(object sender, StatusChangedEventArgs e);
 }

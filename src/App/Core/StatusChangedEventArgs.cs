@@ -5,7 +5,7 @@ namespace App.Core
     /// <summary>
     /// Event data of <see cref="StatusChangedHandler"/>; the sender carries the new status.
     /// </summary>
-    public class bL : EventArgs
+    public class StatusChangedEventArgs : EventArgs
     {
     }
 }
