@@ -45,18 +45,18 @@ namespace App.Core
 
         public static void BindPropertyCombo(ComboBox cb)
         {
-            // ToDataTable builds columns from baj's public properties, which the bind below
+            // ToDataTable builds columns from IdValuePair's public properties, which the bind below
             // expects to be named "Id" and "Value".
-            baj<string, string>[] tp = new baj<string, string>[]
+            IdValuePair<string, string>[] tp = new IdValuePair<string, string>[]
 
             {
-                new baj<string,string>(RIIP.Model.Cuk.FirmenNr1, "Firmen-Tabelle 1"),
-                new baj<string,string>(RIIP.Model.Cuk.FirmenNr2, "Firmen-Tabelle 2"),
-                new baj<string,string>(RIIP.Model.Cuk.kmdl, "Maschinen-Kostenstellen-Datei"),
-                new baj<string,string>(RIIP.Model.Cuk.WKZMangerTabellen, "Werkzeug-Manager Materialkosten"),
-                 new baj<string,string>(RIIP.Model.Cuk.PVTabellen, "Personalverwaltung-CSV-Tabellen"),
-                 new baj<string,string>(RIIP.Model.Cuk.BlechkostenBasis, "Machine-Calc Materialkosten"),
-                 new baj<string,string>(RIIP.Model.Cuk.TabConfigIdent, "BewegungDB Einstellungen"),
+                new IdValuePair<string,string>(RIIP.Model.Cuk.FirmenNr1, "Firmen-Tabelle 1"),
+                new IdValuePair<string,string>(RIIP.Model.Cuk.FirmenNr2, "Firmen-Tabelle 2"),
+                new IdValuePair<string,string>(RIIP.Model.Cuk.kmdl, "Maschinen-Kostenstellen-Datei"),
+                new IdValuePair<string,string>(RIIP.Model.Cuk.WKZMangerTabellen, "Werkzeug-Manager Materialkosten"),
+                 new IdValuePair<string,string>(RIIP.Model.Cuk.PVTabellen, "Personalverwaltung-CSV-Tabellen"),
+                 new IdValuePair<string,string>(RIIP.Model.Cuk.BlechkostenBasis, "Machine-Calc Materialkosten"),
+                 new IdValuePair<string,string>(RIIP.Model.Cuk.TabConfigIdent, "BewegungDB Einstellungen"),
             };
 
 

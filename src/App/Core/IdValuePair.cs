@@ -4,12 +4,12 @@ namespace App.Core
     /// An Id/Value pair for a combo list; ToDataTable turns its two properties into the Id and
     /// Value columns.
     /// </summary>
-    public class baj<TId, TValue>
+    public class IdValuePair<TId, TValue>
     {
         public TId Id { get; set; }
         public TValue Value { get; set; }
 
-        public baj(TId id, TValue value)
+        public IdValuePair(TId id, TValue value)
         {
             Id = id;
             Value = value;
