@@ -28,10 +28,10 @@ namespace App.Core
             table.Columns.Add(new DataColumn("Id"));
             table.Columns.Add(new DataColumn("Value"));
 
-            table.Rows.Add(RIIP.Model.Cuk.ueffd, "geführte Integrität");
-            table.Rows.Add(RIIP.Model.Cuk.TabConfigIdent, "BewegungDB Einstellungen");
-            table.Rows.Add(RIIP.Model.Cuk.RegistryStorage, "Dateieinstellungen");
-            table.Rows.Add(RIIP.Model.Cuk.Registry, "Windows Registry");
+            table.Rows.Add(RIIP.Model.SettingsStorageKeys.ueffd, "geführte Integrität");
+            table.Rows.Add(RIIP.Model.SettingsStorageKeys.TabConfigIdent, "BewegungDB Einstellungen");
+            table.Rows.Add(RIIP.Model.SettingsStorageKeys.RegistryStorage, "Dateieinstellungen");
+            table.Rows.Add(RIIP.Model.SettingsStorageKeys.Registry, "Windows Registry");
 
             dt_key = table;
 
@@ -50,13 +50,13 @@ namespace App.Core
             IdValuePair<string, string>[] tp = new IdValuePair<string, string>[]
 
             {
-                new IdValuePair<string,string>(RIIP.Model.Cuk.FirmenNr1, "Firmen-Tabelle 1"),
-                new IdValuePair<string,string>(RIIP.Model.Cuk.FirmenNr2, "Firmen-Tabelle 2"),
-                new IdValuePair<string,string>(RIIP.Model.Cuk.kmdl, "Maschinen-Kostenstellen-Datei"),
-                new IdValuePair<string,string>(RIIP.Model.Cuk.WKZMangerTabellen, "Werkzeug-Manager Materialkosten"),
-                 new IdValuePair<string,string>(RIIP.Model.Cuk.PVTabellen, "Personalverwaltung-CSV-Tabellen"),
-                 new IdValuePair<string,string>(RIIP.Model.Cuk.BlechkostenBasis, "Machine-Calc Materialkosten"),
-                 new IdValuePair<string,string>(RIIP.Model.Cuk.TabConfigIdent, "BewegungDB Einstellungen"),
+                new IdValuePair<string,string>(RIIP.Model.SettingsStorageKeys.FirmenNr1, "Firmen-Tabelle 1"),
+                new IdValuePair<string,string>(RIIP.Model.SettingsStorageKeys.FirmenNr2, "Firmen-Tabelle 2"),
+                new IdValuePair<string,string>(RIIP.Model.SettingsStorageKeys.kmdl, "Maschinen-Kostenstellen-Datei"),
+                new IdValuePair<string,string>(RIIP.Model.SettingsStorageKeys.WKZMangerTabellen, "Werkzeug-Manager Materialkosten"),
+                 new IdValuePair<string,string>(RIIP.Model.SettingsStorageKeys.PVTabellen, "Personalverwaltung-CSV-Tabellen"),
+                 new IdValuePair<string,string>(RIIP.Model.SettingsStorageKeys.BlechkostenBasis, "Machine-Calc Materialkosten"),
+                 new IdValuePair<string,string>(RIIP.Model.SettingsStorageKeys.TabConfigIdent, "BewegungDB Einstellungen"),
             };
 
 

@@ -4,7 +4,7 @@ namespace RIIP.Model
     /// Keys of the storage and table choices in the settings combos; each key is its own name,
     /// and it is what the settings table stores.
     /// </summary>
-    public static class Cuk
+    public static class SettingsStorageKeys
     {
         public const string ueffd = nameof(ueffd);
         public const string TabConfigIdent = nameof(TabConfigIdent);
