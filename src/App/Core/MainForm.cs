@@ -894,7 +894,7 @@ namespace App.Core
 
         private void miProgrammendeSicher_Click(object sender, EventArgs e)
         {
-            AddressEditor.dn ProgrammendeSicherheitsabfrage = new AddressEditor.dn();
+            AddressEditor.TaxCodeForm ProgrammendeSicherheitsabfrage = new AddressEditor.TaxCodeForm();
             ProgrammendeSicherheitsabfrage.ShowDialog();
         }
 
