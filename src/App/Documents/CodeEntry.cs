@@ -183,7 +183,7 @@ namespace App.Documents
 
 		private static bool IsLoading;
 
-		public static AddressEditor.dx GetForm => new AddressEditor.dx(Liste);
+		public static AddressEditor.CodeEntryForm GetForm => new AddressEditor.CodeEntryForm(Liste);
 
 		public static void BindComboBox(ComboBox cb, string displaymember = "cbBezeichnung")
 		{

@@ -8,8 +8,8 @@ namespace AddressEditor
     /// through CodeEntry.ClearErrors (in-use check, delete queue). A new entry is saved once it has
     /// a code.
     /// </summary>
-    public class dx : ListEditForm<CodeEntry>
+    public class CodeEntryForm : ListEditForm<CodeEntry>
     {
-        public dx(BindingList<CodeEntry> liste) : base(liste, () => new CodeEntry(), CodeEntry.MarkChanged, CodeEntry.MarkUnchanged, c => { c.ClearErrors(); return false; }) { }
+        public CodeEntryForm(BindingList<CodeEntry> liste) : base(liste, () => new CodeEntry(), CodeEntry.MarkChanged, CodeEntry.MarkUnchanged, c => { c.ClearErrors(); return false; }) { }
     }
 }
