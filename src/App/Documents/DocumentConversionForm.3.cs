@@ -161,7 +161,7 @@ namespace App.Documents
             }
             OrderPosition2 v = OrderPosition2.LoadById(bid);
             Order el = Order.LoadByOrderId(Document.VorgangsID);
-            Dy ds = new Dy(el, v);
+            PositionConversionForm ds = new PositionConversionForm(el, v);
             // WandelID is only updated when the dialog ends with OK.
             if (DialogResult.OK == ds.ShowDialog()) this.WandelID = ds.NeueVorgangsID;
         }
@@ -443,9 +443,9 @@ namespace App.Documents
     /// dialog for one position (Data.OrderConversionForm), which reloads the document and the
     /// position from their ids.
     /// </summary>
-    public class Dy : Data.OrderConversionForm
+    public class PositionConversionForm : Data.OrderConversionForm
     {
-        public Dy(Order order, OrderPosition2 position)
+        public PositionConversionForm(Order order, OrderPosition2 position)
             : base(App.Entities.SalesOrder.LoadOrder(order.VorgangsID), DocumentPosition.FetchById(position.id))
         {
         }
