@@ -71,7 +71,7 @@ namespace AddressEditor
         private void Initialize()
         {
             InitializeComponent();
-            dgv.BindDataSource(lg.Optionsgruppen, BS, false);
+            dgv.BindDataSource(GridLayoutNames.Optionsgruppen, BS, false);
             BindControls();
 
 
@@ -713,7 +713,7 @@ namespace AddressEditor
     /// <summary>
     /// Names under which grid layouts are stored.
     /// </summary>
-    internal static class lg
+    internal static class GridLayoutNames
     {
         public static string Optionsgruppen => nameof(Optionsgruppen);
     }
