@@ -538,7 +538,7 @@ namespace App.Documents
     public new bool ClearErrors()
     {
       if (Id <= 0) return true;
-      return global::App.Core.AppSettings.Sql.Exists360($"select id from {nameofEp.View.Vorgangpos} where id={Id}", false);
+      return global::App.Core.AppSettings.Sql.Exists360($"select id from {DocumentPositionSqlNames.View.Vorgangpos} where id={Id}", false);
     }
 
     public new int MarkUnchanged()
@@ -563,7 +563,7 @@ namespace App.Documents
         // batch, so the merge and the commit succeed or fail together. The closing select reads
         // scope_identity(), which only yields an id when this merge inserted a row. The insert
         // column list and its values list are positional and must stay in the same order.
-        return $@"set xact_abort on begin tran merge {nameofEp.View.Vorgangpos} as tgt
+        return $@"set xact_abort on begin tran merge {DocumentPositionSqlNames.View.Vorgangpos} as tgt
 using (select @id as id, @aus_id as aus_id) as src (id, aus_id)  on (tgt.id = src.id and tgt.aus_id = src.aus_id)
 when not matched then
 insert
@@ -576,7 +576,7 @@ set  [{nameof(VorgangsID)}        ] = @{nameof(VorgangsID)}       ,[{nameof(Posi
 
 
 when not matched by source and tgt.aus_id = @aus_id and tgt.{nameof(VorgangsID)} = @{nameof(VorgangsID)}
-then delete; commit;select id from {nameofEp.View.Vorgangpos} where id = scope_identity();";
+then delete; commit;select id from {DocumentPositionSqlNames.View.Vorgangpos} where id = scope_identity();";
       }
     }
 
@@ -639,7 +639,7 @@ then delete; commit;select id from {nameofEp.View.Vorgangpos} where id = scope_i
     /// </summary>
     public static string FormatQuery(int id, int deleted = 0)
     {
-      return string.Format("select* from {0} where {1}={2} and isnull(deleted,0)= {3} order by position", nameofEp.View.Vorgangpos, nameofEp.Vorgang.id, id, deleted);
+      return string.Format("select* from {0} where {1}={2} and isnull(deleted,0)= {3} order by position", DocumentPositionSqlNames.View.Vorgangpos, DocumentPositionSqlNames.Vorgang.id, id, deleted);
     }
 
     /// <summary>
@@ -657,7 +657,7 @@ then delete; commit;select id from {nameofEp.View.Vorgangpos} where id = scope_i
     /// </summary>
     internal static DocumentPosition FetchById(int id)
     {
-      string query = string.Format("select* from {0} where {1}={2}", nameofEp.View.Vorgangpos, nameofEp.Vorgangpos.id, id);
+      string query = string.Format("select* from {0} where {1}={2}", DocumentPositionSqlNames.View.Vorgangpos, DocumentPositionSqlNames.Vorgangpos.id, id);
       var y = DataMapper.QuerySingle<DocumentPosition>(query);
       return y;
     }

@@ -4,7 +4,7 @@ namespace App.Documents
     /// Table, view and column names for the SQL of DocumentPosition, each the name of its own
     /// identifier (nameof).
     /// </summary>
-    internal static class nameofEp
+    internal static class DocumentPositionSqlNames
     {
         internal static class View
         {
