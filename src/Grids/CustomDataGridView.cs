@@ -107,7 +107,7 @@ namespace Grids
 			// first store.
 			if (loadsave == null) loadsave = new GridSettingsStore(this, version);
 			// The warning is only shown under a debugger, when no version was given.
-			if (System.Diagnostics.Debugger.IsAttached & version == strings.Forms.Empty) App.Toast.Show(strings.General.Achtung, strings.Ce.Settings_LoadModul + loadsave.RegistryValueName + Name, System.Drawing.Color.DarkOrange, 5000);
+			if (System.Diagnostics.Debugger.IsAttached & version == strings.Forms.Empty) App.Toast.Show(strings.General.Achtung, strings.Messages.Settings_LoadModul + loadsave.RegistryValueName + Name, System.Drawing.Color.DarkOrange, 5000);
 			DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.OnBindingComplete);
 			DataSource = _DataSourceClass;
 		}
@@ -465,7 +465,7 @@ namespace Grids
 			}
 			catch (System.Exception _e)
 			{
-				System.Windows.Forms.MessageBox.Show(strings.Ce.ErrorMessage_ColumnEditor + _e.Message);
+				System.Windows.Forms.MessageBox.Show(strings.Messages.ErrorMessage_ColumnEditor + _e.Message);
 			}
 		}
 		[System.ComponentModel.DefaultValue("none")]

@@ -62,7 +62,7 @@ internal class strings {
         internal static string Empty { get { return ResourceManager.GetString(nameof(Empty), resourceCulture); } }
     }
 
-    internal class Ce {
+    internal class Messages {
         internal static string Settings_LoadModul { get { return ResourceManager.GetString(nameof(Settings_LoadModul), resourceCulture); } }
         internal static string ErrorMessage_ColumnEditor { get { return ResourceManager.GetString(nameof(ErrorMessage_ColumnEditor), resourceCulture); } }
     }
