@@ -16,18 +16,15 @@ using App;
 using App.Business;
 namespace App.Core
 {
-    using aW = App.RightsPanel;
-    using aw = App.Ui.RightsControl;
-
     public class AppState
     {
         private static ModuleAccessChecker _lic;
         public static ModuleAccessChecker Lizenz { get { if (_lic == null) { _lic = new ModuleAccessChecker(); }  return _lic; } set { _lic = value; } }
-        private static aW _rechte;
-        public static aW RechteValues { get { if(_rechte == null) _rechte = new aW(AppState.UserNr); return _rechte; } set { _rechte = null; } }
+        private static RightsPanel _rechte;
+        public static RightsPanel RechteValues { get { if(_rechte == null) _rechte = new RightsPanel(AppState.UserNr); return _rechte; } set { _rechte = null; } }
         public static bool NutzungskontrolleAktiv { get { if (UserNr == 1) return false; else return ValueConverter.ToBoolOrDefault(StammDaten.Rows[0][StringTable.StringAt741()], false); } }
         [DebuggerStepThrough]
-        public static bool HasRight(aw access, AccessRights right)
+        public static bool HasRight(RightsControl access, AccessRights right)
         {
             if(!NutzungskontrolleAktiv) return true;
             return access.M_iRechtEffectiv.HasFlag(right);
