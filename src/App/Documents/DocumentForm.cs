@@ -1,8 +1,8 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using D = Data;
-using B = App.SerialNumbers;
+using PrintDialog = Data.PrintDialog;
+using DocumentKind = App.SerialNumbers.DocumentKind;
 using App.Core;
 using App.Entities;
 using App.Resources;
@@ -17,23 +17,23 @@ namespace App.Documents
             InitializeComponent();
         }
 
-        public DocumentForm(B.DocumentKind Typ)
+        public DocumentForm(DocumentKind Typ)
         {
             this.InitializeComponent();
 
             // Kinds from Preisanfrage on keep the header text set in InitializeComponent.
             switch (Typ)
             {
-                case B.DocumentKind.Angebot:          Header.HeaderText = StringTable.GetString1413(); break;
-                case B.DocumentKind.Auftrag:          Header.HeaderText = StringTable.GetString1415(); break;
-                case B.DocumentKind.Lieferschein:     Header.HeaderText = StringTable.GetString1417(); break;
-                case B.DocumentKind.Rechnung:         Header.HeaderText = StringTable.GetString1419(); break;
-                case B.DocumentKind.Gutschrift:       Header.HeaderText = StringTable.LoadString7448(); break;
-                case B.DocumentKind.Preisanfrage:     break;
-                case B.DocumentKind.Bestellung:       break;
-                case B.DocumentKind.Wareneingang:     break;
-                case B.DocumentKind.WE_Rechnung:      break;
-                case B.DocumentKind.Belastungsanzeige:break;
+                case DocumentKind.Angebot:          Header.HeaderText = StringTable.GetString1413(); break;
+                case DocumentKind.Auftrag:          Header.HeaderText = StringTable.GetString1415(); break;
+                case DocumentKind.Lieferschein:     Header.HeaderText = StringTable.GetString1417(); break;
+                case DocumentKind.Rechnung:         Header.HeaderText = StringTable.GetString1419(); break;
+                case DocumentKind.Gutschrift:       Header.HeaderText = StringTable.LoadString7448(); break;
+                case DocumentKind.Preisanfrage:     break;
+                case DocumentKind.Bestellung:       break;
+                case DocumentKind.Wareneingang:     break;
+                case DocumentKind.WE_Rechnung:      break;
+                case DocumentKind.Belastungsanzeige:break;
             }
 
             if (DesignMode) return;
@@ -82,9 +82,9 @@ namespace App.Documents
 
         private void OnPrintClick(object sender, EventArgs e)
         {
-            var _R = new D.PrintDialog()
+            var _R = new PrintDialog()
             {
-                Druckart = D.PrintDialog.ListSource.Liste
+                Druckart = PrintDialog.ListSource.Liste
             };
 
             // DS.Typ's string form picks the report's title and form file, one layout per document
