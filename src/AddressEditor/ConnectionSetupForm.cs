@@ -10,7 +10,6 @@ namespace AddressEditor
     using Data;
     using Entities;
     using Grids;
-    using m = System.Data;
     using System;
     using System.Collections.Generic;
     using System.Data.SqlClient;
@@ -87,7 +86,7 @@ namespace AddressEditor
                 sicherung.connect = con;
             }
         }
-        m.DataTable DataBaseTable;
+        System.Data.DataTable DataBaseTable;
         List<DatabaseInfo> DataBases;
         BindingSource DataBasesBinding = new BindingSource();
         BindingSource BS { get; set; } = new BindingSource();
