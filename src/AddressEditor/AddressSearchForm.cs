@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using App; using App.Controls; using App.SerialNumbers; using App.Core; using App.Entities; using App.Resources; using Grids; using Components; using Data;
-using dD = AddressEditor.ReportPrinter;
 using FormFinder = App.Archiving.DistanceService;
 
 namespace AddressEditor
@@ -255,7 +254,7 @@ namespace AddressEditor
             }
             else if (e.ColumnIndex == PrinterCell.Index)
             {
-                new dD(intDelete, this);
+                new ReportPrinter(intDelete, this);
             }
             else if (e.ColumnIndex == DeleteCell.Index)
             {
@@ -624,7 +623,7 @@ namespace AddressEditor
 
         private void bEmailVorlage_Click(object sender, System.EventArgs e)
         {
-            new dD(DS, this);
+            new ReportPrinter(DS, this);
         }
 
         /// <summary>

@@ -17,7 +17,6 @@ using Data;
 using Grids;
 using RateStore = Entities.Currency;
 using Bx = App.ErrorDialog;
-using dD = AddressEditor.ReportPrinter;
 using dU = AddressEditor.AddressAccountForm;
 using DataStore = App.Core.ReminderStore;
 
@@ -364,7 +363,7 @@ namespace AddressEditor
         }
         void OpenAddressDialog(object s, EventArgs t)
         {
-            new dD((object)AdressCode, this);
+            new ReportPrinter((object)AdressCode, this);
         }
         private void LoadShippingTypes(object s, EventArgs t)
         {
