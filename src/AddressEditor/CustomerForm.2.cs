@@ -16,8 +16,7 @@ using Components;
 using Data;
 using Grids;
 using RateStore = Entities.Currency;
-using Bx = App.ErrorDialog;
-using dU = AddressEditor.AddressAccountForm;
+using ErrorDialog = App.ErrorDialog;
 using DataStore = App.Core.ReminderStore;
 
 namespace AddressEditor
@@ -317,7 +316,7 @@ namespace AddressEditor
             }
             catch (Exception exception)
             {
-                new Bx("", "")
+                new ErrorDialog("", "")
                 {
                     tCatch = { Text = exception.ToString() },
                     tInfo = { Text = "Folgenden Fehler sind beim Ändern der Adresse aufgetreten." }
@@ -555,7 +554,7 @@ namespace AddressEditor
 
             BindingList<AccountEntry> _FibuListe = new BindingList<AccountEntry>(AccountEntry.Liste.Where(fO).ToList());
 
-            dU frm = new dU(_FibuListe, (EK ? global::App.Business.AccountCategory.Kreditoren : global::App.Business.AccountCategory.Debitoren), AdressRow);
+            AddressAccountForm frm = new AddressAccountForm(_FibuListe, (EK ? global::App.Business.AccountCategory.Kreditoren : global::App.Business.AccountCategory.Debitoren), AdressRow);
             if (DialogResult.OK == frm.ShowDialog())
             {
                 // OK without a selection clears both account fields of that side.
