@@ -18,8 +18,8 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Document = AddressEditor.VoucherDocument;
-using J = App.Archiving.PositionTable;
-using Bx = App.ErrorDialog;
+using PositionTable = App.Archiving.PositionTable;
+using ErrorDialog = App.ErrorDialog;
 
 namespace App.Core
 {
@@ -606,7 +606,7 @@ namespace App.Core
             }
             catch (Exception ex)
             {
-                var caughtMessage = new Bx(StringTable.c(), StringTable.c());
+                var caughtMessage = new ErrorDialog(StringTable.c(), StringTable.c());
                 string text = StringTable.GetString1557();
                 // The dumped values come from the current row.
                 if (Document.PositionCurrent?.Row != null)
@@ -677,7 +677,7 @@ namespace App.Core
         public static void copyColumnFromDataRow_ToSourceRow(DataRow soucrRow, DataRow DBRow = null)
         {
             DataRow nearestVKPriceFromDate =
-                (soucrRow.Table as J).DBPreis.ResolvePrice(DBRow ?? soucrRow, true);
+                (soucrRow.Table as PositionTable).DBPreis.ResolvePrice(DBRow ?? soucrRow, true);
 
             // Both columns receive the same value. The resolved price takes precedence, and
             // DBRow's own price is used only when ResolvePrice returns null.
