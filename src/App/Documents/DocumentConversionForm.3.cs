@@ -15,7 +15,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using MessageResult = Components.ResponseOptions;
 using DialogAction = Components.DialogResultAction;
-using G = Data.VoucherDialog;
+using VoucherDialog = Data.VoucherDialog;
 
 namespace App.Documents
 {
@@ -355,7 +355,7 @@ namespace App.Documents
 
         private void OnBemerkungVorlageClick(object r, EventArgs s)
         {
-            G u = new G(Document.AdressCode, Document.VorgangsArtCode)
+            VoucherDialog u = new VoucherDialog(Document.AdressCode, Document.VorgangsArtCode)
             {
                 StartPosition = FormStartPosition.CenterParent,
             };
