@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using App; using App.Controls; using App.SerialNumbers; using App.Core; using App.Entities; using App.Resources; using Grids; using Components; using Data;
-using FormFinder = App.Archiving.DistanceService;
+using DistanceService = App.Archiving.DistanceService;
 
 namespace AddressEditor
 {
@@ -723,7 +723,7 @@ namespace AddressEditor
                 // Zielstraße
                 string zielAdresse = string.Format(StringTable.Ea(), row[StringTable.GO()], row[StringTable.Go()], row[StringTable.GetCachedString981()]);
 
-                FormFinder.DistanceResult mapResult = await FormFinder.GetDistanceAsync(row.Field<int>(StringTable.GetCachedString970()), zielAdresse, true);
+                DistanceService.DistanceResult mapResult = await DistanceService.GetDistanceAsync(row.Field<int>(StringTable.GetCachedString970()), zielAdresse, true);
                 if (mapResult.ZielAdresse != null)
                 {
                     System.Windows.Forms.MessageBox.Show(

@@ -13,7 +13,7 @@ using App.Resources;
 using Components;
 using Data;
 using Grids;
-using FormFinder = App.Archiving.DistanceService;
+using DistanceService = App.Archiving.DistanceService;
 
 namespace AddressEditor
 {
@@ -97,8 +97,8 @@ namespace AddressEditor
 
 
             // 绑定路程数据
-            tAnreiseMeter.DataBindings.Add(FormFinder.CreateFormattedBinding(BS, StringTable.GetString1568(), StringTable.GetString5569(), 1000.00d, 1));
-            tAnreiseSec.DataBindings.Add(FormFinder.CreateFormattedBinding(BS, StringTable.GetString5570(), StringTable.GetString5571(), 60.00d , 0));
+            tAnreiseMeter.DataBindings.Add(DistanceService.CreateFormattedBinding(BS, StringTable.GetString1568(), StringTable.GetString5569(), 1000.00d, 1));
+            tAnreiseSec.DataBindings.Add(DistanceService.CreateFormattedBinding(BS, StringTable.GetString5570(), StringTable.GetString5571(), 60.00d , 0));
 
 
 
@@ -238,7 +238,7 @@ namespace AddressEditor
 
             // The route uses the text boxes rather than the bound entry, so edits that are not yet
             // saved are included.
-            var Erg = await FormFinder.GetDistanceAsync(lief.Id, $"{tStrasse1.Text}{StringTable.CachedString2542()}{tOrt.Text}{StringTable.AddressSeparator()}{cbLand.Text}", true);
+            var Erg = await DistanceService.GetDistanceAsync(lief.Id, $"{tStrasse1.Text}{StringTable.CachedString2542()}{tOrt.Text}{StringTable.AddressSeparator()}{cbLand.Text}", true);
 
             // A failed result changes nothing and shows no message.
             if (Erg.Erfolgreich)
