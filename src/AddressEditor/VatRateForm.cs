@@ -14,7 +14,7 @@ using App.Text;
 using App.Ui;
 using System.Data;
 using static App.Text.StringTable;
-using ArticleIdDefaults = App.Entities.TaxRate;
+using TaxRate = App.Entities.TaxRate;
 using VatRate = App.Entities.TaxCode;
 
 namespace AddressEditor
@@ -89,7 +89,7 @@ namespace AddressEditor
             this.MwstId.DataSource = db;
             this.MwstId.ValueMember = CachedString2085();
             this.MwstId.DisplayMember = StringAt511();
-            ArticleIdDefaults.DataSource_Clear(this.cbMwstId);
+            TaxRate.DataSource_Clear(this.cbMwstId);
         }
         private void doTheRest()
         {

@@ -1,6 +1,6 @@
 using System.Linq;
 using App.Text;
-using ArticleIdDefaults = App.Entities.TaxRate;
+using TaxRate = App.Entities.TaxRate;
 using ArticleGroupDefaults = App.Entities.ArticleGroup;
 
 namespace Entities
@@ -587,8 +587,8 @@ namespace Entities
 			}
 			else
 			{
-				article.MwstId = ArticleIdDefaults.Default.Id2;
-				article.TaxReason = ArticleIdDefaults.Default.TaxCodeDescription;
+				article.MwstId = TaxRate.Default.Id2;
+				article.TaxReason = TaxRate.Default.TaxCodeDescription;
 				article.ArtikelGruppenCode = ArticleGroupDefaults.Default.ArtikelGruppenCode;
 				article.Einheit = MeasureUnit.Default.Einheit;
 				article.Aktiv = true;
@@ -631,7 +631,7 @@ namespace Entities
 		{
 			if (MwstId == 0)
 			{
-				ArticleIdDefaults mwst = ArticleIdDefaults.Default;
+				TaxRate mwst = TaxRate.Default;
 				if (mwst == null)
 				{
 					global::App.Core.Program.ShowToolTip(StringTable.GetString6580(), StringTable.GetString6581(), 7000, global::System.Windows.Forms.ToolTipIcon.Error);

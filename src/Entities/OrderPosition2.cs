@@ -7,7 +7,7 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using TaxMapper = App.Entities.TaxRate;
+using TaxRate = App.Entities.TaxRate;
 
 namespace Entities
 {
@@ -369,7 +369,7 @@ namespace Entities
         /// <summary>
         /// Built fresh from MwstId on every access.
         /// </summary>
-        public TaxMapper FibuSteuer => TaxMapper.FromId(MwstId);
+        public TaxRate FibuSteuer => TaxRate.FromId(MwstId);
         #endregion
 
 

@@ -10,7 +10,7 @@ using App.Text;
 using App.Ui;
 using Core;
 using Entities;
-using ArticleIdDefaults = App.Entities.TaxRate;
+using TaxRate = App.Entities.TaxRate;
 using ArticleGroupDefaults = App.Entities.ArticleGroup;
 
 using PickerDialog = AddressEditor.SalutationForm;
@@ -465,7 +465,7 @@ namespace App.Core {
                 }
                 else {
                     DR = ArtikelTable.NewRow();
-                    DR[StringTable.Uc()] = ArticleIdDefaults.Default.id;
+                    DR[StringTable.Uc()] = TaxRate.Default.id;
                     DR[StringTable.wQ()] = ArticleGroupDefaults.Default.ArtikelGruppenCode;
                     DR[StringTable.StringAt828()] = MeasureUnit.Default.Einheit;
                     DR[StringTable.RC()] = true;

@@ -6,7 +6,7 @@ using App.Business;
 using App.Text;
 using Entities;
 using s2industries.ZUGFeRD;
-using ArticleIdDefaults = App.Entities.TaxRate;
+using TaxRate = App.Entities.TaxRate;
 
 namespace App.Invoicing;
 

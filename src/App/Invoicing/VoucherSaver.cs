@@ -14,7 +14,7 @@ using Core;
 using AddressEditor;
 using Entities;
 using DialogAction = Components.DialogResultAction;
-using ArticleIdDefaults = App.Entities.TaxRate;
+using TaxRate = App.Entities.TaxRate;
 
 namespace App.Invoicing
 {
