@@ -11,7 +11,7 @@ namespace AddressEditor
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using AccessRights2 = App.Archiving.ConnectionFlags;
+    using ConnectionFlags = App.Archiving.ConnectionFlags;
 
     public partial class ConnectionSetupForm
     {
@@ -1135,7 +1135,7 @@ namespace AddressEditor
 
         private void cport_Instanz_TextChanged(object sender, EventArgs e)
         {
-            if (connect.Status.HasFlag(AccessRights2.Server)) lblInstanz.Text = StringTable.LoadString6412() + txt_Instanz.Text;
+            if (connect.Status.HasFlag(ConnectionFlags.Server)) lblInstanz.Text = StringTable.LoadString6412() + txt_Instanz.Text;
         }
         #endregion
 

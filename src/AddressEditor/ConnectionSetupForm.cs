@@ -17,7 +17,7 @@ namespace AddressEditor
     using System.IO;
     using System.Threading.Tasks;
     using System.Windows.Forms;
-    using AccessRights2 = App.Archiving.ConnectionFlags;
+    using ConnectionFlags = App.Archiving.ConnectionFlags;
     using IniSettings = global::App.Ui.IniFile;
 
     public partial class ConnectionSetupForm : LicensedForm
@@ -32,7 +32,7 @@ namespace AddressEditor
             {
                 if (connect == null)
                     connect = SqlDatabaseConnection.Connection;
-                if (connect.Status.HasFlag(AccessRights2.DataBase))
+                if (connect.Status.HasFlag(ConnectionFlags.DataBase))
                     await disconnect_DataBase();
 
                 networklist = SqlInstance.ListInstances(true);
@@ -50,7 +50,7 @@ namespace AddressEditor
                 chk_User.DataBindings.Add(StringTable.GetString1311(), BS, StringTable.ale());
                 chTrustServerCert.DataBindings.Add(StringTable.GetString1311(), BS, StringTable.alF());
 
-                if (connect.Status.HasFlag(AccessRights2.DataBase))
+                if (connect.Status.HasFlag(ConnectionFlags.DataBase))
                 {
                     DataBasesBinding.DataSource = DatabaseInfo.LoadComboBoxItems(cb_Datenbank, connect.Connectionstring);
 
@@ -63,7 +63,7 @@ namespace AddressEditor
                 }
             };
             txt_Instanz.TextChanged += cport_Instanz_TextChanged;
-            if (connect != null && connect.Status.HasFlag(AccessRights2.Server))
+            if (connect != null && connect.Status.HasFlag(ConnectionFlags.Server))
             {
                 lblInstanz.Text = StringTable.LoadString6412() + txt_Instanz.Text;
                 lblInstanz.ForeColor = System.Drawing.Color.DarkGreen;
@@ -156,7 +156,7 @@ namespace AddressEditor
             txtBackupfile.Text = sender == btnRestoreDataBase ? DefaultPath.BackupPath : Path.Combine(DefaultPath.BackupPath, aktuellerDatenbankName);
             txtMdfPfad.Text = DefaultPath.DataPath;
 
-            if (!connect.Status.HasFlag(AccessRights2.Server))
+            if (!connect.Status.HasFlag(ConnectionFlags.Server))
             {
                 TAB.b(StringTable.LoadString6416());
                 return;
@@ -490,7 +490,7 @@ namespace AddressEditor
             TAB.Selecting -= TAB_SelectedIndexChanging; // verhindert, dass der Event rekursiv aufgerufen wird!
             if (TAB.SelectedTab == tabSicherung)
             {
-                if (connect != null && connect.Status.HasFlag(AccessRights2.DataBase))
+                if (connect != null && connect.Status.HasFlag(ConnectionFlags.DataBase))
                     sicherung.LoadConnection(connect);
                 else
                 {
