@@ -4,7 +4,7 @@ using System.Drawing;
 using App.Controls;
 using App.Core;
 using App.Resources;
-using PersistableWidget = App.Ui.SplashForm;
+using SplashForm = App.Ui.SplashForm;
 
 namespace App
 {
@@ -159,7 +159,7 @@ namespace App
         }
 
         [DebuggerStepThrough]
-        public static void SaveBounds(PersistableWidget form)
+        public static void SaveBounds(SplashForm form)
         {
             RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.write, Microsoft.Win32.Registry.CurrentUser, form.RegistryPfad, StringTable.ef(), form.Bounds.ToString());
         }
