@@ -20,7 +20,6 @@ using Components;
 using Grids;
 using AppContext = App.Core.AppContext;
 using ExportExtension = Entities.OutputProfile;
-using IInvoiceGenerator = App.Invoicing.InvoiceBuilder;
 
 namespace Data
 {
