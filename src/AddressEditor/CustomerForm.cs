@@ -17,7 +17,7 @@ using Components;
 using App.Controls;
 using App.Resources;
 using RateStore = Entities.Currency;
-using ExportExtension = Entities.OutputProfile;
+using OutputProfile = Entities.OutputProfile;
 using PaymentTerm = Entities.PaymentTerm;
 using DataStore = App.Core.ReminderStore;
 using FormFinder = App.Archiving.DistanceService;
@@ -468,7 +468,7 @@ namespace AddressEditor {
 
             TaxCode.FillComboBox(taxKeyCombo, bs, StringTable.GetString5557());
 
-            ExportExtension.FillComboBox(cb_eRechnung);
+            OutputProfile.FillComboBox(cb_eRechnung);
             cb_eRechnung.DataBindings.Add(StringTable.GetCachedString1272(), bs, StringTable.CachedString2828(), true, DataSourceUpdateMode.OnPropertyChanged);
 
             ComboBinder.Bind(cbTyp, StringTable.GetString5558(), StringTable.TypeValueColumn(), AppSettings.Sql.Query(StringTable.GetString5559(), StringTable.TypeQueryArgument()));

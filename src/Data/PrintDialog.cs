@@ -19,7 +19,6 @@ using App.SerialNumbers;
 using Components;
 using Grids;
 using AppContext = App.Core.AppContext;
-using ExportExtension = Entities.OutputProfile;
 
 namespace Data
 {

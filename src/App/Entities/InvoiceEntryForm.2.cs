@@ -14,7 +14,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using PrintAction = Data.PrintDialog.PrintAction;
 using RateStore = Entities.Currency;
-using ExportExtension = Entities.OutputProfile;
+using OutputProfile = Entities.OutputProfile;
 
 namespace App.Entities
 {
@@ -470,7 +470,7 @@ namespace App.Entities
 
     private void HandleInvoiceCodeClick(object sender, EventArgs e)
     {
-      var form = ExportExtension.GetForm;
+      var form = OutputProfile.GetForm;
       var edit = (int)cbeRechnungCode.SelectedValue;
       if (DialogResult.OK == form.ShowDialog())
       {
@@ -478,7 +478,7 @@ namespace App.Entities
         if (item == null) return;
 
         // The match is made by Bezeichnung, not by Code.
-        ExportExtension newItem = cbeRechnungCode.Items.OfType<ExportExtension>().FirstOrDefault(q => _ = q.Bezeichnung == item.Bezeichnung);
+        OutputProfile newItem = cbeRechnungCode.Items.OfType<OutputProfile>().FirstOrDefault(q => _ = q.Bezeichnung == item.Bezeichnung);
         if (newItem != null)
           cbeRechnungCode.SelectedValue = newItem.Code;
       }
@@ -486,7 +486,7 @@ namespace App.Entities
 
     private void HandleInvoiceCodeChanged(object sender, EventArgs e)
     {
-      ExportExtension erg = (ExportExtension)cbeRechnungCode.SelectedItem;
+      OutputProfile erg = (OutputProfile)cbeRechnungCode.SelectedItem;
       if (erg == null) return;
 
       // The question appears only for a positive code that differs from the address's stored code.

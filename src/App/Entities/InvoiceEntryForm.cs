@@ -13,7 +13,7 @@ using Components;
 using Data;
 using Grids;
 using RateStore = Entities.Currency;
-using ExportExtension = Entities.OutputProfile;
+using OutputProfile = Entities.OutputProfile;
 
 namespace App.Entities
 {
@@ -239,7 +239,7 @@ namespace App.Entities
 
             // The invoice codes are filled before binding, for the same reason as the payment
             // terms above.
-            ExportExtension.FillInvoiceCodes(cbeRechnungCode);
+            OutputProfile.FillInvoiceCodes(cbeRechnungCode);
             cbeRechnungCode.DataBindings.Add(StringTable.GetCachedString1272(), Data.BSVorgang, StringTable.CachedString2828(), true, DataSourceUpdateMode.OnPropertyChanged);
 
 
