@@ -10,7 +10,6 @@ namespace AddressEditor
     using Data;
     using Entities;
     using Grids;
-    using m = System.Data;
     using System;
     using System.Collections.Generic;
     using System.Data.SqlClient;
@@ -18,7 +17,7 @@ namespace AddressEditor
     using System.IO;
     using System.Threading.Tasks;
     using System.Windows.Forms;
-    using AccessRights2 = App.Archiving.ConnectionFlags;
+    using ConnectionFlags = App.Archiving.ConnectionFlags;
     using IniSettings = global::App.Ui.IniFile;
 
     public partial class ConnectionSetupForm : LicensedForm
@@ -33,7 +32,7 @@ namespace AddressEditor
             {
                 if (connect == null)
                     connect = SqlDatabaseConnection.Connection;
-                if (connect.Status.HasFlag(AccessRights2.DataBase))
+                if (connect.Status.HasFlag(ConnectionFlags.DataBase))
                     await disconnect_DataBase();
 
                 networklist = SqlInstance.ListInstances(true);
@@ -51,7 +50,7 @@ namespace AddressEditor
                 chk_User.DataBindings.Add(StringTable.GetString1311(), BS, StringTable.ale());
                 chTrustServerCert.DataBindings.Add(StringTable.GetString1311(), BS, StringTable.alF());
 
-                if (connect.Status.HasFlag(AccessRights2.DataBase))
+                if (connect.Status.HasFlag(ConnectionFlags.DataBase))
                 {
                     DataBasesBinding.DataSource = DatabaseInfo.LoadComboBoxItems(cb_Datenbank, connect.Connectionstring);
 
@@ -64,7 +63,7 @@ namespace AddressEditor
                 }
             };
             txt_Instanz.TextChanged += cport_Instanz_TextChanged;
-            if (connect != null && connect.Status.HasFlag(AccessRights2.Server))
+            if (connect != null && connect.Status.HasFlag(ConnectionFlags.Server))
             {
                 lblInstanz.Text = StringTable.LoadString6412() + txt_Instanz.Text;
                 lblInstanz.ForeColor = System.Drawing.Color.DarkGreen;
@@ -87,7 +86,7 @@ namespace AddressEditor
                 sicherung.connect = con;
             }
         }
-        m.DataTable DataBaseTable;
+        System.Data.DataTable DataBaseTable;
         List<DatabaseInfo> DataBases;
         BindingSource DataBasesBinding = new BindingSource();
         BindingSource BS { get; set; } = new BindingSource();
@@ -157,7 +156,7 @@ namespace AddressEditor
             txtBackupfile.Text = sender == btnRestoreDataBase ? DefaultPath.BackupPath : Path.Combine(DefaultPath.BackupPath, aktuellerDatenbankName);
             txtMdfPfad.Text = DefaultPath.DataPath;
 
-            if (!connect.Status.HasFlag(AccessRights2.Server))
+            if (!connect.Status.HasFlag(ConnectionFlags.Server))
             {
                 TAB.ShowError(StringTable.LoadString6416());
                 return;
@@ -491,7 +490,7 @@ namespace AddressEditor
             TAB.Selecting -= TAB_SelectedIndexChanging; // verhindert, dass der Event rekursiv aufgerufen wird!
             if (TAB.SelectedTab == tabSicherung)
             {
-                if (connect != null && connect.Status.HasFlag(AccessRights2.DataBase))
+                if (connect != null && connect.Status.HasFlag(ConnectionFlags.DataBase))
                     sicherung.LoadConnection(connect);
                 else
                 {

@@ -19,8 +19,6 @@ using App.SerialNumbers;
 using Components;
 using Grids;
 using AppContext = App.Core.AppContext;
-using ExportExtension = Entities.OutputProfile;
-using IInvoiceGenerator = App.Invoicing.InvoiceBuilder;
 
 namespace Data
 {
