@@ -699,7 +699,7 @@ namespace AddressEditor
             int iAdresscode = DataExtensions.ConvertOrDefault<int>(dgvAdressen.SelectedRows[0].Cells[StringTable.GetCachedString970()].Value, 0);
             if (iAdresscode > 0)
             {
-                int iAdressTyp = ValueConverter.A((sender as ToolStripMenuItem).Tag, 0);
+                int iAdressTyp = ValueConverter.ConvertTo((sender as ToolStripMenuItem).Tag, 0);
                 global::App.Core.AppContext.c();
                 this.iAdrNeuEditSchreiben(AdressModify: 0, iAdressTyp: iAdressTyp, iCopyFrom: iAdresscode);
             }

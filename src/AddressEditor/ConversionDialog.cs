@@ -242,9 +242,9 @@ namespace AddressEditor
             foreach (DataGridViewRow gDr in dgvPos.Rows)
             {
                 // Empty or unconvertible cells count as 0, and as false for the flag below.
-                double menge = ValueConverter.A<double>(gDr.Cells[StringTable.Text4314()].Value, 0.0);
-                double menge1 = ValueConverter.A<double>(gDr.Cells[StringTable.GetText105()].Value, 0.0);
-                double menge2 = ValueConverter.A<double>(gDr.Cells[StringTable.Text4316()].Value, 0.0);
+                double menge = ValueConverter.ConvertTo<double>(gDr.Cells[StringTable.Text4314()].Value, 0.0);
+                double menge1 = ValueConverter.ConvertTo<double>(gDr.Cells[StringTable.GetText105()].Value, 0.0);
+                double menge2 = ValueConverter.ConvertTo<double>(gDr.Cells[StringTable.Text4316()].Value, 0.0);
                 // The checkbox ends up checked only if every row takes its full remaining quantity
                 // and is flagged. An empty grid leaves it checked. Example: 10 minus 4 needs at
                 // least 6.
@@ -253,7 +253,7 @@ namespace AddressEditor
                     cbBelegArchivieren.Checked = false;
                     return;
                 }
-                if (!ValueConverter.A<bool>(gDr.Cells[StringTable.GetString4053()].Value, false))
+                if (!ValueConverter.ConvertTo<bool>(gDr.Cells[StringTable.GetString4053()].Value, false))
                 {
                     cbBelegArchivieren.Checked = false;
                     return;

@@ -174,14 +174,14 @@ namespace AddressEditor
             EnsureHintLabel();
             // The number 0 is refused, and 0 is also the fallback passed for text that does not
             // convert.
-            if (ValueConverter.A(tAdressNr.Text, 0) == 0)
+            if (ValueConverter.ConvertTo(tAdressNr.Text, 0) == 0)
             {
                 Hinweis.Text = "Dieser Wert ist Pflicht und darf nicht '0' sein.";
             }
             else
             {
                 // The query looks for an existing address that already uses this number.
-                DataTable tbl = AppSettings.Sql.A(StringTable.GetString5582() + ValueConverter.A(tAdressNr.Text, 0).ToString(), StringTable.BP());
+                DataTable tbl = AppSettings.Sql.A(StringTable.GetString5582() + ValueConverter.ConvertTo(tAdressNr.Text, 0).ToString(), StringTable.BP());
                 if (tbl.Rows.Count > 0)
                     Hinweis.Text = "Die Nummer ist bereits vergeben worden.\r\nAdressbezeichnung: " + tbl.Rows[0]["Adressbezeichnung"]?.ToString() + ".";
                 else
@@ -298,7 +298,7 @@ namespace AddressEditor
         {
             // The row's own LfNr is excluded, so keeping the current number does not count as a
             // duplicate.
-            DataTable tbl = AppSettings.Sql.A("Select * From Adressen Where AdressNr=" + ValueConverter.A(tAdressNr.Text, 0).ToString() + " AND LfNr<>" + AdressCode.ToString(), StringTable.BP());
+            DataTable tbl = AppSettings.Sql.A("Select * From Adressen Where AdressNr=" + ValueConverter.ConvertTo(tAdressNr.Text, 0).ToString() + " AND LfNr<>" + AdressCode.ToString(), StringTable.BP());
 
             // The number 9999 may be shared by several addresses.
             if (tbl.Rows.Count > 0 && tAdressNr.Text != "9999")

@@ -208,7 +208,7 @@ namespace AddressEditor
                 {
                     // An original value of 544 is passed through unchanged; every other value,
                     // including an empty one, becomes 1.
-                    int artId = global::App.ValueConverter.A<int>(row[StringTable.CachedString3788(), DataRowVersion.Original], 0) == 544 ? 544 : 1;
+                    int artId = global::App.ValueConverter.ConvertTo<int>(row[StringTable.CachedString3788(), DataRowVersion.Original], 0) == 544 ? 544 : 1;
                     AppState.Sql.c(StringTable.CachedString3816() + row[StringTable.GetText41(), DataRowVersion.Original]?.ToString() + StringTable.Text4532() + artId.ToString() + StringTable.Text4533() + row[StringTable.GetText41(), DataRowVersion.Original]?.ToString());
                 }
             }
@@ -369,13 +369,13 @@ namespace AddressEditor
         {
             int iOPID = 0;
             if (i.Row.RowState == DataRowState.Detached) //neue Zahlung, dann sind noch keine Werte vorhanden
-                iOPID = global::App.ValueConverter.A<int>(opRow[StringTable.GetText41()], 0);
+                iOPID = global::App.ValueConverter.ConvertTo<int>(opRow[StringTable.GetText41()], 0);
             else if (i.Row.RowState == DataRowState.Deleted) iOPID = global::App.ValueConverter.ToIntOrDefault(i.Row[StringTable.GetText41(), DataRowVersion.Original], 0);
             else iOPID = global::App.ValueConverter.ToIntOrDefault(i.Row[StringTable.GetText41()], 0);
             // DataTable.Select skips deleted rows. A payment is stored with its discount already
             // taken off, so it settles zahlbetrag plus skontobetrag: 98 with a discount of 2 plus
             // 50 without gives 150.
-            double iZahlungSumme = DS.Tables[Zahl].Select(StringTable.StringAt568() + iOPID.ToString()).Sum(row => global::App.ValueConverter.A<double>(row["zahlbetrag"], 0d) + global::App.ValueConverter.A<double>(row["skontobetrag"], 0d));
+            double iZahlungSumme = DS.Tables[Zahl].Select(StringTable.StringAt568() + iOPID.ToString()).Sum(row => global::App.ValueConverter.ConvertTo<double>(row["zahlbetrag"], 0d) + global::App.ValueConverter.ConvertTo<double>(row["skontobetrag"], 0d));
             UpdateOpenAmount(iZahlungSumme, i.Row);
 
             BS_OP.EndEdit();
@@ -570,8 +570,8 @@ namespace AddressEditor
         private void OnPaymentFieldLeave(object h, EventArgs i) //Zahlung änderung
         {
             if (BS_Zahl != null) BS_Zahl.EndEdit();
-            double d = dgvZahlungen.Rows.Cast<DataGridViewRow>().Sum(row => global::App.ValueConverter.A<double>(row.Cells["zahlbetrag"].Value, 0d) + global::App.ValueConverter.A<double>(row.Cells["skontobetrag"].Value, 0d));
-            double g = global::App.ValueConverter.A<double>(opRow[StringTable.Text4573()], 0d);
+            double d = dgvZahlungen.Rows.Cast<DataGridViewRow>().Sum(row => global::App.ValueConverter.ConvertTo<double>(row.Cells["zahlbetrag"].Value, 0d) + global::App.ValueConverter.ConvertTo<double>(row.Cells["skontobetrag"].Value, 0d));
+            double g = global::App.ValueConverter.ConvertTo<double>(opRow[StringTable.Text4573()], 0d);
             // This only ever clears the box; nothing here sets it back.
             if (g > d) chkIstRestbetrag.Checked = false;
         }
@@ -636,7 +636,7 @@ namespace AddressEditor
         private void OnDunningDeleteClick(object h, DataGridViewCellMouseEventArgs i)
         {
 
-            int iMD_id = global::App.ValueConverter.A<int>(dgvMahn.Rows[i.RowIndex].Cells[StringTable.CachedText2712()].Value, 0);
+            int iMD_id = global::App.ValueConverter.ConvertTo<int>(dgvMahn.Rows[i.RowIndex].Cells[StringTable.CachedText2712()].Value, 0);
             // Rows.Remove drops the row without leaving a pending change, so a later save has
             // nothing to send. The database delete follows at once, without confirmation.
             DS.Tables[StringTable.Text4523()].Rows.Remove(DS.Tables[StringTable.Text4523()].Select(StringTable.Text4579() + iMD_id.ToString()).FirstOrDefault());
@@ -647,7 +647,7 @@ namespace AddressEditor
         {
             if (i.RowIndex < 0) return;
 
-            int iMD_id = global::App.ValueConverter.A<int>(dgvMahn.Rows[i.RowIndex].Cells[StringTable.CachedText2712()].Value, 0);
+            int iMD_id = global::App.ValueConverter.ConvertTo<int>(dgvMahn.Rows[i.RowIndex].Cells[StringTable.CachedText2712()].Value, 0);
             OpenDunningForm(iMD_id, false);
         }
         #endregion
@@ -658,7 +658,7 @@ namespace AddressEditor
         private void OpenDunningForm(int h = 0, bool i = false)
         {
             int iIndex = dgvAdrMahn.SelectedRows[0].Index;
-            int iAdrID = global::App.ValueConverter.A<int>(dgvAdrMahn.SelectedRows[0].Cells[StringTable.CachedString974()].Value, 0);
+            int iAdrID = global::App.ValueConverter.ConvertTo<int>(dgvAdrMahn.SelectedRows[0].Cells[StringTable.CachedString974()].Value, 0);
             DunningForm f = new DunningForm(iAdrID, i, h, true);
             if (DialogResult.OK == f.ShowDialog())
             {
@@ -684,7 +684,7 @@ namespace AddressEditor
         private string BS_MahnPDFCommand => StringTable.Text4582();
         private void OnDunningPdfDeleteClick(object h, DataGridViewCellMouseEventArgs i)
         {
-            int iMD_Dok_id = global::App.ValueConverter.A<int>(dgvMahnPDF.Rows[i.RowIndex].Cells["MahnDokument_ID"].Value,0);
+            int iMD_Dok_id = global::App.ValueConverter.ConvertTo<int>(dgvMahnPDF.Rows[i.RowIndex].Cells["MahnDokument_ID"].Value,0);
             // As with dunnings, the row is removed locally and then deleted in the database at
             // once, without confirmation.
             DS.Tables[StringTable.Text4527()].Rows.Remove(DS.Tables[StringTable.Text4527()].Select(StringTable.StringAt553() + iMD_Dok_id.ToString()).FirstOrDefault());
@@ -694,7 +694,7 @@ namespace AddressEditor
         private void OnDunningPdfDoubleClick(object h, DataGridViewCellMouseEventArgs i)
         {
             if (i.RowIndex < 0) return;
-            int iPDF_id = global::App.ValueConverter.A<int>(dgvMahnPDF.Rows[i.RowIndex].Cells["MahnDokument_ID"].Value,0);
+            int iPDF_id = global::App.ValueConverter.ConvertTo<int>(dgvMahnPDF.Rows[i.RowIndex].Cells["MahnDokument_ID"].Value,0);
             using (SqlConnection c = new SqlConnection(AppState.Sql.ConnectionString))
             {
                 // The file name depends only on the document id, so opening the same document
@@ -777,7 +777,7 @@ namespace AddressEditor
         {
             GridView dgv = h as GridView;
             // The instance is not kept; constructing it is the whole action.
-            new InvoicePrinter(global::App.ValueConverter.A<int>(dgv.Rows[i.RowIndex].Cells[StringTable.GetText41()].Value, 0), h, PaymentModes.PaymentMode.None);
+            new InvoicePrinter(global::App.ValueConverter.ConvertTo<int>(dgv.Rows[i.RowIndex].Cells[StringTable.GetText41()].Value, 0), h, PaymentModes.PaymentMode.None);
             dgvOP.Refresh();
         }
     }

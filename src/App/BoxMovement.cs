@@ -90,12 +90,12 @@ namespace App
     {
       var row = AppState.Sql.B<DataRow>(StringTable.StringAt466() + bookingId.ToString());
       var documentId = bookingId;
-      var quantity = (ValueConverter.A<int>(row[StringTable.StringAt467()], 0));
-      var resentQuantity = (ValueConverter.A<int>(row[StringTable.StringAt468()], 0));
-      var resentDocumentId = (ValueConverter.A<int>(row[StringTable.StringAt469()], 0));
-      var checkedQuantity = (ValueConverter.A<int>(row[StringTable.StringAt470()], 0));
-      var versionId = (ValueConverter.A<int>(row[StringTable.StringAt471()], 0));
-      var resentVersionId = (ValueConverter.A<int>(row[StringTable.StringAt472()], 0));
+      var quantity = (ValueConverter.ConvertTo<int>(row[StringTable.StringAt467()], 0));
+      var resentQuantity = (ValueConverter.ConvertTo<int>(row[StringTable.StringAt468()], 0));
+      var resentDocumentId = (ValueConverter.ConvertTo<int>(row[StringTable.StringAt469()], 0));
+      var checkedQuantity = (ValueConverter.ConvertTo<int>(row[StringTable.StringAt470()], 0));
+      var versionId = (ValueConverter.ConvertTo<int>(row[StringTable.StringAt471()], 0));
+      var resentVersionId = (ValueConverter.ConvertTo<int>(row[StringTable.StringAt472()], 0));
       var versionLabel = NumberRange.GetLabelById(versionId);
       // A nonzero resent quantity replaces the checked quantity for the comparison below.
       if (resentQuantity != 0)           // wenn gleiche Ware nachversendet wurde  = undokumentierte offene lagerung 
@@ -120,7 +120,7 @@ namespace App
       if ((quantity == 0) && (checkedQuantity != 0))
       {
         // This statement runs only for a zero document quantity, and the result is still false.
-        AppState.Sql.A(StringTable.StringAt473() + ValueConverter.A<int>(row[StringTable.StringAt474()], 0), false);
+        AppState.Sql.A(StringTable.StringAt473() + ValueConverter.ConvertTo<int>(row[StringTable.StringAt474()], 0), false);
       }
 
       return (false);
@@ -134,7 +134,7 @@ namespace App
         return 0;
       }
 
-      return ValueConverter.A<int>(row[StringTable.StringAt476()], 0);
+      return ValueConverter.ConvertTo<int>(row[StringTable.StringAt476()], 0);
     }
 
     /// <summary>

@@ -197,7 +197,7 @@ namespace App
             // names for 1 and 3 are added, both checked.
             for (int i = 0; i < Data.DBinVorgaenge.Split(new char[] { ',' }).Length; i++)
             {
-                code = ValueConverter.A(Data.DBinVorgaenge.Split(new char[] { ',' })[i], 0);
+                code = ValueConverter.ConvertTo(Data.DBinVorgaenge.Split(new char[] { ',' })[i], 0);
                 if (code > 0) chVorgaenge.Items.Add(DocumentTypeTable.GetNameByCode(code), true);
             }
 
@@ -514,8 +514,8 @@ namespace App
             PictureBox pBox = sender as PictureBox;
             // The icon is chosen from the old Tag and then the Tag flips between 0 and 1. A Tag
             // that does not convert counts as 0.
-            pBox.BackgroundImage = ValueConverter.A(pBox.Tag, 0) == 1 ? Icons.down : Icons.up16;
-            pBox.Tag = ValueConverter.A(pBox.Tag, 0) == 1 ? 0 : 1;
+            pBox.BackgroundImage = ValueConverter.ConvertTo(pBox.Tag, 0) == 1 ? Icons.down : Icons.up16;
+            pBox.Tag = ValueConverter.ConvertTo(pBox.Tag, 0) == 1 ? 0 : 1;
             Refresh();
         }
         /// <summary>

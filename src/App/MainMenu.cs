@@ -120,7 +120,7 @@ namespace App
             DataTable dt = AppSettings.Sql.A(sql, StringTable.BP());
             foreach (DataRow row in dt.Rows)
             {
-                int gruppenId = ValueConverter.A(row[StringTable.Db()], 0);
+                int gruppenId = ValueConverter.ConvertTo(row[StringTable.Db()], 0);
                 string gruppenRechte = row[StringTable.DC()]?.ToString() ?? "";
                 LeseRechte(gruppenRechte, (x, v) =>
                 {
@@ -161,8 +161,8 @@ namespace App
                 {
                     continue;
                 }
-                int recht = ValueConverter.A(s2[0], 0);
-                AccessRights precht = (AccessRights)ValueConverter.A(s2[1], 0);
+                int recht = ValueConverter.ConvertTo(s2[0], 0);
+                AccessRights precht = (AccessRights)ValueConverter.ConvertTo(s2[1], 0);
                 ModulePermission d = _rechte.FindByModule(recht);
                 // Module numbers that the registry does not contain are ignored.
                 if (d != null) pZuweisung(d, precht);

@@ -40,7 +40,7 @@ namespace App
     }
     public static int PickTenant(ComboBoxEx cb)
     {
-      int result = ValueConverter.A<int>(cb.SelectedValue, 0);
+      int result = ValueConverter.ConvertTo<int>(cb.SelectedValue, 0);
       var f = new TenantPicker(DSGlobal, TableName) { CurrentId = result };
       if (DialogResult.OK == f.ShowDialog())
       {

@@ -17,7 +17,7 @@ namespace App
         /// <summary>
         /// Converts value to T. Null, DBNull and values that do not convert give defaultValue.
         /// </summary>
-        public static T A<T>(object value, T defaultValue)
+        public static T ConvertTo<T>(object value, T defaultValue)
         {
             if (value == null || value == DBNull.Value) return defaultValue;
             if (value is T same) return same;
@@ -32,12 +32,11 @@ namespace App
             }
         }
 
-        public static T ConvertTo<T>(object value, T defaultValue) => A(value, defaultValue);
-        public static T ConvertOrDefault<T>(object value, T defaultValue) => A(value, defaultValue);
-        public static T To<T>(object value, T defaultValue) => A(value, defaultValue);
-        public static T ToValue<T>(object value, T defaultValue) => A(value, defaultValue);
-        public static T ToValueOrDefault<T>(object value, T defaultValue) => A(value, defaultValue);
-        public static T Get<T>(object value, T defaultValue) => A(value, defaultValue);
+        public static T ConvertOrDefault<T>(object value, T defaultValue) => ConvertTo(value, defaultValue);
+        public static T To<T>(object value, T defaultValue) => ConvertTo(value, defaultValue);
+        public static T ToValue<T>(object value, T defaultValue) => ConvertTo(value, defaultValue);
+        public static T ToValueOrDefault<T>(object value, T defaultValue) => ConvertTo(value, defaultValue);
+        public static T Get<T>(object value, T defaultValue) => ConvertTo(value, defaultValue);
 
         public static int ToIntOrDefault(object value, int defaultValue = 0) => SafeConvert.ToIntOrDefault(value, defaultValue);
         public static int ToInt(object value, int defaultValue) => SafeConvert.ToIntOrDefault(value, defaultValue);
@@ -52,8 +51,8 @@ namespace App
         public static double ToDouble(object value, double defaultValue, int decimals) => ToDoubleOrDefault(value, defaultValue, decimals);
         public static double A(object value, double defaultValue, int decimals) => ToDoubleOrDefault(value, defaultValue, decimals);
 
-        public static bool ToBoolOrDefault(object value, bool defaultValue) => A(value, defaultValue);
-        public static bool ToBoolean(object value, bool defaultValue) => A(value, defaultValue);
+        public static bool ToBoolOrDefault(object value, bool defaultValue) => ConvertTo(value, defaultValue);
+        public static bool ToBoolean(object value, bool defaultValue) => ConvertTo(value, defaultValue);
 
         /// <summary>
         /// The date in value; otherwise defaultValue, and DateTime.MinValue when that is null.

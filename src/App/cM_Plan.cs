@@ -135,14 +135,14 @@ namespace AddressEditor
     private BindingSource BSMandanten { get => base.A(StringTable.aqG()); }
     private static void Computation(object sender, DataColumnChangeEventArgs e)
     {
-      if (e.Column.ColumnName == StringTable.CachedString995() && ValueConverter.A<bool>(e.ProposedValue, false))
+      if (e.Column.ColumnName == StringTable.CachedString995() && ValueConverter.ConvertTo<bool>(e.ProposedValue, false))
       {
         var tbl = e.Row.Table;
         foreach (DataRow row in tbl.Rows)
         {
           if (row != e.Row)
           {
-            if (ValueConverter.A<bool>(row[StringTable.CachedString995()], false))
+            if (ValueConverter.ConvertTo<bool>(row[StringTable.CachedString995()], false))
             {
               row[StringTable.CachedString995()] = false;
             }
@@ -159,7 +159,7 @@ namespace AddressEditor
         currentMandantenRow = CurrentRow.Row;
       }
       string connstr = string.Format(StringTable.aqj(), currentMandantenRow[StringTable.aQB()], currentMandantenRow[StringTable.aQb()]);
-      if (ValueConverter.A<bool>(currentMandantenRow[StringTable.aQn()], false))
+      if (ValueConverter.ConvertTo<bool>(currentMandantenRow[StringTable.aQn()], false))
         connstr += StringTable.aqK();
       else
         connstr += string.Format(StringTable.aqk(), currentMandantenRow[StringTable.aFV()], currentMandantenRow[StringTable.GetText296()]);

@@ -392,7 +392,7 @@ namespace Data
                 Environment.Exit(0);
             }
             IntegratedSecurity  = ValueConverter.ToBoolOrDefault(IniFile.A(StringTable.alP() , StringTable.alo() , IntegratedSecurity.ToString()) , false);
-            Port				= ValueConverter.A(IniFile.A(StringTable.ald() , StringTable.alo() , Port.ToString()) , 0);
+            Port				= ValueConverter.ConvertTo(IniFile.A(StringTable.ald() , StringTable.alo() , Port.ToString()) , 0);
 
 			BackupPfad			= IniFile.A(StringTable.CachedString2518() , StringTable.alo() , BackupPfad);
 			eMail				= IniFile.A(StringTable.GetCachedString1191() , StringTable.alo() , eMail);
@@ -560,7 +560,7 @@ namespace Data
 			// For other types a DBNull becomes an empty string, which ChangeType accepts only for
 			// string.
 			if (StringTable.GetString2456().Contains(typeof(T).Name.ToLower()))
-				return (T)Convert.ChangeType(ValueConverter.A(row[0], false), typeof(T));
+				return (T)Convert.ChangeType(ValueConverter.ConvertTo(row[0], false), typeof(T));
 			return (T)Convert.ChangeType(row[0].ToString(), typeof(T));
 		}
 

@@ -181,7 +181,7 @@ namespace Data
 						string text2 = StringTable.c();
 						foreach (DataRow row2 in dataTable.Rows)
 						{
-							if (!text2.Contains(row2[StringTable.Bh()] + StringTable.bm()) && dataTable.Select(StringTable.fX() + row2[StringTable.Bh()]).Count() == ValueConverter.A(row2[StringTable.BUF()], 0))
+							if (!text2.Contains(row2[StringTable.Bh()] + StringTable.bm()) && dataTable.Select(StringTable.fX() + row2[StringTable.Bh()]).Count() == ValueConverter.ConvertTo(row2[StringTable.BUF()], 0))
 							{
 								text2 = text2 + row2[StringTable.Bh()] + StringTable.bm();
 								AppSettings.Sql.A(string.Format(StringTable.LoadString7499(), row2[StringTable.Bh()]), false);

@@ -211,7 +211,7 @@ namespace Entities
 
             // Reads the box text rather than the bound value, so the equivalent follows what is
             // typed. Unparsable text counts as 0.
-            decimal num = ValueConverter.A(txtWert.Text, 0m);
+            decimal num = ValueConverter.ConvertTo(txtWert.Text, 0m);
             if (es.isPercent)
             {
                 // This gives the amount for a percentage. With Netto 200, 10 percent shows as 20.

@@ -121,7 +121,7 @@ namespace Entities
             _isUpdating = true;
             
             // Prozent-Berechnung als Absolut
-            decimal percentValue = ValueConverter.A<decimal>(txtWert.Text, 0m);
+            decimal percentValue = ValueConverter.ConvertTo<decimal>(txtWert.Text, 0m);
             // Example: with Netto = 200 and 5 entered, percent mode shows 10 and amount mode shows
             // 2.5.
             if (item.isPercent)

@@ -85,7 +85,7 @@ namespace App.Core
         public DataRow ResolvePrice(DataRow oldRow, bool _vkPreiseOnly = true)
         {
             // ArtikelCode must be set before PreisRow is read, because the procedure call uses it.
-            ArtikelCode = isNotNull.A(oldRow["ArtikelCode"], 0);
+            ArtikelCode = isNotNull.ConvertTo(oldRow["ArtikelCode"], 0);
             
             if (_vkPreiseOnly) return PreisRow;
 

@@ -102,7 +102,7 @@ namespace App.Core
         {
             get
             {
-                return ValueConverter.A(TableHelper.FirstRowOrNew(this.DataSet.Tables[this.TableName])[this.PriKey], 0);
+                return ValueConverter.ConvertTo(TableHelper.FirstRowOrNew(this.DataSet.Tables[this.TableName])[this.PriKey], 0);
             }
         }
     }

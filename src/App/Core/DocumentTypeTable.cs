@@ -97,7 +97,7 @@ namespace App.Core
             // counter becomes 43.
             string s_nr = FormatNumber(n_lfdNr, s_format, n_anzahl);
 
-            Row["LaufendeNr"] = isNotNull.A(Row["LaufendeNr"], 0) + 1;
+            Row["LaufendeNr"] = isNotNull.ConvertTo(Row["LaufendeNr"], 0) + 1;
             AppSettings.Sql.A("update Vorgangsarten set LaufendeNr = " + ((int)Row["LaufendeNr"]).ToString() + " where vorgangsartcode = " + ((int)Row["VorgangsArtCode"]).ToString(), false);
 
             return s_nr;

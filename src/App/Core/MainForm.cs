@@ -388,7 +388,7 @@ namespace App.Core
         {
             RegistryStore.RegistryAction SaveTo = (RegistryStore.RegistryAction)(vRefresh == true ? 2 : 0);
             string s = RegistryStore.AccessSubKeyValue(SaveTo, Microsoft.Win32.Registry.CurrentUser, StringTable.CachedString1912(), StringTable.CachedString1913(), MainBox.SplitterDistance.ToString());
-            MainBox.SplitterDistance = ValueConverter.A<int>(s, 140);
+            MainBox.SplitterDistance = ValueConverter.ConvertTo<int>(s, 140);
             bool aktiv = MainBox.SplitterDistance < 140 ? true : false;
             bool buttonVisible = MainBox.SplitterDistance > 50 ? true : false;
             Color colorin = MainBox.Panel1.BackColor;

@@ -85,7 +85,7 @@ namespace App.Core
         {
             get
             {
-                return ValueConverter.A(TableHelper.FirstValue(Table, "ZahlungszielCode"), 0);
+                return ValueConverter.ConvertTo(TableHelper.FirstValue(Table, "ZahlungszielCode"), 0);
             }
         }
         public enum PaymentTermField { Zielnetto, Zielskonto1, Zielskonto2 }
@@ -96,7 +96,7 @@ namespace App.Core
         {
             // The enum member name is used as the column name, so renaming a member breaks the
             // lookup. An unknown code throws on the null row.
-            return ValueConverter.A(Table.Select("ZahlungszielCode=" + zielCode.ToString()).FirstOrDefault()[zielArt.ToString()], 0);
+            return ValueConverter.ConvertTo(Table.Select("ZahlungszielCode=" + zielCode.ToString()).FirstOrDefault()[zielArt.ToString()], 0);
         }
 
         public static bool GetTermFlag(int _zielCode)

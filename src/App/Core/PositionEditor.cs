@@ -708,7 +708,7 @@ namespace App.Core
                     var selectedRow =
                         dgvPosition.Rows.Cast<DataGridViewRow>()
                             .Where(x =>
-                                ValueConverter.A(x.Cells[StringTable.Bf()].Value, 0) == 0 &&
+                                ValueConverter.ConvertTo(x.Cells[StringTable.Bf()].Value, 0) == 0 &&
                                 x.Cells[StringTable.Bf()].Value.ToString() == StringTable.GetString1545()
                             )
                             .FirstOrDefault();

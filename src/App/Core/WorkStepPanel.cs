@@ -162,7 +162,7 @@ namespace App.Core
          if (CurrentArbeitsgang != null)
          {
             // A step without a drawing passes 0 to the picker.
-            var i = ValueConverter.A<int>(CurrentArbeitsgang[StringTable.GetString2490()], 0);
+            var i = ValueConverter.ConvertTo<int>(CurrentArbeitsgang[StringTable.GetString2490()], 0);
             var x = DataTables.PickCurrentId(i);
             if (x > 0)
             {
@@ -193,7 +193,7 @@ namespace App.Core
          {
             // A value that converts to 0, including non-numeric text, counts as no drawing: text
             // and value are cleared. This finally block runs even after the return above.
-            if (tAgZeichnung.Value != null && ValueConverter.A<int>(tAgZeichnung.Value, 0) == 0)
+            if (tAgZeichnung.Value != null && ValueConverter.ConvertTo<int>(tAgZeichnung.Value, 0) == 0)
             {
                tAgZeichnung.Text = StringTable.GetText5();
                // Setting null can raise ChangeValue again. With a null value the try block is

@@ -54,7 +54,7 @@ namespace App.Core
             {
                 // An empty table gives a new detached row, and its PreisgruppeCode is read
                 // instead.
-                return ValueConverter.A(TableHelper.FirstRowOrNew(this.Table)["PreisgruppeCode"], 0);
+                return ValueConverter.ConvertTo(TableHelper.FirstRowOrNew(this.Table)["PreisgruppeCode"], 0);
             }
         }
         public void DeleteRow(DataGridViewRow _row)
@@ -224,7 +224,7 @@ namespace App.Core
         {
             get
             {
-                return ValueConverter.A(TableHelper.FirstValue(Table, PriKey), 0);
+                return ValueConverter.ConvertTo(TableHelper.FirstValue(Table, PriKey), 0);
             }
         }
 

@@ -146,7 +146,7 @@ namespace App.Documents
         private void OnPositionConvertClick(object r, EventArgs s)
         {
             if (Document.AdressCode == 0) return;
-            int bid = App.ValueConverter.A(Document.PositionCurrent[StringTable.GetText378()], 0);
+            int bid = App.ValueConverter.ConvertTo(Document.PositionCurrent[StringTable.GetText378()], 0);
             if (bid == 0)
             {
                 ShowInfo(StringTable.Text7080());
@@ -370,7 +370,7 @@ namespace App.Documents
             string strBemerkung = string.IsNullOrEmpty(Document.AdressRow[StringTable.GetText49()].ToString()) 
                 ? StringTable.GetText5() 
                 : Document.AdressRow[StringTable.GetText49()].ToString();
-            App.ValueConverter.A(rtfBem, strBemerkung);
+            App.ValueConverter.ConvertTo(rtfBem, strBemerkung);
         }
 
         private void OnZahlArtChanged(object r, EventArgs s)

@@ -107,8 +107,8 @@ namespace App.Documents
 
                     // The values come from the minute and second text boxes, not from the result
                     // just calculated; text that is not a number becomes 0.
-                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.UK (), AdresseToBerechnen ? App.ValueConverter.A<int> ( tAdrAnreiseMin.Text, 0 ) : App.ValueConverter.A<int> ( txtLiAnreiseMin.Text, 0 ), null );
-                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.Bbl (), AdresseToBerechnen ? App.ValueConverter.A<int> ( tAdrAnreiseSec.Text, 0 ) : App.ValueConverter.A<int> ( txtLiAnreiseSec.Text, 0 ), null );
+                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.UK (), AdresseToBerechnen ? App.ValueConverter.ConvertTo<int> ( tAdrAnreiseMin.Text, 0 ) : App.ValueConverter.ConvertTo<int> ( txtLiAnreiseMin.Text, 0 ), null );
+                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.Bbl (), AdresseToBerechnen ? App.ValueConverter.ConvertTo<int> ( tAdrAnreiseSec.Text, 0 ) : App.ValueConverter.ConvertTo<int> ( txtLiAnreiseSec.Text, 0 ), null );
                 }
             }
             else return;

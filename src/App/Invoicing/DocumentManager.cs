@@ -144,7 +144,7 @@ namespace App.Invoicing
             Boolean AbStufe25 = ((DocumentStatus)App.ValueConverter.ToIntOrDefault ( Row [ StringTable.ajN () ], 0 )).HasFlag ( DocumentStatus.unbearbeitet );
             var isArchivpaket = ((DocumentStatus)App.ValueConverter.ToIntOrDefault ( Row [ StringTable.ajN () ], 0 )).HasFlag ( DocumentStatus.Archiv );
 
-            return ShowVorgangDialog ( App.ValueConverter.A<Int32> ( Row [ StringTable.GetText106 () ], 0 ), App.ValueConverter.ToIntOrDefault ( Row [ StringTable.GetText41 () ], 0 ), App.ValueConverter.ToIntOrDefault ( Row [ StringTable.CachedString974 () ], 0 ), AbStufe25, isArchivpaket );
+            return ShowVorgangDialog ( App.ValueConverter.ConvertTo<Int32> ( Row [ StringTable.GetText106 () ], 0 ), App.ValueConverter.ToIntOrDefault ( Row [ StringTable.GetText41 () ], 0 ), App.ValueConverter.ToIntOrDefault ( Row [ StringTable.CachedString974 () ], 0 ), AbStufe25, isArchivpaket );
         }
 
         /// <summary>

@@ -416,7 +416,7 @@ namespace App.Invoicing
                     ExportConfiguration export = new ExportConfiguration(lt, DruckResultFile, GetCurrentFilePath()); // LL-Projekt 
                     int? druckVariable = ListLabelEngine.Variables == null
                         ? (int?)null
-                        : ValueConverter.A<int>(ListLabelEngine.Variables[StringTable.GetString3898()], 0);
+                        : ValueConverter.ConvertTo<int>(ListLabelEngine.Variables[StringTable.GetString3898()], 0);
                     // When the engine variable named by GetString3898 converts to 0, the PDF is
                     // encrypted with printing enabled, both options using the same value from
                     // GetText82.

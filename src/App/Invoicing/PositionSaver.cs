@@ -67,13 +67,13 @@ namespace App.Invoicing
                 {
                     // Deleted rows only expose their Original version, so every read from them
                     // must name DataRowVersion.Original. A default read would throw.
-                    var PosID = ValueConverter.A<int>(deletedRow[StringTable.GetText104(), DataRowVersion.Original], 0);
+                    var PosID = ValueConverter.ConvertTo<int>(deletedRow[StringTable.GetText104(), DataRowVersion.Original], 0);
                     // An id of 0 or less marks a row that was never stored. Nothing needs to be
                     // removed in the database for it.
                     if (0 < PosID)                                          // vorhandene Position wird gelöscht
                     {
                         AppState.Sql.TryExecuteScalar(string.Format(StringTable.ajM(), PosID));          // 1. Position bei käuflichen Vormaterial löschen
-                        var ausVorgangsID = ValueConverter.A<int>(deletedRow[StringTable.GetText112(), DataRowVersion.Original], 0);
+                        var ausVorgangsID = ValueConverter.ConvertTo<int>(deletedRow[StringTable.GetText112(), DataRowVersion.Original], 0);
                         if (0 < ausVorgangsID)                               // Vormaterial ist vorhanden
                         {
                             DataRow ausBeleg = AppState.Sql.QueryFirstValue<DataRow>(string.Format(StringTable.ajm(), ausVorgangsID));                        // Vormaterialbeleg 
@@ -94,7 +94,7 @@ namespace App.Invoicing
                             if (0 < ausVorgangsID)
                                 AppState.Sql.TryExecuteScalar(string.Format(StringTable.ajP(), ausBelPosCopy));		// lösche alle Positionen aus copyTable
                             Vorbelegegespeichert = false;
-                            bool PosPNRvorhanden = ValueConverter.A<bool>(deletedRow[StringTable.GetText115(), DataRowVersion.Original], false);
+                            bool PosPNRvorhanden = ValueConverter.ConvertTo<bool>(deletedRow[StringTable.GetText115(), DataRowVersion.Original], false);
                             if (PosPNRvorhanden)
                             {
                                 // The selection is run against the live table, not against the

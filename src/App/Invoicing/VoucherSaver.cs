@@ -160,9 +160,9 @@ namespace App.Invoicing
                 SqlDataAccess.CreateParameter(StringTable.CachedString986(), SqlDbType.NVarChar, InitialVorgang[StringTable.CachedString986()]),
                 SqlDataAccess.CreateParameter(StringTable.aKI(), SqlDbType.NVarChar, InitialVorgang[StringTable.aKI()]),
                 SqlDataAccess.CreateParameter(StringTable.CachedString988(), SqlDbType.NVarChar, InitialVorgang[StringTable.CachedString988()]),
-                SqlDataAccess.CreateParameter(StringTable.GetText160(), SqlDbType.Money, ValueConverter.A<decimal>(InitialVorgang[StringTable.GetText160()], 0m)),
+                SqlDataAccess.CreateParameter(StringTable.GetText160(), SqlDbType.Money, ValueConverter.ConvertTo<decimal>(InitialVorgang[StringTable.GetText160()], 0m)),
                 SqlDataAccess.CreateParameter(StringTable.aKi(), SqlDbType.Money, InitialVorgang[StringTable.aKi()]),
-                SqlDataAccess.CreateParameter(StringTable.aKJ(), SqlDbType.Real, ValueConverter.A<int>(InitialVorgang[StringTable.aKJ()], 1)),
+                SqlDataAccess.CreateParameter(StringTable.aKJ(), SqlDbType.Real, ValueConverter.ConvertTo<int>(InitialVorgang[StringTable.aKJ()], 1)),
                 SqlDataAccess.CreateParameter(StringTable.StringAt594(), SqlDbType.NVarChar, InitialVorgang[StringTable.StringAt594()]),
                 SqlDataAccess.CreateParameter(StringTable.GetText49(), SqlDbType.Text, InitialVorgang[StringTable.GetText49()]),
                 SqlDataAccess.CreateParameter(StringTable.aKj(), SqlDbType.NVarChar, InitialVorgang[StringTable.aKj()]),
@@ -200,7 +200,7 @@ namespace App.Invoicing
                 // The check is less than, not equal, so it only raises a status that sits below
                 // unbezahlt. Any higher value is left untouched.
                 if (document.Status < DocumentStatus.unbezahlt) document.Status = DocumentStatus.unbezahlt;     // default wenn alle Bits = 0
-                if (PaymentTerms.IsFlagSet(ValueConverter.A<int>(document.VorgangRow[StringTable.CachedString981()], 0)))       // bar o EC
+                if (PaymentTerms.IsFlagSet(ValueConverter.ConvertTo<int>(document.VorgangRow[StringTable.CachedString981()], 0)))       // bar o EC
                 {
                     // For the payment terms matched by IsFlagSet, the voucher is paid at once. The
                     // sum of the three amount columns is stored as one payment.
@@ -242,7 +242,7 @@ namespace App.Invoicing
                     // matching rows are removed from the binding source.
                     foreach (DataRow dRow in document.PositionenTable.Select(StringTable.aKs()))
                     {
-                        if (ValueConverter.A<int>(dRow[StringTable.GetText104()], 0) > 0)
+                        if (ValueConverter.ConvertTo<int>(dRow[StringTable.GetText104()], 0) > 0)
                             AppState.Sql.TryExecuteScalar(StringTable.aKt() + dRow[StringTable.GetText104()]);
                         DataRowView rv = (DataRowView)document.PositionBS[document.PositionBS.Find(StringTable.GetText50(), dRow[StringTable.GetText50()])];
                         document.PositionBS.Remove(rv);

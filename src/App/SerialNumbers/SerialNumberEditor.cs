@@ -275,7 +275,7 @@ namespace App.SerialNumbers
         private void bAdresseSuchen_Click(object sender, EventArgs e)
         {
             AddressSearchForm ze = new AddressSearchForm(MenuSection.Hauptmenue, "", "", 0);
-            ze.iAdressCode = ValueConverter.A(tAdrNr.Text, 0);
+            ze.iAdressCode = ValueConverter.ConvertTo(tAdrNr.Text, 0);
             ze.ShowDialog();
 
             if (ze.DialogResult == System.Windows.Forms.DialogResult.OK)
