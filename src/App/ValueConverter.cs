@@ -49,7 +49,6 @@ namespace App
         /// </summary>
         public static double ToDoubleOrDefault(object value, double defaultValue, int decimals) => Math.Round(SafeConvert.ToDoubleOrDefault(value, defaultValue), decimals);
         public static double ToDouble(object value, double defaultValue, int decimals) => ToDoubleOrDefault(value, defaultValue, decimals);
-        public static double A(object value, double defaultValue, int decimals) => ToDoubleOrDefault(value, defaultValue, decimals);
 
         public static bool ToBoolOrDefault(object value, bool defaultValue) => ConvertTo(value, defaultValue);
         public static bool ToBoolean(object value, bool defaultValue) => ConvertTo(value, defaultValue);

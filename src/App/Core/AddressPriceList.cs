@@ -91,7 +91,7 @@ namespace App.Core
 
             // If the taken-over price equals the current price, the caller's row is kept and no
             // question is asked.
-            if (isNotNull.A(oldRow["VK_Preis"],0d,10) == isNotNull.A(PreisRow["VK_Preis"],0d,10)) return oldRow;
+            if (isNotNull.ToDoubleOrDefault(oldRow["VK_Preis"],0d,10) == isNotNull.ToDoubleOrDefault(PreisRow["VK_Preis"],0d,10)) return oldRow;
 
 
             if (DialogResult.Yes == DialogHelper.AskSaveChangesWithOption(
@@ -99,7 +99,7 @@ namespace App.Core
              "\nÜbernommener Preis: " + oldRow["VK_Preis"]?.ToString() +
                     "\nPreiswerte auch für die nächsten Positionen verwenden?", StringTable.GetString1858(), 1, StringTable.GetString1859(), StringTable.GetString1860(), false))
             {
-                UpdatePrice(ArtikelCode, isNotNull.A(oldRow["VK_Preis"],0d,10));
+                UpdatePrice(ArtikelCode, isNotNull.ToDoubleOrDefault(oldRow["VK_Preis"],0d,10));
                 DataRow row = PreisRow;
                 row["VK_Preis"] = oldRow["VK_Preis"];
                 return row;

@@ -1006,11 +1006,11 @@ namespace App.Core
 
             var row = rowView.Row;
 
-            var bruttoPrice = ValueConverter.A(row[StringTable.Bx()], 0d, 10);
+            var bruttoPrice = ValueConverter.ToDoubleOrDefault(row[StringTable.Bx()], 0d, 10);
             // Converts a gross price into a net price using the VAT percentage. For example, 119 /
             // (100 + 19) * 100 = 100. Running this a second time on the same row divides again,
             // because the result replaces the value it was computed from.
-            row[StringTable.Bx()] = bruttoPrice / (100d + ValueConverter.A(row[StringTable.BY()], 0d, 10)) * 100d;
+            row[StringTable.Bx()] = bruttoPrice / (100d + ValueConverter.ToDoubleOrDefault(row[StringTable.BY()], 0d, 10)) * 100d;
             Document.GetBindingSource(StringTable.GK()).EndEdit();
         }
 
