@@ -146,7 +146,7 @@ namespace AddressEditor
                 SqlDataAccess.QueryResult result = AppState.Sql.ExecuteQuery(StringTable.BEY() + LandCode?.Replace("'", "''") + StringTable.GetText393());
                 // An empty result message is replaced by a standard text, so the toast never shows
                 // a blank body.
-                ToastService.Show(StringTable.BEy(), ValueConverter.A(result.Message, false) ? StringTable.BEZ() : result.Message);
+                ToastService.Show(StringTable.BEy(), ValueConverter.IsEmpty(result.Message, false) ? StringTable.BEZ() : result.Message);
                 return true;
             }
             else return false;

@@ -202,7 +202,7 @@ namespace AddressEditor
                     var fibuBelegPath = Setting.FibuBelegeDateiPfad;
                     // The accounting path is used when set, otherwise the general print result
                     // file.
-                    var resultFile = App.ValueConverter.A(Druck.FibuBelegPfad, false)
+                    var resultFile = App.ValueConverter.IsEmpty(Druck.FibuBelegPfad, false)
                                         ? Druck.DruckResultFile
                                         : Druck.FibuBelegPfad;
                     // The copy is skipped silently if either the file or the target folder is

@@ -85,7 +85,7 @@ namespace App
     /// <returns></returns>
     public static string Encrypt(string textToEncrypt, string password = "")
     {
-      if (ValueConverter.A(textToEncrypt, false))
+      if (ValueConverter.IsEmpty(textToEncrypt, false))
         textToEncrypt = StringTable.GetText370();
 
       using (var sec3d = new TripleDESCryptoServiceProvider())

@@ -67,7 +67,6 @@ namespace App
         /// <summary>
         /// Null or empty text; with checkWhitespace also text of blanks only.
         /// </summary>
-        public static bool A(string text, bool checkWhitespace) => DataExtensions.IsEmptyOrWhitespace(text, checkWhitespace);
         public static bool IsEmpty(string text, bool checkWhitespace = false) => DataExtensions.IsEmptyOrWhitespace(text, checkWhitespace);
         public static bool IsNullOrEmpty(string text, bool checkWhitespace) => DataExtensions.IsEmptyOrWhitespace(text, checkWhitespace);
         public static bool IsBlank(string text, bool checkWhitespace) => DataExtensions.IsEmptyOrWhitespace(text, checkWhitespace);

@@ -453,7 +453,7 @@ namespace Core
 
             if (command.Connection.State != ConnectionState.Open)
             {
-                if (App.ValueConverter.A(command.Connection.ConnectionString, false))
+                if (App.ValueConverter.IsEmpty(command.Connection.ConnectionString, false))
                     command.Connection = GetSqlConnection;
                 command.Connection.Open();
             }
@@ -552,7 +552,7 @@ namespace Core
             if (version == string.Empty)
             {
                 string text = QueryConvertedValue<string>("SELECT TOP(1) Versionsabgleich FROM CoreEntities WHERE MandantenID = @MDT");
-                if (App.ValueConverter.A(text, false))
+                if (App.ValueConverter.IsEmpty(text, false))
                 {
                     text = AppState.Sql.QueryConvertedValue<string>("select CoreVersion from CoreEntities where MandantenID = 0");
                     return new Version(text);

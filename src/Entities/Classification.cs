@@ -149,7 +149,7 @@ namespace Entities
 		/// </summary>
 		public void MarkForDeletion()
 		{
-			if (!global::App.ValueConverter.A(Code, false))
+			if (!global::App.ValueConverter.IsEmpty(Code, false))
 			{
 				if (global::App.Core.AppState.Sql.ValueExists((object)code, StringTable.GetString6566(), StringTable.uA()))
 				{
@@ -202,7 +202,7 @@ namespace Entities
 				DeleteListe.Clear();
 			}
 
-			global::System.Collections.Generic.List<Classification> changed = Liste.Where(c => c.HasChanges || global::App.ValueConverter.A(c.Code, false)).ToList();
+			global::System.Collections.Generic.List<Classification> changed = Liste.Where(c => c.HasChanges || global::App.ValueConverter.IsEmpty(c.Code, false)).ToList();
 			foreach (Classification entry in changed)
 			{
 				Classification.InsertRecord(entry);
@@ -211,7 +211,7 @@ namespace Entities
 
 		public static void InsertRecord(Classification item)
 		{
-			if (global::App.ValueConverter.A(item.Code, false))
+			if (global::App.ValueConverter.IsEmpty(item.Code, false))
 			{
 				return;
 			}
@@ -229,7 +229,7 @@ namespace Entities
 
 		public void DeleteFromDatabase()
 		{
-			if (!global::App.ValueConverter.A(Code, false))
+			if (!global::App.ValueConverter.IsEmpty(Code, false))
 			{
 				global::App.Core.AppState.Sql.ExecuteStatement(StringTable.GetString6570() + Code?.Replace("'", "''") + StringTable.GetText393(), false);
 			}

@@ -293,7 +293,7 @@ namespace Entities
         /// Derived only and not persisted, so it is excluded from mapping.
         /// </summary>
         [NotMapped]
-        public CurrencyCodes currencyCode => ValueConverter.A(WaehrungsCode, false) ? CurrencyCodes.EUR : WaehrungsCode.ParseEnumOrDefault(default(CurrencyCodes));
+        public CurrencyCodes currencyCode => ValueConverter.IsEmpty(WaehrungsCode, false) ? CurrencyCodes.EUR : WaehrungsCode.ParseEnumOrDefault(default(CurrencyCodes));
 
         public decimal WaehrungsKurs
         {

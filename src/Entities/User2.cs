@@ -228,10 +228,10 @@ namespace Entities
 			else
 				insupt = StringTable.GetString6592();
 
-			if (AnzeigeName == null || global::App.ValueConverter.A(AnzeigeName.Trim(), false))
+			if (AnzeigeName == null || global::App.ValueConverter.IsEmpty(AnzeigeName.Trim(), false))
 			{
 				AnzeigeName = Vorname?.Trim() + StringTable.GetText16() + Name?.Trim();
-				if (global::App.ValueConverter.A(AnzeigeName.Trim(), false)) AnzeigeName = UserLogin ?? StringTable.GetText5();
+				if (global::App.ValueConverter.IsEmpty(AnzeigeName.Trim(), false)) AnzeigeName = UserLogin ?? StringTable.GetText5();
 			}
 
 			global::Core.DapperHelper.Execute(insupt, this);

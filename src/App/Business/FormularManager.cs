@@ -36,7 +36,7 @@ namespace App.Business
 
                 // Falls back to the folder stored in the settings file. This is read again each
                 // time the check holds.
-                if (ValueConverter.A(_globalFormularPath, false))
+                if (ValueConverter.IsEmpty(_globalFormularPath, false))
                 {
                     var dbpath = Program.IniFile.A(StringTable.CachedString1245(), StringTable.CachedString1246(), StringTable.CachedString1247());
                     if (dbpath.StartsWith(StringTable.GetText179()))

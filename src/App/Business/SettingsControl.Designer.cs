@@ -319,7 +319,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
         InputDialog cint = new InputDialog("Neuen API-Key speichern (GEO-Dienst)", "Bitte geben Sie die API Google-Distanzmatrixkey ein.", "API-Key", new System.Drawing.Size(300, 100), ColorScheme2.Blau, FormStartPosition.CenterParent);
         if (DialogResult.OK == cint.ShowDialog())
         {
-          if (ValueConverter.A(cint.StringResult,true)){
+          if (ValueConverter.IsEmpty(cint.StringResult,true)){
               MessageBox.Show("Fehler beim Prüfen des API-Keys!" + System.Environment.NewLine + "Es besteht keine Verbindung zum API-Server oder der API-Key ist nicht gültig!");
               return;
           }

@@ -607,7 +607,7 @@ namespace App.Core
             }
             else
             {
-                if (!ValueConverter.A(DataRowExtensions2.GetString(instance.Document.VorgangRow, StringTable.GetText43(), StringTable.GetText5()), false)) UserSession.FindByVorgangsId(instance.Document.VorgangsID);
+                if (!ValueConverter.IsEmpty(DataRowExtensions2.GetString(instance.Document.VorgangRow, StringTable.GetText43(), StringTable.GetText5()), false)) UserSession.FindByVorgangsId(instance.Document.VorgangsID);
                 instance.Dock = DockStyle.Fill;
                 instance.TopLevel = false;
                 instance.Visible = true;

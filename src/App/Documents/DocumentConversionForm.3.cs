@@ -52,7 +52,7 @@ namespace App.Documents
                 if (!AppSettings.SchliesseBelegBeimSpeichern) { s.Cancel = true; return; }
                 t = DialogAction.Abbruch;
             }
-            if ((Document.AdressCode == 0 || BelStatus == 0) && App.ValueConverter.A(Document.VorgangRow[StringTable.GetText43()].ToString(), true))
+            if ((Document.AdressCode == 0 || BelStatus == 0) && App.ValueConverter.IsEmpty(Document.VorgangRow[StringTable.GetText43()].ToString(), true))
             {
                 Order.CheckSqlUser();
             }
@@ -229,7 +229,7 @@ namespace App.Documents
             }
             // When this field converts to true, printing is refused with a warning tooltip shown
             // for 5000 ms.
-            if (App.ValueConverter.A(DataRowExtensions2.GetString(Document.VorgangRow, StringTable.GetText43(), StringTable.GetText5()), false))
+            if (App.ValueConverter.IsEmpty(DataRowExtensions2.GetString(Document.VorgangRow, StringTable.GetText43(), StringTable.GetText5()), false))
             {
                 Program.ShowToolTip(StringTable.Text7087(), StringTable.Text7088(), 5000, ToolTipIcon.Warning);
                 return;

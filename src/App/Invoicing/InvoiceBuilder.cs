@@ -229,7 +229,7 @@ namespace App.Invoicing
         private static void ApplyBuyer(CustomerAddress adr, InvoiceDescriptor i)
         {
             InvoiceDescriptor invoiceDescriptor = i;
-            string text = (ValueConverter.A(Vorgang.abw_adressnr, false) ? Vorgang.AdressNr : Vorgang.abw_adressnr);
+            string text = (ValueConverter.IsEmpty(Vorgang.abw_adressnr, false) ? Vorgang.AdressNr : Vorgang.abw_adressnr);
             string name = Vorgang.Name1;
             string zipCode = Vorgang.PLZ;
             string city = Vorgang.Ort;
@@ -238,7 +238,7 @@ namespace App.Invoicing
             invoiceDescriptor.SetBuyer(name, zipCode, city, street, App.Business.StringExtensions.ParseEnumOrDefault(Vorgang.LandCode, default(CountryCodes)), text, null, string.Empty, null, null, additionalAddress);
             // A VAT ID takes precedence; the buyer's tax number is registered only when there is
             // no VAT ID.
-            if (!ValueConverter.A(Vorgang.ustid, true))
+            if (!ValueConverter.IsEmpty(Vorgang.ustid, true))
             {
                 i.AddBuyerTaxRegistration(Vorgang.ustid, TaxRegistrationSchemeID.VA);
                 Country cd = Country.FindByCode(Vorgang.LandCode);
@@ -249,7 +249,7 @@ namespace App.Invoicing
                     i.SetBuyerElectronicAddress(Vorgang.ustid, (ElectronicAddressSchemeIdentifiers)cd.ElectronicAdressId.Value);
                 }
             }
-            else if (!ValueConverter.A(adr.Steuernummer, true))
+            else if (!ValueConverter.IsEmpty(adr.Steuernummer, true))
             {
                 i.AddBuyerTaxRegistration(adr.Steuernummer, TaxRegistrationSchemeID.FC);
             }
@@ -257,7 +257,7 @@ namespace App.Invoicing
         }
         private static void ApplySeller(CompanySettings own, InvoiceDescriptor i)
         {
-            if (!ValueConverter.A(App.StringExtensions.StripRtf(Vorgang.Bemerkung), true))
+            if (!ValueConverter.IsEmpty(App.StringExtensions.StripRtf(Vorgang.Bemerkung), true))
             {
                 i.AddNote(App.StringExtensions.StripRtf(Vorgang.Bemerkung));
             }

@@ -156,7 +156,7 @@ namespace App.Invoicing
             /// </summary>
             public void AddValue(string key, string value)
             {
-                if (ValueConverter.A(key, false)) return;
+                if (ValueConverter.IsEmpty(key, false)) return;
                 if (Values == null)
                     Values = new Dictionary<string, string>();
                 Values.Add(key, value);
