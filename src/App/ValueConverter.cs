@@ -74,7 +74,7 @@ namespace App
         /// <summary>
         /// text, or defaultValue when text is empty.
         /// </summary>
-        public static string A(string text, string defaultValue, bool checkWhitespace) => DataExtensions.OrDefaultIfEmpty(text, defaultValue, checkWhitespace);
+        public static string OrDefaultIfEmpty(string text, string defaultValue, bool checkWhitespace) => DataExtensions.OrDefaultIfEmpty(text, defaultValue, checkWhitespace);
 
         /// <summary>
         /// True for a well-formed e-mail address (used before an address joins a mail list).

@@ -265,7 +265,7 @@ namespace App.Invoicing
             i.SetSellerElectronicAddress(own.USTIdNr, ElectronicAddressSchemeIdentifiers.UmsatzsteueridentifikationsNummer);
             i.AddSellerTaxRegistration(own.USTIdNr, TaxRegistrationSchemeID.VA);
             i.AddSellerTaxRegistration(own.SteuerNr, TaxRegistrationSchemeID.FC);
-            i.SetSellerContact(ValueConverter.A(own.Name2, String.Empty, false), string.Empty, own.eMail, own.Telefon ?? String.Empty, own.Fax ?? String.Empty);
+            i.SetSellerContact(ValueConverter.OrDefaultIfEmpty(own.Name2, String.Empty, false), string.Empty, own.eMail, own.Telefon ?? String.Empty, own.Fax ?? String.Empty);
         }
         private static void AddDocumentAllowancesAndCharges(CurrencyCodes currency, InvoiceDescriptor i)
         {
