@@ -67,7 +67,7 @@ namespace AddressEditor
             AdressCode = auftrag.AdressCode;
             var vorgangsArt = CustomerAddress.Load(auftrag.AdressCode);
             string erechnungXml = StringTable.GetText5();
-            if(vorgangsArt.eRechnungCode > 0 || App.ValueConverter.A(vorganginfo.eMailRechnung))
+            if(vorgangsArt.eRechnungCode > 0 || App.ValueConverter.IsEmailValid(vorganginfo.eMailRechnung))
             {
                 var dj = new InvoiceBuilder(vorganginfo);
                 erechnungXml = dj.XML;

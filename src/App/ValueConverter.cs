@@ -79,7 +79,7 @@ namespace App
         /// <summary>
         /// True for a well-formed e-mail address (used before an address joins a mail list).
         /// </summary>
-        public static bool A(string address) => !string.IsNullOrEmpty(address) && App.Business.Utilities.MatchesPattern(address);
+        public static bool IsEmailValid(string address) => !string.IsNullOrEmpty(address) && App.Business.Utilities.MatchesPattern(address);
 
         // ---- Membership and ranges
 

@@ -177,26 +177,26 @@ namespace App.Invoicing
                 if (MailTo == null) MailTo = new List<string>();
                 foreach (string address in addresses)
                 {
-                    if (ValueConverter.A(address)) MailTo.Add(address);
+                    if (ValueConverter.IsEmailValid(address)) MailTo.Add(address);
                 }
             }
             public void AddMailTo(string address)
             {
                 if (MailTo == null) MailTo = new List<string>();
-                if (ValueConverter.A(address)) MailTo.Add(address);
+                if (ValueConverter.IsEmailValid(address)) MailTo.Add(address);
             }
             public void AddMailFromList(List<string> addresses)
             {
                 if (MailFrom == null) MailFrom = new List<string>();
                 foreach (string address in addresses)
                 {
-                    if (ValueConverter.A(address)) MailFrom.Add(address);
+                    if (ValueConverter.IsEmailValid(address)) MailFrom.Add(address);
                 }
             }
             public void AddMailFrom(string address)
             {
                 if (MailFrom == null) MailFrom = new List<string>();
-                if (ValueConverter.A(address)) MailFrom.Add(address);
+                if (ValueConverter.IsEmailValid(address)) MailFrom.Add(address);
             }
 
             /// <summary>
