@@ -149,7 +149,7 @@ namespace AddressEditor
                 {
                     // none is never offered once a rahmen is given.
                     if (kr == AccountCategory.none) continue;
-                    if (ValueConverter.A(rahmen, new[] { kr }))
+                    if (ValueConverter.IsIn(rahmen, new[] { kr }))
                         neu.Add(new TypeItem { Description = App.Archiving.EnumExtensions.GetDescription(kr), Name = kr.ToString(), value = (int)kr });
                 }
                 // DisplayMember and ValueMember name TypeItem properties as strings. The typ
@@ -404,7 +404,7 @@ namespace AddressEditor
             // The account stays if either AppState.Sql.E query returns true. The first query runs
             // only for a typ that ValueConverter.A matches against 60 or 70; the second runs for
             // every typ.
-            if ((ValueConverter.A(eh.typ, new[] { 60, 70 }) && AppState.Sql.E(string.Format(StringTable.GetString6024(), eh.konto))) ||
+            if ((ValueConverter.IsIn(eh.typ, new[] { 60, 70 }) && AppState.Sql.E(string.Format(StringTable.GetString6024(), eh.konto))) ||
                  AppState.Sql.E(string.Format(StringTable.GetString6026(), eh.konto)))
             {
                 ToastService.Show($"SachKonto {eh.kz}", "Die SachKonto wird noch benötigt!", Color.Orange, 5000);

@@ -224,7 +224,7 @@ namespace AddressEditor
         {
             // Header clicks report a row index of -1.
             if (e.RowIndex < 0) return;
-            if (ValueConverter.A<string>(dgvPos.Columns[e.ColumnIndex].Name, new string[] { StringTable.GetString4053(), StringTable.GetString4102(), StringTable.Text4314() }))
+            if (ValueConverter.IsIn<string>(dgvPos.Columns[e.ColumnIndex].Name, new string[] { StringTable.GetString4053(), StringTable.GetString4102(), StringTable.Text4314() }))
             {
                 // Commits the cell at once, so a click on a checkbox or quantity cell raises
                 // ColumnChanged without the user leaving the cell.
@@ -407,7 +407,7 @@ namespace AddressEditor
 
             // The source document is updated only when archiving is checked, its kind is not 4, 5,
             // 14 or 15, and the dialog is not in sales-to-purchase mode.
-            if (this.cbBelegArchivieren.Checked && !ValueConverter.A<int>(AusVorgangArt, new int[] { 4, 5, 14, 15 }) && !AusVkZuEk)
+            if (this.cbBelegArchivieren.Checked && !ValueConverter.IsIn<int>(AusVorgangArt, new int[] { 4, 5, 14, 15 }) && !AusVkZuEk)
             {
                 AppState.Sql.A(StringTable.GetString4027() + 32.ToString() + StringTable.GetString4028() + AusVorgangsID.ToString(), false);
             }

@@ -194,7 +194,7 @@ namespace AddressEditor
                 if (Druck.Drucktyp == OutputOption.Abbruch) return;
                 Druck.DialogResult = DialogResult.OK;
                 // Als PDF für FibuBeleg speichern
-                if (App.ValueConverter.A(vorgangsartcode, new[] { 4, 5, 14, 15 }))
+                if (App.ValueConverter.IsIn(vorgangsartcode, new[] { 4, 5, 14, 15 }))
                 {
                     // The e-invoice profile prefix becomes part of the accounting file name;
                     // without a profile it is left out.
@@ -218,7 +218,7 @@ namespace AddressEditor
                 // even for plain printing.
                 SaveDocument(VorgangsID, Druck.DruckResultFile);
                 // Ressource säubern
-                if (App.ValueConverter.A(Druck.Drucktyp, new[] { OutputOption.Druck }))
+                if (App.ValueConverter.IsIn(Druck.Drucktyp, new[] { OutputOption.Druck }))
                 {
                     try
                     {

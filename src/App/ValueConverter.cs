@@ -86,7 +86,6 @@ namespace App
         /// <summary>
         /// True when value equals one of values.
         /// </summary>
-        public static bool A<T>(T value, params T[] values) => DataExtensions.IsIn(value, values);
         public static bool IsIn<T>(T value, params T[] values) => DataExtensions.IsIn(value, values);
         public static bool IsOneOf<T>(T value, params T[] values) => DataExtensions.IsIn(value, values);
         public static bool IsAnyOf<T>(T value, params T[] values) => DataExtensions.IsIn(value, values);

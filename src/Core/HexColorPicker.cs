@@ -74,7 +74,7 @@ namespace Core
                 Hex = Hex.Substring(1);
             }
             Boolean hatAlpha = (Hex.Length > 6);
-            if (!ValueConverter.A<int>(Hex.Length, new int[] { 8, 6 }))
+            if (!ValueConverter.IsIn<int>(Hex.Length, new int[] { 8, 6 }))
             {
                 MessageBox.Show("Ungültiger Hexwert! Achten Sie auf die formale Korrektheit des Wertes (6-stellig, Alpha-Kanal optional)");
                 return Color.FromArgb(255, Color.White);

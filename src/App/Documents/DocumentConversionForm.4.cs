@@ -61,7 +61,7 @@ namespace App.Documents
             Control control = sender as Control;
             // True when the click came from one of the customer-address buttons; otherwise the
             // delivery-address fields are used.
-            bool AdresseToBerechnen = App.ValueConverter.A ( control, new Control[] { btnDistanzAdresse, btnDistanzOverMaps } );
+            bool AdresseToBerechnen = App.ValueConverter.IsIn ( control, new Control[] { btnDistanzAdresse, btnDistanzOverMaps } );
 
             //Adresse
             var adresse = AdresseToBerechnen ? tAdrStrasse1.Text + StringTable.Ri () + tAdrOrt.Text + StringTable.GetText37 () + cbLand.Text

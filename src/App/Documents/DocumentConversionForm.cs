@@ -266,7 +266,7 @@ namespace App.Documents
             Document.VorgangTable.ColumnChanged += OnDataColumnChanged;
             adressNumberBox.B();
             UpdateStatusDisplay((DocumentStatus)DataRowExtensions2.GetInt(Document.VorgangRow, StringTable.ajN(), 0));
-            btnBelegstatus.Visible = ValueConverter.A(Document.VorgangsartCode, 1, 2);
+            btnBelegstatus.Visible = ValueConverter.IsIn(Document.VorgangsartCode, 1, 2);
             dgvZuAbschlag.A(StringTable.wW(), Document.ZuAbschlagBeleg, false);
             UpdateTotals();
             // Totals are computed once above; turning automatic summing off afterwards leaves
@@ -368,7 +368,7 @@ namespace App.Documents
             else if (dbBelstatus.HasFlag(DocumentStatus.unbezahlt)) tBelegstatus.Text = StringTable.arq();
             // Unprocessed, none or converting documents stay editable; converting keeps wandeln
             // mode instead of switching to aendern.
-            if (ValueConverter.A(dbBelstatus, DocumentStatus.unbearbeitet, DocumentStatus.none, DocumentStatus.wandeln))
+            if (ValueConverter.IsIn(dbBelstatus, DocumentStatus.unbearbeitet, DocumentStatus.none, DocumentStatus.wandeln))
             {
                 if (Document.Modus != AccessRight.wandeln) Document.Modus = AccessRight.aendern;
                 okButton2.Show();
@@ -379,7 +379,7 @@ namespace App.Documents
                 okButton2.Visible = false;
                 if (Document.AdressCode > 0) bBuchen.Show();
             }
-            else if (ValueConverter.A(dbBelstatus, DocumentStatus.unbezahlt, DocumentStatus.teilbezahlt) && Document.FibubelegArt)
+            else if (ValueConverter.IsIn(dbBelstatus, DocumentStatus.unbezahlt, DocumentStatus.teilbezahlt) && Document.FibubelegArt)
             {
                 bBearbeitungFortsetzen.Visible = true;
                 okButton2.Visible = bBuchen.Visible = false;

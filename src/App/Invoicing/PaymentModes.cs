@@ -684,7 +684,7 @@ namespace App.Invoicing
                 // ValueConverter.A matches against 4, 5 or 15 asks for confirmation. Answering No
                 // leaves the dialog open and prints nothing.
                 if (PrParameter?.MailTo?.Count > 0 &&
-                  ValueConverter.A<int>(PrParameter?.VorgangsArtCode ?? 0, new int[] { 4, 5, 15, 15 }))
+                  ValueConverter.IsIn<int>(PrParameter?.VorgangsArtCode ?? 0, new int[] { 4, 5, 15, 15 }))
                 {
                     if (System.Windows.Forms.DialogResult.No == MessageBox.Show(StringTable.GetString3916(), StringTable.GetString3917(), MessageBoxButtons.YesNo))
                     {

@@ -91,9 +91,9 @@ namespace App.Invoicing
             // After the first save a new record becomes an edit, so later saves take the update
             // path.
             if (document.Modus == AccessRight.neu) document.Modus = AccessRight.aendern;                        // Datensatz ist jetzt vorhanden
-            if (action == DialogAction.Speichern && ValueConverter.A<AccessRight>(document.Modus, AccessRight.aendern))   // bei bestehenden Daten
+            if (action == DialogAction.Speichern && ValueConverter.IsIn<AccessRight>(document.Modus, AccessRight.aendern))   // bei bestehenden Daten
                 document.Status |= DocumentStatus.unbearbeitet;
-            else if (action == DialogAction.Buchen && ValueConverter.A<AccessRight>(document.Modus, AccessRight.aendern))  // vorher vorhanden/änderbar
+            else if (action == DialogAction.Buchen && ValueConverter.IsIn<AccessRight>(document.Modus, AccessRight.aendern))  // vorher vorhanden/änderbar
             {
                 // Buchen clears the offen bit and sets teilfertig. The other status bits are kept.
                 document.Status &= ~DocumentStatus.unbearbeitet;
