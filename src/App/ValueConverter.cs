@@ -90,7 +90,6 @@ namespace App
         public static bool IsOneOf<T>(T value, params T[] values) => DataExtensions.IsIn(value, values);
         public static bool IsAnyOf<T>(T value, params T[] values) => DataExtensions.IsIn(value, values);
 
-        public static bool A<T>(T value, T lower, T upper, bool includeLower, bool includeUpper) => DataExtensions.IsBetween(value, lower, upper, includeLower, includeUpper);
         public static bool IsBetween<T>(T value, T lower, T upper, bool includeLower, bool includeUpper) => DataExtensions.IsBetween(value, lower, upper, includeLower, includeUpper);
         public static bool InRange<T>(T value, T lower, T upper, bool includeLower, bool includeUpper) => DataExtensions.IsBetween(value, lower, upper, includeLower, includeUpper);
 

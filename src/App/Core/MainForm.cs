@@ -520,7 +520,7 @@ namespace App.Core
                 // SuchenlisteTab holds the closing form's tab only while the list is being
                 // reopened, and is set back to 0 afterwards.
                 SuchenlisteTab = Result.idtab;
-                if (ValueConverter.A<int>(Result.idtab, 1, 5, true, true))
+                if (ValueConverter.IsBetween<int>(Result.idtab, 1, 5, true, true))
                     miVorgaenge_Click(this, EventArgs.Empty);
                 else
                     miPflege_Click(this, EventArgs.Empty);
