@@ -98,7 +98,6 @@ namespace App
         /// <summary>
         /// Sets one column of all rows to value.
         /// </summary>
-        public static void A(DataRow[] rows, string columnName, object value) => DataExtensions.SetColumnValue(rows, columnName, value);
         public static void SetValue(DataRow[] rows, string columnName, object value) => DataExtensions.SetColumnValue(rows, columnName, value);
 
         /// <summary>

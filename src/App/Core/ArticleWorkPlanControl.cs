@@ -122,7 +122,7 @@ namespace App.Core {
 
             // Clearing the flag on every row before setting it on the current one leaves exactly
             // one plan marked as standard.
-            if (dr != null) ValueConverter.A(dr, StringTable.CachedString995(), false);
+            if (dr != null) ValueConverter.SetValue(dr, StringTable.CachedString995(), false);
 
 
             Artikel.CurrentArbeitsplan[StringTable.CachedString995()] = true;
