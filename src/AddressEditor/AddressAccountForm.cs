@@ -139,7 +139,7 @@ namespace AddressEditor
             Dock = DockStyle.Fill;
 
             // Without a rahmen, every AccountCategory is offered. Otherwise only the categories
-            // that ValueConverter.A accepts for the rahmen are offered.
+            // that ValueConverter.IsIn accepts for the rahmen are offered.
             if (rahmen == AccountCategory.none)
                 App.Archiving.EnumExtensions.BindEnumDescriptions<AccountCategory>(cbTyp);
             else
@@ -402,7 +402,7 @@ namespace AddressEditor
             }
 
             // The account stays if either AppState.Sql.E query returns true. The first query runs
-            // only for a typ that ValueConverter.A matches against 60 or 70; the second runs for
+            // only for a typ that ValueConverter.IsIn matches against 60 or 70; the second runs for
             // every typ.
             if ((ValueConverter.IsIn(eh.typ, new[] { 60, 70 }) && AppState.Sql.E(string.Format(StringTable.GetString6024(), eh.konto))) ||
                  AppState.Sql.E(string.Format(StringTable.GetString6026(), eh.konto)))

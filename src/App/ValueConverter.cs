@@ -108,7 +108,7 @@ namespace App
         public static int MaxValue(DataTable table, string columnName) => DataExtensions.GetMaxIntValue(table, columnName);
         public static string JoinColumn(DataTable table, string columnName, bool quoted) => DataExtensions.ConcatColumnValues(table, columnName, quoted);
 
-        public static global::Components.RichTextEditor A(global::Components.RichTextEditor editor, string text) => DataExtensions.SetRichOrPlainText(editor, text);
+        public static global::Components.RichTextEditor SetRichOrPlainText(global::Components.RichTextEditor editor, string text) => DataExtensions.SetRichOrPlainText(editor, text);
 
         // ---- Folders and files
 

@@ -556,7 +556,7 @@ namespace Data
 			var row = QueryFirstRow(SQLcommand, cmd);
 			if (row == null)
 				return default;
-			// Type names listed in StringTable.GetString2456() go through ValueConverter.A first.
+			// Type names listed in StringTable.GetString2456() go through ValueConverter.ConvertTo first.
 			// For other types a DBNull becomes an empty string, which ChangeType accepts only for
 			// string.
 			if (StringTable.GetString2456().Contains(typeof(T).Name.ToLower()))

@@ -383,7 +383,7 @@ namespace App.Entities
     private void UpdateOrderIdText(object sender, EventArgs e)
     {
       tAuftragsID.Text = AppSettings.Sql.A<string>(
-        StringTable.GetString6733() + ValueConverter.A(tAuftragsID.Value, 0).ToString(),null);    
+        StringTable.GetString6733() + ValueConverter.ConvertTo(tAuftragsID.Value, 0).ToString(),null);    
     }
 
     /// <summary>

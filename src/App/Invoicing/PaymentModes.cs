@@ -151,7 +151,7 @@ namespace App.Invoicing
             public bool MailProvider { get; set; }
             public Dictionary<string, string> Values { get; set; }
             /// <summary>
-            /// Keys for which ValueConverter.A(key, false) is true are skipped. Dictionary.Add
+            /// Keys for which ValueConverter.IsEmpty(key, false) is true are skipped. Dictionary.Add
             /// throws ArgumentException on a duplicate key.
             /// </summary>
             public void AddValue(string key, string value)
@@ -681,7 +681,7 @@ namespace App.Invoicing
             if (StringTable.GetString3901() == name)
             {
                 // Before printing, a document with mail recipients whose VorgangsArtCode
-                // ValueConverter.A matches against 4, 5 or 15 asks for confirmation. Answering No
+                // ValueConverter.IsIn matches against 4, 5 or 15 asks for confirmation. Answering No
                 // leaves the dialog open and prints nothing.
                 if (PrParameter?.MailTo?.Count > 0 &&
                   ValueConverter.IsIn<int>(PrParameter?.VorgangsArtCode ?? 0, new int[] { 4, 5, 15, 15 }))
