@@ -115,7 +115,6 @@ namespace App
         /// <summary>
         /// Creates the folder when it is missing; false when that fails.
         /// </summary>
-        public static bool b(string path) => DataExtensions.CreateDirectoryIfMissing(path);
         public static bool EnsureDirectory(string path) => DataExtensions.CreateDirectoryIfMissing(path);
         public static bool CreateFolder(string path) => DataExtensions.CreateDirectoryIfMissing(path);
         public static bool CheckPath(string path) => DataExtensions.CreateDirectoryIfMissing(path);

@@ -130,7 +130,7 @@ namespace App.Core
             #region Settingsordner prüfen
 
             string currentDir = AppDomain.CurrentDomain.BaseDirectory;
-            if (System.Diagnostics.Debugger.IsAttached && !ValueConverter.b(currentDir + StringTable.GetText196())) Environment.Exit(0);
+            if (System.Diagnostics.Debugger.IsAttached && !ValueConverter.EnsureDirectory(currentDir + StringTable.GetText196())) Environment.Exit(0);
 
             if (currentDir.StartsWith(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + StringTable.vg(), StringComparison.OrdinalIgnoreCase))
             {
@@ -371,7 +371,7 @@ namespace App.Core
                 return false;
             }
 
-            ValueConverter.b(Application.StartupPath + StringTable.GetText196());
+            ValueConverter.EnsureDirectory(Application.StartupPath + StringTable.GetText196());
 
             IniFile = new IniFile(Application.StartupPath + StringTable.vr());
 
