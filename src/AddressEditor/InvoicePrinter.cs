@@ -188,7 +188,7 @@ namespace AddressEditor
                 Druck.RunDirectAction(shortcut);
             else
             {
-                App.ValueConverter.a(AppState.UserAppData, new[] { StringTable.akZ(), StringTable.GetText444(), StringTable.Ws() });
+                App.ValueConverter.DeleteFilesByExtension(AppState.UserAppData, new[] { StringTable.akZ(), StringTable.GetText444(), StringTable.Ws() });
                 Druck.ShowDialog();
                 // A cancelled dialog leaves the result unchanged and archives nothing.
                 if (Druck.Drucktyp == OutputOption.Abbruch) return;

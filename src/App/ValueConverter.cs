@@ -128,6 +128,6 @@ namespace App
         /// <summary>
         /// Deletes the files of directory with one of the extensions; returns the log.
         /// </summary>
-        public static string a(string directory, string[] extensions) => DataExtensions.DeleteFilesByExtension(directory, extensions);
+        public static string DeleteFilesByExtension(string directory, string[] extensions) => DataExtensions.DeleteFilesByExtension(directory, extensions);
     }
 }
