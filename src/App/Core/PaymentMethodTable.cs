@@ -77,7 +77,7 @@ namespace App.Core
 
         public static void FillCombo(ComboBox _cb, string PKName = "ZahlungsArtCode")
         {
-            ComboBinder.A(_cb, "ZahlungsArtCode", "ZahlungsArtName", DataSet.Tables["ZahlungsArten"]);
+            ComboBinder.Bind(_cb, "ZahlungsArtCode", "ZahlungsArtName", DataSet.Tables["ZahlungsArten"]);
         }
         public static string DefaultValue
         {

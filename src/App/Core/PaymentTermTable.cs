@@ -54,14 +54,14 @@ namespace App.Core
 
         public static void FillCombo(System.Windows.Forms.ComboBox cb)
         {
-            ComboBinder.A(cb, "ZahlungszielCode", "ZahlungszielName", Table);
+            ComboBinder.Bind(cb, "ZahlungszielCode", "ZahlungszielName", Table);
         }
         /// <summary>
         /// Same binding as FillCombo, returning the combo so the call can be chained.
         /// </summary>
         public static ComboBox BindCombo(ComboBox _cb)
         {
-            ComboBinder.A(_cb, "ZahlungszielCode", "ZahlungszielName", Table);
+            ComboBinder.Bind(_cb, "ZahlungszielCode", "ZahlungszielName", Table);
             return _cb;
         }
 

@@ -87,7 +87,7 @@ namespace App.Core
         {
             // Reads Tables directly, so Preisgruppen must already be loaded through Table or BS,
             // or the table passed is null.
-            ComboBinder.A(cb, "PreisgruppeCode", "PreisgruppeName", this.DataSet.Tables["Preisgruppen"]);
+            ComboBinder.Bind(cb, "PreisgruppeCode", "PreisgruppeName", this.DataSet.Tables["Preisgruppen"]);
         }
         public void SelectPriceGroup(ComboBox _cb)
         {
@@ -182,7 +182,7 @@ namespace App.Core
         {
             // The value column is always RabattgruppeCode. byName only names the column bound in
             // BS.
-            ComboBinder.A(_cb, "RabattgruppeCode", SuchSpalte, Table, 0);
+            ComboBinder.BindDataTable(_cb, "RabattgruppeCode", SuchSpalte, Table, 0);
             // The binding is added only once. Binding SelectedValue a second time to the same
             // property would throw.
             if (BS != null && _cb.DataBindings.Count == 0)
