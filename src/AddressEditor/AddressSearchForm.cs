@@ -496,7 +496,7 @@ namespace AddressEditor
         /// </summary>
         private void iAdrNeuEditSchreiben(int AdressModify, int iAdressTyp = 0, int iCopyFrom = 0)
         {
-            global::App.Core.AppContext.c();
+            global::App.Core.AppContext.BeginWait();
             CustomerForm frm = new CustomerForm(AdressModify, (PartyType)iAdressTyp, iCopyFrom);
 
             this.neueAdresse = AdressModify == 0;
@@ -685,7 +685,7 @@ namespace AddressEditor
         {
             if (this.dgvAdressen.SelectedRows.Count > 0)
             {
-                global::App.Core.AppContext.c();
+                global::App.Core.AppContext.BeginWait();
                 this.iAdrNeuEditSchreiben(DataExtensions.ConvertOrDefault<int>(this.dgvAdressen.SelectedRows[0].Cells[StringTable.GetCachedString970()].Value, 0), 0);
             }
         }
@@ -700,7 +700,7 @@ namespace AddressEditor
             if (iAdresscode > 0)
             {
                 int iAdressTyp = ValueConverter.ConvertTo((sender as ToolStripMenuItem).Tag, 0);
-                global::App.Core.AppContext.c();
+                global::App.Core.AppContext.BeginWait();
                 this.iAdrNeuEditSchreiben(AdressModify: 0, iAdressTyp: iAdressTyp, iCopyFrom: iAdresscode);
             }
         }

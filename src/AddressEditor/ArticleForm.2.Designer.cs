@@ -6,7 +6,7 @@ namespace AddressEditor
   {
 private void OpenOperationDialog(object t, System.EventArgs u)
 {
-    App.Core.AppContext.c();
+    App.Core.AppContext.BeginWait();
     App.Documents.DocumentConversionForm eH = new App.Documents.DocumentConversionForm((int)btnHistory2Vorgang.Tag, App.Business.AccessRight.lesen, 0, 4)
     {
         StartPosition = System.Windows.Forms.FormStartPosition.CenterParent

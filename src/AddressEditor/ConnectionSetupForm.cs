@@ -238,9 +238,9 @@ namespace AddressEditor
 
             if (dgvServer.Rows.Count == 0 || (dgvServer.Rows.Count > 0 && DialogResult.Yes == MessageDialog.A(StringTable.LoadString6431(), StringTable.LoadString6432(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun)))
             {
-                App.Core.AppContext.c();
+                App.Core.AppContext.BeginWait();
                 networklist = SqlInstance.ListInstances(sender == btn_NurLokaleServer);
-                App.Core.AppContext.D();
+                App.Core.AppContext.EndWait();
 
                 if (networklist.Count > 0) dgvServer.BindDataSource(StringTable.av(), networklist, false);
                 else TAB.b(StringTable.LoadString6433());

@@ -53,7 +53,7 @@ namespace AddressEditor {
     }
 
     private void OpenHistory(object s, EventArgs t) {
-      global::App.Core.AppContext.c();
+      global::App.Core.AppContext.BeginWait();
       // Tag must hold a boxed int, or the unboxing cast throws. The entry form opens in read-only
       // mode.
       global::App.Documents.DocumentConversionForm entryForm = new global::App.Documents.DocumentConversionForm((int) this.btnHistory2Vorgang.Tag, (global::App.Business.AccessRight)global::App.SerialNumbers.RecordAction.lesen, 0, 4) { StartPosition = FormStartPosition.CenterParent };

@@ -192,7 +192,7 @@ namespace AddressEditor
                 msg = StringTable.LoadString6216() + ex.Message;
             }
 
-            AppContext.D();
+            AppContext.EndWait();
             MessageBox.Show(msg, StringTable.LoadString6217());
 
             // The result dialog is always shown first. A message starting with StringTable.EN()
@@ -201,7 +201,7 @@ namespace AddressEditor
                 return StringTable.LoadString6218() + msg;
             if (Debugger.IsAttached)
                 Console.WriteLine(StringTable.LoadString6219());
-            AppContext.c();
+            AppContext.BeginWait();
 
             return RunSeventhStage();
         }
@@ -756,10 +756,10 @@ namespace AddressEditor
             }
             else
             {
-                AppContext.D();
+                AppContext.EndWait();
                 // The dialog only informs the user. The script below runs whatever the user does.
                 MessageBox.Show(StringTable.LoadString6357(), StringTable.LoadString6358(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                AppContext.c();
+                AppContext.BeginWait();
                 s = RunQuery(StringTable.LoadString6359());
                 if (s != StringTable.l())
                     return StringTable.LoadString6360() + s;
@@ -868,12 +868,12 @@ namespace AddressEditor
             // The prompt appears only when the setting reports a count above zero. The script runs
             // only after a Yes, and its result is ignored. The scripts after it run either way.
             Int32 count = AppSettings.Sql.A<int>(StringTable.LoadString6392(), (SqlCommand)null);
-            AppContext.D();
+            AppContext.EndWait();
             if (count > 0 && DialogResult.Yes == MessageBox.Show(string.Format(StringTable.LoadString6393(), count), StringTable.LoadString6394(), MessageBoxButtons.YesNo))
             {
                 RunQuery(StringTable.LoadString6395());
             }
-            AppContext.c();
+            AppContext.BeginWait();
             String s = RunQuery(StringTable.LoadString6396());
             if (s != StringTable.l())
                 return StringTable.LoadString6397() + s;
@@ -1046,7 +1046,7 @@ namespace App.Core
 
             if (res.exception != null)
             {
-                AppContext.D();
+                AppContext.EndWait();
                 new ErrorReportForm(ErrorReportForm.ErrorSource.DatenbankUpdate, res.exception,
                     StringTable.ad() + Updateversion + StringTable.aE() + res.FatalError + StringTable.ae() + f).ShowDialog();
                 // The error form is modal, so this returns only after the user closes it. The

@@ -579,7 +579,7 @@ namespace Data
 
             if (adressCode > 0)
             {
-                App.Core.AppContext.c();
+                App.Core.AppContext.BeginWait();
                 var f = new App.Documents.DocumentConversionForm(vgId, (App.Business.AccessRight)mod, code, art);
                 f.ShowDialog();
 

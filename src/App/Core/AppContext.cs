@@ -25,13 +25,9 @@ namespace App.Core
         public static CompanySettings Stammdaten => AppSettingsTable.Model;
 
         /// <summary>Wait cursor on (calls nest).</summary>
-        public static void c() => Program.BeginWait();
-
-        /// <summary>Wait cursor off once every c() is matched.</summary>
-        public static void D() => Program.EndWait();
-
         public static void BeginWait() => Program.BeginWait();
 
+        /// <summary>Wait cursor off once every BeginWait() is matched.</summary>
         public static void EndWait() => Program.EndWait();
 
         /// <summary>Wait cursor before a slow form opens.</summary>

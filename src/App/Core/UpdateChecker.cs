@@ -45,7 +45,7 @@ namespace App.Core
                     return StringTable.GetString2290();
                 }
                 AddressEditor.DatabaseUpdater updater = new AddressEditor.DatabaseUpdater();
-                AppContext.c();
+                AppContext.BeginWait();
                 // This stage runs for every accepted number, before the range check below; a
                 // result other than StringTable.l() ends the process before any versioned block
                 // starts.
@@ -60,7 +60,7 @@ namespace App.Core
                 {
                     RunUpdates(updater, versionsnummer, ref currentStep, ref result);
                 }
-                AppContext.D();
+                AppContext.EndWait();
                 // Success requires result to equal GetString2411, which only the last line of
                 // RunUpdates assigns; a failed stage leaves its own message here and the process
                 // ends.
@@ -450,9 +450,9 @@ namespace App.Core
             }
             if (versionsnummer <= 142)
             {
-                // The AppContext.c() call that precedes RunSecondStage is repeated before each of
+                // The AppContext.BeginWait() call that precedes RunSecondStage is repeated before each of
                 // the remaining stages, each time directly before the updater call.
-                AppContext.c();
+                AppContext.BeginWait();
                 if ((result = updater.RunStep77()) != StringTable.l())
                 {
                     result = StringTable.GetString2404() + result;
@@ -462,7 +462,7 @@ namespace App.Core
             }
             if (versionsnummer <= 143)
             {
-                AppContext.c();
+                AppContext.BeginWait();
                 if ((result = updater.RunStep72()) != StringTable.l())
                 {
                     result = StringTable.GetString2406() + result;
@@ -472,7 +472,7 @@ namespace App.Core
             }
             if (versionsnummer <= 144)
             {
-                AppContext.c();
+                AppContext.BeginWait();
                 if ((result = updater.RunStep68()) != StringTable.l())
                 {
                     result = StringTable.GetString2408() + result;
@@ -482,7 +482,7 @@ namespace App.Core
             }
             // Outside any version guard: every number from 130 to 145 ends with this stage, and
             // only its success sets the value CheckForUpdate treats as a completed update.
-            AppContext.c();
+            AppContext.BeginWait();
             if ((result = updater.RunFirstStage()) != StringTable.l())
             {
                 result = StringTable.GetString2410() + result;
