@@ -44,7 +44,7 @@ namespace Data
             {
                 // This is shown before any work starts, so it appears even when the upload then
                 // fails.
-                App.Core.AppContext.A("📤 Dokument", $"Dokument wird hochgeladen... {titel}", 3000);
+                App.Core.AppContext.ShowBalloon("📤 Dokument", $"Dokument wird hochgeladen... {titel}", 3000);
                 var base64 = _apiClient.a(pdfPfad);
                 var req = new Attachment2
                 {
@@ -56,16 +56,16 @@ namespace Data
                 var res = await _apiClient.A(req);
                 if (res.Success)
                 {
-                    App.Core.AppContext.A("✅ Dokument", $"Dokument deponiert! Belegnummer: {res.Belegnummer}", 4000);
+                    App.Core.AppContext.ShowBalloon("✅ Dokument", $"Dokument deponiert! Belegnummer: {res.Belegnummer}", 4000);
                     return true;
                 }
                 // A failed response without error text still produces a visible message.
-                App.Core.AppContext.A("❌ Fehler", res.Error ?? "Unbekannter Fehler", 5000, ToolTipIcon.Error);
+                App.Core.AppContext.ShowBalloon("❌ Fehler", res.Error ?? "Unbekannter Fehler", 5000, ToolTipIcon.Error);
                 return false;
             }
             catch (Exception ex)
             {
-                App.Core.AppContext.A("❌ Fehler", $"Upload fehlgeschlagen: {ex.Message}", 5000, ToolTipIcon.Error);
+                App.Core.AppContext.ShowBalloon("❌ Fehler", $"Upload fehlgeschlagen: {ex.Message}", 5000, ToolTipIcon.Error);
                 return false;
             }
         }
@@ -74,7 +74,7 @@ namespace Data
         {
             try
             {
-                App.Core.AppContext.A("📤 Adresse",
+                App.Core.AppContext.ShowBalloon("📤 Adresse",
                     $"Adresse wird übertragen... {adresse.AdressNr}", 2000);
 
                 var req = new Recipient
@@ -104,18 +104,18 @@ namespace Data
                 var res = await _apiClient.A(req);
                 if (res.Success)
                 {
-                    App.Core.AppContext.A("✅ Adresse",
+                    App.Core.AppContext.ShowBalloon("✅ Adresse",
                         $"Adresse übertragen! AdressNr: {adresse.AdressNr}", 3000);
                     return true;
                 }
 
-                App.Core.AppContext.A("❌ Fehler",
+                App.Core.AppContext.ShowBalloon("❌ Fehler",
                     res.Error ?? "Unbekannter Fehler", 5000, ToolTipIcon.Error);
                 return false;
             }
             catch (Exception ex)
             {
-                App.Core.AppContext.A("❌ Fehler",
+                App.Core.AppContext.ShowBalloon("❌ Fehler",
                     $"Upload fehlgeschlagen: {ex.Message}",
                     5000, ToolTipIcon.Error);
                 return false;
@@ -126,11 +126,11 @@ namespace Data
         {
             try
             {
-                App.Core.AppContext.A("🔍 Suche", $"Rechnungen für {kundennummer}...", 2000);
+                App.Core.AppContext.ShowBalloon("🔍 Suche", $"Rechnungen für {kundennummer}...", 2000);
                 var result = await _apiClient.A(kundennummer, jahr);
                 if (result.Success)
                 {
-                    App.Core.AppContext.A("✅ Gefunden", $"{result.Belege?.Count ?? 0} Rechnungen gefunden", 3000);
+                    App.Core.AppContext.ShowBalloon("✅ Gefunden", $"{result.Belege?.Count ?? 0} Rechnungen gefunden", 3000);
                 }
                 // A response with Success false is passed back unchanged and shows no
                 // notification. Belege may be null here, which is why the count above falls back
@@ -139,7 +139,7 @@ namespace Data
             }
             catch (Exception ex)
             {
-                App.Core.AppContext.A("❌ Fehler", $"Suche fehlgeschlagen: {ex.Message}", 5000, ToolTipIcon.Error);
+                App.Core.AppContext.ShowBalloon("❌ Fehler", $"Suche fehlgeschlagen: {ex.Message}", 5000, ToolTipIcon.Error);
                 // On an exception this returns a failed response with an empty list instead of
                 // null, so callers can read Belege directly.
                 return new DocumentListResponse { Success = false, Belege = new List<DocumentInfo>() };

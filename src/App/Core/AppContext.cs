@@ -41,9 +41,6 @@ namespace App.Core
         public static void CloseWaitCircle() => WaitOverlay.Hide();
 
         /// <summary>Balloon message of the main window.</summary>
-        public static void A(string title, string message, int timeMS = 5000, ToolTipIcon icon = ToolTipIcon.Info)
-            => Program.ShowToolTip(title, message, timeMS, icon);
-
         public static void ShowBalloon(string title, string message, int timeMS = 5000, ToolTipIcon icon = ToolTipIcon.Info)
             => Program.ShowToolTip(title, message, timeMS, icon);
 

@@ -301,7 +301,7 @@ namespace App.Entities
       // tooltip.
       if (DataExtensions.IsEmptyOrWhitespace(DataRowReader.A(Data.VorgangRow, StringTable.BL(), StringTable.c()), false))
       {
-        App.Core.AppContext.A(
+        App.Core.AppContext.ShowBalloon(
           StringTable.GetString6728(), StringTable.GetString6729(), 5000, ToolTipIcon.Warning);
         return;
       }
