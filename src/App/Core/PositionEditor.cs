@@ -248,7 +248,7 @@ namespace App.Core
                 dgvPosition.Rows[0].Selected = true;
             else DataExtensions.SetRichOrPlainText(tPosBez, StringTable.c());
 
-            PositionNachvorneNachhinten_Click(VariableFactory.A(document.PositionenTable, StringTable.c()));
+            PositionNachvorneNachhinten_Click(VariableFactory.GetSingleRow(document.PositionenTable, StringTable.c()));
         }
 
         private void Position_positionChanged(object sender, ListChangedEventArgs e)

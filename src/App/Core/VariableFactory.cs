@@ -11,8 +11,6 @@ namespace Data
     internal static class VariableFactory
     {
         /// <summary>The first row matching the filter (the first row for an empty filter), or null.</summary>
-        public static DataRow A(DataTable table, string filter) => table.FirstRow(filter);
-
         public static DataRow GetSingleRow(DataTable table, string filter) => table.FirstRow(filter);
 
         public static DataRow ToVariableRow(DataTable table, string filter) => table.FirstRow(filter);
