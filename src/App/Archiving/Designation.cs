@@ -29,8 +29,6 @@ namespace App.Archiving
         /// <summary>
         /// Command-line entry (see Program.Main): runs the backup.
         /// </summary>
-        public string A() => CreateBackup();
-        
         public string CreateBackup()
         {
             string B = "";

@@ -173,7 +173,7 @@ namespace App.Core
                     {
                         Bezeichnung = args[0].Split(':')[1].ToUpper()
                     };
-                    var result = designation.A();
+                    var result = designation.CreateBackup();
 
 
 
