@@ -20,7 +20,7 @@ namespace App.Archiving
             string steuerzeichen_x2 = Zieladresse ?? StringTable.GetText5();
 
             // Aufruf der vordefinierten Navigationsmethode mit den abgerufenen Adressen
-            MapsLauncher.A(AppSettingsTable.Model.KurzAdresse, steuerzeichen_x2);
+            MapsLauncher.OpenRoute(AppSettingsTable.Model.KurzAdresse, steuerzeichen_x2);
         }
 
         public class DistanceResult
@@ -110,7 +110,7 @@ namespace App.Archiving
             {
                 if (DialogResult.OK == MessageBox.Show(StringTable.apt(), StringTable.apU(), MessageBoxButtons.OKCancel))
                 {
-                    MapsLauncher.A(Start, Ziel);
+                    MapsLauncher.OpenRoute(Start, Ziel);
                 }
                 result.Erfolgreich = false;
                 

@@ -14,7 +14,7 @@ namespace App.Archiving
     {
         private static readonly ResourceManager resources = new ResourceManager("App.Archiving.MapsLauncher", typeof(MapsLauncher).Assembly);
 
-        public static void A(string start, string ziel)
+        public static void OpenRoute(string start, string ziel)
         {
             Process.Start(string.Format(resources.GetString("RouteFormat"), Uri.EscapeDataString(start), Uri.EscapeDataString(ziel)));
         }

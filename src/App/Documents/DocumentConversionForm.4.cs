@@ -72,7 +72,7 @@ namespace App.Documents
             {
                 // The map button only opens the route from the configured short address and never
                 // stores a distance.
-                MapsLauncher.A ( AppSettingsTable.Model.KurzAdresse, adresse );
+                MapsLauncher.OpenRoute ( AppSettingsTable.Model.KurzAdresse, adresse );
                 return;
             }
 
