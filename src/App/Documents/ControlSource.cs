@@ -12,7 +12,7 @@ namespace App.Documents
     {
         private VoucherDocument voucher;
 
-        public void A(VoucherDocument document)
+        public void SetVoucher(VoucherDocument document)
         {
             voucher = document;
             SetDocument(document);

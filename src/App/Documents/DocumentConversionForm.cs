@@ -237,7 +237,7 @@ namespace App.Documents
                 }
             }
             rtfBem.Font = rtfTextbl2.Font = rtfTextbl1.Font = AppSettings.DefaultRtfFont;
-            vorgangPos.A(Document);
+            vorgangPos.SetVoucher(Document);
             BindHeaderFields();
             // The id list for the DMS query starts with the document id and, when projects exist,
             // gets the comma-separated document numbers of the project grid appended.
