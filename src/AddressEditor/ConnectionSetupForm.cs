@@ -220,7 +220,7 @@ namespace AddressEditor
             btn_Test.BackColor = chk_Admin.Checked ? System.Drawing.Color.ForestGreen : System.Drawing.Color.Firebrick;
 
             string ip = connect.Instanz?.Split('\\')[0] ?? StringTable.c();
-            bool nodeIsNeworklist = !DataExtensions.IsEmptyOrWhitespace(ip, false) && (DataExtensions.IsIn(ip.ToLower(), new string[] { StringTable.bN(), StringTable.LoadString6429() }) || DesignTimeHelper.a(ip));
+            bool nodeIsNeworklist = !DataExtensions.IsEmptyOrWhitespace(ip, false) && (DataExtensions.IsIn(ip.ToLower(), new string[] { StringTable.bN(), StringTable.LoadString6429() }) || DesignTimeHelper.IsLocalAddress(ip));
             btn_NeueDatenbank.Enabled = chk_Admin.Checked & nodeIsNeworklist;
             OkButton.Visible = chk_User.Checked;
         }

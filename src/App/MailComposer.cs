@@ -27,9 +27,9 @@ namespace App
 
             // create mailmessage
             MailMessage mailmessage = new MailMessage();
-            // From is set only when DesignTimeHelper.A accepts _from; otherwise the saved message
+            // From is set only when DesignTimeHelper.IsEmailValid accepts _from; otherwise the saved message
             // has no sender.
-            if (DesignTimeHelper.A(_from))
+            if (DesignTimeHelper.IsEmailValid(_from))
                 mailmessage.From = new MailAddress(_from);
             mailmessage.To.Add(_to);
             mailmessage.Subject = _subject;

@@ -6,16 +6,9 @@ namespace App.SerialNumbers
     /// </summary>
     class DesignTimeHelper : App.Business.Utilities
     {
-        public static bool IsEmailValid(string email) => MatchesPattern(email);
-
         /// <summary>
         /// True for a well-formed e-mail address.
         /// </summary>
-        public static bool A(string email) => MatchesPattern(email);
-
-        /// <summary>
-        /// True when the host name or address points at this computer.
-        /// </summary>
-        public static bool a(string hostNameOrAddress) => IsLocalAddress(hostNameOrAddress);
+        public static bool IsEmailValid(string email) => MatchesPattern(email);
     }
 }
