@@ -63,7 +63,7 @@ namespace AddressEditor
         /// </summary>
         private void OnColorSelectionChanged(object x, EventArgs y)
         {
-            Setting.Farbenwerte = EnumConverter.A<ColorTheme.ThemeKind>(cbFarben.Text, ColorTheme.ThemeKind.NONE);
+            Setting.Farbenwerte = EnumConverter.Parse<ColorTheme.ThemeKind>(cbFarben.Text, ColorTheme.ThemeKind.NONE);
             // Index 3 is positional, so reordering or inserting items in cbFarben changes which
             // entry shows the user colours. Any other index hides the panel.
             if (cbFarben.SelectedIndex == 3) this.LoadUserColors();

@@ -269,9 +269,9 @@ namespace App.Documents
       set => SetField(ref _taxreason, value, nameof(TaxReason));
     }
     [NotMapped]
-    public TaxCategoryCodes TaxCategory => App.SerialNumbers.EnumConverter.A(TaxCategoryCode, default(TaxCategoryCodes));
+    public TaxCategoryCodes TaxCategory => App.SerialNumbers.EnumConverter.Parse(TaxCategoryCode, default(TaxCategoryCodes));
     [NotMapped]
-    public TaxTypes TaxType => App.SerialNumbers.EnumConverter.A(TaxTypeCode, default(TaxTypes));
+    public TaxTypes TaxType => App.SerialNumbers.EnumConverter.Parse(TaxTypeCode, default(TaxTypes));
     public int? eaKonto
     {
       get => eakonto;

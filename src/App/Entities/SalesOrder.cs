@@ -214,9 +214,9 @@ namespace App.Entities
             get
             {
                 // A blank or whitespace-only WaehrungsCode yields EUR without parsing. Any other
-                // code goes through EnumConverter.A with default(CurrencyCodes) as its second
+                // code goes through EnumConverter.Parse with default(CurrencyCodes) as its second
                 // argument, which is the enum's zero value rather than EUR.
-                return DataExtensions.IsEmptyOrWhitespace(WaehrungsCode, false) ? CurrencyCodes.EUR : App.SerialNumbers.EnumConverter.A<CurrencyCodes>(WaehrungsCode, default(CurrencyCodes));
+                return DataExtensions.IsEmptyOrWhitespace(WaehrungsCode, false) ? CurrencyCodes.EUR : App.SerialNumbers.EnumConverter.Parse<CurrencyCodes>(WaehrungsCode, default(CurrencyCodes));
             }
         }
 

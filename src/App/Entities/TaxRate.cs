@@ -164,10 +164,10 @@ namespace App.Entities
         private static bool isLoading;
 
         [NotMapped]
-        public s2industries.ZUGFeRD.TaxCategoryCodes TaxCategory { get => EnumConverter.A(TaxCategoryCode, default(s2industries.ZUGFeRD.TaxCategoryCodes)); }
+        public s2industries.ZUGFeRD.TaxCategoryCodes TaxCategory { get => EnumConverter.Parse(TaxCategoryCode, default(s2industries.ZUGFeRD.TaxCategoryCodes)); }
 
         [NotMapped]
-        public s2industries.ZUGFeRD.TaxTypes TaxType { get => EnumConverter.A(TaxTypeCode, default(s2industries.ZUGFeRD.TaxTypes)); }
+        public s2industries.ZUGFeRD.TaxTypes TaxType { get => EnumConverter.Parse(TaxTypeCode, default(s2industries.ZUGFeRD.TaxTypes)); }
 
         private static BindingList<TaxRate> _liste;
         public static BindingList<TaxRate> Liste 

@@ -8,8 +8,6 @@ namespace App.SerialNumbers
   /// </summary>
   public static class EnumConverter
   {
-    public static T A<T>(string value, T defaultValue) where T : struct => value.ParseEnumOrDefault(defaultValue);
-
     public static T Parse<T>(string value, T defaultValue) where T : struct => value.ParseEnumOrDefault(defaultValue);
 
     /// <summary>The member's folder path from its BR (Description) attribute; the name when it has none.</summary>
