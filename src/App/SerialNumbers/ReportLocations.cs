@@ -6,10 +6,5 @@ namespace App.SerialNumbers
     /// </summary>
     internal class ReportLocations : App.Business.FormularManager
     {
-        /// <summary>
-        /// The folder of a template path (relative paths lie under GlobalFormularPath), made sure
-        /// to exist and hold templates (see EnsureDirectory).
-        /// </summary>
-        public static string A(string path) => EnsureDirectory(path);
     }
 }
