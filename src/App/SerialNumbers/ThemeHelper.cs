@@ -39,7 +39,7 @@ public class ThemeHelper
    private static Color BGDarkStart = Color.FromArgb(77, 77, 77);
    private static Color BGDarkEnd = Color.FromArgb(62, 62, 62);
    public static Color ButtonFunktion = Color.FromArgb(128, 255, 128);
-   private static HeaderFooterStyles _val1;
+   private static HeaderFooterStyles _values;
    
    public static ColorScheme GetFarbwerte
    {
@@ -197,16 +197,16 @@ public class ThemeHelper
    {
       get
       {
-         if (!_val1.geladen)
+         if (!_values.geladen)
          {
-            _val1.Header.Backgroundcolor = ParseHexColor(StringTable.GetString1357());
-            _val1.Header.Forecolor = ParseHexColor(StringTable.GetString1358());
-            _val1.Fuss.Backgroundcolor = ParseHexColor(StringTable.GetString1359());
-            _val1.Fuss.Forecolor = ParseHexColor(StringTable.GetString1360());
+            _values.Header.Backgroundcolor = ParseHexColor(StringTable.GetString1357());
+            _values.Header.Forecolor = ParseHexColor(StringTable.GetString1358());
+            _values.Fuss.Backgroundcolor = ParseHexColor(StringTable.GetString1359());
+            _values.Fuss.Forecolor = ParseHexColor(StringTable.GetString1360());
 
-            _val1.geladen = true;
+            _values.geladen = true;
          }
-         return _val1;
+         return _values;
       }
    }
 
