@@ -19,7 +19,7 @@ namespace App.SerialNumbers
 
         public event EventHandler DialogResultEvent;
         /// <summary>
-        /// True while snDT holds unsaved changes. Set by chSet, cleared after SaveChanges.
+        /// True while snDT holds unsaved changes. Set by UpdateChangedFlag, cleared after SaveChanges.
         /// </summary>
         public bool SNgeaendert { get => _snMustSave; set => _snMustSave = value; }               //PublicVariablen, diese müssen zugewiesen werden, da DefaultWert
         public bool FooterVisible { get => _footervis; set => _footervis = value; }               //PublicVariablen, diese müssen zugewiesen werden, da DefaultWert
@@ -108,7 +108,7 @@ namespace App.SerialNumbers
         private void CellLeave(object sender, EventArgs e)
         {
             bsSerienNr.EndEdit();
-            chSet();
+            UpdateChangedFlag();
         }
 
         private void bNew_Click(object sender, EventArgs e)
@@ -126,7 +126,7 @@ namespace App.SerialNumbers
 
             bsSerienNr.MoveLast();
             tSerNr.Select();
-            chSet();
+            UpdateChangedFlag();
         }
 
         private void bDel_Click(object sender, EventArgs e)
@@ -140,7 +140,7 @@ namespace App.SerialNumbers
                 bsSerienNr.Remove(bsSerienNr.Current);
                 bsSerienNr.EndEdit();
             }
-            chSet();
+            UpdateChangedFlag();
         }
 
         private void SerienNrListe_MouseDown(object sender, MouseEventArgs e)
@@ -160,7 +160,7 @@ namespace App.SerialNumbers
 
         }
 
-        void chSet()
+        void UpdateChangedFlag()
         {
             // GetChanges returns null when no row is added, modified or deleted.
             SNgeaendert = snDT.GetChanges() != null;
