@@ -13,7 +13,7 @@ namespace App
     public class ControlHelpers
     {
         /// <summary>Gives a control its name and returns it; the plain layout parts create their controls with it.</summary>
-        internal static T N<T>(T c, string name) where T : Control { c.Name = name; return c; }
+        internal static T Named<T>(T c, string name) where T : Control { c.Name = name; return c; }
 
         /// <summary>Adds the controls docked to the top, shown in the given order.</summary>
         internal static void Stack(Control parent, params Control[] controls)
