@@ -495,7 +495,7 @@ namespace AddressEditor
         /// </summary>
         private void iAdrNeuEditSchreiben(int AdressModify, int iAdressTyp = 0, int iCopyFrom = 0)
         {
-            global::App.Core.AppContext.c();
+            global::App.Core.AppContext.BeginWait();
             CustomerForm frm = new CustomerForm(AdressModify, (PartyType)iAdressTyp, iCopyFrom);
 
             this.neueAdresse = AdressModify == 0;
@@ -684,7 +684,7 @@ namespace AddressEditor
         {
             if (this.dgvAdressen.SelectedRows.Count > 0)
             {
-                global::App.Core.AppContext.c();
+                global::App.Core.AppContext.BeginWait();
                 this.iAdrNeuEditSchreiben(DataExtensions.ConvertOrDefault<int>(this.dgvAdressen.SelectedRows[0].Cells[StringTable.GetCachedString970()].Value, 0), 0);
             }
         }
@@ -698,8 +698,8 @@ namespace AddressEditor
             int iAdresscode = DataExtensions.ConvertOrDefault<int>(dgvAdressen.SelectedRows[0].Cells[StringTable.GetCachedString970()].Value, 0);
             if (iAdresscode > 0)
             {
-                int iAdressTyp = ValueConverter.A((sender as ToolStripMenuItem).Tag, 0);
-                global::App.Core.AppContext.c();
+                int iAdressTyp = ValueConverter.ConvertTo((sender as ToolStripMenuItem).Tag, 0);
+                global::App.Core.AppContext.BeginWait();
                 this.iAdrNeuEditSchreiben(AdressModify: 0, iAdressTyp: iAdressTyp, iCopyFrom: iAdresscode);
             }
         }

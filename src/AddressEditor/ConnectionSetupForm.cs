@@ -219,7 +219,7 @@ namespace AddressEditor
             btn_Test.BackColor = chk_Admin.Checked ? System.Drawing.Color.ForestGreen : System.Drawing.Color.Firebrick;
 
             string ip = connect.Instanz?.Split('\\')[0] ?? StringTable.c();
-            bool nodeIsNeworklist = !DataExtensions.IsEmptyOrWhitespace(ip, false) && (DataExtensions.IsIn(ip.ToLower(), new string[] { StringTable.bN(), StringTable.LoadString6429() }) || DesignTimeHelper.a(ip));
+            bool nodeIsNeworklist = !DataExtensions.IsEmptyOrWhitespace(ip, false) && (DataExtensions.IsIn(ip.ToLower(), new string[] { StringTable.bN(), StringTable.LoadString6429() }) || DesignTimeHelper.IsLocalAddress(ip));
             btn_NeueDatenbank.Enabled = chk_Admin.Checked & nodeIsNeworklist;
             OkButton.Visible = chk_User.Checked;
         }
@@ -237,9 +237,9 @@ namespace AddressEditor
 
             if (dgvServer.Rows.Count == 0 || (dgvServer.Rows.Count > 0 && DialogResult.Yes == MessageDialog.Show(StringTable.LoadString6431(), StringTable.LoadString6432(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun)))
             {
-                App.Core.AppContext.c();
+                App.Core.AppContext.BeginWait();
                 networklist = SqlInstance.ListInstances(sender == btn_NurLokaleServer);
-                App.Core.AppContext.D();
+                App.Core.AppContext.EndWait();
 
                 if (networklist.Count > 0) dgvServer.BindDataSource(StringTable.av(), networklist, false);
                 else TAB.ShowError(StringTable.LoadString6433());

@@ -224,7 +224,7 @@ namespace AddressEditor
         {
             // Header clicks report a row index of -1.
             if (e.RowIndex < 0) return;
-            if (ValueConverter.A<string>(dgvPos.Columns[e.ColumnIndex].Name, new string[] { StringTable.GetString4053(), StringTable.GetString4102(), StringTable.Text4314() }))
+            if (ValueConverter.IsIn<string>(dgvPos.Columns[e.ColumnIndex].Name, new string[] { StringTable.GetString4053(), StringTable.GetString4102(), StringTable.Text4314() }))
             {
                 // Commits the cell at once, so a click on a checkbox or quantity cell raises
                 // ColumnChanged without the user leaving the cell.
@@ -242,9 +242,9 @@ namespace AddressEditor
             foreach (DataGridViewRow gDr in dgvPos.Rows)
             {
                 // Empty or unconvertible cells count as 0, and as false for the flag below.
-                double menge = ValueConverter.A<double>(gDr.Cells[StringTable.Text4314()].Value, 0.0);
-                double menge1 = ValueConverter.A<double>(gDr.Cells[StringTable.GetText105()].Value, 0.0);
-                double menge2 = ValueConverter.A<double>(gDr.Cells[StringTable.Text4316()].Value, 0.0);
+                double menge = ValueConverter.ConvertTo<double>(gDr.Cells[StringTable.Text4314()].Value, 0.0);
+                double menge1 = ValueConverter.ConvertTo<double>(gDr.Cells[StringTable.GetText105()].Value, 0.0);
+                double menge2 = ValueConverter.ConvertTo<double>(gDr.Cells[StringTable.Text4316()].Value, 0.0);
                 // The checkbox ends up checked only if every row takes its full remaining quantity
                 // and is flagged. An empty grid leaves it checked. Example: 10 minus 4 needs at
                 // least 6.
@@ -253,7 +253,7 @@ namespace AddressEditor
                     cbBelegArchivieren.Checked = false;
                     return;
                 }
-                if (!ValueConverter.A<bool>(gDr.Cells[StringTable.GetString4053()].Value, false))
+                if (!ValueConverter.ConvertTo<bool>(gDr.Cells[StringTable.GetString4053()].Value, false))
                 {
                     cbBelegArchivieren.Checked = false;
                     return;
@@ -407,7 +407,7 @@ namespace AddressEditor
 
             // The source document is updated only when archiving is checked, its kind is not 4, 5,
             // 14 or 15, and the dialog is not in sales-to-purchase mode.
-            if (this.cbBelegArchivieren.Checked && !ValueConverter.A<int>(AusVorgangArt, new int[] { 4, 5, 14, 15 }) && !AusVkZuEk)
+            if (this.cbBelegArchivieren.Checked && !ValueConverter.IsIn<int>(AusVorgangArt, new int[] { 4, 5, 14, 15 }) && !AusVkZuEk)
             {
                 AppState.Sql.ExecuteStatement(StringTable.GetString4027() + 32.ToString() + StringTable.GetString4028() + AusVorgangsID.ToString(), false);
             }

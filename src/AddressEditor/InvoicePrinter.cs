@@ -67,7 +67,7 @@ namespace AddressEditor
             AdressCode = auftrag.AdressCode;
             var vorgangsArt = CustomerAddress.Load(auftrag.AdressCode);
             string erechnungXml = StringTable.GetText5();
-            if(vorgangsArt.eRechnungCode > 0 || App.ValueConverter.A(vorganginfo.eMailRechnung))
+            if(vorgangsArt.eRechnungCode > 0 || App.ValueConverter.IsEmailValid(vorganginfo.eMailRechnung))
             {
                 var dj = new InvoiceBuilder(vorganginfo);
                 erechnungXml = dj.XML;
@@ -188,13 +188,13 @@ namespace AddressEditor
                 Druck.RunDirectAction(shortcut);
             else
             {
-                App.ValueConverter.a(AppState.UserAppData, new[] { StringTable.akZ(), StringTable.GetText444(), StringTable.Ws() });
+                App.ValueConverter.DeleteFilesByExtension(AppState.UserAppData, new[] { StringTable.akZ(), StringTable.GetText444(), StringTable.Ws() });
                 Druck.ShowDialog();
                 // A cancelled dialog leaves the result unchanged and archives nothing.
                 if (Druck.Drucktyp == OutputOption.Abbruch) return;
                 Druck.DialogResult = DialogResult.OK;
                 // Als PDF für FibuBeleg speichern
-                if (App.ValueConverter.A(vorgangsartcode, new[] { 4, 5, 14, 15 }))
+                if (App.ValueConverter.IsIn(vorgangsartcode, new[] { 4, 5, 14, 15 }))
                 {
                     // The e-invoice profile prefix becomes part of the accounting file name;
                     // without a profile it is left out.
@@ -202,7 +202,7 @@ namespace AddressEditor
                     var fibuBelegPath = Setting.FibuBelegeDateiPfad;
                     // The accounting path is used when set, otherwise the general print result
                     // file.
-                    var resultFile = App.ValueConverter.A(Druck.FibuBelegPfad, false)
+                    var resultFile = App.ValueConverter.IsEmpty(Druck.FibuBelegPfad, false)
                                         ? Druck.DruckResultFile
                                         : Druck.FibuBelegPfad;
                     // The copy is skipped silently if either the file or the target folder is
@@ -218,7 +218,7 @@ namespace AddressEditor
                 // even for plain printing.
                 SaveDocument(VorgangsID, Druck.DruckResultFile);
                 // Ressource säubern
-                if (App.ValueConverter.A(Druck.Drucktyp, new[] { OutputOption.Druck }))
+                if (App.ValueConverter.IsIn(Druck.Drucktyp, new[] { OutputOption.Druck }))
                 {
                     try
                     {

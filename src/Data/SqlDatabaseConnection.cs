@@ -392,7 +392,7 @@ namespace Data
                 Environment.Exit(0);
             }
             IntegratedSecurity  = ValueConverter.ToBoolOrDefault(IniFile.Read(StringTable.alP() , StringTable.alo() , IntegratedSecurity.ToString()) , false);
-            Port				= ValueConverter.A(IniFile.Read(StringTable.ald() , StringTable.alo() , Port.ToString()) , 0);
+            Port				= ValueConverter.ConvertTo(IniFile.Read(StringTable.ald() , StringTable.alo() , Port.ToString()) , 0);
 
 			BackupPfad			= IniFile.Read(StringTable.CachedString2518() , StringTable.alo() , BackupPfad);
 			eMail				= IniFile.Read(StringTable.GetCachedString1191() , StringTable.alo() , eMail);
@@ -556,11 +556,11 @@ namespace Data
 			var row = QueryFirstRow(SQLcommand, cmd);
 			if (row == null)
 				return default;
-			// Type names listed in StringTable.GetString2456() go through ValueConverter.A first.
+			// Type names listed in StringTable.GetString2456() go through ValueConverter.ConvertTo first.
 			// For other types a DBNull becomes an empty string, which ChangeType accepts only for
 			// string.
 			if (StringTable.GetString2456().Contains(typeof(T).Name.ToLower()))
-				return (T)Convert.ChangeType(ValueConverter.A(row[0], false), typeof(T));
+				return (T)Convert.ChangeType(ValueConverter.ConvertTo(row[0], false), typeof(T));
 			return (T)Convert.ChangeType(row[0].ToString(), typeof(T));
 		}
 

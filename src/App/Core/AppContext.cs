@@ -25,13 +25,9 @@ namespace App.Core
         public static CompanySettings Stammdaten => AppSettingsTable.Model;
 
         /// <summary>Wait cursor on (calls nest).</summary>
-        public static void c() => Program.BeginWait();
-
-        /// <summary>Wait cursor off once every c() is matched.</summary>
-        public static void D() => Program.EndWait();
-
         public static void BeginWait() => Program.BeginWait();
 
+        /// <summary>Wait cursor off once every BeginWait() is matched.</summary>
         public static void EndWait() => Program.EndWait();
 
         /// <summary>Wait cursor before a slow form opens.</summary>
@@ -45,9 +41,6 @@ namespace App.Core
         public static void CloseWaitCircle() => WaitOverlay.Hide();
 
         /// <summary>Balloon message of the main window.</summary>
-        public static void A(string title, string message, int timeMS = 5000, ToolTipIcon icon = ToolTipIcon.Info)
-            => Program.ShowToolTip(title, message, timeMS, icon);
-
         public static void ShowBalloon(string title, string message, int timeMS = 5000, ToolTipIcon icon = ToolTipIcon.Info)
             => Program.ShowToolTip(title, message, timeMS, icon);
 

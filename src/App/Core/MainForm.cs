@@ -388,7 +388,7 @@ namespace App.Core
         {
             RegistryStore.RegistryAction SaveTo = (RegistryStore.RegistryAction)(vRefresh == true ? 2 : 0);
             string s = RegistryStore.AccessSubKeyValue(SaveTo, Microsoft.Win32.Registry.CurrentUser, StringTable.CachedString1912(), StringTable.CachedString1913(), MainBox.SplitterDistance.ToString());
-            MainBox.SplitterDistance = ValueConverter.A<int>(s, 140);
+            MainBox.SplitterDistance = ValueConverter.ConvertTo<int>(s, 140);
             bool aktiv = MainBox.SplitterDistance < 140 ? true : false;
             bool buttonVisible = MainBox.SplitterDistance > 50 ? true : false;
             Color colorin = MainBox.Panel1.BackColor;
@@ -520,7 +520,7 @@ namespace App.Core
                 // SuchenlisteTab holds the closing form's tab only while the list is being
                 // reopened, and is set back to 0 afterwards.
                 SuchenlisteTab = Result.idtab;
-                if (ValueConverter.A<int>(Result.idtab, 1, 5, true, true))
+                if (ValueConverter.IsBetween<int>(Result.idtab, 1, 5, true, true))
                     miVorgaenge_Click(this, EventArgs.Empty);
                 else
                     miPflege_Click(this, EventArgs.Empty);
@@ -607,7 +607,7 @@ namespace App.Core
             }
             else
             {
-                if (!ValueConverter.A(DataRowExtensions2.GetString(instance.Document.VorgangRow, StringTable.GetText43(), StringTable.GetText5()), false)) UserSession.FindByVorgangsId(instance.Document.VorgangsID);
+                if (!ValueConverter.IsEmpty(DataRowExtensions2.GetString(instance.Document.VorgangRow, StringTable.GetText43(), StringTable.GetText5()), false)) UserSession.FindByVorgangsId(instance.Document.VorgangsID);
                 instance.Dock = DockStyle.Fill;
                 instance.TopLevel = false;
                 instance.Visible = true;

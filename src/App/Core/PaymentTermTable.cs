@@ -54,14 +54,14 @@ namespace App.Core
 
         public static void FillCombo(System.Windows.Forms.ComboBox cb)
         {
-            ComboBinder.A(cb, "ZahlungszielCode", "ZahlungszielName", Table);
+            ComboBinder.Bind(cb, "ZahlungszielCode", "ZahlungszielName", Table);
         }
         /// <summary>
         /// Same binding as FillCombo, returning the combo so the call can be chained.
         /// </summary>
         public static ComboBox BindCombo(ComboBox _cb)
         {
-            ComboBinder.A(_cb, "ZahlungszielCode", "ZahlungszielName", Table);
+            ComboBinder.Bind(_cb, "ZahlungszielCode", "ZahlungszielName", Table);
             return _cb;
         }
 
@@ -85,7 +85,7 @@ namespace App.Core
         {
             get
             {
-                return ValueConverter.A(TableHelper.FirstValue(Table, "ZahlungszielCode"), 0);
+                return ValueConverter.ConvertTo(TableHelper.FirstValue(Table, "ZahlungszielCode"), 0);
             }
         }
         public enum PaymentTermField { Zielnetto, Zielskonto1, Zielskonto2 }
@@ -96,7 +96,7 @@ namespace App.Core
         {
             // The enum member name is used as the column name, so renaming a member breaks the
             // lookup. An unknown code throws on the null row.
-            return ValueConverter.A(Table.Select("ZahlungszielCode=" + zielCode.ToString()).FirstOrDefault()[zielArt.ToString()], 0);
+            return ValueConverter.ConvertTo(Table.Select("ZahlungszielCode=" + zielCode.ToString()).FirstOrDefault()[zielArt.ToString()], 0);
         }
 
         public static bool GetTermFlag(int _zielCode)

@@ -248,7 +248,7 @@ namespace App.Core
                 dgvPosition.Rows[0].Selected = true;
             else DataExtensions.SetRichOrPlainText(tPosBez, StringTable.c());
 
-            PositionNachvorneNachhinten_Click(VariableFactory.A(document.PositionenTable, StringTable.c()));
+            PositionNachvorneNachhinten_Click(VariableFactory.GetSingleRow(document.PositionenTable, StringTable.c()));
         }
 
         private void Position_positionChanged(object sender, ListChangedEventArgs e)
@@ -708,7 +708,7 @@ namespace App.Core
                     var selectedRow =
                         dgvPosition.Rows.Cast<DataGridViewRow>()
                             .Where(x =>
-                                ValueConverter.A(x.Cells[StringTable.Bf()].Value, 0) == 0 &&
+                                ValueConverter.ConvertTo(x.Cells[StringTable.Bf()].Value, 0) == 0 &&
                                 x.Cells[StringTable.Bf()].Value.ToString() == StringTable.GetString1545()
                             )
                             .FirstOrDefault();
@@ -1006,11 +1006,11 @@ namespace App.Core
 
             var row = rowView.Row;
 
-            var bruttoPrice = ValueConverter.A(row[StringTable.Bx()], 0d, 10);
+            var bruttoPrice = ValueConverter.ToDoubleOrDefault(row[StringTable.Bx()], 0d, 10);
             // Converts a gross price into a net price using the VAT percentage. For example, 119 /
             // (100 + 19) * 100 = 100. Running this a second time on the same row divides again,
             // because the result replaces the value it was computed from.
-            row[StringTable.Bx()] = bruttoPrice / (100d + ValueConverter.A(row[StringTable.BY()], 0d, 10)) * 100d;
+            row[StringTable.Bx()] = bruttoPrice / (100d + ValueConverter.ToDoubleOrDefault(row[StringTable.BY()], 0d, 10)) * 100d;
             Document.GetBindingSource(StringTable.GK()).EndEdit();
         }
 

@@ -61,7 +61,7 @@ namespace App.Documents
             Control control = sender as Control;
             // True when the click came from one of the customer-address buttons; otherwise the
             // delivery-address fields are used.
-            bool AdresseToBerechnen = App.ValueConverter.A ( control, new Control[] { btnDistanzAdresse, btnDistanzOverMaps } );
+            bool AdresseToBerechnen = App.ValueConverter.IsIn ( control, new Control[] { btnDistanzAdresse, btnDistanzOverMaps } );
 
             //Adresse
             var adresse = AdresseToBerechnen ? tAdrStrasse1.Text + StringTable.Ri () + tAdrOrt.Text + StringTable.GetText37 () + cbLand.Text
@@ -72,7 +72,7 @@ namespace App.Documents
             {
                 // The map button only opens the route from the configured short address and never
                 // stores a distance.
-                MapsLauncher.A ( AppSettingsTable.Model.KurzAdresse, adresse );
+                MapsLauncher.OpenRoute ( AppSettingsTable.Model.KurzAdresse, adresse );
                 return;
             }
 
@@ -107,8 +107,8 @@ namespace App.Documents
 
                     // The values come from the minute and second text boxes, not from the result
                     // just calculated; text that is not a number becomes 0.
-                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.UK (), AdresseToBerechnen ? App.ValueConverter.A<int> ( tAdrAnreiseMin.Text, 0 ) : App.ValueConverter.A<int> ( txtLiAnreiseMin.Text, 0 ), null );
-                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.Bbl (), AdresseToBerechnen ? App.ValueConverter.A<int> ( tAdrAnreiseSec.Text, 0 ) : App.ValueConverter.A<int> ( txtLiAnreiseSec.Text, 0 ), null );
+                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.UK (), AdresseToBerechnen ? App.ValueConverter.ConvertTo<int> ( tAdrAnreiseMin.Text, 0 ) : App.ValueConverter.ConvertTo<int> ( txtLiAnreiseMin.Text, 0 ), null );
+                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.Bbl (), AdresseToBerechnen ? App.ValueConverter.ConvertTo<int> ( tAdrAnreiseSec.Text, 0 ) : App.ValueConverter.ConvertTo<int> ( txtLiAnreiseSec.Text, 0 ), null );
                 }
             }
             else return;

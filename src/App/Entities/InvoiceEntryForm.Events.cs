@@ -301,7 +301,7 @@ namespace App.Entities
       // tooltip.
       if (DataExtensions.IsEmptyOrWhitespace(DataRowReader.GetValue(Data.VorgangRow, StringTable.BL(), StringTable.c()), false))
       {
-        App.Core.AppContext.A(
+        App.Core.AppContext.ShowBalloon(
           StringTable.GetString6728(), StringTable.GetString6729(), 5000, ToolTipIcon.Warning);
         return;
       }
@@ -383,7 +383,7 @@ namespace App.Entities
     private void UpdateOrderIdText(object sender, EventArgs e)
     {
       tAuftragsID.Text = AppSettings.Sql.QueryScalar<string>(
-        StringTable.GetString6733() + ValueConverter.A(tAuftragsID.Value, 0).ToString(),null);    
+        StringTable.GetString6733() + ValueConverter.ConvertTo(tAuftragsID.Value, 0).ToString(),null);    
     }
 
     /// <summary>

@@ -151,12 +151,12 @@ namespace App.Invoicing
             public bool MailProvider { get; set; }
             public Dictionary<string, string> Values { get; set; }
             /// <summary>
-            /// Keys for which ValueConverter.A(key, false) is true are skipped. Dictionary.Add
+            /// Keys for which ValueConverter.IsEmpty(key, false) is true are skipped. Dictionary.Add
             /// throws ArgumentException on a duplicate key.
             /// </summary>
             public void AddValue(string key, string value)
             {
-                if (ValueConverter.A(key, false)) return;
+                if (ValueConverter.IsEmpty(key, false)) return;
                 if (Values == null)
                     Values = new Dictionary<string, string>();
                 Values.Add(key, value);
@@ -177,26 +177,26 @@ namespace App.Invoicing
                 if (MailTo == null) MailTo = new List<string>();
                 foreach (string address in addresses)
                 {
-                    if (ValueConverter.A(address)) MailTo.Add(address);
+                    if (ValueConverter.IsEmailValid(address)) MailTo.Add(address);
                 }
             }
             public void AddMailTo(string address)
             {
                 if (MailTo == null) MailTo = new List<string>();
-                if (ValueConverter.A(address)) MailTo.Add(address);
+                if (ValueConverter.IsEmailValid(address)) MailTo.Add(address);
             }
             public void AddMailFromList(List<string> addresses)
             {
                 if (MailFrom == null) MailFrom = new List<string>();
                 foreach (string address in addresses)
                 {
-                    if (ValueConverter.A(address)) MailFrom.Add(address);
+                    if (ValueConverter.IsEmailValid(address)) MailFrom.Add(address);
                 }
             }
             public void AddMailFrom(string address)
             {
                 if (MailFrom == null) MailFrom = new List<string>();
-                if (ValueConverter.A(address)) MailFrom.Add(address);
+                if (ValueConverter.IsEmailValid(address)) MailFrom.Add(address);
             }
 
             /// <summary>
@@ -416,7 +416,7 @@ namespace App.Invoicing
                     ExportConfiguration export = new ExportConfiguration(lt, DruckResultFile, GetCurrentFilePath()); // LL-Projekt 
                     int? druckVariable = ListLabelEngine.Variables == null
                         ? (int?)null
-                        : ValueConverter.A<int>(ListLabelEngine.Variables[StringTable.GetString3898()], 0);
+                        : ValueConverter.ConvertTo<int>(ListLabelEngine.Variables[StringTable.GetString3898()], 0);
                     // When the engine variable named by GetString3898 converts to 0, the PDF is
                     // encrypted with printing enabled, both options using the same value from
                     // GetText82.
@@ -681,10 +681,10 @@ namespace App.Invoicing
             if (StringTable.GetString3901() == name)
             {
                 // Before printing, a document with mail recipients whose VorgangsArtCode
-                // ValueConverter.A matches against 4, 5 or 15 asks for confirmation. Answering No
+                // ValueConverter.IsIn matches against 4, 5 or 15 asks for confirmation. Answering No
                 // leaves the dialog open and prints nothing.
                 if (PrParameter?.MailTo?.Count > 0 &&
-                  ValueConverter.A<int>(PrParameter?.VorgangsArtCode ?? 0, new int[] { 4, 5, 15, 15 }))
+                  ValueConverter.IsIn<int>(PrParameter?.VorgangsArtCode ?? 0, new int[] { 4, 5, 15, 15 }))
                 {
                     if (System.Windows.Forms.DialogResult.No == MessageBox.Show(StringTable.GetString3916(), StringTable.GetString3917(), MessageBoxButtons.YesNo))
                     {
