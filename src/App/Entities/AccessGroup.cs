@@ -59,7 +59,7 @@ namespace App.Entities
         /// <summary>
         /// DBase Methode zum Hinzufügen bzw. Aktualisieren einer Gruppe
         /// </summary>
-        public void ClearErrors()
+        public void Save()
         {
             // Runs the command with this group's properties as parameters.
             Database2.Execute(StringTable.GetString7061(), this);
@@ -68,7 +68,7 @@ namespace App.Entities
         /// <summary>
         /// DBase Methode zum Löschen einer Gruppe
         /// </summary>
-        public void MarkUnchanged()
+        public void Delete()
         {
             Database2.Execute(StringTable.GetString7062(), this);
         }
@@ -77,7 +77,7 @@ namespace App.Entities
         /// Gibt zurück alle Gruppen 
         /// </summary>
         /// <returns></returns>
-        public static BindingList<AccessGroup> MarkChanged()
+        public static BindingList<AccessGroup> LoadAll()
         {
             // Each call queries the table again and returns a new list; Liste is not changed.
             return DataMapper.QueryBindingList<AccessGroup>(StringTable.GetString7063());
