@@ -172,16 +172,16 @@ public class ArticleSupplierControl : UserControl {
       private void btnDelete_Click(object sender, System.EventArgs e) {
          AddressArticlePrice liArt = SupplierGrid.CurrentRow?.DataBoundItem as AddressArticlePrice;
          if (liArt == null) return;
-         // The row is removed only when ClearErrors returns true.
-         if (liArt.ClearErrors()) {
+         // The row is removed only when Delete returns true.
+         if (liArt.Delete()) {
              artikelLieferanten.Remove(liArt);
              SupplierGrid.Invalidate();
          }
 		}
 		private void btnSave_Click(object sender, System.EventArgs e) {
          AddressArticlePrice li = SupplierGrid.CurrentRow?.DataBoundItem as AddressArticlePrice;
-         // Only the current row is marked unchanged; other edited rows keep their state.
-         li?.MarkUnchanged();
+         // Only the current row is saved; other edited rows are not written.
+         li?.Save();
 		}
 		private void SupplierGrid_DeleteColumnClick(object sender, DataGridViewCellMouseEventArgs e) {
          // Acts on the grid's current row, which may differ from the row at e.RowIndex.

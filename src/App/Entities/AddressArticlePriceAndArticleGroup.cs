@@ -326,7 +326,7 @@ namespace App.Entities
         /// false = nicht Ok.
         /// </summary>
         /// <returns></returns>
-        public bool ClearErrors()
+        public bool Delete()
         {
             // If either code is 0 or less there is nothing to remove. This counts as OK and
             // returns true without asking.
@@ -356,7 +356,7 @@ namespace App.Entities
         /// <summary>
         /// Aktualisiert und speichert die aktuelle Zuordnung des Artikels zum Geschäftspartner
         /// </summary>
-        public void MarkUnchanged()
+        public void Save()
         {
             string cmdstr = "sp_merge_Preiszuordnung";
             SqlCommand cmd = new SqlCommand(cmdstr);
