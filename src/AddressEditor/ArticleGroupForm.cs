@@ -90,7 +90,7 @@ namespace AddressEditor
         #region UI
         /// <summary>
         /// DialogResult decides the outcome. Abort leaves the list as it is, Cancel calls
-        /// MarkUnchanged, and OK validates first and calls MarkChanged only if validation passes.
+        /// Reload, and OK validates first and calls SaveChanges only if validation passes.
         /// </summary>
         private void ArticleGroupForm_FormClosing(object D, FormClosingEventArgs e)
         {
@@ -101,19 +101,19 @@ namespace AddressEditor
                     break;
                 case DialogResult.Cancel:
 
-                    ArticleGroup.MarkUnchanged();
+                    ArticleGroup.Reload();
                     break;
                 case DialogResult.OK:
 
                     if (!ValidateEntries())
                     {
                         // Cancelling the close keeps the dialog open so the entries can be
-                        // corrected. MarkChanged is not reached in that case.
+                        // corrected. SaveChanges is not reached in that case.
                         e.Cancel = true;
                         return;
                     }
 
-                    ArticleGroup.MarkChanged();
+                    ArticleGroup.SaveChanges();
 
                     break;
             }
@@ -207,7 +207,7 @@ namespace AddressEditor
 
         /// <summary>
         /// Refuses to delete the default group or the last remaining group. Removal also requires
-        /// ClearErrors to return true.
+        /// Delete to return true.
         /// </summary>
         private void DeleteGroup(ArticleGroup eo)
         {
@@ -221,7 +221,7 @@ namespace AddressEditor
                 Toast.Show(StringTable.LoadString5918(), StringTable.LoadString5919(), Color.Orange);
                 return;
             }
-            if (eo.ClearErrors()) ArticleGroup.Liste.Remove(eo);
+            if (eo.Delete()) ArticleGroup.Liste.Remove(eo);
         }
         #region Editing Color to see existing Name
         /// <summary>

@@ -472,7 +472,7 @@ namespace App.Entities
                     if (value)
                     {
                         // Other defaults are cleared on the backing field because this setter
-                        // would refuse to clear them. HasChanges makes MarkChanged write them. For
+                        // would refuse to clear them. HasChanges makes SaveChanges write them. For
                         // example, setting B to true while A is the default leaves A false and
                         // flagged, and B true. ToList takes a snapshot before the loop changes
                         // flags.
@@ -544,7 +544,7 @@ namespace App.Entities
         public static ArticleGroup Add2(ArticleGroup d = null)
         {
             // A new blank group becomes the default only if it is the first one. Count 0 gives
-            // true, anything else gives false. Code 0 marks it as unsaved for MarkChanged.
+            // true, anything else gives false. Code 0 marks it as unsaved for SaveChanges.
             if (d == null)
                 d = new ArticleGroup() { ArtikelGruppenCode = 0, GruppenName = "", Beschreibung = "", isDefault = ArticleGroup.Liste.Count == 0 };
             // A group that is passed in is added unchanged, with no default check.
@@ -555,7 +555,7 @@ namespace App.Entities
         /// <summary>
         /// Prüft ob die Artikelgruppe in Benutzung ist, wenn nicht kann sie gelöscht werden.
         /// </summary>
-        public bool ClearErrors()
+        public bool Delete()
         {
             // Unsaved groups (code 0 or less) need no server delete, so this returns true without
             // asking.
@@ -599,7 +599,7 @@ namespace App.Entities
         /// <summary>
         /// Setzt die Serverdaten auf den client
         /// </summary>
-        public static void MarkUnchanged()
+        public static void Reload()
         {
             var t = DataMapper.QueryBindingList<ArticleGroup>("select * from Artikelgruppen");
             // Server rows are copied into the existing Liste instead of assigning a new list, so
@@ -619,7 +619,7 @@ namespace App.Entities
         /// <summary>
         /// Schreibt die Liste auf den Server
         /// </summary>
-        public static void MarkChanged()
+        public static void SaveChanges()
         {
             // Absicherung, dass keine fehlerhaften Datensätze gespeichert werden.
             var errors = Liste.Where(w => w.HasErrors == true);
