@@ -268,8 +268,8 @@ namespace AddressEditor
             Current = (AddressBookEntry)dgvLieferanschriften.CurrentRow.DataBoundItem;
             CurrentId = Current.Id;
 
-            // Errors on every entry are cleared before the dialog counts as saved.
-            foreach(var item in Liste) item.ClearErrors();
+            // Every entry is saved before the dialog counts as saved.
+            foreach(var item in Liste) item.Save();
             gespeichert = true;
         }
 
@@ -289,8 +289,8 @@ namespace AddressEditor
             if (DialogResult.Yes == MessageDialog.Show(StringTable.LoadString6013(),
                                StringTable.LoadString6014(), MessageBoxButtons.YesNo, ColorScheme2.DefaultBraun))
             {
-                // The entry is marked unchanged before it is removed from Liste.
-                Current.MarkUnchanged(); Liste.Remove( Current );
+                // The entry is deleted in the database before it is removed from Liste.
+                Current.Delete(); Liste.Remove( Current );
 
                 global::App.Core.AppContext.ShowBalloon(StringTable.LoadString6015(), StringTable.LoadString6016(), 5000, ToolTipIcon.Info);
             }

@@ -242,7 +242,7 @@ namespace App.Entities
         /// Sends every field as a parameter. Sizes: -1 with Text for Bemerkung, explicit NVarChar
         /// lengths for the others.
         /// </summary>
-        public void ClearErrors()
+        public void Save()
         {
             SqlCommand cmd = new(cmdstr);
 
@@ -281,7 +281,7 @@ namespace App.Entities
             }
         }
 
-        public void MarkUnchanged()
+        public void Delete()
         {
             // The Id is formatted into the statement text.
             AppSettings.Sql.ExecuteStatement(string.Format(StringTable.GetString7236(), Id), false);
