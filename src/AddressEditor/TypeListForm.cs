@@ -58,7 +58,7 @@ namespace AddressEditor {
                                 // No discards the changes and closes with no selection; Cancel
                                 // above keeps the dialog open.
                                 this.SelectionModel = null;
-                                AccountTemplate.MarkUnchanged();
+                                AccountTemplate.Reload();
                             }
                         }
                     }
@@ -86,7 +86,7 @@ namespace AddressEditor {
                             e.Cancel = true;
                             return;
                         } else {
-                            AccountTemplate.MarkChanged();
+                            AccountTemplate.SaveChanges();
                         }
                     }
                     break;
@@ -153,7 +153,7 @@ namespace AddressEditor {
         private void ConfirmDelete(AccountTemplate model) {
             var result = MessageBox.Show(StringTable.LoadString5889(), StringTable.LoadString5890(), MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes) {
-                model.ClearErrors();
+                model.Delete();
                 dgv.Refresh();
             }
         }

@@ -110,7 +110,7 @@ namespace App.Entities {
 			set => SetField(ref bezeichnung, value, StringTable.fe());
 		}
 
-		public void ClearErrors() {
+		public void Delete() {
 			// An Id of 0 or less has never been saved, so the template is only removed from Liste.
 			// A saved template still found by the usage query stays, and a five-second toast is
 			// shown instead.
@@ -119,7 +119,7 @@ namespace App.Entities {
 					Toast.Show(StringTable.GetString6999() + Bezeichnung + StringTable.Ep(), StringTable.GetString7000(), System.Drawing.Color.Orange, 5000);
 					return;
 				} else {
-					// Created on the first deletion, so it can still be null in MarkChanged.
+					// Created on the first deletion, so it can still be null in SaveChanges.
 					DeleteListe ??= new List<int>();
 					DeleteListe.Add(Id);
 				}
@@ -135,7 +135,7 @@ namespace App.Entities {
 			set => das = value;
 		}
 
-		public static void MarkUnchanged() {
+		public static void Reload() {
 			System.ComponentModel.BindingList<AccountTemplate>? f = DataMapper.QueryBindingList<AccountTemplate>(StringTable.GetString7001());
 			// Reloads the templates and hands them, together with the current Liste, to
 			// ObjectCopier. Liste itself is not reassigned.
@@ -148,7 +148,7 @@ namespace App.Entities {
 		/// Queued deletions run first, then every template in Liste is merged, whether changed or
 		/// not.
 		/// </summary>
-		public static void MarkChanged() {
+		public static void SaveChanges() {
 			if (DeleteListe?.Count() > 0) {
 				foreach (int h in DeleteListe) {
 					Database2.ExecuteWithLog(StringTable.GetString7002(), h);
