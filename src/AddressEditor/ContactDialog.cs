@@ -12,9 +12,9 @@ namespace AddressEditor
         private readonly int adressCode;
         private readonly ComboBox comboBox;
 
-        // Deleted rows are collected for ContactPerson.MarkChanged, which deletes them on save.
+        // Deleted rows are collected for ContactPerson.SaveChanges, which deletes them on save.
         public ContactDialog(int adressCode, ComboBox comboBox)
-            : base(ContactPerson.LoadForAddress(adressCode), () => new ContactPerson { AdressCode = adressCode }, ContactPerson.MarkChanged, () => ContactPerson.LoadForAddress(adressCode), c => { ContactPerson.Deleted.Add(c); return true; })
+            : base(ContactPerson.LoadForAddress(adressCode), () => new ContactPerson { AdressCode = adressCode }, ContactPerson.SaveChanges, () => ContactPerson.LoadForAddress(adressCode), c => { ContactPerson.Deleted.Add(c); return true; })
         {
             this.adressCode = adressCode;
             this.comboBox = comboBox;

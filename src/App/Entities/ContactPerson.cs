@@ -209,18 +209,16 @@ namespace App.Entities
         }
 
         /// <summary>
-        /// This hides the base ClearErrors rather than overriding it. A call through an EntityBase
-        /// reference runs the base version and never reaches this SQL.
+        /// Deletes this contact's record from the database.
         /// </summary>
-        public new void ClearErrors() {
+        public void Delete() {
             AppSettings.Sql.ExecuteNonQuery( string.Format( StringTable.GetString7155(), AdressCode, AnsprechpartnerNr ), false );
         }
         
         /// <summary>
-        /// This writes the record to the database. Like ClearErrors, it hides the base method, so a
-        /// call through EntityBase only resets the change flag.
+        /// This writes the record to the database.
         /// </summary>
-        public new void MarkUnchanged()
+        public void Save()
         {
             var exists = AppSettings.Sql.Exists( string.Format( StringTable.GetString7156(), AdressCode, AnsprechpartnerNr ) );
             var Sql = StringTable.GetInitialSaveSql();
@@ -287,7 +285,7 @@ namespace App.Entities
         /// Pending deletions run before the saves. All of them go out in one statement under the
         /// AdressCode of the first entry, so Deleted must only hold contacts of a single address.
         /// </summary>
-        public static new void MarkChanged() {
+        public static void SaveChanges() {
             if( Deleted.Count > 0 ) {
                 var strIDs = EnumerableExtensions.ListingBy( Deleted.Where( e => e.AnsprechpartnerNr > 0 ), e => e.AnsprechpartnerNr, false );
                 AppSettings.Sql.ExecuteNonQuery( string.Format( StringTable.GetString7162(), Deleted[ 0 ].AdressCode, strIDs ), false );
@@ -297,7 +295,7 @@ namespace App.Entities
             }
             // Every entry in Liste is written, whether or not it changed.
             foreach( ContactPerson item in Liste ) {
-                item.MarkUnchanged();
+                item.Save();
             }
         }
 
