@@ -17,14 +17,14 @@ namespace App.Entities
 {
     /// <summary>
     /// Address record for a customer or supplier. Every setter passes its value through SetField of
-    /// EntityBase. ClearErrors calls MarkUnchanged only on the paths that run a save query.
+    /// EntityBase. Save calls MarkUnchanged only on the paths that run a save query.
     /// </summary>
     public class CustomerAddress : EntityBase
     {
         
         private int adresscode;
         /// <summary>
-        /// This is the key. ClearErrors may overwrite it with the code returned by the save, or
+        /// This is the key. Save may overwrite it with the code returned by the save, or
         /// with -1 when the save returns no object.
         /// </summary>
         [Key]
@@ -492,7 +492,7 @@ namespace App.Entities
 
         /// <summary>
         /// Codes of zero or below return null without a query. This includes the -1 that
-        /// ClearErrors stores when a save returns no object.
+        /// Save stores when a save returns no object.
         /// </summary>
         public static CustomerAddress FindById(int Filter)
         {
@@ -536,7 +536,7 @@ namespace App.Entities
         /// runs. geaendert is set to the current time before any write, so the stored row carries
         /// it.
         /// </summary>
-        public void ClearErrors()
+        public void Save()
         {
             geaendert = DateTime.Now;
             // The first check is keyed on AdressCode. When it is false, this object goes through
