@@ -260,7 +260,7 @@ namespace Components
                 // Lieferadresse speichern
                 if (Daten.LieferanschriftAktiv)
                 {
-                    Daten.Lieferanschrift.ClearErrors();
+                    Daten.Lieferanschrift.Save();
                 }
 
                 // Belegname ergänzen

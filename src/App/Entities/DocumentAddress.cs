@@ -128,7 +128,7 @@ namespace App.Entities
         int? meter;
         /// <summary>
         /// Travel distance and time are carried over from the address book entry for display only;
-        /// ClearErrors never writes them.
+        /// Save never writes them.
         /// </summary>
         [NotMapped]
         public int? AnreiseMeter { get => meter; set => SetField(ref meter, value, StringTable.GetString1568()); }
@@ -164,7 +164,7 @@ namespace App.Entities
 
             if (dr_vorgang == null)
             {
-                // The new record is not persisted here; ClearErrors writes it.
+                // The new record is not persisted here; Save writes it.
                 return new DocumentAddress { VorgangsID = VorgangsID, AdressCode = AdressCode };
             }
             else
@@ -208,12 +208,11 @@ namespace App.Entities
 
 
         /// <summary>
-        /// Despite its name, this writes the address to the database. It picks one of two
+        /// This writes the address to the database. It picks one of two
         /// statements, depending on whether a row for the document exists, then binds every mapped
-        /// field. Because it is declared with new, a call through an EntityBase reference runs the
-        /// base method instead.
+        /// field.
         /// </summary>
-        public new void ClearErrors()
+        public void Save()
         {
             // True when a row for this document already exists.
             bool insert = Core.AppSettings.Sql.Exists(string.Format(StringTable.GetString7241(), VorgangsID));

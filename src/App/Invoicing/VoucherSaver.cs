@@ -225,7 +225,7 @@ namespace App.Invoicing
             {
                 if (document.LieferanschriftAktiv)
                 {
-                    document.Lieferanschrift.ClearErrors();
+                    document.Lieferanschrift.Save();
                 }
                 string prefix = document.VorgangRow[StringTable.GetText43()].ToString();
                 if (prefix.Length < 1)
