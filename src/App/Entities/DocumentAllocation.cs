@@ -164,10 +164,10 @@ namespace App.Entities
         public string AuftragsNr { get => _AuftragsNr; set => _AuftragsNr = value; }
 
         /// <summary>
-        /// Declared with new, so only a call on a DocumentAllocation reference reaches it. Amounts
+        /// Builds the save command for this allocation; the command is not executed. Amounts
         /// are bound as Float and the two flags as Bit.
         /// </summary>
-        public new void MarkUnchanged()
+        public void BuildSaveCommand()
         {
             string sql = StringTable.GetString7248();
 
