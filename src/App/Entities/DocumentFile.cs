@@ -117,16 +117,15 @@ namespace App.Entities
         }
 
         /// <summary>
-        /// Set by ImportFile so that ClearErrors skips the existence lookup. While it is false, the
+        /// Set by ImportFile so that Save skips the existence lookup. While it is false, the
         /// table is checked by ID first.
         /// </summary>
         bool insert = false;
         /// <summary>
-        /// Despite its name, this builds the write command for the record. The default statement
-        /// serves new records; the other is chosen when a row with this ID exists. Declared with
-        /// new, so base calls do not reach it.
+        /// This builds and runs the write command for the record. The default statement
+        /// serves new records; the other is chosen when a row with this ID exists.
         /// </summary>
-        public new void ClearErrors()
+        public void Save()
         {
             string sql = StringTable.GetString7252();
             SqlCommand cmd;
@@ -189,7 +188,7 @@ namespace App.Entities
             p.PdfDatei = StringExtensions.ReadAllBytesOrThrow(Datei, false);
             // Marks the record as new before saving.
             p.insert = true;
-            p.ClearErrors();
+            p.Save();
 
             FileStream fileStream = File.OpenRead(Datei);
             byte[] bytes = new byte[fileStream.Length];
