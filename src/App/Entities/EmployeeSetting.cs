@@ -73,7 +73,7 @@ namespace App.Entities
 
 		public static string ReCreateTable = StringTable.GetString7013();
 
-		public static BindingList<EmployeeSetting> ClearErrors() {
+		public static BindingList<EmployeeSetting> Reload() {
 			_liste = null;
 			return Liste;
 		}
@@ -87,7 +87,7 @@ namespace App.Entities
 
 		static BindingList<EmployeeSetting> _liste;
 		/// <summary>
-		/// Loaded once for the current user. ClearErrors drops the cache and reloads it.
+		/// Loaded once for the current user. Reload drops the cache and reloads it.
 		/// </summary>
 		public static BindingList<EmployeeSetting> Liste => _liste ?? (_liste = Database2.QueryBindingList<EmployeeSetting>(string.Format(StringTable.GetString7008(), App.Core.AppContext.Mitarbeiter.UserNr), null));
 		#endregion
