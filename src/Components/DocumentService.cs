@@ -217,7 +217,7 @@ end
                 DialogResult result = MessageBox.Show("Es befinden sich noch ungespeicherte Artikel im Archiv.\nSollen alle Positionen gelöscht werden?", "Fortfahren", MessageBoxButtons.YesNoCancel);
 
                 if (result == DialogResult.Yes)
-                    SalesOrder.ClearErrors();
+                    SalesOrder.DeleteUnsavedPositions();
                 else if (result == DialogResult.Cancel)
                     return false;  // gehe aus der methode raus
             }

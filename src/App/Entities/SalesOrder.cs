@@ -689,7 +689,7 @@ namespace App.Entities
             return Vorgang;
         }
 
-        public static bool ClearErrors()
+        public static bool DeleteUnsavedPositions()
         {
             // The statement is built with the current AppSettings.UserNr. The second argument is
             // passed with it.
