@@ -128,7 +128,8 @@ namespace App.Entities
         private static bool isLoading;
 
 
-        public void ClearErrors()
+        /// <summary>Removes the row from Liste and queues its deletion.</summary>
+        public void DeleteRow()
         {
             if (Id > 0)
             {
@@ -153,16 +154,8 @@ namespace App.Entities
 
         private static List<TaxCode> deleteListe;
 
-        /// <summary>Removes the row from Liste and queues its deletion (ClearErrors).</summary>
-        public void DeleteRow() => ClearErrors();
-
         /// <summary>Discards the edits: Liste takes the stored rows again.</summary>
-        public static void Load() => MarkUnchanged();
-
-        /// <summary>Writes the queued deletions and the rows of Liste (MarkChanged).</summary>
-        public static void CommitChanges() => MarkChanged();
-
-        public static void MarkUnchanged()
+        public static void Load()
         {
             IsLoading = true;
             var liste1 = DataMapper.QueryBindingList<TaxCode>(StringTable.GetString7184());
@@ -173,7 +166,8 @@ namespace App.Entities
             global::App.Archiving.ListSynchronizer.CopyInto(liste1, Liste);
         }
 
-        public static void MarkChanged()
+        /// <summary>Writes the queued deletions and the rows of Liste.</summary>
+        public static void CommitChanges()
         {
             if (DeleteListe?.Count() > 0)
             {
