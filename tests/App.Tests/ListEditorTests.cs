@@ -71,9 +71,9 @@ namespace App.Tests
         }
 
         [Fact]
-        public void TheDeleteKeyInTheTaxRatesGoesThroughTaxRateClearErrors()
+        public void TheDeleteKeyInTheTaxRatesGoesThroughTaxRateDeleteRow()
         {
-            // A rate never saved (Id2 0) leaves the list through TaxRate.ClearErrors with no check.
+            // A rate never saved (Id2 0) leaves the list through TaxRate.DeleteRow with no check.
             App.Entities.TaxRate.Liste = new BindingList<App.Entities.TaxRate> { new App.Entities.TaxRate { Id2 = 5 }, new App.Entities.TaxRate() };
             using (var f = new App.Entities.TaxRateForm())
             {

@@ -27,7 +27,7 @@ namespace App.Entities
     {
         private int Id = 0;
         /// <summary>
-        /// The key is exposed as Id2 over the field Id. MarkChanged and SaveItem read the field
+        /// The key is exposed as Id2 over the field Id. CommitChanges and SaveItem read the field
         /// directly.
         /// </summary>
         [Key]
@@ -120,7 +120,7 @@ namespace App.Entities
                         if (value)
                         {
                             // The other entries are cleared through their field so their setters
-                            // show no toast. HasChanges makes MarkChanged write them, and the
+                            // show no toast. HasChanges makes CommitChanges write them, and the
                             // change event is raised by hand because SetField is skipped.
                             foreach (var a in Liste.Where(f => f!=this && f.isDefault))
                             {
@@ -207,7 +207,7 @@ namespace App.Entities
         }
 
 
-        public void ClearErrors()
+        public void DeleteRow()
         {
             if (Id2 > 0)
             {
@@ -222,7 +222,7 @@ namespace App.Entities
                 {
                     var item = new TaxRate();
                     // A copy is queued because this instance leaves Liste. The row is removed from
-                    // the table only in MarkChanged.
+                    // the table only in CommitChanges.
                     ObjectCopier.CopyProperties(this, item);
                     DeleteListe.Add(item);
                 }
@@ -238,7 +238,7 @@ namespace App.Entities
             set => deleteliste = value;
         }
 
-        public static void MarkUnchanged()
+        public static void Load()
         {
             IsLoading = true;
             var liste1 = DataMapper.QueryBindingList<TaxRate>(StringTable.GetString7172());
@@ -250,7 +250,7 @@ namespace App.Entities
         }
 
 
-        public static void MarkChanged()
+        public static void CommitChanges()
         {
             // Queued deletions run before saves, and each returned error message gets its own
             // toast.
@@ -285,7 +285,7 @@ namespace App.Entities
 
             var q = StringTable.c();
             // Rows with an Id above 0 use one statement and new rows use the other. Both return
-            // the Id that MarkChanged stores.
+            // the Id that CommitChanges stores.
             if (item.Id > 0) q = StringTable.GetString7177();
             else
             {
@@ -339,7 +339,7 @@ namespace App.Entities
         }
 
         /// <summary>
-        /// Id 0 marks the row for saving in MarkChanged. Setting isDefault to false leaves the
+        /// Id 0 marks the row for saving in CommitChanges. Setting isDefault to false leaves the
         /// current default untouched.
         /// </summary>
         public static void AddNew() => Liste.Add(new TaxRate() { aktiv = true , isDefault= false });
