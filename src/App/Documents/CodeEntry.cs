@@ -78,7 +78,7 @@ namespace App.Documents
 		/// An entry whose code the Allowance check reports as used stays in the list. One without a
 		/// code was never saved, so it is removed without queuing a delete.
 		/// </summary>
-		public void ClearErrors()
+		public void Delete()
 		{
 			if (!DataExtensions.IsEmptyOrWhitespace(Code, false))
 			{
@@ -103,21 +103,21 @@ namespace App.Documents
 		/// <summary>
 		/// Copies into the existing Liste instance, so bound controls keep the same object.
 		/// </summary>
-		public static void MarkUnchanged()
+		public static void Reload()
 		{
 			BindingList<CodeEntry> newlist = DataMapper.QueryBindingList<CodeEntry>(StringTable.LoadString7403());
 			DeleteListe = null;
 			App.Archiving.ListSynchronizer.CopyInto(newlist, Liste);
 
 			foreach (CodeEntry item in Liste)
-				((EntityBase)item).MarkUnchanged();
+				item.MarkUnchanged();
 		}
 
 		/// <summary>
 		/// Queued deletes run before changed entries are saved. Entries with an empty code pass the
 		/// filter but are skipped by SaveEntry.
 		/// </summary>
-		public static void MarkChanged()
+		public static void SaveAll()
 		{
 			if (DeleteListe?.Count() > 0)
 			{
