@@ -131,7 +131,7 @@ namespace App.Documents
 		/// <summary>
 		/// Shallow copy, so the clone shares the cached Type object.
 		/// </summary>
-		public DocumentCharge ClearErrors()
+		public DocumentCharge Clone()
 		{
 			return (DocumentCharge)MemberwiseClone();
 		}
@@ -141,7 +141,7 @@ namespace App.Documents
 		/// updated issue an UPDATE, and added inserts and takes the new identity. Any other state
 		/// writes nothing.
 		/// </summary>
-		public int MarkUnchanged()
+		public int Save()
 		{
 			string query = @"
 INSERT INTO dbo.Allowance
@@ -325,7 +325,7 @@ SELECT SCOPE_IDENTITY();
 			List<DocumentCharge> l = list.Cast<DocumentCharge>().ToList().ToList();
 			foreach (DocumentCharge em in l)
 			{
-				em.MarkUnchanged();
+				em.Save();
 			}
 		}
 	}
