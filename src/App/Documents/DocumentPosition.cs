@@ -25,7 +25,7 @@ namespace App.Documents
   public class DocumentPosition : EntityBase
   {
     /// <summary>
-    /// -1 marks a position that has not been saved yet. Both the merge and ClearErrors rely on an
+    /// -1 marks a position that has not been saved yet. Both the merge and IsNewOrExists rely on an
     /// Id of zero or below meaning unsaved.
     /// </summary>
     int xid = -1;
@@ -535,13 +535,13 @@ namespace App.Documents
     /// Returns true for a position that has never been saved (Id zero or below). Otherwise it
     /// returns whether a row with this id exists in the view.
     /// </summary>
-    public new bool ClearErrors()
+    public bool IsNewOrExists()
     {
       if (Id <= 0) return true;
       return global::App.Core.AppSettings.Sql.Exists($"select id from {DocumentPositionSqlNames.View.Vorgangpos} where id={Id}");
     }
 
-    public new int MarkUnchanged()
+    public int Save()
     {
       // Saves this position through the merge. A new position takes the id the merge returns
       // (scope_identity); an update returns none and keeps its Id.
