@@ -123,7 +123,7 @@ namespace AddressEditor
                 return;
             }
 
-            if (connect.RemoveError(connect.Connectionstring))
+            if (connect.TestLogin(connect.Connectionstring))
             {
                 TAB.ShowSuccess(StringTable.LoadString6414());
                 chk_User.Checked = connect.sqlUser;
@@ -186,7 +186,7 @@ namespace AddressEditor
 
         private void OK_Clicked(object sender, EventArgs e)
         {
-            bool status = connect.MarkUnchanged();
+            bool status = connect.Save();
 
             if (!status)
             {
@@ -274,7 +274,7 @@ namespace AddressEditor
         {
             if ((connect.DataBase ?? StringTable.c()).Length > 0)
             {
-                if (connect.RemoveError(connect.Connectionstring))
+                if (connect.TestLogin(connect.Connectionstring))
                 {
                     foreach (DataGridViewRow r in dgvDatenbankServer.Rows)
                     {

@@ -174,10 +174,10 @@ namespace Data
 		#region Test-Methoden
 
 		/// <summary>
-		/// Returns StringTable.l() on success, otherwise an error text. MarkUnchanged treats any
+		/// Returns StringTable.l() on success, otherwise an error text. Save treats any
 		/// other result as failure. The server check runs first and updates Status.
 		/// </summary>
-		public string RaiseErrorsChanged(string f = "")
+		public string TestConnection(string f = "")
 		{
 			if (f.IsEmptyOrWhitespace(false))
 				f = Connectionstring;
@@ -232,7 +232,7 @@ namespace Data
 			}
 		}
 
-		public bool RemoveError(string f = "")
+		public bool TestLogin(string f = "")
 		{
 			// An empty f falls back to Connectionstring.
 			string con = f != string.Empty ? f : Connectionstring;
@@ -337,9 +337,9 @@ namespace Data
 		/// <summary>
 		/// Writes to the INI only after a successful test. On failure the file is left untouched.
 		/// </summary>
-		public bool MarkUnchanged()
+		public bool Save()
 		{
-			string	v = RaiseErrorsChanged(Connectionstring);
+			string	v = TestConnection(Connectionstring);
 			if (v!=StringTable.l())
 			{
 				MessageBox.Show(StringTable.alO() + v);
@@ -350,7 +350,7 @@ namespace Data
 			IniFile.Write(StringTable.ald() , Port.ToString() , StringTable.alo());
 			IniFile.Write(StringTable.alc() , DataBase , StringTable.alo());
 			IniFile.Write(StringTable.LookupString3196() , User , StringTable.alo());
-			// The password is stored through CryptoHelper.Encrypt, and MarkChanged reads it back through CryptoHelper.Decrypt.
+			// The password is stored through CryptoHelper.Encrypt, and Load reads it back through CryptoHelper.Decrypt.
 			IniFile.Write(StringTable.DT() , CryptoHelper.Encrypt(Password , string.Empty) , StringTable.alo());
 			IniFile.Write(StringTable.alP() , IntegratedSecurity.ToString() , StringTable.alo());
 			IniFile.Write(StringTable.alF() , TrustServerCertificate.ToString() , StringTable.alo());
@@ -363,7 +363,7 @@ namespace Data
 		/// <summary>
 		///keine Verbindung zu einem DB-Server notwendig
 		/// </summary>
-		public void ClearPaths( bool f)
+		public void SavePaths( bool f)
 		{
 			IniFile.Write(StringTable.CachedString2518() , BackupPfad , StringTable.GetCachedString1144());
 			IniFile.Write(StringTable.GetCachedString1191() , eMail , StringTable.GetCachedString1144());
@@ -371,9 +371,9 @@ namespace Data
 
         /// <summary>
         /// An INI key that is absent falls back to the current property value. Returns the
-        /// RemoveError result, so true means the login succeeded.
+        /// TestLogin result, so true means the login succeeded.
         /// </summary>
-        public bool MarkChanged()
+        public bool Load()
         {
             Instanz		= IniFile.Read(StringTable.alC() , StringTable.alo() , Instanz);
             DataBase	= IniFile.Read(StringTable.alc() , StringTable.alo() , DataBase);
@@ -396,7 +396,7 @@ namespace Data
 
 			BackupPfad			= IniFile.Read(StringTable.CachedString2518() , StringTable.alo() , BackupPfad);
 			eMail				= IniFile.Read(StringTable.GetCachedString1191() , StringTable.alo() , eMail);
-			return RemoveError(string.Empty);
+			return TestLogin(string.Empty);
 
         }
 
@@ -529,7 +529,7 @@ namespace Data
 		/// <summary>
 		/// new Version throws if the text is null or not a version.
 		/// </summary>
-		public Version HasErrorFor(string f = "")
+		public Version GetVersion(string f = "")
 		{
 			if (f == string.Empty)
 			{
@@ -601,7 +601,7 @@ namespace Data
 				if (value ==null)
 				{
 					_connection = new();
-					if (_connection.MarkChanged())
+					if (_connection.Load())
 					{
 						if (!_connection.QueryValue<bool>(StringTable.alU()))
 							MessageBox.Show(StringTable.alu());
