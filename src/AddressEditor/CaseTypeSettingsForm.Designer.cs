@@ -98,7 +98,7 @@ namespace AddressEditor
                                 App.Core.DocumentTypeTable.DataSet.RejectChanges();
                                 return;
                             case System.Windows.Forms.DialogResult.Yes:
-                                App.Core.DocumentTypeTable.Reload();
+                                App.Core.DocumentTypeTable.Save();
                                 DialogResult = System.Windows.Forms.DialogResult.Yes;
                                 return;
                         }
@@ -109,7 +109,7 @@ namespace AddressEditor
                 case System.Windows.Forms.DialogResult.OK:
                     changes = App.Core.DocumentTypeTable.Table.GetChanges();
                     if (changes != null)
-                        App.Core.DocumentTypeTable.Reload();
+                        App.Core.DocumentTypeTable.Save();
                     break;
             }
         }

@@ -96,7 +96,7 @@ namespace AddressEditor
 					break;
 				// The caller sees Yes rather than Cancel, so it can tell the changes were kept.
 				case DialogResult.Yes:
-					this.preisGruppe.Reload();
+					this.preisGruppe.Save();
 					base.DialogResult = DialogResult.Yes;
 					break;
 				}
@@ -105,7 +105,7 @@ namespace AddressEditor
 				dataTable = this.preisGruppe.Table.GetChanges();
 				if (dataTable != null)
 				{
-					this.preisGruppe.Reload();
+					this.preisGruppe.Save();
 				}
 				break;
 			}

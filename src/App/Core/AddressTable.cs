@@ -56,7 +56,7 @@ namespace App.Core
         {
             get { return this.DataSet.GetBindingSource(this.TableName); }
         }
-        public void Reload()
+        public void Save()
         {
             // Calls SaveTable on the cached set; no select runs here.
             this.DataSet.SaveTable(this.TableName, false);

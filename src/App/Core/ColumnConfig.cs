@@ -189,9 +189,9 @@ namespace App.Core {
         public static DataTable Table => DS.Tables[TableName] ?? DS.GetTable(TableName, StringTable.wJ(), true, null);
 
         /// <summary>
-        /// Refreshes the Table
+        /// Saves the Table
         /// </summary>
-        public static void Reload() {
+        public static void Save() {
             DS.SaveTable(TableName, false);
         }
 
@@ -336,9 +336,9 @@ namespace App.Core {
         public DataTable Table => DS.Tables[TableName];
 
         /// <summary>
-        /// Refresh Table
+        /// Save Table
         /// </summary>
-        public void Reload() {
+        public void Save() {
             DS.SaveTable(TableName, false);
         }
 
@@ -538,9 +538,9 @@ namespace App.Core {
         }
 
         /// <summary>
-        /// Refreshe the Artikelatble
+        /// Saves the article table
         /// </summary>
-        public void Reload() {
+        public void Save() {
             DS.SaveTable(TableName, false);
         }
 

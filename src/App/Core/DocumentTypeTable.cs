@@ -48,7 +48,7 @@ namespace App.Core
         {
             get { return DataSet.Tables[TableName]; }
         }
-        public static void Reload()
+        public static void Save()
         {
             DataSet.SaveTable(TableName, false);
         }

@@ -44,7 +44,7 @@ namespace App.Core
 
         public BindingSource BindingSource => Table == null ? null : DS.GetBindingSource("Adr_Preisgruppe");
 
-        public void Reload()
+        public void Save()
         {
             DS.SaveTable("Adr_Preisgruppe", false);
         }

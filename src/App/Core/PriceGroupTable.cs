@@ -44,7 +44,7 @@ namespace App.Core
                 return this.DataSet.GetBindingSource("Preisgruppen");
             }
         }
-        public void Reload()
+        public void Save()
         {
             this.DataSet.SaveTable("Preisgruppen", false);
         }

@@ -36,10 +36,10 @@ namespace App.Core
             set => _ds = value;
         }
         static AppDataSet DS => DataStore;
-        public static void Reload()
+        public static void Save()
         {
             DS.SaveTable(TableName, false);
-            // The cache is dropped after reloading, so the next access builds a new data set and
+            // The cache is dropped after saving, so the next access builds a new data set and
             // reloads from scratch.
             _ds = null;
         }

@@ -5,7 +5,7 @@ namespace App.Core
 {
     /// <summary>
     /// Shipping methods: the grid shows ShippingMethods' table as ShippingMethods.ConfigureGrid
-    /// sets it up, the Delete key asks through ShippingMethods.DeleteRow, OK saves (Reload) and returns
+    /// sets it up, the Delete key asks through ShippingMethods.DeleteRow, OK saves (ShippingMethods.Save) and returns
     /// the current row's code in SelectCode, Esc drops the changes.
     /// </summary>
     public class ShippingSelectDialog : TableListDialog
@@ -41,7 +41,7 @@ namespace App.Core
             if (DialogResult == DialogResult.OK)
             {
                 SelectCode = ValueConverter.ToIntOrDefault(Current?[ShippingMethods.PriKey], 0);
-                ShippingMethods.Reload();
+                ShippingMethods.Save();
             }
             else ShippingMethods.Table.RejectChanges();
         }
