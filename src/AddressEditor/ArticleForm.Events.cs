@@ -277,21 +277,21 @@ namespace AddressEditor
         private void WireHoverEvents()
         {
             this.lHilfetext.Text = StringTable.GetEmptyText();
-            this.lrtfText.MouseLeave += this.ShowHelpTextFirst;
-            this.tArtikeltext.MouseLeave += this.ShowHelpTextSecond;
-            this.additionalDescLabel.MouseLeave += this.ShowHelpTextThird;
-            this.RtfBemerkung.MouseLeave += this.ShowHelpTextFourth;
-            this.pbBild.MouseLeave += this.ShowHelpTextFifth;
-            this.lAdressNr.MouseLeave += this.ShowHelpTextSixth;
-            this.pAktiv.MouseLeave += this.ShowHelpTextSeventh;
+            this.lrtfText.MouseLeave += this.ResetHelpText;
+            this.tArtikeltext.MouseLeave += this.ResetHelpText;
+            this.additionalDescLabel.MouseLeave += this.ResetHelpText;
+            this.RtfBemerkung.MouseLeave += this.ResetHelpText;
+            this.pbBild.MouseLeave += this.ResetHelpText;
+            this.lAdressNr.MouseLeave += this.ResetHelpText;
+            this.pAktiv.MouseLeave += this.ResetHelpText;
 
-            this.lrtfText.MouseHover += this.ForwardToSharedHandlerFirst;
-            this.tArtikeltext.MouseHover += this.ForwardToSharedHandlerSecond;
-            this.additionalDescLabel.MouseHover += this.ForwardToSharedHandlerThird;
-            this.RtfBemerkung.MouseHover += this.ForwardToSharedHandlerFourth;
-            this.pbBild.MouseHover += this.ForwardToSharedHandlerFifth;
-            this.lAdressNr.MouseHover += this.ForwardToSharedHandlerSixth;
-            this.pAktiv.MouseHover += this.ForwardToSharedHandlerSeventh;
+            this.lrtfText.MouseHover += this.OnHelpTextHover;
+            this.tArtikeltext.MouseHover += this.OnHelpTextHover;
+            this.additionalDescLabel.MouseHover += this.OnHelpTextHover;
+            this.RtfBemerkung.MouseHover += this.OnHelpTextHover;
+            this.pbBild.MouseHover += this.OnHelpTextHover;
+            this.lAdressNr.MouseHover += this.OnHelpTextHover;
+            this.pAktiv.MouseHover += this.OnHelpTextHover;
 
             this.lblVariablen.MouseHover += this.ShowValuesPanel;
             this.lblVariablen.MouseLeave += this.HideValuesPanel;

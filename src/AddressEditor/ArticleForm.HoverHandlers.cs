@@ -14,8 +14,6 @@ private void OpenOperationDialog(object t, System.EventArgs u)
     eH.Show();
 }
 
-        private void ForwardToSharedHandlerSeventh(object t, System.EventArgs u)
-          => OnHelpTextHover(t, u);
         private void ShowValuesPanel(object t, System.EventArgs u)
         {
         pnlWerte.Visible = true;
@@ -27,37 +25,7 @@ private void OpenOperationDialog(object t, System.EventArgs u)
             pnlWerte.Visible = false;
           }
 
-        private void ForwardToSharedHandlerFifth(object t, System.EventArgs u)
-          => ForwardToSharedHandlerSixth(t, u);
-        private void ForwardToSharedHandlerSixth(object t, System.EventArgs u)
-          => OnHelpTextHover(t, u);
-
-        private void ForwardToSharedHandlerThird(object t, System.EventArgs u)
-          => ForwardToSharedHandlerFourth(t, u);
-        private void ForwardToSharedHandlerFourth(object t, System.EventArgs u)
-          => OnHelpTextHover(t, u);
-
-        private void ForwardToSharedHandlerFirst(object t, System.EventArgs u)
-          => ForwardToSharedHandlerSecond(t, u);
-        private void ForwardToSharedHandlerSecond(object t, System.EventArgs u)
-          => OnHelpTextHover(t, u);
-
-        private void ShowHelpTextSixth(object t, System.EventArgs u)
-          => ShowHelpTextSeventh(t, u);
-        private void ShowHelpTextSeventh(object t, System.EventArgs u)
-          => lHilfetext.Text = App.Resources.StringTable.c();
-
-        private void ShowHelpTextFourth(object t, System.EventArgs u)
-          => ShowHelpTextFifth(t, u);
-        private void ShowHelpTextFifth(object t, System.EventArgs u)
-          => lHilfetext.Text = App.Resources.StringTable.c();
-
-        private void ShowHelpTextSecond(object t, System.EventArgs u)
-          => ShowHelpTextThird(t, u);
-        private void ShowHelpTextThird(object t, System.EventArgs u)
-          => lHilfetext.Text = App.Resources.StringTable.c();
-
-        private void ShowHelpTextFirst(object t, System.EventArgs u)
+        private void ResetHelpText(object t, System.EventArgs u)
           => lHilfetext.Text = App.Resources.StringTable.c();
   }
 }
