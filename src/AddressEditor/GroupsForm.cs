@@ -44,7 +44,7 @@ namespace AddressEditor {
         /// </summary>
         public GroupsForm() {
             InitializeComponent();
-            Shown += Form_Shown1;
+            Shown += GroupsForm_Shown;
         }
 
         /// <summary>
@@ -54,10 +54,10 @@ namespace AddressEditor {
             DS.SaveTable(App.Resources.StringTable.GetLiteral4587(), false);
         }
 
-        private void Load1(object f, System.EventArgs g) {
+        private void GroupsForm_Load(object f, System.EventArgs g) {
             DS.GetTable(App.Resources.StringTable.GetLiteral4587(), App.Resources.StringTable.GetLiteral4588(), true, null);
             GruppenListe.BindDataSource(App.Resources.StringTable.GroupsGridKey(), DS.GetBindingSource(App.Resources.StringTable.GetLiteral4587()), false);
-            ReleaseCapture();
+            BindControls();
             // Shows the first group's rights at load. A missing group ID falls back to 0.
             if (GruppenListe.Rows.Count > 0) SetSelectGruppe(GruppenListe.Rows[0].Cells[App.Resources.StringTable.RightsCodeColumn()].Value.ToString(), App.ValueConverter.Get(GruppenListe.Rows[0].Cells[App.Resources.StringTable.GroupIdColumn()].Value, 0));
             haschanges = false;
@@ -66,7 +66,7 @@ namespace AddressEditor {
         /// <summary>
         /// The dialog opens small at 400×300. The edit button enlarges it.
         /// </summary>
-        private void Form_Shown1(object f, System.EventArgs g) {
+        private void GroupsForm_Shown(object f, System.EventArgs g) {
             this.Size = new System.Drawing.Size(400, 300);
             this.Invalidate();
         }
@@ -75,7 +75,7 @@ namespace AddressEditor {
         /// Binds name and description to the current row with OnPropertyChanged, so each keystroke
         /// writes to the row. This needs the table to be loaded first.
         /// </summary>
-        public void ReleaseCapture() {
+        public void BindControls() {
             DS.BindControl(App.Resources.StringTable.GetLiteral4587(), tName, App.Resources.StringTable.GetLiteral4589(), App.Core.BindingTarget.Text, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, null);
             DS.BindControl(App.Resources.StringTable.GetLiteral4587(), tBeschreibung, App.Resources.StringTable.GetLiteral4590(), App.Core.BindingTarget.Text, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, null);
         }
@@ -694,7 +694,7 @@ namespace AddressEditor {
             this.SkipMouseMoveEvent = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.P_FormClosing);
-            this.Load += new System.EventHandler(this.Load1);
+            this.Load += new System.EventHandler(this.GroupsForm_Load);
             this.Controls.SetChildIndex(this.Header, 0);
             this.Controls.SetChildIndex(this.BOTTOM, 0);
             this.Controls.SetChildIndex(this.lblHinweis, 0);
