@@ -259,7 +259,7 @@ namespace App.Invoicing
             this.Init();
             if (this.DesignMode)
                 return;
-            this.Load2();
+            this.ApplyStartSettings();
             TAB.TabPages.Remove(tabEMail);
             cbExports.SelectedIndex = 0;
             cbLLDokument.SelectedIndexChanged += new EventHandler(this.cbBackground_Click);
@@ -273,13 +273,13 @@ namespace App.Invoicing
             this.Init();
             if (this.DesignMode)
                 return;
-            this.Load2();
+            this.ApplyStartSettings();
             TAB.TabPages.Remove(tabEMail);
             cbExports.SelectedIndex = 0;
             this.Form_Load(this, new EventArgs());
         }
         /// <summary>
-        /// PrParameter is assigned before Init and Load2 because Load2 already reads
+        /// PrParameter is assigned before Init and ApplyStartSettings because ApplyStartSettings already reads
         /// PrParameter.eRechnung. MailTo must be non-null here, and MailFrom too when MailTo has
         /// entries, because both are read through Count without a null check.
         /// </summary>
@@ -290,7 +290,7 @@ namespace App.Invoicing
             this.Init();
             if (this.DesignMode)
                 return;
-            this.Load2();
+            this.ApplyStartSettings();
             // The mail tab stays only when recipients are given, and the first recipient and
             // sender are preselected.
             if (PrParameter.MailTo.Count > 0)
@@ -386,7 +386,7 @@ namespace App.Invoicing
             if (!initialisiert) this.Init();
             if (this.DesignMode)
                 return;
-            if (!initialisiert) this.Load2();
+            if (!initialisiert) this.ApplyStartSettings();
             this.Form_Load(this, new EventArgs());
             if (dp == PaymentMode.Vorschau)
                 this.btnEnd_Click(this, new EventArgs());
@@ -447,7 +447,7 @@ namespace App.Invoicing
         /// Registers the master-data row as report variables before any preview reads them, then
         /// applies the start tab and the encryption default.
         /// </summary>
-        private void Load2()
+        private void ApplyStartSettings()
         {
             ListLabelEngine.Variables.AddFromDataRow(AppState.StammDatenRow, StringTable.CachedString941());
             if (global::App.Core.AppSettings.DruckLLStartWithDrucken)
@@ -1688,7 +1688,7 @@ namespace App.Invoicing
             // chPDFEncryption
             // 
             this.chPDFEncryption.AutoSize = true;
-            // Checked at design time; Load2 overrides it from the settings.
+            // Checked at design time; ApplyStartSettings overrides it from the settings.
             this.chPDFEncryption.Checked = true;
             this.chPDFEncryption.CheckState = CheckState.Checked;
             this.chPDFEncryption.Location = new System.Drawing.Point(91, 57);
