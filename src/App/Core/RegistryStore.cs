@@ -44,12 +44,12 @@ namespace App.Core
             return RegistryStore.AccessKeyValue(RegistryAction.write, Registry.CurrentUser, section, name, propvalue);
         }
 
-        public static void DeleteValue2(string section, string name = "Parameter", bool cUser = true, bool throwOnMissing = false)
+        public static void DeleteValue(string name, string section = "Parameter", bool cUser = true, bool throwOnMissing = false)
         {
             RegistryKey k = cUser ? Registry.CurrentUser : Registry.LocalMachine;
-            // Callers pass the value's name first and its section second, the order of ReadValue and
-            // WriteValue; so "Parameter" is the default section.
-            k.OpenSubKey(GlobalRegPath + name, true)?.DeleteValue(section, throwOnMissing);
+            // The value's name comes first and its section second, the order of ReadValue and
+            // WriteValue.
+            k.OpenSubKey(GlobalRegPath + section, true)?.DeleteValue(name, throwOnMissing);
         }
 
         public static string AccessValue(RegistryAction action, string propname, string propvalue, string section)

@@ -102,7 +102,7 @@ namespace App.Invoicing
 				}
 				else
 				{
-					RegistryStore.DeleteValue2(StringTable.GetText296(), StringTable.GetText376(), true, false);
+					RegistryStore.DeleteValue(StringTable.GetText296(), StringTable.GetText376(), true, false);
 				}
 			}
 			// First throws if no user in User2.Liste matches.
