@@ -35,7 +35,7 @@ namespace App.Ui
 
 
             // Einzelner String zum Speichern im Registry-Ordner
-            string aSplitValue = aCreateLayoutString(f) + g;
+            string aSplitValue = CreateLayoutString(f) + g;
 
 
 
@@ -52,7 +52,7 @@ namespace App.Ui
                 // Applies either the stored layout or the default, where the checksum line was
                 // replaced by the placeholder. If nothing was saved, the result therefore returns
                 // false because the last line no longer equals g.
-                aApplyLayout(f, aReadValue);
+                ApplyLayout(f, aReadValue);
             }
             else
             {
@@ -77,7 +77,7 @@ namespace App.Ui
 
 
         // Funktion um Layout auszulösen, liefert String ddie Spalten-Einstellungen des aktiven DataGridView (Eigenschaften->Spaltenkonfiguration) aus
-        private static string aCreateLayoutString(ExtendedGridView f)
+        private static string CreateLayoutString(ExtendedGridView f)
         {
             // StringBuilder zum erstellen
             StringBuilder sb = new StringBuilder();
@@ -90,7 +90,7 @@ namespace App.Ui
                 // Fill-mode columns are stored with width 80, so the saved width never reflects
                 // their current rendered size. Wrap mode and alignment go through the int
                 // converters below, so the reader must use the same mapping.
-                string a = string.Format(StringTable.LayoutFormatPart1(), column.Index, column.DisplayIndex, column.Name, column.HeaderText, DataGridViewExtensions.IsFillMode(column) ? 80 : column.Width) + string.Format(StringTable.LayoutFormatPart2(), aConvWrapModeToInt(column.DefaultCellStyle.WrapMode), aConvAlignmentToInt(column.DefaultCellStyle.Alignment), column.ToolTipText) + string.Format(StringTable.LayoutFormatPart3(), column.Visible, column.ReadOnly, false, DataGridViewExtensions.IsFillMode(column), column.DefaultCellStyle.Format) + StringTable.LayoutDelimiter() + column.GetType().ToString() + StringTable.LayoutDelimiter() + column.DataPropertyName + StringTable.GetText403();
+                string a = string.Format(StringTable.LayoutFormatPart1(), column.Index, column.DisplayIndex, column.Name, column.HeaderText, DataGridViewExtensions.IsFillMode(column) ? 80 : column.Width) + string.Format(StringTable.LayoutFormatPart2(), ConvWrapModeToInt(column.DefaultCellStyle.WrapMode), ConvAlignmentToInt(column.DefaultCellStyle.Alignment), column.ToolTipText) + string.Format(StringTable.LayoutFormatPart3(), column.Visible, column.ReadOnly, false, DataGridViewExtensions.IsFillMode(column), column.DefaultCellStyle.Format) + StringTable.LayoutDelimiter() + column.GetType().ToString() + StringTable.LayoutDelimiter() + column.DataPropertyName + StringTable.GetText403();
                 sb.Append(a);
 
             }
@@ -104,7 +104,7 @@ namespace App.Ui
 
 
         // Funktion die die aktiven Columns des DataGridView (Parameter f) mit dem Layout (Parameter g - gleich String der Einstellungen aus Registry-Datei) das aus der Registry-Datei geladen wurde synchronisiert. Im Detail wird dann den Columns des DataGridView die Eigenschaften zugewiesen diedem Layout entsprechen. 
-        private static void aApplyLayout(ExtendedGridView f, string g)
+        private static void ApplyLayout(ExtendedGridView f, string g)
         {
             // wenn Layout leer 
             if (string.IsNullOrEmpty(g)) return;
@@ -134,7 +134,7 @@ namespace App.Ui
                 if (!f.Columns.Contains(a))
                 {
                     // Lines for columns the grid does not have are skipped silently. This method
-                    // never creates columns, unlike aLoadLayout.
+                    // never creates columns, unlike LoadLayout.
                     continue;
                 }
 
@@ -172,10 +172,10 @@ namespace App.Ui
                     else column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
                     // -----Column.DefaultCellStyle.WrapMode-Eigenschaft setzen-----
-                    column.DefaultCellStyle.WrapMode = aConvStringToWrapMode(CoreExtensions.ConvertOrDefault<int>(aValuePropColumn[5], 0));
+                    column.DefaultCellStyle.WrapMode = ConvStringToWrapMode(CoreExtensions.ConvertOrDefault<int>(aValuePropColumn[5], 0));
 
                     // -----Column.DefaultCellStyle.Alignment-Eigenschaft setzen-----
-                    column.DefaultCellStyle.Alignment = aConvStringToAlignment(CoreExtensions.ConvertOrDefault<int>(aValuePropColumn[6], 0));
+                    column.DefaultCellStyle.Alignment = ConvStringToAlignment(CoreExtensions.ConvertOrDefault<int>(aValuePropColumn[6], 0));
 
                     // -----Column .ToolTipText-Eigenschaft setzen (nochmal überschreiben)-----
                     column.ToolTipText = aValuePropColumn[7];
@@ -209,9 +209,9 @@ namespace App.Ui
 
 
         // ----- Eigenschaften-Convert von INT zu DGV-Objekt-Eigenschaft -----
-        private static DataGridViewContentAlignment aConvStringToAlignment(int value)
+        private static DataGridViewContentAlignment ConvStringToAlignment(int value)
         {
-            // Inverse of aConvAlignmentToInt. Codes 1 to 9 run row by row from TopLeft to
+            // Inverse of ConvAlignmentToInt. Codes 1 to 9 run row by row from TopLeft to
             // BottomRight, and any other code gives NotSet.
             switch (value)
             {
@@ -229,7 +229,7 @@ namespace App.Ui
         }
 
         //  Umwandlung .Alignment
-        private static int aConvAlignmentToInt(DataGridViewContentAlignment S)
+        private static int ConvAlignmentToInt(DataGridViewContentAlignment S)
         {
             // These codes are stored in the registry, so the numbering must stay stable. For
             // example, MiddleRight is 6.
@@ -249,7 +249,7 @@ namespace App.Ui
         }
 
         // Umwandlung .WrapMode
-        private static DataGridViewTriState aConvStringToWrapMode(int value)
+        private static DataGridViewTriState ConvStringToWrapMode(int value)
         {
             // Code 2, which is written for NotSet, and any unknown code map back to NotSet.
             switch (value)
@@ -263,7 +263,7 @@ namespace App.Ui
         /// Not an enum cast: False is 0, True is 1, anything else is 2. The full-layout writer
         /// casts the enum directly instead, so its field 5 uses different numbers.
         /// </summary>
-        private static int aConvWrapModeToInt(DataGridViewTriState S)
+        private static int ConvWrapModeToInt(DataGridViewTriState S)
         {
             switch (S)
             {
@@ -323,7 +323,7 @@ namespace App.Ui
                     item.Visible = fff && item.Visible;
                 }
                 // Layout aller Einstellungen erkennen -> als einzelnen String aneinaderhängen
-                string aSplitValue2 = aCreateFullLayoutString(f, true) + g;
+                string aSplitValue2 = CreateFullLayoutString(f, true) + g;
                 
                 
                 
@@ -347,10 +347,10 @@ namespace App.Ui
             bool UpdateColumn = false;
             
             // Aktives Layout der DGV wird neu gesetzt
-            aLoadLayout(f, aReadValue, true);
+            LoadLayout(f, aReadValue, true);
 
             // Fehlende Spalten aus der Datenquelle ergänzen
-            UpdateColumn = aAddMissingColumns(f, UpdateColumn);
+            UpdateColumn = AddMissingColumns(f, UpdateColumn);
 
             // wenn irgendeine Spalte hizugefügt wurde -> Layout neu speichern
             if (UpdateColumn)
@@ -374,10 +374,10 @@ namespace App.Ui
         /// <param name="f"></param>
         /// <param name="UpdateColumn"></param>
         /// <returns></returns>
-        private static string aCreateFullLayoutString(ExtendedGridView f, bool UpdateColumn)
+        private static string CreateFullLayoutString(ExtendedGridView f, bool UpdateColumn)
         {
             // Writes WrapMode and Alignment as raw enum values and the cell type name, which
-            // differs from aCreateLayoutString. ParseLayoutLine casts these fields straight back
+            // differs from CreateLayoutString. ParseLayoutLine casts these fields straight back
             // to the enums, so both sides must keep this encoding.
             StringBuilder sb = new StringBuilder();
 
@@ -402,7 +402,7 @@ namespace App.Ui
         /// </summary>
         /// <param name="f"></param>
         /// <param name="g"></param>
-        private static void aLoadLayout(ExtendedGridView f, string g, bool h)
+        private static void LoadLayout(ExtendedGridView f, string g, bool h)
         {
             // wenn Layout-String leer war, dann nichts tun
             if (string.IsNullOrEmpty(g)) return;
@@ -417,7 +417,7 @@ namespace App.Ui
                 // wenn im aktiven DGV die geladene Column nicht vorhanden ist, wird diese angelegt
                 bool createNew = !f.Columns.Contains(item.ColumnName);
                 // Column typed erstellen bzw. aus Datagridview item abholen
-                column = createNew ? aCreateTypedDataGridViewColumn(item.ColumnType) : f.Columns[item.ColumnName];
+                column = createNew ? CreateTypedDataGridViewColumn(item.ColumnType) : f.Columns[item.ColumnName];
 
                 // Name der Column setzen
                 column.Name = item.ColumnName;
@@ -480,7 +480,7 @@ namespace App.Ui
         /// <param name="f"></param>
         /// <param name="UpdateColumn"></param>
         /// <returns></returns>
-        private static bool aAddMissingColumns(ExtendedGridView f, bool UpdateColumn)
+        private static bool AddMissingColumns(ExtendedGridView f, bool UpdateColumn)
         {
             // BindingSource für Auswertung der columns
             BindingSource blDT = f.DataSource as BindingSource;
@@ -500,7 +500,7 @@ namespace App.Ui
                     {
 
                         // Column passend zum Typ erstellen
-                        DataGridViewColumn col = aCreateTypedDataGridViewColumn(column.PropertyType.Name);
+                        DataGridViewColumn col = CreateTypedDataGridViewColumn(column.PropertyType.Name);
 
                         // DGV-column-Name setzen
                         col.Name = column.Name;
@@ -526,7 +526,7 @@ namespace App.Ui
         /// </summary>
         /// <param name="typename"></param>
         /// <returns>datagridviewcolum Objekt</returns>
-        private static DataGridViewColumn aCreateTypedDataGridViewColumn(string typename)
+        private static DataGridViewColumn CreateTypedDataGridViewColumn(string typename)
         {
             DataGridViewColumn xx;
             // typename is either a CLR type name from the data source or a cell type name from a
@@ -569,7 +569,7 @@ namespace App.Ui
                 }
             }
             // Every created column starts hidden, whether it came from a stored layout or was
-            // added from data. aLoadLayout sets Visible afterwards, but columns added from the
+            // added from data. LoadLayout sets Visible afterwards, but columns added from the
             // data source stay hidden until the user shows them.
             xx.Visible = false;
             return xx;
