@@ -38,7 +38,7 @@ namespace App.Core
         public static string PriKey = StringTable.GetText106();
         public static string SuchSpalte = StringTable.StringAt592();
 
-        public static void Reset()
+        public static void Save()
         {
             DS.SaveTable(TableName, false);
         }

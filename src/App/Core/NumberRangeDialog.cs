@@ -23,7 +23,7 @@ namespace App.Core
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             base.OnFormClosing(e);
-            if (DialogResult == DialogResult.OK) NumberRange.Reset();
+            if (DialogResult == DialogResult.OK) NumberRange.Save();
             else NumberRange.Table.RejectChanges();
         }
     }
