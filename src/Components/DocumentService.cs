@@ -222,7 +222,7 @@ end
                     return false;  // gehe aus der methode raus
             }
 
-            App.Core.AppContext.Prepare();
+            App.Core.AppContext.BeginWait();
 
             DocumentConvertDialog fGeberechnung = new DocumentConvertDialog(userNr, false);
 

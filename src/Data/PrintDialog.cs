@@ -384,7 +384,7 @@ namespace Data
          Control c = this.Controls.Find(startwith, true).FirstOrDefault();
           if (c != null) c.Focus();
 
-         AppContext.ResetPrintPreview();
+         AppContext.EndWait();
       }
       /// <summary>
       /// Listet Dokumente im ProgDir auf und markiert Vorkommen von ...mitMWST...

@@ -30,12 +30,6 @@ namespace App.Core
         /// <summary>Wait cursor off once every BeginWait() is matched.</summary>
         public static void EndWait() => Program.EndWait();
 
-        /// <summary>Wait cursor before a slow form opens.</summary>
-        public static void Prepare() => Program.BeginWait();
-
-        /// <summary>Wait cursor off once the print dialog has loaded its preview.</summary>
-        public static void ResetPrintPreview() => Program.EndWait();
-
         public static void ShowWaitCircle() => WaitOverlay.ShowWait();
 
         public static void CloseWaitCircle() => WaitOverlay.Hide();
