@@ -155,7 +155,7 @@ namespace App.Business
 			if (e.Clicks == 2) bOK.PerformClick();
 		}
 		
-		public void SaveChanges() { LA.ReloadAddresses(); LAgeaendert = false; }
+		public void SaveChanges() { LA.Save(); LAgeaendert = false; }
 		#endregion
 		
 		#region Buttons Controls -----------------------------------------------

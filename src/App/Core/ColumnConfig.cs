@@ -868,9 +868,9 @@ namespace App.Core {
         public BindingSource BS => DS.GetBindingSource(TableName);
 
         /// <summary>
-        /// Refreshes the Table
+        /// Saves the Table
         /// </summary>
-        public void ReloadAddresses() {
+        public void Save() {
             DS.SaveTable(TableName, false);
         }
 
