@@ -96,7 +96,7 @@ namespace AddressEditor
                     string Bed = StringTable.Text4304() + AusVorgangsID.ToString() + StringTable.Text4305() + s + StringTable.Text4306() + s + StringTable.Text4307();
                     // An existing positions table is refilled in place; otherwise it is created.
                     if (DSBeleg.Tables.Contains(AusVorgangPos)) DSBeleg.GetTable(AusVorgangPos, Bed, false);
-                    else DSBeleg.FillTable(AusVorgangPos, Bed, false, (AppDataSet.TableLoadOptions)null, true);
+                    else DSBeleg.FillTable(AusVorgangPos, Bed, false, null, true);
                 }
             }
         }

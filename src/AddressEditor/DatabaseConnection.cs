@@ -536,12 +536,12 @@ namespace AddressEditor
         {
             if (version == StringTable.GetText5())
             {
-                string text = QueryScalar<string>(StringTable.ServerVersionQuery(), (SqlCommand)null);
+                string text = QueryScalar<string>(StringTable.ServerVersionQuery(), null);
                 if (global::App.ValueConverter.IsNullOrEmpty(text, false))
                 {
                     // If the first query returns nothing, the fallback runs on AppState.Sql
                     // instead of this connection.
-                    text = AppState.Sql.QueryScalar<string>(StringTable.FallbackVersionQuery(), (SqlCommand)null);
+                    text = AppState.Sql.QueryScalar<string>(StringTable.FallbackVersionQuery(), null);
                     return new Version(text);
                 }
                 else
@@ -623,7 +623,7 @@ namespace AddressEditor
                     {
                         // The check query runs only when LoadSettings could connect; in both
                         // failure cases the new instance is kept.
-                        if (!_connection.QueryScalar<bool>(StringTable.ConnectionCheckQuery(), (SqlCommand)null)) MessageBox.Show(StringTable.ConnectionCheckFailed());
+                        if (!_connection.QueryScalar<bool>(StringTable.ConnectionCheckQuery(), null)) MessageBox.Show(StringTable.ConnectionCheckFailed());
                     }
                     else MessageBox.Show(StringTable.SettingsLoadFailed());
                 }

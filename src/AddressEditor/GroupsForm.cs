@@ -122,7 +122,7 @@ namespace AddressEditor {
             // MoveLast makes the new row current, so the bound text boxes and rights panel edit
             // it.
             System.Data.DataRowView newRow = (System.Data.DataRowView)DS.GetBindingSource(App.Resources.StringTable.GetLiteral4587()).AddNew();
-            newRow[App.Resources.StringTable.GroupIdColumn()] = App.Core.AppSettings.Sql.ExecuteScalar<string>(App.Resources.StringTable.GetLiteral4595(), (System.Data.SqlClient.SqlCommand)null);
+            newRow[App.Resources.StringTable.GroupIdColumn()] = App.Core.AppSettings.Sql.ExecuteScalar<string>(App.Resources.StringTable.GetLiteral4595(), null);
             DS.GetBindingSource(App.Resources.StringTable.GetLiteral4587()).EndEdit();
             DS.GetBindingSource(App.Resources.StringTable.GetLiteral4587()).MoveLast();
         }
@@ -187,7 +187,7 @@ namespace AddressEditor {
 
         private void btnAddNew_Click(object f, System.EventArgs g) {
             System.Data.DataRowView newRow = (System.Data.DataRowView)DS.GetBindingSource(App.Resources.StringTable.GetLiteral4587()).AddNew();
-            newRow[App.Resources.StringTable.GroupIdColumn()] = App.Core.AppSettings.Sql.ExecuteScalar<string>(App.Resources.StringTable.GetLiteral4597(), (System.Data.SqlClient.SqlCommand)null);
+            newRow[App.Resources.StringTable.GroupIdColumn()] = App.Core.AppSettings.Sql.ExecuteScalar<string>(App.Resources.StringTable.GetLiteral4597(), null);
             DS.GetBindingSource(App.Resources.StringTable.GetLiteral4587()).EndEdit();
             DS.GetBindingSource(App.Resources.StringTable.GetLiteral4587()).MoveLast();
         }

@@ -24,7 +24,7 @@ namespace AddressEditor
             InitializeComponent();
 
             DS = new Core.AppDataSet(StringTable.StringAt498());
-            DS.LoadTable(StringTable.GetString5941(), StringTable.GetString5942(), true, (Core.AppDataSet.TableLoadOptions)null, true);
+            DS.LoadTable(StringTable.GetString5941(), StringTable.GetString5942(), true, null, true);
 
             // Binds to the table just loaded under the same name; the designer columns pick their
             // fields from it through DataPropertyName.

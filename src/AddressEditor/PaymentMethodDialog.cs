@@ -230,7 +230,7 @@ namespace AddressEditor
             System.Data.DataTable tb = PaymentMethods.Table;
             System.Data.DataRow row = tb.NewRow();
             // The code comes from MaxPaymentMethodCodeSql, raised above codes already in the table, before the row is added.
-            int newCode = AppState.Sql.ExecForDataSingleValue<int>(StringTable.MaxPaymentMethodCodeSql(), (SqlCommand)null);
+            int newCode = AppState.Sql.ExecForDataSingleValue<int>(StringTable.MaxPaymentMethodCodeSql(), null);
             foreach (System.Data.DataRow existing in tb.Rows)
             {
                 if (existing.RowState == System.Data.DataRowState.Deleted) continue;

@@ -26,13 +26,13 @@ namespace AddressEditor
             InitializeComponent();
 
             // The address table must exist before both grids bind to it.
-            if (!DS.Tables.Contains(Adressen)) DS.FillTable(Adressen, ADRstring, false, (AppDataSet.TableLoadOptions)null, true);
+            if (!DS.Tables.Contains(Adressen)) DS.FillTable(Adressen, ADRstring, false, null, true);
 
             dgvAdressen.SetDataSource(StringTable.GetText82(), BS_Adr, true);
             dgvAdrMahn.SetDataSource(StringTable.GetText82(), BS_Adr, true);
 
             // OP must be loaded before InitializeRelations, which looks it up by name.
-            if (!DS.Tables.Contains(OP)) DS.FillTable(OP, OPstring, false, (AppDataSet.TableLoadOptions)null, true);
+            if (!DS.Tables.Contains(OP)) DS.FillTable(OP, OPstring, false, null, true);
             InitializeRelations(true);
 
             Bounds = FormDragHelper.AttachDragging(pKopf);
@@ -544,8 +544,8 @@ namespace AddressEditor
             // The first discount applies while its date is today or later. At 13:40 on the
             // discount day the difference is 0.57 days, which floors to 0. A date of yesterday
             // gives 1 and falls through to the second discount, then to none.
-            if (global::System.Math.Floor((DateTime.Now - global::App.ValueConverter.ToDateTimeOrDefault(r["skontodatum"], (DateTime?)null)).TotalDays) <= 0) iSkonto = global::App.ValueConverter.ToDoubleOrDefault(r[StringTable.Text4574()], 0d, 10);
-            else if (global::System.Math.Floor((DateTime.Now - global::App.ValueConverter.ToDateTimeOrDefault(r["skonto2datum"], (DateTime?)null)).TotalDays) <= 0) iSkonto = global::App.ValueConverter.ToDoubleOrDefault(r["skonto2betrag"], 0d, 10);
+            if (global::System.Math.Floor((DateTime.Now - global::App.ValueConverter.ToDateTimeOrDefault(r["skontodatum"], null)).TotalDays) <= 0) iSkonto = global::App.ValueConverter.ToDoubleOrDefault(r[StringTable.Text4574()], 0d, 10);
+            else if (global::System.Math.Floor((DateTime.Now - global::App.ValueConverter.ToDateTimeOrDefault(r["skonto2datum"], null)).TotalDays) <= 0) iSkonto = global::App.ValueConverter.ToDoubleOrDefault(r["skonto2betrag"], 0d, 10);
 
 
             DataRowView iZahlung = (DataRowView)BS_Zahl.Current;

@@ -34,7 +34,7 @@ namespace App
         {
             get
             {
-                if (!DSGlobal.Tables.Contains(App.Text.StringTable.GetText381())) DSGlobal.LoadAdditionalTable(App.Text.StringTable.GetText381(), App.Text.StringTable.GetText382(), false, (global::Core.AppDataSet.TableLoadOptions)null, true);
+                if (!DSGlobal.Tables.Contains(App.Text.StringTable.GetText381())) DSGlobal.LoadAdditionalTable(App.Text.StringTable.GetText381(), App.Text.StringTable.GetText382(), false, null, true);
 
                 // The relation and the binding-source chaining happen only once, on the first read
                 // where the relation name is absent; later reads only return the table. Reading
@@ -60,7 +60,7 @@ namespace App
         {
             get
             {
-                if (!DSGlobal.Tables.Contains(App.Text.StringTable.GetText384())) DSGlobal.LoadAdditionalTable(App.Text.StringTable.GetText384(), App.Text.StringTable.GetText385(), false, (global::Core.AppDataSet.TableLoadOptions)null, true);
+                if (!DSGlobal.Tables.Contains(App.Text.StringTable.GetText384())) DSGlobal.LoadAdditionalTable(App.Text.StringTable.GetText384(), App.Text.StringTable.GetText385(), false, null, true);
 
                 return App.Core.AppState.DSGlobal.Tables[App.Text.StringTable.GetText384()];
             }

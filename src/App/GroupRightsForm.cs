@@ -150,7 +150,7 @@ namespace App
 
     private void Form_Load(object sender, EventArgs e)
     {
-      this.DS.FillTable(StringTable.StringAt855(), StringTable.StringAt856(), true, (AppDataSet.TableLoadOptions)null, true);
+      this.DS.FillTable(StringTable.StringAt855(), StringTable.StringAt856(), true, null, true);
       this.GruppenListe.ThisHeaders = AppState.ThisHeaders;
       this.GruppenListe.DataSource = this.DS.GetBindingSource(StringTable.StringAt855());
       this.Bounds = FormDragHelper.AttachDragging(pFuss);

@@ -20,7 +20,7 @@ namespace App
     {
       get
       {
-        if (!DSGlobal.Tables.Contains(TableName)) DSGlobal.FillTable(TableName, StringTable.GetText377(), true, (AppDataSet.TableLoadOptions)null, true);
+        if (!DSGlobal.Tables.Contains(TableName)) DSGlobal.FillTable(TableName, StringTable.GetText377(), true, null, true);
         return AppState.DSGlobal.Tables[TableName];
       }
     }

@@ -105,7 +105,7 @@ namespace Core
             {
                 if (Utilities.IsDesignMode)
                     return null;
-                DS.LoadTable("ArtikelLieferant", $"(ArtikelCode = {iArtikelCode})", false, (AppDataSet.TableLoadOptions)null, true);
+                DS.LoadTable("ArtikelLieferant", $"(ArtikelCode = {iArtikelCode})", false, null, true);
                 return DS.GetBindingSource("ArtikelLieferant");
             }
         }

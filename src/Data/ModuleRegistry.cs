@@ -280,7 +280,7 @@ public class ModuleRegistry
             13 => LieferantenLieferschein,
             14 => LieferantenRechnung,
             15 => LieferantenGutschrift,
-            _ => (ModulePermission)null
+            _ => null
         };
     }
 }

@@ -223,8 +223,8 @@ namespace Data
         private void ApplySupplier(DataRow r)
         {
             LieferantAdressCode = DataRowReader.GetValue<int>(r, "AdressCode", 0);
-            tAdressNr.Text = DataRowReader.GetValue<string>(r, "ANr", (string)null);
-            tLiefNrKunde.Text = DataRowReader.GetValue<string>(r, "Anr2", (string)null);
+            tAdressNr.Text = DataRowReader.GetValue<string>(r, "ANr", null);
+            tLiefNrKunde.Text = DataRowReader.GetValue<string>(r, "Anr2", null);
             tLName1.Text = r.Field<string>("Name1");
         }
         

@@ -51,7 +51,7 @@ namespace App.Core {
 
             artikel.Arbeitsplan.ColumnChanged += new System.Data.DataColumnChangeEventHandler(Arbeitsplan_ColumnChanged);
 
-            artikel.DS.Bind(artikel.Arbeitsplan.TableName, new AppDataSet.ControlBinding(tApName, StringTable.GetText379(), BindableProperty.Text, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), (object)null), new AppDataSet.ControlBinding(tApRtftext, StringTable.GetString2553(), BindableProperty.Rtf, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), (object)null), new AppDataSet.ControlBinding(tApRtftext, StringTable.GetString2554(), BindableProperty.Text, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), (object)null));
+            artikel.DS.Bind(artikel.Arbeitsplan.TableName, new AppDataSet.ControlBinding(tApName, StringTable.GetText379(), BindableProperty.Text, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null), new AppDataSet.ControlBinding(tApRtftext, StringTable.GetString2553(), BindableProperty.Rtf, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null), new AppDataSet.ControlBinding(tApRtftext, StringTable.GetString2554(), BindableProperty.Text, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null));
 
 
 

@@ -55,7 +55,7 @@ namespace App.Documents
             {
                 if (!DS.Tables.Contains(StringTable.GetCachedString7352()))
 
-                    DS.FillTable(StringTable.GetCachedString7352(), StringTable.GetCachedString7353(), true, (AppDataSet.TableLoadOptions)null, true);
+                    DS.FillTable(StringTable.GetCachedString7352(), StringTable.GetCachedString7353(), true, null, true);
 
                 return DS.GetBindingSource(StringTable.GetCachedString7352());
             }

@@ -272,7 +272,7 @@ namespace App.Invoicing
             // database has none for this voucher.
             if (!document.Tables.Contains(StringTable.aKV()))
             {
-                document.FillTable(StringTable.aKV(), StringTable.aKv() + document.VorgangsID.ToString(), true, (AppDataSet.TableLoadOptions)null, true);
+                document.FillTable(StringTable.aKV(), StringTable.aKv() + document.VorgangsID.ToString(), true, null, true);
                 if (document.Tables[StringTable.aKV()].Rows.Count == 0)                                         // aber nur wenn nicht schon vorhanden
                 {
                     ausOff = document.Tables[StringTable.aKV()].NewRow();
