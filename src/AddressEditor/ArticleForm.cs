@@ -219,9 +219,9 @@ namespace AddressEditor
                 return;
             // The combo lists are filled before ApplyBindings, so the SelectedValue bindings find
             // their items.
-            TaxRate.FillComboBox((ComboBox)taxComboBox);
-            UnitCodeMapper.FillComboBox((ComboBox)cbEinheiten);
-            ArticleGroup.BindComboBox((ComboBox)cbArtikelGruppe);
+            TaxRate.FillComboBox(taxComboBox);
+            UnitCodeMapper.FillComboBox(cbEinheiten);
+            ArticleGroup.BindComboBox(cbArtikelGruppe);
             Artikel = new ArticleModel(intArtikelCode, istKopieartikel);
             // For a new article the number stays editable, and the number label becomes clickable
             // to fetch a fresh number.

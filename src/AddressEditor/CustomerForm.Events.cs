@@ -362,7 +362,7 @@ namespace AddressEditor
         }
         void OpenAddressDialog(object s, EventArgs t)
         {
-            new ReportPrinter((object)AdressCode, this);
+            new ReportPrinter(AdressCode, this);
         }
         private void LoadShippingTypes(object s, EventArgs t)
         {

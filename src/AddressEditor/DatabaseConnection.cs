@@ -72,7 +72,7 @@ namespace AddressEditor
             set
             {
                 // The value is passed through a conversion with 0 as fallback before it is stored.
-                SetProperty<int>(ref port, global::App.ValueConverter.ConvertTo<int>((object)value, 0), StringTable.PortKey());
+                SetProperty<int>(ref port, global::App.ValueConverter.ConvertTo<int>(value, 0), StringTable.PortKey());
             }
         }
 

@@ -71,12 +71,12 @@ namespace AddressEditor
         private void InitBindings()
         {
             DataAccess.DSGlobal.BindControls(DataAccess.TableAll.TableName, new CustomDataSet.BindingInfo[] {
-                new CustomDataSet.BindingInfo((Control)tZName, "name", BindingTarget.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
-                new CustomDataSet.BindingInfo((Control)tgueltig, "gueltig_ab", BindingTarget.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
-                new CustomDataSet.BindingInfo((Control)tZIndex, "zindex", BindingTarget.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
-                new CustomDataSet.BindingInfo((Control)rtfText, "bez", BindingTarget.Rtf, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
-                new CustomDataSet.BindingInfo((Control)dmsZeichnung, "id", BindingTarget.Value, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
-                new CustomDataSet.BindingInfo((Control)chkAktiv, "aktiv", BindingTarget.Checked, DataSourceUpdateMode.OnPropertyChanged, true, "", null)
+                new CustomDataSet.BindingInfo(tZName, "name", BindingTarget.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
+                new CustomDataSet.BindingInfo(tgueltig, "gueltig_ab", BindingTarget.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
+                new CustomDataSet.BindingInfo(tZIndex, "zindex", BindingTarget.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
+                new CustomDataSet.BindingInfo(rtfText, "bez", BindingTarget.Rtf, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
+                new CustomDataSet.BindingInfo(dmsZeichnung, "id", BindingTarget.Value, DataSourceUpdateMode.OnPropertyChanged, true, "", null),
+                new CustomDataSet.BindingInfo(chkAktiv, "aktiv", BindingTarget.Checked, DataSourceUpdateMode.OnPropertyChanged, true, "", null)
                 });
 
         }

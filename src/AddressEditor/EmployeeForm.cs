@@ -240,23 +240,23 @@ public class EmployeeForm : BaseForm
 
 	public void BindControls()
 	{
-		tUserNr.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.StringAt730(), true, DataSourceUpdateMode.OnPropertyChanged);
-		tLogin.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.CachedText4770(), true, DataSourceUpdateMode.OnPropertyChanged);
-		tName.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.GetText169(), true, DataSourceUpdateMode.OnPropertyChanged);
-		tVorname.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.CachedString1768(), true, DataSourceUpdateMode.OnPropertyChanged);
-		tNameZusatz.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.NameAddition(), true, DataSourceUpdateMode.OnPropertyChanged);
-		tAnzeigeName.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.CachedString1769(), true, DataSourceUpdateMode.OnPropertyChanged);
-		tStrasse.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.CachedString1770(), true, DataSourceUpdateMode.OnPropertyChanged);
-		tPLZ.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.StringAt597(), true, DataSourceUpdateMode.OnPropertyChanged);
-		tOrt.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.StringAt596(), true, DataSourceUpdateMode.OnPropertyChanged);
-		tTelefon1.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.CachedString1288(), true, DataSourceUpdateMode.OnPropertyChanged);
-		tTelefon2.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.CachedString1289(), true, DataSourceUpdateMode.OnPropertyChanged);
-		tTelMobil.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.MobilePhone(), true, DataSourceUpdateMode.OnPropertyChanged);
-		teMailOrg.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.CachedString1292(), true, DataSourceUpdateMode.OnPropertyChanged);
-		teMailPrivat.DataBindings.Add(StringTable.GetText7(), (object)BS, StringTable.PrivateEmail(), true, DataSourceUpdateMode.OnPropertyChanged);
-		pbBild.DataBindings.Add(StringTable.GetString1422(), (object)BS, StringTable.StringAt510(), true, DataSourceUpdateMode.OnPropertyChanged);
-		chkPasswortaendern.DataBindings.Add(StringTable.GetString1424(), (object)BS, StringTable.CachedString1277(), true, DataSourceUpdateMode.OnPropertyChanged);
-		chkState.DataBindings.Add(StringTable.GetString1424(), (object)BS, StringTable.StringAt707(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tUserNr.DataBindings.Add(StringTable.GetText7(), BS, StringTable.StringAt730(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tLogin.DataBindings.Add(StringTable.GetText7(), BS, StringTable.CachedText4770(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tName.DataBindings.Add(StringTable.GetText7(), BS, StringTable.GetText169(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tVorname.DataBindings.Add(StringTable.GetText7(), BS, StringTable.CachedString1768(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tNameZusatz.DataBindings.Add(StringTable.GetText7(), BS, StringTable.NameAddition(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tAnzeigeName.DataBindings.Add(StringTable.GetText7(), BS, StringTable.CachedString1769(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tStrasse.DataBindings.Add(StringTable.GetText7(), BS, StringTable.CachedString1770(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tPLZ.DataBindings.Add(StringTable.GetText7(), BS, StringTable.StringAt597(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tOrt.DataBindings.Add(StringTable.GetText7(), BS, StringTable.StringAt596(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tTelefon1.DataBindings.Add(StringTable.GetText7(), BS, StringTable.CachedString1288(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tTelefon2.DataBindings.Add(StringTable.GetText7(), BS, StringTable.CachedString1289(), true, DataSourceUpdateMode.OnPropertyChanged);
+		tTelMobil.DataBindings.Add(StringTable.GetText7(), BS, StringTable.MobilePhone(), true, DataSourceUpdateMode.OnPropertyChanged);
+		teMailOrg.DataBindings.Add(StringTable.GetText7(), BS, StringTable.CachedString1292(), true, DataSourceUpdateMode.OnPropertyChanged);
+		teMailPrivat.DataBindings.Add(StringTable.GetText7(), BS, StringTable.PrivateEmail(), true, DataSourceUpdateMode.OnPropertyChanged);
+		pbBild.DataBindings.Add(StringTable.GetString1422(), BS, StringTable.StringAt510(), true, DataSourceUpdateMode.OnPropertyChanged);
+		chkPasswortaendern.DataBindings.Add(StringTable.GetString1424(), BS, StringTable.CachedString1277(), true, DataSourceUpdateMode.OnPropertyChanged);
+		chkState.DataBindings.Add(StringTable.GetString1424(), BS, StringTable.StringAt707(), true, DataSourceUpdateMode.OnPropertyChanged);
 	}
 
 	private void EmployeeForm_FormClosing(object sender, FormClosingEventArgs e)

@@ -68,12 +68,12 @@ namespace AddressEditor {
             // OnPropertyChanged writes each edit into the current TableAll row on every change,
             // not when the control loses focus.
             App.DataTables.DSGlobal.Bind( App.DataTables.TableAll.TableName, new global::Core.AppDataSet.ControlBinding[] {
-                                                        new global::Core.AppDataSet.ControlBinding( (Control)tZName, StringTable.GetText379(), global::Core.BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null ),
-                                                        new global::Core.AppDataSet.ControlBinding( (Control)tgueltig, StringTable.GetString2510(), global::Core.BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null ),
-                                                        new global::Core.AppDataSet.ControlBinding( (Control)tZIndex, StringTable.GetString2512(), global::Core.BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null ),
-                                                        new global::Core.AppDataSet.ControlBinding( (Control)rtfText, StringTable.GetString2553(), global::Core.BindableProperty.Rtf, DataSourceUpdateMode.OnPropertyChanged, true, "", null ),
-                                                        new global::Core.AppDataSet.ControlBinding( (Control)dmsZeichnung, StringTable.GetText378(), global::Core.BindableProperty.Value, DataSourceUpdateMode.OnPropertyChanged, true, "", null ),
-                                                        new global::Core.AppDataSet.ControlBinding( (Control)chkAktiv, StringTable.StringAt792(), global::Core.BindableProperty.Checked, DataSourceUpdateMode.OnPropertyChanged, true, "", null ) } );
+                                                        new global::Core.AppDataSet.ControlBinding( tZName, StringTable.GetText379(), global::Core.BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null ),
+                                                        new global::Core.AppDataSet.ControlBinding( tgueltig, StringTable.GetString2510(), global::Core.BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null ),
+                                                        new global::Core.AppDataSet.ControlBinding( tZIndex, StringTable.GetString2512(), global::Core.BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, "", null ),
+                                                        new global::Core.AppDataSet.ControlBinding( rtfText, StringTable.GetString2553(), global::Core.BindableProperty.Rtf, DataSourceUpdateMode.OnPropertyChanged, true, "", null ),
+                                                        new global::Core.AppDataSet.ControlBinding( dmsZeichnung, StringTable.GetText378(), global::Core.BindableProperty.Value, DataSourceUpdateMode.OnPropertyChanged, true, "", null ),
+                                                        new global::Core.AppDataSet.ControlBinding( chkAktiv, StringTable.StringAt792(), global::Core.BindableProperty.Checked, DataSourceUpdateMode.OnPropertyChanged, true, "", null ) } );
             return;
         }
         private void dgvZeichnungVersionen_MouseDown ( object sender, MouseEventArgs e ) {

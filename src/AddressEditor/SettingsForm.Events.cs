@@ -129,7 +129,7 @@ namespace AddressEditor {
             var sender1 = new Button();
             sender1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.Controls.Add(sender1);
-            ((Button)sender1).PerformClick();
+            sender1.PerformClick();
 
             Close();
         }

@@ -38,7 +38,7 @@ namespace App {
 
 			if (TargetForm == null) {
 				// the top level form
-				TargetForm = FindParentForm(target as object);
+				TargetForm = FindParentForm(target);
 				tmp = TargetForm.Bounds;
 			}
 			// This overwrites the bounds taken above, so the value read from the form is never
@@ -62,7 +62,7 @@ namespace App {
 			Rectangle tmp = new Rectangle();
 
 			if (View == null) {
-				View = FindParentForm(target as object);
+				View = FindParentForm(target);
 				tmp = View.Bounds;
 			}
 			// Same as the path above, but the registry key comes from the caller instead of the

@@ -57,20 +57,20 @@ namespace Components
 
                 // Any row in either of the two tables that points at this id blocks the delete
                 // outright, before any follow-up check.
-                int k = AppSettings.Sql.CountReferences(new[] { StringTable.GetString2147(), StringTable.LinkedTableName() }, StringTable.IdColumnName(), (object)g);
+                int k = AppSettings.Sql.CountReferences(new[] { StringTable.GetString2147(), StringTable.LinkedTableName() }, StringTable.IdColumnName(), g);
                 if (k > 0)
                 {
                     Toast.Show(StringTable.CachedString2860(), StringTable.CachedString2861(), null);
                     return false;
                 }
-                else if (Database2.Scalar<int>(string.Format(StringTable.CachedString2862(), (object)g)) > 0)
+                else if (Database2.Scalar<int>(string.Format(StringTable.CachedString2862(), g)) > 0)
                 {
                     if (DialogResult.Yes == MessageBox.Show(StringTable.CachedString2863() + DataRowReader.Read(f, StringTable.NumberColumnName(), StringTable.EmptyText()) + StringTable.CachedString2864() + DataRowReader.Read(f, StringTable.NameColumnName(), StringTable.EmptyText()) + StringTable.CachedString2865(), StringTable.CachedString2866(), MessageBoxButtons.YesNo))
                     {
                         // Linked follow-up rows are deleted before the record's own delete
                         // statement runs.
-                        Database2.ExecuteWithLog(string.Format(StringTable.CachedString2867(), (object)g));
-                        Database2.ExecuteWithLog(string.Format(StringTable.CachedString2855(), (object)g));
+                        Database2.ExecuteWithLog(string.Format(StringTable.CachedString2867(), g));
+                        Database2.ExecuteWithLog(string.Format(StringTable.CachedString2855(), g));
                         return true;
                     }
                     else return false;
@@ -79,7 +79,7 @@ namespace Components
                 // at once, after the right, the reference and the follow-up checks, with no prompt.
                 else if (!(i > 0) || j == 0d || DataExtensions.IsEmptyOrWhitespace(h, false) && DialogResult.Yes == DialogHelper.AskSaveChangesWithOption(StringTable.CachedString2856(), StringTable.CachedString2857(), 1, StringTable.GetCachedString1007(), StringTable.GetCachedString1008(), false))
                 {
-                    Database2.ExecuteWithLog(string.Format(StringTable.CachedString2855(), (object)g));
+                    Database2.ExecuteWithLog(string.Format(StringTable.CachedString2855(), g));
                     return true;
                 }
                 else
@@ -89,7 +89,7 @@ namespace Components
                     {
                         if (System.Windows.Forms.DialogResult.Yes == System.Windows.Forms.MessageBox.Show(StringTable.CachedString2868(), StringTable.CachedString2869(), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Hand))
                         {
-                            Database2.ExecuteWithLog(string.Format(StringTable.CachedString2855(), (object)g));
+                            Database2.ExecuteWithLog(string.Format(StringTable.CachedString2855(), g));
                         }
                     }
                     catch (Exception x)

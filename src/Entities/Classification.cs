@@ -151,7 +151,7 @@ namespace Entities
 		{
 			if (!global::App.ValueConverter.IsEmpty(Code, false))
 			{
-				if (global::App.Core.AppState.Sql.ValueExists((object)code, StringTable.GetString6566(), StringTable.uA()))
+				if (global::App.Core.AppState.Sql.ValueExists(code, StringTable.GetString6566(), StringTable.uA()))
 				{
 					global::App.Archiving.ToastService.Show(StringTable.GetString6560() + code + StringTable.GetString6561(), StringTable.GetString6552(), new global::System.Drawing.Color?(global::System.Drawing.Color.Orange), 5000);
 					return;
@@ -275,7 +275,7 @@ namespace Entities
 		/// <param name="displaymember">Identifiziert den DisplayMember Wert der Combobox.</param>
 		public static void BindToComboBox(global::System.Windows.Forms.ComboBox combo, string displaymember = nameof(Classification.DisplayedItem))
 		{
-			global::App.Business.ComboBoxBinder.BindEnumerable<Classification>((object)combo, StringTable.CachedString1136(), displaymember, Liste, StringTable.GetText5(), 300);
+			global::App.Business.ComboBoxBinder.BindEnumerable<Classification>(combo, StringTable.CachedString1136(), displaymember, Liste, StringTable.GetText5(), 300);
 		}
 	}
 }

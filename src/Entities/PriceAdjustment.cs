@@ -218,7 +218,7 @@ namespace Entities
             // Wird nicht in die Db eingetragen
             if (((ChangeKind)selitem.State).HasFlag(ChangeKind.added))
             {
-                locked.Remove((object)selitem); return true;
+                locked.Remove(selitem); return true;
             }
             // Binding is suspended while the position and filter change, so bound controls do not
             // react to the intermediate state.

@@ -223,7 +223,7 @@ namespace App.Business
 			var ds = new DataSet(StringTable.CachedString1819());
 			var tDetails = new DataTable(StringTable.CachedString1256());
 			tDetails = LA.Table.Clone();
-			var current = LA.Current as DataRowView;
+			var current = LA.Current;
 			tDetails.Rows.Add(current.Row.ItemArray);
 			ds.Tables.Add(tDetails);
 			

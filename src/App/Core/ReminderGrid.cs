@@ -97,7 +97,7 @@ internal class ReminderGrid
 		dialog.Text = "Mahnliste für Kunden - SumAmount: {=$n2:e_SumAmount;-}";
 		dialog.FormPath = "Mahnung/Liste.lbl";
 		dialog.autoMastermode = (combit.ListLabel20.LlAutoMasterMode)1;
-		dialog.ListLabelEngine.SetDataBinding((object)run.Data, global::App.Text.StringTable.CachedString936());
+		dialog.ListLabelEngine.SetDataBinding(run.Data, global::App.Text.StringTable.CachedString936());
 		dialog.ShowDialog();
 	}
 
@@ -121,7 +121,7 @@ internal class ReminderGrid
 		dialog.Text = "Mahnung(en) fertig stellen: " + title;
 		dialog.FormPath = formPath;
 		dialog.autoMastermode = (combit.ListLabel20.LlAutoMasterMode)1;
-		dialog.ListLabelEngine.SetDataBinding((object)data, global::App.Text.StringTable.CachedString936());
+		dialog.ListLabelEngine.SetDataBinding(data, global::App.Text.StringTable.CachedString936());
 		dialog.ShowDialog();
 		// Only a Yes result from the dialog triggers the calls on the three tables; closing it any
 		// other way leaves them untouched.

@@ -174,14 +174,14 @@ namespace App.Documents
             // fields of the contract row currently selected.
             DS.AddBindings(
                 StringTable.Text6987()
-              , new AppDataSet.ControlBinding((Control)trrArtikel, StringTable.GetText51(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
-              , new AppDataSet.ControlBinding((Control)trrMenge, StringTable.GetText105(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
-              , new AppDataSet.ControlBinding((Control)trrPreisNetto, StringTable.GetText136(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
-              , new AppDataSet.ControlBinding((Control)tPosBez, StringTable.GetText52(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
-              , new AppDataSet.ControlBinding((Control)trrRabatt, StringTable.GetText122(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
-              , new AppDataSet.ControlBinding((Control)trrEinheit, StringTable.StringAt828(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
-              , new AppDataSet.ControlBinding((Control)trrMwSt, StringTable.Text7001(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
-              , new AppDataSet.ControlBinding((Control)trrMwSt, StringTable.Text7002(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
+              , new AppDataSet.ControlBinding(trrArtikel, StringTable.GetText51(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
+              , new AppDataSet.ControlBinding(trrMenge, StringTable.GetText105(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
+              , new AppDataSet.ControlBinding(trrPreisNetto, StringTable.GetText136(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
+              , new AppDataSet.ControlBinding(tPosBez, StringTable.GetText52(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
+              , new AppDataSet.ControlBinding(trrRabatt, StringTable.GetText122(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
+              , new AppDataSet.ControlBinding(trrEinheit, StringTable.StringAt828(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
+              , new AppDataSet.ControlBinding(trrMwSt, StringTable.Text7001(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
+              , new AppDataSet.ControlBinding(trrMwSt, StringTable.Text7002(), BindableProperty.Text, DataSourceUpdateMode.OnPropertyChanged, true, StringTable.GetText5(), null)
             );
         }
         #endregion

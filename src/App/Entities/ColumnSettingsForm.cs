@@ -438,7 +438,7 @@ namespace App.Entities {
 
         private void ZeilenAuswaehlen_Click(object sender, EventArgs e) {
             // Both menu items share this handler; the sender decides between showing and hiding.
-            var AnzeigenWaehlen = sender == (object)this.alleSpaltenAuswaehlen;
+            var AnzeigenWaehlen = sender == this.alleSpaltenAuswaehlen;
 
             foreach(DataGridViewRow Zeile in dgvSpalten.Rows)
                 Zeile.Cells[this.sichtbar.Index].Value = AnzeigenWaehlen; //Angezeigt

@@ -35,7 +35,7 @@ namespace App.Invoicing {
             Datum=Calendar.SelectionStart;
             // The confirm label shares this handler, so clicking it also writes the date back; on
             // the calendar itself only a right click closes.
-            if ((e.Button==System.Windows.Forms.MouseButtons.Right)||(sender==(object)bOk)) Close();
+            if ((e.Button==System.Windows.Forms.MouseButtons.Right)||(sender==bOk)) Close();
         }
         protected override void Dispose(bool disposing) {
             if (disposing&&(components!=null)) { components.Dispose(); }

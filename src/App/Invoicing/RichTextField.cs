@@ -743,21 +743,21 @@ namespace App.Invoicing
         {
             this.ContextMenuStrip = cMenu;
 
-            bFontStileBold = new ToolStripMenuItem(StringTable.CachedString3649(), (Image)ImageResources.bold, OnBoldClick, StringTable.CachedString3650());
-            bFontItalic = new ToolStripMenuItem(StringTable.CachedString3651(), (Image)ImageResources.italic, OnItalicClick, StringTable.CachedString3652());
-            bFontUnderline = new ToolStripMenuItem(StringTable.CachedString3653(), (Image)ImageResources.underline, OnUnderlineClick, StringTable.CachedString3654());
-            bFontStrikeout = new ToolStripMenuItem(StringTable.CachedString3655(), (Image)ImageResources.strikeout, OnStrikeoutClick, StringTable.CachedString3656());
-            alignCenter = new ToolStripMenuItem(StringTable.CachedString3657(), (Image)ImageResources.aligncenter, OnAlignClick, StringTable.CachedString3658());
-            alignLeft = new ToolStripMenuItem(StringTable.CachedString3659(), (Image)ImageResources.alignleft, OnAlignClick, StringTable.CachedString3660());
-            alignRight = new ToolStripMenuItem(StringTable.CachedString3661(), (Image)ImageResources.alignright, OnAlignClick, StringTable.CachedString3662());
+            bFontStileBold = new ToolStripMenuItem(StringTable.CachedString3649(), ImageResources.bold, OnBoldClick, StringTable.CachedString3650());
+            bFontItalic = new ToolStripMenuItem(StringTable.CachedString3651(), ImageResources.italic, OnItalicClick, StringTable.CachedString3652());
+            bFontUnderline = new ToolStripMenuItem(StringTable.CachedString3653(), ImageResources.underline, OnUnderlineClick, StringTable.CachedString3654());
+            bFontStrikeout = new ToolStripMenuItem(StringTable.CachedString3655(), ImageResources.strikeout, OnStrikeoutClick, StringTable.CachedString3656());
+            alignCenter = new ToolStripMenuItem(StringTable.CachedString3657(), ImageResources.aligncenter, OnAlignClick, StringTable.CachedString3658());
+            alignLeft = new ToolStripMenuItem(StringTable.CachedString3659(), ImageResources.alignleft, OnAlignClick, StringTable.CachedString3660());
+            alignRight = new ToolStripMenuItem(StringTable.CachedString3661(), ImageResources.alignright, OnAlignClick, StringTable.CachedString3662());
 
 
-            bAlign = new ToolStripMenuItem(StringTable.CachedString3504(), (Image)ImageResources.align, new ToolStripItem[] { alignCenter, alignLeft, alignRight });
+            bAlign = new ToolStripMenuItem(StringTable.CachedString3504(), ImageResources.align, new ToolStripItem[] { alignCenter, alignLeft, alignRight });
             miSep = new ToolStripSeparator();
-            bFontStyle = new ToolStripMenuItem(StringTable.CachedString3663(), (Image)ImageResources.font, OnFontClick, StringTable.CachedString3664());
-            bFontColors = new ToolStripMenuItem(StringTable.GetText339(), (Image)ImageResources.Colors, OnFontColorClick, StringTable.CachedString3665());
+            bFontStyle = new ToolStripMenuItem(StringTable.CachedString3663(), ImageResources.font, OnFontClick, StringTable.CachedString3664());
+            bFontColors = new ToolStripMenuItem(StringTable.GetText339(), ImageResources.Colors, OnFontColorClick, StringTable.CachedString3665());
 
-            ToolStripMenuItem btnRefresh = new ToolStripMenuItem(StringTable.CachedString3666(), (Image)ImageResources.refresh, ResetSelectionFormat, StringTable.CachedString3667());
+            ToolStripMenuItem btnRefresh = new ToolStripMenuItem(StringTable.CachedString3666(), ImageResources.refresh, ResetSelectionFormat, StringTable.CachedString3667());
 
             cMenu.Items.AddRange(new ToolStripItem[] { bFontStileBold, bFontItalic, bFontUnderline, bFontStrikeout, bFontStrikeout, bAlign, miSep, bFontColors, bFontStyle, btnRefresh, });
             // All three alignment items share OnAlignClick, which tells them apart by the sender

@@ -25,7 +25,7 @@ namespace App.Ui
         /// </summary>
         public HelpDataStore(int UserNr = 0)
         {
-            this.UserNr = UserNr > 0 ? UserNr : CoreExtensions.ConvertOrDefault<int>((object)RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.read, Registry.CurrentUser, StringTable.GetText376(), StringTable.StringAt730(), StringTable.GetText5()), 0);
+            this.UserNr = UserNr > 0 ? UserNr : CoreExtensions.ConvertOrDefault<int>(RegistryStore.AccessSubKeyValue(RegistryStore.RegistryAction.read, Registry.CurrentUser, StringTable.GetText376(), StringTable.StringAt730(), StringTable.GetText5()), 0);
 
             // Without the data folder nothing is loaded, and both tables stay null.
             if (!System.IO.Directory.Exists(Application.StartupPath + StringTable.GetText196()))
@@ -93,7 +93,7 @@ namespace App.Ui
                 xmlWriter.Indentation = 4;
                 xmlWriter.WriteStartDocument();
                 // The schema is written with the data, so types and the key survive a reload.
-                TabSet.WriteXml((System.Xml.XmlWriter)xmlWriter, XmlWriteMode.WriteSchema);
+                TabSet.WriteXml(xmlWriter, XmlWriteMode.WriteSchema);
             }
         }
 
