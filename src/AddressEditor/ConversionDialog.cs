@@ -360,7 +360,7 @@ namespace AddressEditor
                     Cursor = Cursors.Hand,
                     Font = new Font(StringTable.GetText6(), 9.75f),
                     Text = NumberRange.GetLabelById(ZielVorgang),
-                    Width = (int)flowZielBelegTyp.ClientSize.Width - 20
+                    Width = flowZielBelegTyp.ClientSize.Width - 20
                 });
                 // The button just added is found again by its name, which contains the target ID.
                 // If two entries resolved to the same ID, the first button would be returned.

@@ -36,7 +36,7 @@ namespace AddressEditor
             // the filter box and moves to the first match.
             if (filter != "")
             {
-                DataAccess.BSDistinct.Filter = (string)String.Format(StringTable.amR(), filter);
+                DataAccess.BSDistinct.Filter = String.Format(StringTable.amR(), filter);
                 DataAccess.BSDistinct.MoveFirst();
                 DataAccess.BSDistinct.EndEdit();
             }
@@ -159,7 +159,7 @@ namespace AddressEditor
 
         private void tFilter_TextChanged(object sender, EventArgs e)
         {
-            DataAccess.BSDistinct.Filter = (string)String.Format(StringTable.amR(), tFilter.Text.Replace("'", "''"));
+            DataAccess.BSDistinct.Filter = String.Format(StringTable.amR(), tFilter.Text.Replace("'", "''"));
             DataAccess.BSDistinct.MoveFirst();
             DataAccess.BSDistinct.EndEdit();
         }

@@ -138,7 +138,7 @@ namespace AddressEditor
 			// First throws on an empty list. All positions are added to the voucher of the first
 			// entry.
 			var firstPosition = positionen.First();
-			LoadVoucher((int) firstPosition.VorgangsID);
+			LoadVoucher(firstPosition.VorgangsID);
 			foreach (var position in positionen) PositionenTable.AddPositionFromSource(position);
 		}
 
@@ -238,9 +238,9 @@ namespace AddressEditor
 				if (VorgangRow[StringTable.GetText43()].ToString().Length > 0)
 				{
 					var sqlCmd = new SqlCommand(StringTable.UpdateAddressSql());
-					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.GetText41(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.GetText41(), 0), null);
-					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.CachedString974(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString974(), 0), null);
-					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.StringAt591(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.StringAt591(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.GetText41(), DataRowExtensions2.GetInt(VorgangRow, StringTable.GetText41(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.CachedString974(), DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString974(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.StringAt591(), DataRowExtensions2.GetInt(VorgangRow, StringTable.StringAt591(), 0), null);
 					// The sizes given here (20, 10, 40, 3, 100) set the NVarChar parameter
 					// lengths. Longer values in the row must fit these sizes.
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.AddressFieldColumn(), 20, DataRowExtensions2.GetString(VorgangRow, StringTable.AddressFieldColumn(), StringTable.GetText5()), SqlDbType.NVarChar);
@@ -253,9 +253,9 @@ namespace AddressEditor
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.StringAt596(), 40, DataRowExtensions2.GetString(VorgangRow, StringTable.StringAt596(), StringTable.GetText5()), SqlDbType.NVarChar);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.CachedString986(), 3, DataRowExtensions2.GetString(VorgangRow, StringTable.CachedString986(), StringTable.GetText5()), SqlDbType.NVarChar);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.CachedString988(), 3, DataRowExtensions2.GetString(VorgangRow, StringTable.CachedString988(), StringTable.GetText5()), SqlDbType.NVarChar);
-					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.CachedString981(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString981(), 0), null);
-					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.CachedString983(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString983(), 0), null);
-					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.ContactColumn(), (int?) DataRowExtensions2.GetInt(VorgangRow, StringTable.ContactColumn(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.CachedString981(), DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString981(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.CachedString983(), DataRowExtensions2.GetInt(VorgangRow, StringTable.CachedString983(), 0), null);
+					SqlParameterExtensions.AddIntParameter(sqlCmd.Parameters, StringTable.ContactColumn(), DataRowExtensions2.GetInt(VorgangRow, StringTable.ContactColumn(), 0), null);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.ExtraColumn(), 20, DataRowExtensions2.GetString(VorgangRow, StringTable.ExtraColumn(), StringTable.GetText5()), SqlDbType.NVarChar);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.AddressExtraColumn(), 20, DataRowExtensions2.GetString(VorgangRow, StringTable.AddressExtraColumn(), StringTable.GetText5()), SqlDbType.NVarChar);
 					SqlParameterExtensions.AddSizedParameter(sqlCmd.Parameters, StringTable.NoteColumn(), 100, DataRowExtensions2.GetString(VorgangRow, StringTable.NoteColumn(), StringTable.GetText5()), SqlDbType.NVarChar);

@@ -765,9 +765,9 @@ namespace Entities
                     SqlCommand cmd = new SqlCommand(Statement);
                     // Integer and flag values are passed as nullable, so the helper receives a
                     // real value here. A zero code is sent as 0, not as a database null.
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString974(), (int?)AdressCode, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.StringAt591(), (int?)AdressNr, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.AdresstypCodeColumn(), (int?)adresstyp_code, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString974(), AdressCode, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.StringAt591(), AdressNr, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.AdresstypCodeColumn(), adresstyp_code, null);
                     // The sizes given to the text parameters follow the lengths allowed for the
                     // columns: 20, 30, 50, 10, 40, 3, 100 and 250. Changing a column width in the
                     // database means changing the matching number here too.
@@ -796,19 +796,19 @@ namespace Entities
                     // A size of -1 on an NVarChar parameter means the maximum length. The remark
                     // and the five rich-text fields therefore have no fixed upper bound.
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetText49(), -1, Bemerkung, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.PreisGruppenIdColumn(), (int?)PreisGruppenID, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.PreisGruppenIdColumn(), PreisGruppenID, null);
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString988(), 3, WaehrungsCode, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString981(), (int?)ZahlungszielCode, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString981(), ZahlungszielCode, null);
                     // The credit limit is passed as a money value.
                     cmd.Parameters.AddWithValue(StringTable.KreditlimitColumn(), SqlDbType.Money).Value = Kreditlimit;
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString983(), (int?)VersandArtCode, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString985(), (int?)mahnstufe_id, null);
-                    SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.GetString6533(), (bool?)inactive, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString983(), VersandArtCode, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString985(), mahnstufe_id, null);
+                    SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.GetString6533(), inactive, null);
                     // The creation and change dates are sent with a date type, so any time of day
                     // is not part of the stored value.
                     cmd.Parameters.Add(StringTable.StringAt514(), SqlDbType.Date).Value = angelegt;
                     cmd.Parameters.Add(StringTable.GeaendertColumn(), SqlDbType.Date).Value = geaendert;
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.StringAt730(), (int?)UserNr, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.StringAt730(), UserNr, null);
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6522(), 250, Selection1, SqlDbType.NVarChar);
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6523(), 250, Selection2, SqlDbType.NVarChar);
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6524(), 250, Selection3, SqlDbType.NVarChar);
@@ -822,15 +822,15 @@ namespace Entities
                     // The discount is sent as a floating-point value, although the property holds
                     // a decimal.
                     cmd.Parameters.AddWithValue(StringTable.GetText122(), SqlDbType.Float).Value = Rabatt;
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.DebitorenNrColumn(), (int?)DebitorenNr, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.KreditorenNrColumn(), (int?)KreditorenNr, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.DebitorenNrColumn(), DebitorenNr, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.KreditorenNrColumn(), KreditorenNr, null);
                     // eMailBelege is already nullable, so a null flag reaches the database as null
                     // rather than as false.
                     SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.EMailBelegeColumn(), eMailBelege, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.LDispoTageColumn(), (int?)ldispotage, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.LDispoTageColumn(), ldispotage, null);
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.AbwAdressNrColumn(), 20, abw_adressnr, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.SendPdfNotCryptedColumn(), (bool?)SendPDFNotCrypted, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.ERechnungCodeColumn(), (int?)eRechnungCode, null);
+                    SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.SendPdfNotCryptedColumn(), SendPDFNotCrypted, null);
+                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.ERechnungCodeColumn(), eRechnungCode, null);
                     SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.EMailRechnungColumn(), 100, eMailRechnung, SqlDbType.NVarChar);
 
                     AppState.Sql.ExecuteCommand(cmd);

@@ -176,11 +176,11 @@ namespace Entities
 
             // Code is passed through the boolean-parameter helper with a nullable int.
             SqlParameterExtensions.AddIntParameter(cmd.Parameters,
-                "Code", (int?)Code,
+                "Code", Code,
                 null);
 
             SqlParameterExtensions.AddBoolParameter(cmd.Parameters,
-                "isDefault", (bool?)isDefault,
+                "isDefault", isDefault,
                 null);
 
             SqlParameterExtensions.AddSizedParameter(cmd.Parameters,

@@ -281,7 +281,7 @@ namespace App.Invoicing
                     // line total of 1000.00 gives 5.00; a zero line total gives 0 to avoid
                     // dividing by zero.
                     decimal percent = zabeleg.isPercent ? zabeleg.value : (TotalLineAmount == 0 ? 0 : Math.Round(((zabeleg.value / TotalLineAmount) * 100.0m),2));
-                    decimal rate = (decimal)zabeleg.vatRate;
+                    decimal rate = zabeleg.vatRate;
                     if (zabeleg.isAllowance)
                     {
                         i.AddTradeAllowance(Math.Round(TotalLineAmount, 2), currency, cvalue, percent, zabeleg.reason, TaxTypes.VAT, App.Business.StringExtensions.ParseEnumOrDefault<TaxCategoryCodes>(zabeleg.vatCode, default(TaxCategoryCodes)), rate);
@@ -322,16 +322,16 @@ namespace App.Invoicing
             i.AddCreditorFinancialAccount(r.IBAN, r.BIC, null, r.BLZ, r.Kreditinstitut, r.KontoInhaber);
             // The net due date is the order date plus the net days, e.g. 30 days after 1 March is
             // 31 March.
-            i.AddTradePaymentTerms(w.DruckBezeichnung, new DateTime?(Vorgang.VorgangsDatum.AddDays((double)w.Zielnetto)), null);
+            i.AddTradePaymentTerms(w.DruckBezeichnung, new DateTime?(Vorgang.VorgangsDatum.AddDays(w.Zielnetto)), null);
             // Each cash-discount tier is written only when its day count is positive; a zero means
             // the tier is unused.
             if (w.Zielskonto1 > 0)
             {
-                i.AddTradePaymentTerms(w.DruckBezeichnung, new DateTime?(Vorgang.VorgangsDatum.AddDays((double)w.Zielskonto1)), new PaymentTermsType?(PaymentTermsType.CASH), new int?(w.Zielskonto1), new decimal?(w.SkontoWert1), null, null, null);
+                i.AddTradePaymentTerms(w.DruckBezeichnung, new DateTime?(Vorgang.VorgangsDatum.AddDays(w.Zielskonto1)), new PaymentTermsType?(PaymentTermsType.CASH), new int?(w.Zielskonto1), new decimal?(w.SkontoWert1), null, null, null);
             }
             if (w.Zielskonto2 > 0)
             {
-                i.AddTradePaymentTerms(w.DruckBezeichnung, new DateTime?(Vorgang.VorgangsDatum.AddDays((double)w.Zielskonto2)), new PaymentTermsType?(PaymentTermsType.CASH), new int?(w.Zielskonto2), new decimal?(w.SkontoWert2), null, null, null);
+                i.AddTradePaymentTerms(w.DruckBezeichnung, new DateTime?(Vorgang.VorgangsDatum.AddDays(w.Zielskonto2)), new PaymentTermsType?(PaymentTermsType.CASH), new int?(w.Zielskonto2), new decimal?(w.SkontoWert2), null, null, null);
             }
         }
         private static Dictionary<decimal, TaxRateGroup> AddLineItems(InvoiceDescriptor i)
