@@ -408,8 +408,8 @@ namespace AddressEditor
 
             OkButton.Enabled = (pnlPosition.Enabled = true);
             MahnRow = (dgvMahn.Rows[hitTestInfo.RowIndex].DataBoundItem as DataRowView).Row;
-            // A double click confirms the level unless the section has the value zero.
-            if (e.Clicks == 2 && (int)fromMAIN != 0)
+            // A double click confirms the level unless the section is the main menu.
+            if (e.Clicks == 2 && fromMAIN != MenuSection.Hauptmenue)
                 OkButton.PerformClick();
             string columnName = dgvMahn.Columns[hitTestInfo.ColumnIndex].Name;
             if (columnName == StringTable.GetString1851())

@@ -227,7 +227,7 @@ namespace Components
             if (Daten.FibubelegArt && Daten.AdressCode > 0)
             {
                 // Status values of 8 and above are kept; anything lower is replaced by unbezahlt.
-                if ((int)Daten.Status < 8) Daten.Status = DocumentState.unbezahlt;
+                if (Daten.Status < DocumentState.teilbezahlt) Daten.Status = DocumentState.unbezahlt;
 
                 // geld oder kartenzahlung?
                 if (PaymentTermTable.GetTermFlag(DataExtensions.ConvertOrDefault<int>(Daten.VorgangRow[StringTable.GetCachedString977()], 0)))

@@ -607,7 +607,7 @@ namespace Data
       private void DCheck()
       {
          ListLabelEngine.AutoProjectFile = GetProjectFilePath();
-         ListLabelEngine.DesignerWorkspace.ProhibitedActions.Add((LlDesignerAction)524);
+         ListLabelEngine.DesignerWorkspace.ProhibitedActions.Add(LlDesignerAction.OpenInNewWorkspace);
          // Iif is removed from the functions offered in the designer.
          ListLabelEngine.DesignerWorkspace.ProhibitedFunctions.Add("Iif");
          ListLabelEngine.LicensingInfo = "<LISTLABEL_LICENSING_INFO>";

@@ -523,7 +523,7 @@ namespace Data
             var state = (DocumentState)selectedRow.Cells[StringTable.CachedString2776()].Value;
             // Clears the two lowest state bits and then sets Archiv, so 7 becomes 4 | Archiv.
             // Other flags are kept.
-            state &= ~(DocumentState)3;
+            state &= ~(DocumentState.unbearbeitet | DocumentState.teilfertig);
             state |= DocumentState.Archiv;
             // Both statements key on the row's id. The grid is reloaded only after both have run.
             AppSettings.Sql.ExecuteStatement(StringTable.CachedString3481() + ((int)state).ToString() + StringTable.CachedString3482() + ((int)selectedRow.Cells[StringTable.Bh()].Value).ToString(), false);

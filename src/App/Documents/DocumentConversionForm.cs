@@ -359,7 +359,7 @@ namespace App.Documents
         {
             // Status values below 2 count as unprocessed; otherwise the first matching flag in
             // this order wins, so a locked, archived document shows as locked.
-            if ((int)dbBelstatus < 2) tBelegstatus.Text = StringTable.Uy();
+            if (dbBelstatus < DocumentStatus.teilfertig) tBelegstatus.Text = StringTable.Uy();
             else if (dbBelstatus.HasFlag(DocumentStatus.gesperrt)) tBelegstatus.Text = StringTable.StringAt707();
             else if (dbBelstatus.HasFlag(DocumentStatus.Archiv)) tBelegstatus.Text = StringTable.Bpf();
             else if (dbBelstatus.HasFlag(DocumentStatus.teilfertig)) tBelegstatus.Text = StringTable.BpG();
@@ -392,7 +392,7 @@ namespace App.Documents
                 okButton2.Visible = bBuchen.Visible = false;
             }
             tBelegstatus.ForeColor = Color.Black;
-            btnBelegstatus.Image = (int)dbBelstatus < 2 ? ImageResources.flagStill : ImageResources.flagYes;
+            btnBelegstatus.Image = dbBelstatus < DocumentStatus.teilfertig ? ImageResources.flagStill : ImageResources.flagYes;
             // An existing accounting entry overrides the flag image; the locked branch is only
             // checked when there is none, and it also hides both action buttons.
             if (FibuBelegvorhanden)
@@ -408,7 +408,7 @@ namespace App.Documents
             // The address may only change on an unprocessed document that has no source document,
             // is not read-only and has no accounting entry (unless settings allow it) and no
             // linked document; otherwise the address search and number box are disabled.
-            if (!((int)dbBelstatus <= 1 && Document.SourceVoucherId <= 0 && Document.Modus != AccessRight.lesen && (!FibuBelegvorhanden || AppSettings.AdresseAendernBeiUnbearbeitetBelegen)) || // if unbearbeitet and ohne aus_id and not lesen and no finanbuchhaltungsbeleg
+            if (!(dbBelstatus <= DocumentStatus.unbearbeitet && Document.SourceVoucherId <= 0 && Document.Modus != AccessRight.lesen && (!FibuBelegvorhanden || AppSettings.AdresseAendernBeiUnbearbeitetBelegen)) || // if unbearbeitet and ohne aus_id and not lesen and no finanbuchhaltungsbeleg
                 LinkBelegvorhanden)
                 {
                 lblAdrNr.ForeColor = Color.LightBlue;

@@ -93,7 +93,7 @@ namespace App.Entities
 
       // This runs when there is no address or the status is 0, and the BL field is empty or
       // whitespace.
-      if ((Data.AdressCode == 0 || BelStatus == 0) && DataExtensions.IsEmptyOrWhitespace(Data.VorgangRow[StringTable.BL()].ToString(), true))
+      if ((Data.AdressCode == 0 || BelStatus == DocumentState.none) && DataExtensions.IsEmptyOrWhitespace(Data.VorgangRow[StringTable.BL()].ToString(), true))
         SalesOrder.ClearErrors();
 
       if (Data.gesperrteVorBelege.Count > 0)

@@ -514,7 +514,7 @@ namespace App.Entities
                     // Switching to a different address on a document with a status above 1 needs
                     // the checks below. Choosing the same address, or a status of 1 or less,
                     // returns the code directly.
-                    if (Data.AdressCode != AdrSuche.iAdressCode && (int)BelStatus > 1)
+                    if (Data.AdressCode != AdrSuche.iAdressCode && BelStatus > DocumentState.unbearbeitet)
                     {
                         // Attached projects block the switch outright, and 0 is returned.
                         if (Data.ProjektTable.Rows.Count > 0)
