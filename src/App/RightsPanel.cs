@@ -276,7 +276,7 @@ namespace App
                             // last entry winning.
                             AccessRights Recht = (AccessRights)ValueConverter.ToIntOrDefault(TempArray3[1], 0);
                             // Falls Control gefunden an Control die Rechtenummer übergeben als Enum-Wert
-                            if (Recht != 0)
+                            if (Recht != AccessRights.None)
                                 Control.M_iRechtGruppe =
                                     Zugriff_überschneiden(Control.M_iRechtGruppe, Recht);
                         }

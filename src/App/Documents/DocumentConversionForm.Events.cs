@@ -52,7 +52,7 @@ namespace App.Documents
                 if (!AppSettings.SchliesseBelegBeimSpeichern) { s.Cancel = true; return; }
                 t = DialogAction.Abbruch;
             }
-            if ((Document.AdressCode == 0 || BelStatus == 0) && App.ValueConverter.IsEmpty(Document.VorgangRow[StringTable.GetText43()].ToString(), true))
+            if ((Document.AdressCode == 0 || BelStatus == DocumentStatus.none) && App.ValueConverter.IsEmpty(Document.VorgangRow[StringTable.GetText43()].ToString(), true))
             {
                 Order.CheckSqlUser();
             }

@@ -279,7 +279,7 @@ namespace App.Entities
       if (Data.a() || Data.B())
       {
         // 0 is compared against the enum's zero value of Modus.
-        if (Data.Modus == 0 || BelStatus.HasFlag(DocumentState.unbearbeitet))
+        if (Data.Modus == RecordAction.neu || BelStatus.HasFlag(DocumentState.unbearbeitet))
         {
           OkButton.PerformClick();
           vorgArtMsg = StringTable.GetString6724();
