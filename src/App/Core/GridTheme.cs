@@ -69,7 +69,7 @@ namespace App.Core
 			{
 				BackColor = Color.White,
 				ForeColor = Color.Black,
-				SelectionBackColor = Color.FromArgb(255, 192, 128),
+				SelectionBackColor = SelectionRowColor,
 				SelectionForeColor = Color.Black,
 				Font = new Font(StringTable.GetText6(), 8.25f)
 			};
@@ -83,7 +83,7 @@ namespace App.Core
 				Font = new Font(StringTable.GetText6(), 8.25f)
 			};
 			dgv.RowTemplate.DefaultCellStyle.ForeColor = Color.Black;
-			dgv.RowTemplate.DefaultCellStyle.SelectionBackColor = Color.FromArgb(255, 192, 128);
+			dgv.RowTemplate.DefaultCellStyle.SelectionBackColor = SelectionRowColor;
 			dgv.RowTemplate.DefaultCellStyle.SelectionForeColor = Color.Black;
 
             dgv.AlternatingRowsDefaultCellStyle = alterntingCellStyle;

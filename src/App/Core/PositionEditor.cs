@@ -228,7 +228,7 @@ namespace App.Core
 
             if (Setting.PreisBruttoRechnen)
             {
-                lrrPreisnetto.ForeColor = Color.FromArgb(128, 255, 128);
+                lrrPreisnetto.ForeColor = ThemeHelper.ButtonFunktion;
                 lrrPreisnetto.UnderlineHeight = 2;
                 lrrPreisnetto.Click += Berechne_Preis_Beduetung;
             }

@@ -207,7 +207,7 @@ namespace App.Invoicing {
             // non-client frame.
             base.WndProc(ref m);
 
-            if (m.Msg == 0x85) {
+            if (m.Msg == WM_NCPAINT) {
                 // Paint non-client area
 
                 IntPtr hdc = GetWindowDC(this.Handle);

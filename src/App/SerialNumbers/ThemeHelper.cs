@@ -97,7 +97,7 @@ public class ThemeHelper
       {
          BackColor = Color.White,
          ForeColor = Color.Black,
-         SelectionBackColor = Color.FromArgb(255, 192, 128),
+         SelectionBackColor = SelectionRowColor,
          SelectionForeColor = Color.Black,
          Font = new Font(StringTable.D(), 8.25f)
       };
@@ -112,7 +112,7 @@ public class ThemeHelper
          Font = new Font(StringTable.D(), 8.25f)
       };
       c.RowTemplate.DefaultCellStyle.ForeColor = Color.Black;
-      c.RowTemplate.DefaultCellStyle.SelectionBackColor = Color.FromArgb(255, 192, 128);
+      c.RowTemplate.DefaultCellStyle.SelectionBackColor = SelectionRowColor;
       c.RowTemplate.DefaultCellStyle.SelectionForeColor = Color.Black;
       c.AlternatingRowsDefaultCellStyle = e;
 
