@@ -30,8 +30,7 @@ namespace AddressEditor
             {
                 get
                 {
-                    string result = street;
-                    return result;
+                    return street;
                 }
                 set
                 {
@@ -43,8 +42,7 @@ namespace AddressEditor
             {
                 get
                 {
-                    string result = postcode;
-                    return result;
+                    return postcode;
                 }
                 set
                 {
@@ -56,8 +54,7 @@ namespace AddressEditor
             {
                 get
                 {
-                    string result = city;
-                    return result;
+                    return city;
                 }
                 set
                 {
@@ -69,8 +66,7 @@ namespace AddressEditor
             {
                 get
                 {
-                    string result = country;
-                    return result;
+                    return country;
                 }
                 set
                 {
@@ -82,8 +78,7 @@ namespace AddressEditor
             {
                 get
                 {
-                    string result = federalStateKey;
-                    return result;
+                    return federalStateKey;
                 }
                 set
                 {
@@ -95,8 +90,7 @@ namespace AddressEditor
             {
                 get
                 {
-                    string result = federalStateName;
-                    return result;
+                    return federalStateName;
                 }
                 set
                 {

@@ -648,8 +648,7 @@ then delete; commit;select id from {DocumentPositionSqlNames.View.Vorgangpos} wh
     internal static BindingList<DocumentPosition> LoadList(int id)
     {
       string sql = FormatQuery(id);
-      var x = DataMapper.QueryBindingList<DocumentPosition>(sql);
-      return x;
+      return DataMapper.QueryBindingList<DocumentPosition>(sql);
     }
     internal DocumentPosition GetById(int id) => FetchById(id);
     /// <summary>
@@ -658,8 +657,7 @@ then delete; commit;select id from {DocumentPositionSqlNames.View.Vorgangpos} wh
     internal static DocumentPosition FetchById(int id)
     {
       string query = string.Format("select* from {0} where {1}={2}", DocumentPositionSqlNames.View.Vorgangpos, DocumentPositionSqlNames.Vorgangpos.id, id);
-      var y = DataMapper.QuerySingle<DocumentPosition>(query);
-      return y;
+      return DataMapper.QuerySingle<DocumentPosition>(query);
     }
 
     public static DocumentPosition FromDataRow(System.Data.DataRow pRow) => DataMapper.MapRowValues<DocumentPosition>(pRow);

@@ -101,8 +101,7 @@ namespace App.Entities
         public static AccessGroup FindById(int id)
             {
             // Returns null when no group has this id; with duplicates the first one wins.
-            var z = Liste.FirstOrDefault(e => e.GruppenID == id);
-            return z;
+            return Liste.FirstOrDefault(e => e.GruppenID == id);
         }
     }
 }

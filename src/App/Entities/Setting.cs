@@ -430,8 +430,7 @@ namespace App.Entities
             string Name = Cb.AccessibleName.Split('.').Length > 1 ? Cb.AccessibleName.Split('.')[1] : Cb.Name;
             // Write mode: the visibility text is saved when no value is stored yet, and the stored
             // value is returned.
-            bool x = DataExtensions.ConvertOrDefault<bool>(ReadString(Typ, Name, Default.ToString(), DataOperation.Write, desc), Default);
-            return x;
+            return DataExtensions.ConvertOrDefault<bool>(ReadString(Typ, Name, Default.ToString(), DataOperation.Write, desc), Default);
         }
 
         /// <summary>
