@@ -335,7 +335,7 @@ namespace AddressEditor
 		/// </summary>
 		private void GetNewAdressNr(object sender, EventArgs e)
 		{
-			tAdressNr.Text = AppState.Sql.ExecuteScalar<string>(StringTable.GetString5587() + ((int)adressTyp).ToString() + StringTable.GetString5588(), (SqlCommand)null);
+			tAdressNr.Text = AppState.Sql.ExecuteScalar<string>(StringTable.GetString5587() + ((int)adressTyp).ToString() + StringTable.GetString5588(), null);
 			tAdressNr.ForeColor = Color.Black;
 			if (Hinweis != null) Hinweis.Visible = false;
 		}
@@ -469,7 +469,7 @@ namespace AddressEditor
 			{
 				// Loads the address with this code. For -1 the table is filled by the new row
 				// added below.
-				dataStore.LoadTable(StringTable.CachedString936(), string.Format(StringTable.AddressQueryFormat(), AdressCode), true, (AppDataSet.TableLoadOptions)null, true);
+				dataStore.LoadTable(StringTable.CachedString936(), string.Format(StringTable.AddressQueryFormat(), AdressCode), true, null, true);
 				if (AdressCode == -1)
 				{
 					lAdressNr.ForeColor = GridTheme.ButtonFunktion;
@@ -567,7 +567,7 @@ namespace AddressEditor
 			BindAddressFields();
 			// Counts reminders for this code. A new address queries with -1.
 			int MahnungenAnzahl =
-				AppState.Sql.ExecuteScalar<int>(StringTable.ReminderCountQuery() + AdressCode.ToString(), (SqlCommand)null);
+				AppState.Sql.ExecuteScalar<int>(StringTable.ReminderCountQuery() + AdressCode.ToString(), null);
 			// The count is appended to the tab caption only when it is above zero.
 			if (MahnungenAnzahl > 0) tabDokumente.Text += StringTable.CountPrefix() + MahnungenAnzahl.ToString() + StringTable.GetText40();
 
@@ -687,7 +687,7 @@ namespace AddressEditor
 				adressBindingSource,
 				StringTable.CachedString983());
 
-			dataStore.FillTable(StringTable.PriceGroupTable(), StringTable.PriceGroupQuery(), true, (AppDataSet.TableLoadOptions)null, true);
+			dataStore.FillTable(StringTable.PriceGroupTable(), StringTable.PriceGroupQuery(), true, null, true);
 
 			CoreExtensions.BindComboBoxToTable(cbPreisGruppe,
 				StringTable.PriceGroupDisplayMember(),

@@ -24,7 +24,7 @@ namespace AddressEditor
             {
                 if (!DS.Tables.Contains(Zahl))
                 {
-                    DS.FillTable(Zahl, StringTable.Text4515(), true, (AppDataSet.TableLoadOptions)null, true);
+                    DS.FillTable(Zahl, StringTable.Text4515(), true, null, true);
                 }
                 return DS.Tables[Zahl];
             }
@@ -82,7 +82,7 @@ namespace AddressEditor
             {
                 if (!DS.Tables.Contains(Zahl))
                 {
-                    DS.FillTable(Zahl, "SELECT * FROM vellalia_tblZahlungenEingehend", false, (AppDataSet.TableLoadOptions)null, true);
+                    DS.FillTable(Zahl, "SELECT * FROM vellalia_tblZahlungenEingehend", false, null, true);
                 }
                 return DS.GetBindingSource(Zahl);
             }
