@@ -70,7 +70,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
         if (registeradresse.Split('|')[3] == CryptoHelper.ComputeMd5(registeradresse.Split('|')[0].ToString() + "|" + tRegName.Text + "|" + tRegKey.Text))
         {
             SqlCommandBuilder cb = new SqlCommandBuilder(taKey);
-            taKey.Update((DataTable)dtKey);
+            taKey.Update(dtKey);
             return true;
         }
 
@@ -160,14 +160,14 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
                       return;
                     case DialogResult.Yes:
                     SqlCommandBuilder cb = new SqlCommandBuilder(this.taKey);
-                    this.taKey.Update((DataTable) this.dtKey);
+                    this.taKey.Update(this.dtKey);
                       break;
                   }
                 }
               }
         }
         Button button = new Button() { DialogResult = DialogResult.Cancel };
-        this.Controls.Add((Control) button);
+        this.Controls.Add(button);
         button.PerformClick();
       }
 
@@ -181,7 +181,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
         this.bs.EndEdit();
 
         SqlCommandBuilder cb = new SqlCommandBuilder(this.taKey);
-        try { this.taKey.Update((DataTable)this.dtKey); }
+        try { this.taKey.Update(this.dtKey); }
         catch (Exception ex) { MessageBox.Show("Es ist ein Fehler aufgetreten!\n" + ex.Message); return; }
         this.ds.SaveTable("Stammdaten", false);
 
@@ -208,7 +208,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
         be.ShowDialog();
         if (be.DialogResult == DialogResult.OK)
         {
-          drv["Reg_MailPW"] = (object) be.Password;
+          drv["Reg_MailPW"] = be.Password;
           this.bs.EndEdit();
         }
       }
@@ -234,9 +234,9 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
         if (DialogResult.Yes == MessageBox.Show(StringTable.GetString1446(), StringTable.GetString1447(), MessageBoxButtons.YesNo))
         {
           if (AppState.Sql.ExecuteStatement(StringTable.GetString1448(), false))
-            OverlayMessage.ShowOverlayDefault((Control) this, 2, StringTable.GetString1449(), ContentAlignment.BottomCenter, 30, 50);
+            OverlayMessage.ShowOverlayDefault(this, 2, StringTable.GetString1449(), ContentAlignment.BottomCenter, 30, 50);
           else
-            OverlayMessage.ShowOverlayDefault((Control) this, 2, StringTable.GetString1450(), ContentAlignment.BottomCenter, 30, 50);
+            OverlayMessage.ShowOverlayDefault(this, 2, StringTable.GetString1450(), ContentAlignment.BottomCenter, 30, 50);
         }
       }
 
@@ -301,7 +301,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
           Font cf = fontDialog.Font;
           App.Core.AppSettings.DefaultRtfFont = cf;
           std.Font = cf;
-          lStandardFontChange.Text=string.Format(StringTable.GetString1406(), (object) this.lStandardFontChange.Font.Name, (object) this.lStandardFontChange.Font.SizeInPoints);
+          lStandardFontChange.Text=string.Format(StringTable.GetString1406(), this.lStandardFontChange.Font.Name, this.lStandardFontChange.Font.SizeInPoints);
         }
       }
 
@@ -310,7 +310,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
         AdressListDialog AdresstypenForm = new AdressListDialog(0);
         if (DialogResult.OK == AdresstypenForm.ShowDialog())
         { this.Lieferanschriften = AdressListItem.LoadByAddress(0);
-          this.LieferAdressenBS.DataSource = (object)Lieferanschriften;
+          this.LieferAdressenBS.DataSource = Lieferanschriften;
         }
       }
 
@@ -333,7 +333,7 @@ using AdressListItem = global::App.Entities.AddressBookEntry;
 
       private void OpenWebsite(object sender, LinkLabelLinkClickedEventArgs e)
       {
-        Process.Start((string) ImageResources.WebsiteAddress);
+        Process.Start(ImageResources.WebsiteAddress);
       }
 
       private void BrowseFormularPath(object sender, EventArgs e)
