@@ -96,7 +96,7 @@ namespace AddressEditor
                     string Bed = StringTable.Text4304() + AusVorgangsID.ToString() + StringTable.Text4305() + s + StringTable.Text4306() + s + StringTable.Text4307();
                     // An existing positions table is refilled in place; otherwise it is created.
                     if (DSBeleg.Tables.Contains(AusVorgangPos)) DSBeleg.GetTable(AusVorgangPos, Bed, false);
-                    else DSBeleg.FillTable(AusVorgangPos, Bed, false, (AppDataSet.TableLoadOptions)null, true);
+                    else DSBeleg.FillTable(AusVorgangPos, Bed, false, null, true);
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace AddressEditor
                     Cursor = Cursors.Hand,
                     Font = new Font(StringTable.GetText6(), 9.75f),
                     Text = NumberRange.GetLabelById(ZielVorgang),
-                    Width = (int)flowZielBelegTyp.ClientSize.Width - 20
+                    Width = flowZielBelegTyp.ClientSize.Width - 20
                 });
                 // The button just added is found again by its name, which contains the target ID.
                 // If two entries resolved to the same ID, the first button would be returned.

@@ -93,7 +93,7 @@ namespace App.Entities
 
       // This runs when there is no address or the status is 0, and the BL field is empty or
       // whitespace.
-      if ((Data.AdressCode == 0 || BelStatus == 0) && DataExtensions.IsEmptyOrWhitespace(Data.VorgangRow[StringTable.BL()].ToString(), true))
+      if ((Data.AdressCode == 0 || BelStatus == DocumentState.none) && DataExtensions.IsEmptyOrWhitespace(Data.VorgangRow[StringTable.BL()].ToString(), true))
         SalesOrder.DeleteUnsavedPositions();
 
       if (Data.gesperrteVorBelege.Count > 0)
@@ -279,7 +279,7 @@ namespace App.Entities
       if (Data.a() || Data.B())
       {
         // 0 is compared against the enum's zero value of Modus.
-        if (Data.Modus == 0 || BelStatus.HasFlag(DocumentState.unbearbeitet))
+        if (Data.Modus == RecordAction.neu || BelStatus.HasFlag(DocumentState.unbearbeitet))
         {
           OkButton.PerformClick();
           vorgArtMsg = StringTable.GetString6724();
