@@ -5,12 +5,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using App.Resources;
-using int16 = System.Int16;
-using int32 = System.Int32;
-using int64 = System.Int64;
-using uint16 = System.UInt16;
-using uint32 = System.UInt32;
-using uint64 = System.UInt64;
 
 namespace Data
 {

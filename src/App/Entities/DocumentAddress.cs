@@ -7,13 +7,6 @@ using App.Controls;
 using App.Resources;
 using Data;
 
-using int16 = System.Int16;
-using int32 = System.Int32;
-using int64 = System.Int64;
-using uint16 = System.UInt16;
-using uint32 = System.UInt32;
-using uint64 = System.UInt64;
-
 namespace App.Entities
 {
     /// <summary>
