@@ -203,10 +203,12 @@ namespace AddressEditor
         }
         private void Suchpar_ColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
-            string sql = string.Format(StringTable.CachedText4935(), GetArtikelView, SuchParRow[StringTable.GetText51()], SuchParRow[StringTable.CachedText4932()], SuchParRow[StringTable.CachedText4932()], ZusatzFilter);
+            string sql = string.Format(StringTable.CachedText4935(), GetArtikelView, SqlText(SuchParRow[StringTable.GetText51()]), SqlText(SuchParRow[StringTable.CachedText4932()]), SqlText(SuchParRow[StringTable.CachedText4932()]), ZusatzFilter);
             DS.RefreshTable(StringTable.CachedText4922(), sql, false);
             dgvArtikel.iDGV = -1;
         }
+
+        private static string SqlText(object value) => Convert.ToString(value).Replace("'", "''");
 
         private int TopZeilen
         {
