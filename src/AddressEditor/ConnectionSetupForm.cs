@@ -453,7 +453,7 @@ namespace AddressEditor
                 string newMdf = Path.Combine(mdfPath, newDBName + StringTable.LoadString6477());
                 string newLdf = Path.Combine(mdfPath, newDBName + StringTable.LoadString6478());
 
-                query = StringTable.LoadString6479() + newDBName + StringTable.LoadString6480() + backupfile.Replace("'", "''") + StringTable.LoadString6481() + oldMdf + StringTable.LoadString6482() + newMdf + StringTable.LoadString6483() + oldLog + StringTable.LoadString6482() + newLdf + StringTable.LoadString6484();
+                query = StringTable.LoadString6479() + newDBName.Replace("]", "]]") + StringTable.LoadString6480() + backupfile.Replace("'", "''") + StringTable.LoadString6481() + oldMdf.Replace("'", "''") + StringTable.LoadString6482() + newMdf.Replace("'", "''") + StringTable.LoadString6483() + oldLog.Replace("'", "''") + StringTable.LoadString6482() + newLdf.Replace("'", "''") + StringTable.LoadString6484();
                 using (var command = new System.Data.SqlClient.SqlCommand(query, connection))
                 {
                     try
