@@ -481,7 +481,7 @@ namespace Entities
                 conn.Open();
 
                 //zuerst die Dateinamen des sql Server needed
-                string cmdt = StringTable.Text6786() + databaseBackupFileName + StringTable.GetText393();
+                string cmdt = StringTable.Text6786() + databaseBackupFileName.Replace("'", "''") + StringTable.GetText393();
                 string n = StringTable.CachedText5039();
                 string o = StringTable.GetString6345();
                 string p = StringTable.Text6788();
@@ -502,9 +502,9 @@ namespace Entities
                 //Setze den DbPfad zu den Default Daten- und Logname und restore die Datenbank
                 string dataFiles = System.IO.Path.Combine(mdfFilePath, newDataBaseName + StringTable.Text6789());
                 string logFiles = System.IO.Path.Combine(mdfFilePath, newDataBaseName + StringTable.Text6790());
-                string cmd = StringTable.Text6791() + newDataBaseName + StringTable.Text6792()
-                    + databaseBackupFileName + StringTable.Text6793() + logFileLogicalname + StringTable.Text6794()
-                    + dataFiles + StringTable.Text6795() + dataFileLogicalname + StringTable.Text6794() + logFiles + StringTable.Text6796();
+                string cmd = StringTable.Text6791() + newDataBaseName.Replace("]", "]]") + StringTable.Text6792()
+                    + databaseBackupFileName.Replace("'", "''") + StringTable.Text6793() + logFileLogicalname.Replace("'", "''") + StringTable.Text6794()
+                    + dataFiles.Replace("'", "''") + StringTable.Text6795() + dataFileLogicalname.Replace("'", "''") + StringTable.Text6794() + logFiles.Replace("'", "''") + StringTable.Text6796();
 
                 using (System.Data.SqlClient.SqlCommand sqlCmd = new System.Data.SqlClient.SqlCommand(cmd, conn))
                 {
