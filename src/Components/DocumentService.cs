@@ -121,7 +121,7 @@ begin
 			Where VorgangPosID = @PositionID
 			Order by NachtragPreisSortierung
 			
-			Declare @spezID int = (Select ID from Vorgangspositionenspezifikation Where VorgangPosID = @PositionID)
+			Declare @spezID int = (Select top(1) ID from Vorgangspositionenspezifikation Where VorgangPosID = @PositionID Order by NachtragPreisSortierung)
 			
 			select @NachtragPreisSortierung = -isnull(Preis,0) 
 			from Artikelvariantenspezifikation 
