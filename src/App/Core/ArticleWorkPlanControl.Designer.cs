@@ -178,6 +178,7 @@ namespace App.Core {
             bApNeu.Name = "bApNeu";
             bApNeu.Size = new Size(136, 20);
             bApNeu.Text = "Neuer Arbeitsplan";
+            bApNeu.Click += new EventHandler(AddArbeitsplan);
             // 
             // bApStandard
             // 
@@ -187,6 +188,7 @@ namespace App.Core {
             bApStandard.Name = "bApStandard";
             bApStandard.Size = new Size(211, 20);
             bApStandard.Text = "Aus StandardArbeitspläne * übernehmen";
+            bApStandard.Click += new EventHandler(SetStandard);
             // 
             // bApUebernehmen
             // 
