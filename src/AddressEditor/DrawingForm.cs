@@ -242,7 +242,7 @@ namespace AddressEditor
             
             AppSettings.Sql.ExecuteStatement(StringTable.amv() + idVers.ToString(),false);
             if (dgvZeichnungVersionen.Rows.Count == 0)
-                if (DialogResult.No == MessageBox.Show(StringTable.amW(), StringTable.amw(), MessageBoxButtons.YesNo))
+                if (DialogResult.Yes == MessageBox.Show(StringTable.amW(), StringTable.amw(), MessageBoxButtons.YesNo))
                     DataAccess.BSDistinct.RemoveCurrent();
         }
 
