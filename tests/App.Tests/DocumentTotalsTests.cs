@@ -60,6 +60,17 @@ namespace App.Tests
         }
 
         [Fact]
+        public void EachDocumentAdjustmentReachesTheEInvoiceParameters()
+        {
+            var totals = new InvoiceTotals(Order(
+                new PriceAdjustment { isPercent = true, value = 10m, vatRate = 7m, Type = new CodeEntry { isAllowance = true } },
+                new PriceAdjustment { isPercent = false, value = 5m, vatRate = 19m, Type = new CodeEntry() }));
+
+            Assert.Equal(new[] { "True 10.33 7", "False 5.00 19" },
+                totals.ERechnungParameter.TrageAllowanceCharges.Select(a => $"{a.isallowance} {a.ActualAmount:0.00} {a.TaxPercent:0.##}"));
+        }
+
+        [Fact]
         public void AnEInvoiceLineNamesItsPrecedingDocumentOnlyWhenThatIsADeliveryNote()
         {
             var order = Order();

@@ -48,7 +48,7 @@ public class InvoiceTotals
     private List<TradeLineItem> tradeLineItems = new List<TradeLineItem>();
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private List<AllowanceCharge> trageAllowanceCharges;
+    private List<AllowanceCharge> trageAllowanceCharges = new List<AllowanceCharge>();
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private CurrencyCodes currencyCode;
@@ -261,8 +261,7 @@ public class InvoiceTotals
         // building the e-invoice.
         if (!sumOnly)
         {
-            // TrageAllowanceCharges is never assigned in the code shown, so this passes on its
-            // current value.
+            // TrageAllowanceCharges holds one entry per document-level allowance or charge.
             ERechnungParameter = new InvoiceParameters
             {
                 Steuersaetze = Steuersaetze,
@@ -352,7 +351,7 @@ public class InvoiceTotals
         {
             foreach (PriceAdjustment item in zuAbschlagBeleg)
             {
-                CreateAllowanceCharge(item);
+                TrageAllowanceCharges.Add(CreateAllowanceCharge(item));
             }
         }
         // Each amount is already rounded, so these calls only guarantee that the sums have 2
