@@ -189,7 +189,7 @@ namespace App.Documents
             // orders.
             switch (pBelegModus)
             {
-                case AccessRight.neu: { CreateDocument(pVorgangsart, pLieferAdrID); break; }
+                case AccessRight.neu: { CreateDocument(pVorgangsart, pLieferAdrID); if (Document == null) return; break; }
                 default:
                     if (pBelegModus != AccessRight.wandeln) Document = new VoucherDocument(pDb_VorgangsID, 0, 0);
                     BelStatus = Document.Status;
@@ -303,8 +303,8 @@ namespace App.Documents
         }
 
         /// <summary>
-        /// If create rights are missing the dialog is aborted and Document stays unset, so code
-        /// that uses Document afterwards would hit null.
+        /// If create rights are missing the dialog is aborted and Document stays unset; LoadDocument
+        /// then returns before it uses Document.
         /// </summary>
         public void CreateDocument(int vorgangsart, int adrID)
         {
