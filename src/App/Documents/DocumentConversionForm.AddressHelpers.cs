@@ -105,10 +105,11 @@ namespace App.Documents
                         + (AdresseToBerechnen ? StringTable.GetText5 () : StringTable.BtH ());
                     var cmd = new SqlCommand ( query );
 
-                    // The values come from the minute and second text boxes, not from the result
-                    // just calculated; text that is not a number becomes 0.
-                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.UK (), AdresseToBerechnen ? App.ValueConverter.ConvertTo<int> ( tAdrAnreiseMin.Text, 0 ) : App.ValueConverter.ConvertTo<int> ( txtLiAnreiseMin.Text, 0 ), null );
-                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.Bbl (), AdresseToBerechnen ? App.ValueConverter.ConvertTo<int> ( tAdrAnreiseSec.Text, 0 ) : App.ValueConverter.ConvertTo<int> ( txtLiAnreiseSec.Text, 0 ), null );
+                    // The values are the meters and seconds just calculated, as set above; the text
+                    // boxes only show them formatted with their unit.
+                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.UK (), r.DistanzMeter, null );
+                    SqlParameterExtensions.AddIntParameter ( cmd.Parameters, StringTable.Bbl (), r.DauerSekunden, null );
+                    AppState.Sql.ExecuteCommand ( cmd );
                 }
             }
             else return;
