@@ -532,7 +532,7 @@ namespace App {
             if (Setting.DMSinDatenbankSpeichern)
             {
                 //Read in binary mode
-                byte[] file = File.ReadAllBytes(f);
+                byte[] file = File.ReadAllBytes(IsPathStored && EffektState == DragDropEffects.Move ? SavePath : f);
 
                 // Insert to SQL
                 SqlCommand InsertScript = new SqlCommand(StringTable.Fz());
