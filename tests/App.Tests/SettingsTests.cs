@@ -100,6 +100,26 @@ namespace App.Tests
         }
 
         [Fact]
+        public void AStoredLayoutLineThatFailsOnAGridWithoutFormIsReportedAndTheNextLineStillLoads()
+        {
+            HiddenStrings.Fill();
+            AppSettings.CustomColor = new ColorTheme(ColorTheme.ThemeKind.Custom);
+            using var grid = new App.Ui.ExtendedGridView { Name = "dgvPositionen" };
+            // The first line's width 0 is below the column's minimum width; the second line is fine.
+            string layout = "0♦0♦Menge♦Menge♦0♦0♦0♦♦True♦False♦False♦False♦♦Text♦Menge\n" +
+                            "1♦1♦Preis♦Preis♦90♦0♦0♦♦True♦False♦False♦False♦♦Text♦Preis";
+            var load = typeof(App.Ui.GridLayoutStore2).GetMethod("LoadLayout", Hidden);
+            // The error message box is closed as soon as it shows.
+            using var timer = new Timer { Interval = 200 };
+            timer.Tick += (o, e) => Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Close());
+            timer.Start();
+            try { load.Invoke(null, new object[] { grid, layout, true }); }
+            finally { timer.Stop(); }
+            Assert.True(grid.Columns.Contains("Preis"));
+            Assert.Equal(90, grid.Columns["Preis"].Width);
+        }
+
+        [Fact]
         public void AButtonWithCornerRadiusZeroGetsARectangle()
         {
             using var path = global::Grids.ShapedButton.CreateRoundedPath(null, new System.Drawing.RectangleF(0, 0, 78, 28), 0);

@@ -193,7 +193,7 @@ namespace App.Ui
                 catch (Exception moo)
                 {
                     // Laden der Datagridview Eigenschaft fehlgeschlagen -> error ausgeben
-                    MessageBox.Show(StringTable.LayoutErrorPrefix() + DistanceService.FindParentForm(f).Name + StringTable.GetText179() + f.Name + StringTable.LayoutErrorRowLabel() + aValueROW + StringTable.LayoutErrorMessageLabel() + moo.Message);
+                    MessageBox.Show(StringTable.LayoutErrorPrefix() + DistanceService.FindParentForm(f)?.Name + StringTable.GetText179() + f.Name + StringTable.LayoutErrorRowLabel() + aValueROW + StringTable.LayoutErrorMessageLabel() + moo.Message);
                 }
             }
             // Lowest first, so each later column lands at its own index.
@@ -466,9 +466,8 @@ namespace App.Ui
                 }
                 catch (Exception moo)
                 {
-                    // This message asks for the parent form's Name, so a grid without a parent
-                    // form throws here from inside the catch block.
-                    MessageBox.Show(StringTable.LayoutErrorPrefix() + DistanceService.FindParentForm(f).Name + StringTable.GetText179() + column.Name + StringTable.LayoutErrorRowLabel() + item.SplitValue + StringTable.LayoutErrorMessageLabel() + moo.Message);
+                    // A grid without a parent form shows the message without a form name.
+                    MessageBox.Show(StringTable.LayoutErrorPrefix() + DistanceService.FindParentForm(f)?.Name + StringTable.GetText179() + column.Name + StringTable.LayoutErrorRowLabel() + item.SplitValue + StringTable.LayoutErrorMessageLabel() + moo.Message);
                 }
             }
 
