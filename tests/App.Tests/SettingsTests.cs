@@ -120,6 +120,35 @@ namespace App.Tests
         }
 
         [Fact]
+        public void SavingAControlLayoutStoresItsFormsCurrentBounds()
+        {
+            HiddenStrings.Fill();
+            var file = typeof(AppSettings).GetField("_formPositionFile", Hidden);
+            object oldFile = file.GetValue(null);
+            var store = typeof(AppSettings).GetField("_xml", Hidden);
+            object oldStore = store.GetValue(null);
+            file.SetValue(null, System.IO.Path.GetTempFileName());
+            try
+            {
+                using var form = new Form { Name = "Kundenliste", StartPosition = FormStartPosition.Manual, Bounds = new System.Drawing.Rectangle(120, 80, 640, 480) };
+                var control = new UserControl();
+                form.Controls.Add(control);
+                AppSettings.XML = new FormPositionStore(null) { Data = new DataSet("Baan_DS") };
+                AppSettings.XML.GetWindowBounds(form, true, 0);
+
+                form.Bounds = new System.Drawing.Rectangle(300, 200, 800, 600);
+                App.Ui.FormDragHelper.SaveControlLayout(control);
+                Assert.Equal(new System.Drawing.Rectangle(300, 200, 800, 600), AppSettings.XML.GetWindowBounds(form, false, 0));
+            }
+            finally
+            {
+                System.IO.File.Delete((string)file.GetValue(null));
+                file.SetValue(null, oldFile);
+                store.SetValue(null, oldStore);
+            }
+        }
+
+        [Fact]
         public void AButtonWithCornerRadiusZeroGetsARectangle()
         {
             using var path = global::Grids.ShapedButton.CreateRoundedPath(null, new System.Drawing.RectangleF(0, 0, 78, 28), 0);

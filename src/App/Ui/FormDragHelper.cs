@@ -81,7 +81,7 @@ namespace App.Ui
         {
             Form iForm = DistanceService.FindParentForm(control);
 
-			if (EnvironmentInfo.isDesignMode == false) AppSettings.XML.GetWindowBounds(iForm, false, 0);
+			if (EnvironmentInfo.isDesignMode == false) AppSettings.XML.GetWindowBounds(iForm, true, 0);
 		}
 
 		public static void StartDrag(object sender, MouseEventArgs e)
