@@ -43,5 +43,18 @@ namespace App.Tests
             Assert.True(chosen.isDefault);
             Assert.True(old.HasChanges);
         }
+
+        /// <summary>Shipping methods, payment terms and price groups read their default from a list with no default row.</summary>
+        [Fact]
+        public void AListWithoutADefaultRowGivesNoDefaultValue()
+        {
+            var table = new System.Data.DataTable();
+            table.Columns.Add("Code", typeof(int));
+            table.Columns.Add("IsDefault", typeof(bool));
+            table.Rows.Add(3, false);
+
+            Assert.Null(App.Core.DataRowHelper.GetFirstValue(table, "Code"));
+            Assert.Equal(DBNull.Value, App.Core.DataRowHelper.FirstOrNewRow(table)["Code"]);
+        }
     }
 }

@@ -12,10 +12,10 @@ namespace App.Core
     {
         public static DataRow FirstOrNewRow(DataTable t)
         {
-            // An empty table yields a new detached row, so callers can still index columns and get
-            // DBNull. If no row has IsDefault=1, null is returned instead.
+            // An empty table, or one where no row has IsDefault=1, yields a new detached row, so
+            // callers can still index columns and get DBNull.
             if (t.Rows.Count == 0) return t.NewRow();
-            return t.Select("IsDefault=1").FirstOrDefault();
+            return t.Select("IsDefault=1").FirstOrDefault() ?? t.NewRow();
         }
 
         /// <summary>
@@ -42,9 +42,8 @@ namespace App.Core
         public static object GetFirstValue(DataTable t, string Schlüsselspalte)
         {
             if (t.Rows.Count == 0) return null;
-            // This returns null only for an empty table. If rows exist but none is marked default,
-            // indexing the null result throws.
-            return t.Select("IsDefault=1").FirstOrDefault()[Schlüsselspalte];
+            // An empty table, or rows with none marked default, give null.
+            return t.Select("IsDefault=1").FirstOrDefault()?[Schlüsselspalte];
         }
 
 

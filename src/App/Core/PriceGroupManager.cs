@@ -55,8 +55,7 @@ namespace App.Core
         {
             get
             {
-                // With no rows this returns 0. If rows exist but none is default, FirstOrNewRow
-                // returns null and indexing it throws.
+                // With no rows, or none marked default, this returns 0.
                 return ValueConverter.ToIntOrDefault(DataRowHelper.FirstOrNewRow(Table)["PreisgruppeCode"], 0);
             }
         }

@@ -131,7 +131,7 @@ namespace App.Core
         }
 
         /// <summary>
-        /// With no rows this returns 0. With rows but no default row, GetFirstValue throws.
+        /// With no rows, or no row marked default, this returns 0.
         /// </summary>
         public static int DefaultValue => ValueConverter.ToIntOrDefault(DataRowHelper.GetFirstValue(Table, PriKey), 0);
     }
