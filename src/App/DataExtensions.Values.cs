@@ -138,7 +138,7 @@ namespace App
                 }
                 else
                 {
-                    return (T)value;
+                    return (T)converted;
                 }
             }
             catch

@@ -55,5 +55,13 @@ namespace App.Tests
             Assert.Equal(DBNull.Value, datum.Value);
             Assert.Equal(SqlDbType.Date, datum.SqlDbType);
         }
+
+        [Fact]
+        public void AValueThatConvertsIsReturnedConverted()
+        {
+            Assert.Equal(42, App.DataExtensions.ConvertOrFallback("42", 7));
+            Assert.Equal(42, CoreExtensions.ConvertOrFallback("42", 7));
+            Assert.Equal(5m, CoreExtensions.ConvertOrFallback(5, 0m));
+        }
     }
 }

@@ -59,8 +59,8 @@ namespace App.Ui
 		}
 
 		/// <summary>
-		/// Only checks that value can be converted, then casts the original value, so a value of
-		/// another type, e.g. int given for decimal, ends in the catch and returns default(T).
+		/// Returns value converted to the type of defaultValue; a value that fails to convert gives
+		/// default(T).
 		/// </summary>
 		public static T ConvertOrFallback<T>(this object value, T defaultValue)
         {
@@ -69,7 +69,7 @@ namespace App.Ui
 			try
 			{
 				iReturn = Convert.ChangeType(value, defaultValue.GetType());
-				return iReturn != null ? (T)value : (((defaultValue != null && defaultValue.GetType() == typeof(T)) ? defaultValue : default(T)));
+				return iReturn != null ? (T)iReturn : (((defaultValue != null && defaultValue.GetType() == typeof(T)) ? defaultValue : default(T)));
 			}
 			catch
 			{
