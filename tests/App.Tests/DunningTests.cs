@@ -30,5 +30,23 @@ namespace App.Tests
             // Next position number: the highest value of an int column.
             Assert.Equal(5, stages.GetMaxIntValue("Level"));
         }
+
+        /// <summary>A second open item of a customer goes onto the reminder made in this run, not onto a stored one.</summary>
+        [Fact]
+        public void AReminderRunReusesOnlyTheReminderItMade()
+        {
+            var run = (App.Core.ReminderRun)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(App.Core.ReminderRun));
+            run.Data = new global::Core.AppDataSet("dsMahnungCustomer");
+            var reminders = run.Data.Tables.Add("tbMahnung");
+            reminders.Columns.Add("MahnungID", typeof(int));
+            reminders.Columns.Add("KundenNr", typeof(int));
+            // Stored reminders are read with the table.
+            reminders.Rows.Add(1, 5);
+            reminders.AcceptChanges();
+            DataRow made = reminders.Rows.Add(2, 5);
+
+            var getOrCreate = typeof(App.Core.ReminderRun).GetMethod("GetOrCreateReminder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            Assert.Same(made, getOrCreate.Invoke(run, new object[] { 5, null }));
+        }
     }
 }

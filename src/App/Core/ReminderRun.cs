@@ -206,7 +206,8 @@ public class ReminderRun
 	/// </summary>
 	private System.Data.DataRow GetOrCreateReminder(int customerNo, System.Data.DataRow item)
 	{
-		System.Data.DataRow[] existing = MahnungTable.Select("KundenNr = " + customerNo.ToString());
+		// The table also holds all stored reminders; only those added in this run are reused.
+		System.Data.DataRow[] existing = MahnungTable.Select("KundenNr = " + customerNo.ToString(), "", System.Data.DataViewRowState.Added);
 		if (existing.Length != 0)
 			return existing[0];
 		else
