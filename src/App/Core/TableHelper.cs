@@ -19,11 +19,11 @@ namespace App.Core
         /// </summary>
         public static DataRow FirstRowOrNew(DataTable tbl)
         {
-            // An empty table yields a detached new row, so callers read column defaults without a
-            // null check. The row is never added.
+            // An empty table, or one where no row matches, yields a detached new row, so callers
+            // read column defaults without a null check. The row is never added.
             if (tbl.Rows.Count == 0) return tbl.NewRow();
             else
-                return tbl.Select(StringTable.GetString1849()).FirstOrDefault();
+                return tbl.Select(StringTable.GetString1849()).FirstOrDefault() ?? tbl.NewRow();
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace App.Core
         {
             if (tbl.Rows.Count == 0) return null;
             else
-                return tbl.Select(StringTable.GetString1849()).FirstOrDefault()[str];
+                return tbl.Select(StringTable.GetString1849()).FirstOrDefault()?[str];
         }
 
 
