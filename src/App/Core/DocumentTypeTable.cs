@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
+using System.Data.SqlClient;
 
 using App.Resources;
 using AddressEditor;
@@ -93,12 +94,18 @@ namespace App.Core
             int n_anzahl = Convert.ToInt32(Row["Anzahl"].ToString());
             string s_format = Row["NrFormat"].ToString();
 
+            // The counter is raised and its old value read in one atomic update, so two users never
+            // get the same number.
+            using (SqlCommand command = new SqlCommand("update Vorgangsarten set LaufendeNr = LaufendeNr + 1 output deleted.LaufendeNr where vorgangsartcode = @CODE"))
+            {
+                command.Parameters.AddWithValue("@CODE", VorgangsArtCode);
+                n_lfdNr = AppSettings.Sql.ExecuteScalarOr(command, n_lfdNr);
+            }
             // Example: LaufendeNr 42, Anzahl 5 and NrFormat "RE-%Nr%" give "RE-00042". The stored
             // counter becomes 43.
             string s_nr = FormatNumber(n_lfdNr, s_format, n_anzahl);
 
-            Row["LaufendeNr"] = isNotNull.ConvertTo(Row["LaufendeNr"], 0) + 1;
-            AppSettings.Sql.ExecuteStatement("update Vorgangsarten set LaufendeNr = " + ((int)Row["LaufendeNr"]).ToString() + " where vorgangsartcode = " + ((int)Row["VorgangsArtCode"]).ToString(), false);
+            Row["LaufendeNr"] = n_lfdNr + 1;
 
             return s_nr;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using AddressEditor;
@@ -80,14 +81,17 @@ namespace App.Core
             int AktuelleNr = Convert.ToInt32(t["AktuelleNummer"].ToString());
             int Stellen = Convert.ToInt32(t["Stellen"].ToString());
             string Ftext = t["TextVorlage"].ToString();
-            // The current value is formatted first and the counter is raised afterwards. The
-            // returned number is the one before the increment: 41 yields 41 and stores 42.
+            // The counter is raised and its old value read in one atomic UPDATE, so two users never
+            // get the same number. The returned number is the one before the increment: 41 yields
+            // 41 and stores 42.
+            using (SqlCommand command = new SqlCommand("UPDATE " + TableName + " SET AktuelleNummer = AktuelleNummer + 1 OUTPUT deleted.AktuelleNummer"
+                                          + " WHERE " + PriKey + " = @ID"))
+            {
+                command.Parameters.AddWithValue("@ID", TexteCode);
+                AktuelleNr = AppState.Sql.ExecuteScalarOr(command, AktuelleNr);
+            }
             string variableERgebnis = Formatieren(AktuelleNr, Ftext, Stellen);
-            t["AktuelleNummer"] = ValueConverter.ToIntOrDefault(t["AktuelleNummer"], 0) + 1;
-            // The new counter is written as a plain UPDATE. Read and write are separate steps, not
-            // one atomic one.
-            AppState.Sql.ExecuteStatement("UPDATE " + TableName + " SET AktuelleNummer = " + t["AktuelleNummer"].ToString()
-                                          + " WHERE " + PriKey + " = " + t[PriKey].ToString(), false);
+            t["AktuelleNummer"] = AktuelleNr + 1;
             return variableERgebnis;
         }
 
