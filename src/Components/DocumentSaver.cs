@@ -101,8 +101,9 @@ namespace Components
                 Daten.ZuAbschlagPosition = Entities.PriceAdjustment.LoadCharges(Daten.VorgangsID);
             }
 
-            // Runs before the status flags below, which build on the status it sets.
-            BucheBeleg(Daten);
+            // Runs before the status flags below, which build on the status it sets. A failure
+            // stops here: the header is not written and Status stays false.
+            if (!BucheBeleg(Daten)) return;
 
             Daten.BSVorgang.EndEdit();
             // A first save becomes an edit, so the status rules below treat it the same way.

@@ -86,7 +86,8 @@ namespace App.Invoicing
                 }
                 document.ZuAbschlagPosition = PriceAdjustment.LoadCharges(document.VorgangsID);      // echte Liste vom Vorgang (mit den korrigierten PosNr.)
             }
-            PrepareVoucher(document);
+            // A failed preparation stops here: the header is not written and Status stays false.
+            if (!PrepareVoucher(document)) return;
             document.BSVorgang.EndEdit();
             // After the first save a new record becomes an edit, so later saves take the update
             // path.
