@@ -150,7 +150,9 @@ public class ReminderRun
 	{
 		// Only items past due with an open amount above zero take part.
 		Data.LoadBindingSource("tbVorgangsKopf", "SELECT * FROM [GDIP_V2].[dbo].[XtraViewOffenForMahnung] where FälligkeitsDatum < GETDATE() and OP > 0", false);
-		foreach (System.Data.DataRow item in VorgangTable.Rows)
+		// The items are taken customer by customer, so the level settings read for a customer's
+		// reminder are the ones its positions get.
+		foreach (System.Data.DataRow item in VorgangTable.Select("", "KundenNr"))
 		{
 			int customerNo = System.Convert.ToInt32(item["KundenNr"]);
 			System.Data.DataRow reminder = this.GetOrCreateReminder(customerNo, item);
