@@ -85,9 +85,7 @@ namespace Core
                 }
                 try
                 {
-                    if ("vorhanden;existiert_überhaupt;existiert;existiertsorte;existiertyp;existiertträger"
-                        .Contains(typeof(T).Name.ToLower() + "_"))
-                        return (T)DataTable.Rows[0][0];
+                    return (T)DataTable.Rows[0][0];
                 }
 
                 catch (Exception ex)
@@ -153,7 +151,7 @@ namespace Core
             using (SqlCommand SqlCommand = new SqlCommand(cmd))
             {
                 SqlCommand.Parameters.AddWithValue("@VAL", value);
-                return ScalarOfType<bool>(SqlCommand, true);
+                return FillTable(cmd, new DataTable(table), SqlCommand).Rows.Count > 0;
             }
         }
 
