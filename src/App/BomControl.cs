@@ -409,12 +409,13 @@ namespace App
 		}
 		private void OnTreeDragEnter(object sender, DragEventArgs e)
 		{
-			// Only dragged TreeNode data is accepted as a move.
-			e.Effect = (e.Data.GetDataPresent(typeof(TreeNode)) ? DragDropEffects.Move : DragDropEffects.None);
+			// Only a dragged parts-list node is accepted as a move; the data is stored under the
+			// node's own type, so the base TreeNode format would never match.
+			e.Effect = (e.Data.GetDataPresent(typeof(ItemTreeNode)) ? DragDropEffects.Move : DragDropEffects.None);
 		}
 		private void OnTreeDragDrop(object sender, DragEventArgs e)
 		{
-			TreeNode treeNode = (TreeNode)e.Data.GetData(typeof(TreeNode));
+			TreeNode treeNode = (TreeNode)e.Data.GetData(typeof(ItemTreeNode));
 			TreeNode nodeAt = this.treeView1.GetNodeAt(this.treeView1.PointToClient(new Point(e.X, e.Y)));
 			bool flag = treeNode != nodeAt && nodeAt != null;
 			if (flag)
