@@ -595,10 +595,10 @@ public partial class DocumentConversionForm : SplashForm
         chkLieferAdr.CheckedChanged += OnDeliveryCheckedChanged;
         chkLieferAdr.Visible = true;
 
-        // Replaces Document.Lieferanschrift each time, while the existing bindings stay attached
-        // to the BindingSource created on the first call.
+        // Replaces Document.Lieferanschrift each time; the BindingSource created on the first call
+        // is reused, so the existing bindings follow the new object.
         Document.Lieferanschrift = DeliveryAddressEntry.FindOrCreate(Document.VorgangsID, Document.AdressCode);
-        var BSLieferadresse = new BindingSource();
+        var BSLieferadresse = tLiName.DataBindings.Count > 0 ? (BindingSource)tLiName.DataBindings[0].DataSource : new BindingSource();
         BSLieferadresse.DataSource = Document.Lieferanschrift;
 
         // An empty FibuKZ combo serves as a "not yet bound" marker so the combos are bound only
