@@ -29,7 +29,7 @@ namespace AddressEditor
             DGVZeichnung.BindDataSource(StringTable.av(), DataAccess.BSDistinct, false);
             dgvZeichnungVersionen.BindDataSource(StringTable.av(), DataAccess.BSAll, false);
             InitBindings();
-            // Revisions cannot be edited until at least one drawing exists.
+            // Revisions cannot be edited until at least one drawing exists; a new drawing enables them.
             pUnten.Enabled = DataAccess.TableDistinct.Rows.Count > 0;
 
             // An empty filter leaves the list unfiltered. Any other value uses the same format as
@@ -129,6 +129,8 @@ namespace AddressEditor
             r["gueltig_ab"] = DateTime.Now.ToShortDateString();
             r["bd"] = AppSettings.UserNr;
             DataAccess.TableAll.Rows.Add(r);
+            // The new revision becomes the current row, so the name field below is bound to it.
+            DataAccess.BSAll.MoveLast();
             DataAccess.ResetAllTable();
             tZName.Select();
         }
@@ -147,6 +149,7 @@ namespace AddressEditor
             r["aktiv"] = true;
             DataAccess.TableDistinct.Rows.Add(r);
             DataAccess.BSDistinct.MoveLast();
+            pUnten.Enabled = true;
             indexNeuToolStripMenuItem_Click(sender, e);
         }
 

@@ -18,7 +18,7 @@ namespace AddressEditor {
             SetupDistinctGrid( DGVZeichnung );
             SetupVersionsGrid( dgvZeichnungVersionen );
             BindControls();
-            // Evaluated once here: with no drawings loaded, the version pane stays disabled.
+            // With no drawings loaded, the version pane stays disabled until a new drawing enables it.
             pUnten.Enabled = App.DataTables.TableDistinct.Rows.Count > 0;
             if( filter != "" ) {
                 // Single quotes are doubled so the text cannot end the LIKE literal. MoveFirst
@@ -117,8 +117,9 @@ namespace AddressEditor {
             row[StringTable.GetString2510()] = DateTime.Now.ToShortDateString();
             row[StringTable.StringAt730()] = App.Core.AppState.UserNr;
             App.DataTables.TableAll.Rows.Add( row );
+            // The new version becomes the current row, so focus moves to the name field bound to it.
+            App.DataTables.BSAll.MoveLast();
             App.DataTables.ClearAllData();
-            // Focus moves to the name field bound to the new version row.
             tZName.Select();
             return;
         }
@@ -135,6 +136,7 @@ namespace AddressEditor {
             // This must run before the call below, which copies from the current drawing. Without
             // it the first version would take the title of whichever drawing was selected before.
             App.DataTables.BSDistinct.MoveLast();
+            pUnten.Enabled = true;
             indexNeuToolStripMenuItem_Click( sender, e );
             return;
         }
