@@ -155,8 +155,8 @@ namespace AddressEditor
 
         private void bOK_Click(object sender, EventArgs e)
         {
-            // CurrentId stays 0 when the current revision has no id.
-            CurrentId = DataExtensions.ConvertOrDefault(DataAccess.CurrentRowAll["id"], 0);
+            // CurrentId stays 0 when there is no current revision or it has no id.
+            CurrentId = DataExtensions.ConvertOrDefault(DataAccess.CurrentRowAll?["id"], 0);
             DataAccess.ResetAllTable();
         }
 

@@ -143,7 +143,7 @@ namespace AddressEditor {
         private void OkButton_Click ( object sender, EventArgs e ) {
             // Read the ID before clearing the data, which leaves CurrentId as 0 when no version
             // row is current.
-            CurrentId = App.ValueConverter.To<int>( App.DataTables.CurrentRowAll[StringTable.GetText378()], 0 );
+            CurrentId = App.ValueConverter.To<int>( App.DataTables.CurrentRowAll?[StringTable.GetText378()], 0 );
             App.DataTables.ClearAllData();
             return;
         }

@@ -224,13 +224,13 @@ namespace AddressEditor
 
 
         /// <summary>
-        /// Commits the pending edit before the id is read. CurrentId falls back to 0 when the id
-        /// cannot be converted.
+        /// Commits the pending edit before the id is read. CurrentId falls back to 0 when there is
+        /// no current row or the id cannot be converted.
         /// </summary>
         private void OnOkClick(object sender, EventArgs e)
         {
             DS.SaveTable(TabellenName, false);
-            CurrentId = ValueConverter.ToIntOrDefault((DS.GetBindingSource(TabellenName).Current as DataRowView).Row[StringTable.GetText378()], 0);
+            CurrentId = ValueConverter.ToIntOrDefault((DS.GetBindingSource(TabellenName).Current as DataRowView)?.Row[StringTable.GetText378()], 0);
         }
 
         /// <summary>
