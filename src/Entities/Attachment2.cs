@@ -307,7 +307,7 @@ public class Attachment2 : EntityBase
 		sqlConnection.Open();
 		SqlCommand sqlCommand = sqlConnection.CreateCommand();
 		sqlCommand.CommandText = StringTable.SelectPdfDateiById() + ID.ToString();
-		byte[] array = (byte[])sqlCommand.ExecuteScalar();
+		byte[] array = sqlCommand.ExecuteScalar() as byte[];
 		// Null or empty content returns without writing a file or starting a viewer.
 		if (((array != null) ? array.Length : 0) == 0)
 		{
