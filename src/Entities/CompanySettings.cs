@@ -363,7 +363,8 @@ namespace Entities
         /// Maps every persisted setting to a typed SQL parameter. Each parameter name comes from
         /// the same string-table call the matching property passes to SetValue, so the column, the
         /// parameter and the change-notification name share one key. Renaming a key in one place
-        /// only breaks that link.
+        /// only breaks that link. An unset value goes out as a database null, and the update runs
+        /// at once.
         /// </summary>
         public void Save()
         {
@@ -411,6 +412,8 @@ namespace Entities
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.PageNumbersDisplayModeColumn(), System.Data.SqlDbType.NVarChar){Value=pageNumbersDisplayMode},
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.StringAt750(), System.Data.SqlDbType.Int){Value=BelegeZahlungsArtCode}
             });
+            foreach (System.Data.SqlClient.SqlParameter p in sqlcmd.Parameters) if (p.Value == null) p.Value = DBNull.Value;
+            global::App.Core.AppState.Sql.ExecuteCommand(sqlcmd);
 
         }
 
