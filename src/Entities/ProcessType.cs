@@ -392,8 +392,8 @@ namespace Entities
 
             var sqlcommand = new System.Data.SqlClient.SqlCommand(q);
 
-            // Every column is bound as a typed parameter. Each name must match a placeholder in
-            // the chosen statement.
+            // Every column is bound as a typed parameter, an unset one as a database null. Each name
+            // must match a placeholder in the chosen statement.
             sqlcommand.Parameters.AddRange(
                  new System.Data.SqlClient.SqlParameter[]{  // die Syntax hier macht das SQL Injection praktisch nicht möglich
                     new System.Data.SqlClient.SqlParameter(App.Text.StringTable.StringAt528(), System.Data.SqlDbType.Int) {Value = this.ID},                    
@@ -415,6 +415,8 @@ namespace Entities
                     new System.Data.SqlClient.SqlParameter(App.Text.StringTable.xO(), System.Data.SqlDbType.Bit) {Value = this.openAdobe},
                 }
             );
+            foreach (System.Data.SqlClient.SqlParameter p in sqlcommand.Parameters) if (p.Value == null) p.Value = System.DBNull.Value;
+            global::App.Core.AppState.Sql.ExecuteCommand(sqlcommand);
         }
 
         /// <summary>
