@@ -733,8 +733,9 @@ namespace Entities
 
         /// <summary>
         /// Save picks its path in a fixed order. It first looks for an existing row with this
-        /// AdressCode. If there is none, it checks whether the AdressNr is already taken. Only when
-        /// both lookups find nothing is the insert built and run.
+        /// AdressCode; a found row gets the update. If there is none, it checks whether the AdressNr
+        /// is already taken. Only when both lookups find nothing is the insert chosen. Update and
+        /// insert are built from the same parameters and run.
         /// </summary>
         public void Save()
         {
@@ -755,87 +756,85 @@ namespace Entities
                 if (Update)
                 {
                     MessageBox.Show(StringTable.GetString6531());
+                    return;
                 }
-                else
-                {
-                    Statement = StringTable.GetString6532();
-                    // Each parameter name is the same column-name string the matching property
-                    // passes to SetInputValue. Renaming a column in one place and not the other
-                    // leaves the statement without that value.
-                    SqlCommand cmd = new SqlCommand(Statement);
-                    // Integer and flag values are passed as nullable, so the helper receives a
-                    // real value here. A zero code is sent as 0, not as a database null.
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString974(), AdressCode, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.StringAt591(), AdressNr, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.AdresstypCodeColumn(), adresstyp_code, null);
-                    // The sizes given to the text parameters follow the lengths allowed for the
-                    // columns: 20, 30, 50, 10, 40, 3, 100 and 250. Changing a column width in the
-                    // database means changing the matching number here too.
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.LiefNrKundeColumn(), 20, LiefNrKunde, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1156(), 20, Status, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt594(), 50, MatchCode, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1283(), 30, Branche, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt572(), 50, Name1, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt593(), 50, Name2, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1284(), 50, Name3, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.Name4Column(), 50, Name4, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString994(), 20, Anrede, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1287(), 50, BriefAnrede, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt595(), 50, Strasse1, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1286(), 50, Strasse2, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt597(), 10, PLZ, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt596(), 40, Ort, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString986(), 3, LandCode, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1288(), 50, Telefon1, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1289(), 50, Telefon2, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1291(), 50, Fax, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1292(), 50, eMail, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.SteuernummerColumn(), 20, Steuernummer, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.UstIdColumn(), 50, UstID, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.BundesLandCodeColumn(), -1, BundesLandCode, SqlDbType.NVarChar);
-                    // A size of -1 on an NVarChar parameter means the maximum length. The remark
-                    // and the five rich-text fields therefore have no fixed upper bound.
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetText49(), -1, Bemerkung, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.PreisGruppenIdColumn(), PreisGruppenID, null);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString988(), 3, WaehrungsCode, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString981(), ZahlungszielCode, null);
-                    // The credit limit is passed as a money value.
-                    cmd.Parameters.AddWithValue(StringTable.KreditlimitColumn(), SqlDbType.Money).Value = Kreditlimit;
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString983(), VersandArtCode, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString985(), mahnstufe_id, null);
-                    SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.GetString6533(), inactive, null);
-                    // The creation and change dates are sent with a date type, so any time of day
-                    // is not part of the stored value.
-                    cmd.Parameters.Add(StringTable.StringAt514(), SqlDbType.Date).Value = angelegt;
-                    cmd.Parameters.Add(StringTable.GeaendertColumn(), SqlDbType.Date).Value = geaendert;
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.StringAt730(), UserNr, null);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6522(), 250, Selection1, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6523(), 250, Selection2, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6524(), 250, Selection3, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6525(), 250, Selection4, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6526(), 250, Selection5, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.RtfText1Column(), -1, RtfText1, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.RtfText2Column(), -1, RtfText2, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.RtfText3Column(), -1, RtfText3, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.RtfText4Column(), -1, RtfText4, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.RtfText5Column(), -1, RtfText5, SqlDbType.NVarChar);
-                    // The discount is sent as a floating-point value, although the property holds
-                    // a decimal.
-                    cmd.Parameters.AddWithValue(StringTable.GetText122(), SqlDbType.Float).Value = Rabatt;
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.DebitorenNrColumn(), DebitorenNr, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.KreditorenNrColumn(), KreditorenNr, null);
-                    // eMailBelege is already nullable, so a null flag reaches the database as null
-                    // rather than as false.
-                    SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.EMailBelegeColumn(), eMailBelege, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.LDispoTageColumn(), ldispotage, null);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.AbwAdressNrColumn(), 20, abw_adressnr, SqlDbType.NVarChar);
-                    SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.SendPdfNotCryptedColumn(), SendPDFNotCrypted, null);
-                    SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.ERechnungCodeColumn(), eRechnungCode, null);
-                    SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.EMailRechnungColumn(), 100, eMailRechnung, SqlDbType.NVarChar);
-
-                    AppState.Sql.ExecuteCommand(cmd);
-                }
+                Statement = StringTable.GetString6532();
             }
+            // Each parameter name is the same column-name string the matching property
+            // passes to SetInputValue. Renaming a column in one place and not the other
+            // leaves the statement without that value.
+            SqlCommand cmd = new SqlCommand(Statement);
+            // Integer and flag values are passed as nullable, so the helper receives a
+            // real value here. A zero code is sent as 0, not as a database null.
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString974(), AdressCode, null);
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.StringAt591(), AdressNr, null);
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.AdresstypCodeColumn(), adresstyp_code, null);
+            // The sizes given to the text parameters follow the lengths allowed for the
+            // columns: 20, 30, 50, 10, 40, 3, 100 and 250. Changing a column width in the
+            // database means changing the matching number here too.
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.LiefNrKundeColumn(), 20, LiefNrKunde, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1156(), 20, Status, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt594(), 50, MatchCode, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1283(), 30, Branche, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt572(), 50, Name1, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt593(), 50, Name2, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1284(), 50, Name3, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.Name4Column(), 50, Name4, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString994(), 20, Anrede, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1287(), 50, BriefAnrede, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt595(), 50, Strasse1, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1286(), 50, Strasse2, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt597(), 10, PLZ, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.StringAt596(), 40, Ort, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString986(), 3, LandCode, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1288(), 50, Telefon1, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1289(), 50, Telefon2, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1291(), 50, Fax, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString1292(), 50, eMail, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.SteuernummerColumn(), 20, Steuernummer, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.UstIdColumn(), 50, UstID, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.BundesLandCodeColumn(), -1, BundesLandCode, SqlDbType.NVarChar);
+            // A size of -1 on an NVarChar parameter means the maximum length. The remark
+            // and the five rich-text fields therefore have no fixed upper bound.
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetText49(), -1, Bemerkung, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.PreisGruppenIdColumn(), PreisGruppenID, null);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.CachedString988(), 3, WaehrungsCode, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString981(), ZahlungszielCode, null);
+            // The credit limit is passed as a money value.
+            cmd.Parameters.AddWithValue(StringTable.KreditlimitColumn(), SqlDbType.Money).Value = Kreditlimit;
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString983(), VersandArtCode, null);
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.CachedString985(), mahnstufe_id, null);
+            SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.GetString6533(), inactive, null);
+            // The creation and change dates are sent with a date type, so any time of day
+            // is not part of the stored value.
+            cmd.Parameters.Add(StringTable.StringAt514(), SqlDbType.Date).Value = angelegt;
+            cmd.Parameters.Add(StringTable.GeaendertColumn(), SqlDbType.Date).Value = geaendert;
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.StringAt730(), UserNr, null);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6522(), 250, Selection1, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6523(), 250, Selection2, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6524(), 250, Selection3, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6525(), 250, Selection4, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.GetString6526(), 250, Selection5, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.RtfText1Column(), -1, RtfText1, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.RtfText2Column(), -1, RtfText2, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.RtfText3Column(), -1, RtfText3, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.RtfText4Column(), -1, RtfText4, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.RtfText5Column(), -1, RtfText5, SqlDbType.NVarChar);
+            // The discount is sent as a floating-point value, although the property holds
+            // a decimal.
+            cmd.Parameters.AddWithValue(StringTable.GetText122(), SqlDbType.Float).Value = Rabatt;
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.DebitorenNrColumn(), DebitorenNr, null);
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.KreditorenNrColumn(), KreditorenNr, null);
+            // eMailBelege is already nullable, so a null flag reaches the database as null
+            // rather than as false.
+            SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.EMailBelegeColumn(), eMailBelege, null);
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.LDispoTageColumn(), ldispotage, null);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.AbwAdressNrColumn(), 20, abw_adressnr, SqlDbType.NVarChar);
+            SqlParameterExtensions.AddBoolParameter(cmd.Parameters, StringTable.SendPdfNotCryptedColumn(), SendPDFNotCrypted, null);
+            SqlParameterExtensions.AddIntParameter(cmd.Parameters, StringTable.ERechnungCodeColumn(), eRechnungCode, null);
+            SqlParameterExtensions.AddSizedParameter(cmd.Parameters, StringTable.EMailRechnungColumn(), 100, eMailRechnung, SqlDbType.NVarChar);
+
+            AppState.Sql.ExecuteCommand(cmd);
         }
 
         /// <summary>
