@@ -201,19 +201,20 @@ namespace Entities
         {
             SqlCommand cmd = new SqlCommand();
             cmd.Parameters.AddRange(new[]{
-                        new SqlParameter(StringTable.StringAt828(), SqlDbType.NVarChar) { Value = Einheit },
-                        new SqlParameter(StringTable.StringAt511(), SqlDbType.NVarChar) { Value = bezeichnung },
+                        new SqlParameter(StringTable.StringAt828(), SqlDbType.NVarChar) { Value = (object)Einheit ?? DBNull.Value },
+                        new SqlParameter(StringTable.StringAt511(), SqlDbType.NVarChar) { Value = (object)bezeichnung ?? DBNull.Value },
                         new SqlParameter(StringTable.UnitQuantityColumn(), SqlDbType.Decimal) { Value = UnitQuantity },
-                        new SqlParameter(StringTable.UnitQuantityCodeColumn(), SqlDbType.NVarChar) { Value = UnitQuantityCode },
-                         new SqlParameter(StringTable.CachedString995(), SqlDbType.Bit) { Value = isDefault }
+                        new SqlParameter(StringTable.UnitQuantityCodeColumn(), SqlDbType.NVarChar) { Value = (object)UnitQuantityCode ?? DBNull.Value },
+                         new SqlParameter(StringTable.CachedString995(), SqlDbType.Bit) { Value = isDefault },
+                        new SqlParameter("@ID", SqlDbType.Int) { Value = Id }
                     });
             try
             {
-                string sql = string.Format("UPDATE EINHEIT SET Einheit=@Einheit,Bezeichnung=@bezeichnung,UnitQuantity=@UnitQuantity,UnitQuantityCode=@UnitQuantityCode, DEFAULTS=@defaults WHERE ID={0};IF @@ROWCOUNT = 0 INSERT INTO EINHEIT(Einheit,Bezeichnung,UnitQuantity,UnitQuantityCode,Defaults) values ('{1}'.@Einheit,@bezeichnung,@UnitQuantity,@UnitQuantityCode,@defaults); Select @@Identity", Id, Id);
-                if (exist) { sql = "INSERT INTO EINHEIT (Einheit,Bezeichnung,UnitQuantity,UnitQuantityCode,Defaults) VALUES (@Einheit,@bezeichnung,@UnitQuantity,@UnitQuantityCode,@defaults); Select @@Identity"; }
+                string sql = "UPDATE EINHEIT SET Einheit=@Einheit,Bezeichnung=@bezeichnung,UnitQuantity=@UnitQuantity,UnitQuantityCode=@UnitQuantityCode, DEFAULTS=@defaults WHERE ID=@ID;IF @@ROWCOUNT = 0 INSERT INTO EINHEIT(Einheit,Bezeichnung,UnitQuantity,UnitQuantityCode,Defaults) values (@Einheit,@bezeichnung,@UnitQuantity,@UnitQuantityCode,@defaults); Select Cast(ISNULL(SCOPE_IDENTITY(), @ID) As int)";
+                if (exist) { sql = "INSERT INTO EINHEIT (Einheit,Bezeichnung,UnitQuantity,UnitQuantityCode,Defaults) VALUES (@Einheit,@bezeichnung,@UnitQuantity,@UnitQuantityCode,@defaults); Select Cast(@@Identity As int)"; }
                 cmd.CommandText = (sql);
-                // Both statements end with SELECT @@IDENTITY; its value is returned as the new or
-                // current id.
+                // Both statements end with the new identity as an int; the update gives the current
+                // id when it inserts nothing.
                 var DBapState=AppState.Sql.ScalarOfType<int>(cmd,true);
                 return DBapState;
             }
