@@ -422,7 +422,7 @@ namespace Entities
         /// <summary>
         /// The parameter names come from the string table and must match the placeholders in the
         /// merge text. The order has no effect on binding by name. faktormenge is read from the
-        /// field, not the property.
+        /// field, not the property. An unset value goes out as a database null.
         /// </summary>
         private global::System.Data.SqlClient.SqlCommand CreateMergeCommand(string MergeCommandText)
         {
@@ -550,6 +550,7 @@ namespace Entities
             Value = this.ZuAbschlagCode
           }
             });
+            foreach (global::System.Data.SqlClient.SqlParameter p in sqlcommand.Parameters) if (p.Value == null) p.Value = DBNull.Value;
             return sqlcommand;
         }
 

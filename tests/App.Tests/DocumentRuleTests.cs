@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using App.Documents;
@@ -43,6 +44,16 @@ namespace App.Tests
             Assert.NotNull(p.GetErrors(nameof(p.faktorMenge)));
             p.faktorMenge = 1;
             Assert.False(p.HasErrors);
+        }
+
+        [Fact]
+        public void ALineWithUnsetTextsSendsEveryMergeValue()
+        {
+            HiddenStrings.Fill();
+            var cmd = (System.Data.SqlClient.SqlCommand)typeof(OrderPosition2).GetMethod("CreateMergeCommand", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(new OrderPosition2 { Artikeltext = "Schraube" }, new object[] { "" });
+            Assert.All(cmd.Parameters.Cast<System.Data.SqlClient.SqlParameter>(), p => Assert.NotNull(p.Value));
+            Assert.Equal(new object[] { DBNull.Value, "Schraube" }, new[] { cmd.Parameters[10].Value, cmd.Parameters[11].Value });
         }
 
         [Fact]
