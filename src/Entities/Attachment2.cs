@@ -279,7 +279,7 @@ public class Attachment2 : EntityBase
 		SqlParameterExtensions.AddIntParameter(sqlCommand.Parameters, StringTable.GetText41(), VorgangsID, null);
 		sqlCommand.Parameters.Add(StringTable.GetText47(), SqlDbType.Date).Value = Datum;
 		SqlParameterExtensions.AddIntParameter(sqlCommand.Parameters, StringTable.StringAt730(), UserNr, null);
-		SqlParameter sqlParameter = sqlCommand.Parameters.AddWithValue(StringTable.GetString6630(), SqlDbType.VarBinary);
+		SqlParameter sqlParameter = sqlCommand.Parameters.Add(StringTable.GetString6630(), SqlDbType.VarBinary);
 		// Null content is stored as DBNull so the parameter still has a value.
 		object value = PdfDatei;
 		if (value == null)
