@@ -296,7 +296,7 @@ namespace Entities
             sqlcommand.Parameters.AddRange(
                 new SqlParameter[] {  // die Syntax hier macht das SQL Injection praktisch nicht möglich
                     new SqlParameter  (App.Text.StringTable.CachedString974(), SqlDbType.Int)  {Value=this.AdressCode},
-                    new SqlParameter  (App.Text.StringTable.StringAt511(), SqlDbType.NVarChar)  {Value=this.Bezeichnung},
+                    new SqlParameter  (App.Text.StringTable.StringAt511(), SqlDbType.NVarChar)  {Value=(object)this.Bezeichnung ?? System.DBNull.Value},
                     new SqlParameter  (App.Text.StringTable.GetText49(), SqlDbType.NVarChar) {Value=(object)this.Bemerkung ?? System.DBNull.Value},
                     new SqlParameter  (App.Text.StringTable.GetString6119(), SqlDbType.Bit) {Value=this.Debitor},
                     new SqlParameter  (App.Text.StringTable.nH(), SqlDbType.NVarChar)  {Value=(object)this.BankName ?? System.DBNull.Value},

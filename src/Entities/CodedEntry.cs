@@ -193,8 +193,8 @@ namespace Entities
             SqlCommand cmd = new SqlCommand();
             cmd.Parameters.AddRange(new[]{
                         new SqlParameter(StringTable.CachedString1136(), SqlDbType.NVarChar) { Value = Code },
-                         new SqlParameter(StringTable.DetailsColumn(), SqlDbType.NVarChar) { Value = Details },
-                        new SqlParameter(StringTable.GetString5965(), SqlDbType.NVarChar) { Value = bezeichnung },
+                         new SqlParameter(StringTable.DetailsColumn(), SqlDbType.NVarChar) { Value = (object)Details ?? DBNull.Value },
+                        new SqlParameter(StringTable.GetString5965(), SqlDbType.NVarChar) { Value = (object)bezeichnung ?? DBNull.Value },
                        new SqlParameter(StringTable.StringAt792(), SqlDbType.Bit) { Value = aktiv },
                          new SqlParameter(StringTable.CachedString995(), SqlDbType.Bit) { Value = isDefault }
 

@@ -291,8 +291,8 @@ namespace Entities
             System.Data.SqlClient.SqlCommand sqlcmd = new System.Data.SqlClient.SqlCommand(squpdate);
             sqlcmd.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.CachedString981(), System.Data.SqlDbType.Int){Value =item.ZahlungszielCode},
-                new System.Data.SqlClient.SqlParameter(App.Text.StringTable.KurzBezColumn(), System.Data.SqlDbType.NVarChar){Value =item.KurzBez},
-                new System.Data.SqlClient.SqlParameter(App.Text.StringTable.DruckBezeichnungColumn(), System.Data.SqlDbType.NVarChar){Value =item.DruckBezeichnung},
+                new System.Data.SqlClient.SqlParameter(App.Text.StringTable.KurzBezColumn(), System.Data.SqlDbType.NVarChar){Value =(object)item.KurzBez ?? System.DBNull.Value},
+                new System.Data.SqlClient.SqlParameter(App.Text.StringTable.DruckBezeichnungColumn(), System.Data.SqlDbType.NVarChar){Value =(object)item.DruckBezeichnung ?? System.DBNull.Value},
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.GetString6731(), System.Data.SqlDbType.Int){Value =item.Zielnetto},
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.GetString6732(), System.Data.SqlDbType.Int){Value =item.Zielskonto1},
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.SkontoWert1Column(), System.Data.SqlDbType.Decimal){Value =item.SkontoWert1},
