@@ -336,7 +336,7 @@ namespace AddressEditor
         // =============================================
         private void dgv_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            AddressEntry selectedItem = dgv.CurrentRow?.DataBoundItem as AddressEntry;
+            AddressEntry selectedItem = (e.RowIndex < 0 ? dgv.CurrentRow : dgv.Rows[e.RowIndex])?.DataBoundItem as AddressEntry;
 
             if (selectedItem == null)
             {
@@ -387,8 +387,7 @@ namespace AddressEditor
                 StringTable.GetString6023(),
                 "Löschen bestätigen", MessageBoxButtons.YesNo))
             {
-                AddressEntry row = dgv.SelectedRows[0].DataBoundItem as AddressEntry;
-                DeleteEntry(row);
+                DeleteEntry(eh);
                 dgv.Refresh();
             }
         }

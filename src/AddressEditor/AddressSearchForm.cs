@@ -240,7 +240,7 @@ namespace AddressEditor
                 OkButton.Enabled = true;
             }
 
-            DataRow drDelete = ((DataRowView)dgvAdressen.CurrentRow.DataBoundItem).Row;
+            DataRow drDelete = ((DataRowView)dgvAdressen.Rows[e.RowIndex].DataBoundItem).Row;
             int intDelete = DataRowReader.GetValue(drDelete, StringTable.GetCachedString970(), 0);
             if (e.Clicks == 2)
             {

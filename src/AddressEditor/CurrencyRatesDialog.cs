@@ -127,7 +127,7 @@ namespace AddressEditor
 
          if (e.ColumnIndex == DeleteCell.Index)
          {
-            RateStore cu = (RateStore)RateStore.BS.Current;
+            RateStore cu = (RateStore)dgvTHIS.Rows[e.RowIndex].DataBoundItem;
             RateStore.Delete(cu);
          }
       }

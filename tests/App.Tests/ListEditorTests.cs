@@ -85,5 +85,24 @@ namespace App.Tests
                 Assert.Empty(App.Entities.TaxRate.DeleteListe);
             }
         }
+
+        [Fact]
+        public void TheDeleteCellOfTheCurrencyRatesRemovesTheClickedRowNotTheCurrentOne()
+        {
+            // Entries with an empty code leave the list through Currency.Delete with no check.
+            Currency.Liste = new BindingList<Currency> { new Currency { WaehrungsCode = "", Bezeichnung = "A" }, new Currency { WaehrungsCode = "", Bezeichnung = "B" } };
+            Currency.BS = new BindingSource { DataSource = Currency.Liste };
+            using (var f = new AddressEditor.CurrencyRatesDialog())
+            {
+                var grid = (Grids.CustomDataGridView)typeof(AddressEditor.CurrencyRatesDialog).GetField("dgvTHIS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                // bound as the form's Load does; showing this form needs the program's registry
+                grid.DataSource = Currency.BS;
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                // the grid raises CellMouseDown before it makes the clicked row the current one
+                var args = new DataGridViewCellMouseEventArgs(grid.Columns["DeleteCell"].Index, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                typeof(AddressEditor.CurrencyRatesDialog).GetMethod("dgvTHIS_CellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { grid, args });
+                Assert.Equal(new[] { "A" }, Currency.Liste.Select(c => c.Bezeichnung));
+            }
+        }
     }
 }
