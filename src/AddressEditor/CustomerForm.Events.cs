@@ -277,12 +277,13 @@ namespace AddressEditor
             {
                 if ((HasUnsavedChanges() && tAdressNr.Text != "9999") || tAdressNr.Text.Replace(",", "").Length == 0 || tAdressNr.ForeColor == ErrorColor)
                 {
-                    // Yes saves and Cancel keeps the form open. Any other answer closes without
-                    // saving.
+                    // Yes saves, and a failed save keeps the form open with its changes. Cancel
+                    // keeps the form open. Any other answer closes without saving.
                     switch (DialogHelper.AskSaveChanges("Der Datensatz wurde geändert.", "Soll der neue Datensatz gespeichert werden.", 1, "kehrt die Änderungen um (nach der Bestätigung)", "kehrt zurück. Aktuelle Datensatz in der Datebank bleibt unverändert", "kehrt zurück. Die Änderungen bleiben unverändert!"))
                     {
                         case DialogResult.Yes:
                             SaveAndRefresh(s, t);
+                            t.Cancel = HasUnsavedChanges();
                             break;
                         case DialogResult.Cancel:
                             t.Cancel = true;
