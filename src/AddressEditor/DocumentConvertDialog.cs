@@ -472,11 +472,12 @@ namespace AddressEditor
 
                 x.Click += new EventHandler(sender_Click);
             }
-            // With no creatable target the dialog closes at once.
+            // With no creatable target the dialog closes as soon as it loads, so ShowDialog
+            // returns Cancel; closing here in the constructor would dispose the form.
             if (flowZielBelegTyp.Controls.Count == 0)
             {   // Falls es keine Zuordnung gibt. Prozess hier abbrechen.
                 Toast.Show(Strings.Kein_Zielbeleg, StringTable.CachedString4464(), null, 5000);
-                this.Close();
+                this.Load += (sender, e) => this.Close();
             }
         }
         private void sender_Click(object sender, EventArgs e)
