@@ -30,7 +30,9 @@ namespace AddressEditor
             this.Bounds = FormDragHelper.AttachDragging(this.Header);
             // Order matters: Grid_Init loads the open-items table through BSKundenOP,
             // MahnungBindings loads the header table, and MahnstufeInit then reads both, so
-            // neither call may move below MahnstufeInit.
+            // neither call may move below MahnstufeInit. A stored letter's key is set first, so
+            // the item table is filled with that letter's own items.
+            if (!neueMahnung && mahnungKey > 0) MahnungID = mahnungKey;
             Grid_Init(dgvRechnungen);
             MahnungBindings();
             MahnstufeInit(false, 0);
