@@ -238,18 +238,24 @@ namespace AddressEditor
                 }
             // Some values go into the command text and the rest go in as parameters. The date is
             // sent as Date, so any time part is dropped, unlike the DateTime used for updates
-            // above.
+            // above. The key the database gives a new payment is written back into its live row,
+            // so a later update or delete in this session finds it; the key changes no amount,
+            // so the payment handler is detached meanwhile.
             if (DS.Tables[Zahl].GetChanges(DataRowState.Added) != null) //neue Zahlung wurde erstellt.
-                foreach (DataRow row in DS.Tables[Zahl].GetChanges(DataRowState.Added).AsEnumerable())
+            {
+                DS.Tables[Zahl].RowChanged -= new DataRowChangeEventHandler(OnPaymentRowChanged);
+                foreach (DataRow row in DS.Tables[Zahl].Select("", "", DataViewRowState.Added))
                 {
-                    var cmd = new SqlCommand(StringTable.Text4536() + row[StringTable.GetText41()]?.ToString() + StringTable.Text4537() + row["Zahlungsart_ID"]?.ToString() + StringTable.Text4538() + row[StringTable.CachedString3792()]?.ToString() + StringTable.Text4539());
+                    var cmd = new SqlCommand(StringTable.Text4536() + row[StringTable.GetText41()]?.ToString() + StringTable.Text4537() + row["Zahlungsart_ID"]?.ToString() + StringTable.Text4538() + row[StringTable.CachedString3792()]?.ToString() + StringTable.Text4539() + "; SELECT CAST(SCOPE_IDENTITY() AS int)");
                     cmd.Parameters.Add("@zahldatum", SqlDbType.Date).Value = row["zahldatum"];
                     cmd.Parameters.Add("@zahlbetrag", SqlDbType.Float).Value = row["zahlbetrag"];
                     cmd.Parameters.Add("@skontobetrag", SqlDbType.Float).Value = row["skontobetrag"];
                     cmd.Parameters.Add("@auszugs_nr", SqlDbType.NVarChar).Value = row["auszugs_nr"];
                     cmd.Parameters.Add("@bemerkung", SqlDbType.NVarChar).Value = row["bemerkung"];
-                    AppState.Sql.ExecuteCommand(cmd);
+                    row[StringTable.GetText104()] = AppState.Sql.ExecuteScalar<int>(cmd, 0);
                 }
+                DS.Tables[Zahl].RowChanged += new DataRowChangeEventHandler(OnPaymentRowChanged);
+            }
 
             // GetChanges returns a copy, so removing rows from the live table below does not
             // disturb this loop. Status mapping: 1 becomes 8, 2 becomes 48, anything else becomes
