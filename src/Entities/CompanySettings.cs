@@ -412,7 +412,7 @@ namespace Entities
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.PageNumbersDisplayModeColumn(), System.Data.SqlDbType.NVarChar){Value=pageNumbersDisplayMode},
                 new System.Data.SqlClient.SqlParameter(App.Text.StringTable.StringAt750(), System.Data.SqlDbType.Int){Value=BelegeZahlungsArtCode}
             });
-            foreach (System.Data.SqlClient.SqlParameter p in sqlcmd.Parameters) if (p.Value == null) p.Value = DBNull.Value;
+            global::App.Archiving.SqlParameterExtensions.NullValuesAsDbNull(sqlcmd.Parameters);
             global::App.Core.AppState.Sql.ExecuteCommand(sqlcmd);
 
         }

@@ -550,7 +550,7 @@ namespace Entities
             Value = this.ZuAbschlagCode
           }
             });
-            foreach (global::System.Data.SqlClient.SqlParameter p in sqlcommand.Parameters) if (p.Value == null) p.Value = DBNull.Value;
+            global::App.Archiving.SqlParameterExtensions.NullValuesAsDbNull(sqlcommand.Parameters);
             return sqlcommand;
         }
 

@@ -276,7 +276,7 @@ namespace Entities
                         new SqlParameter("@barzahlung", SqlDbType.Bit){ Value = entry.BarZahlung},
                         new SqlParameter("@isdefault", SqlDbType.Bit){ Value = entry.isDefault},
           });
-            foreach (SqlParameter p in cmdcommand.Parameters) if (p.Value == null) p.Value = DBNull.Value;
+            cmdcommand.Parameters.NullValuesAsDbNull();
 
             var _id = AppState.Sql.ScalarOfType<int>(cmdcommand, true);
             if (isNew)

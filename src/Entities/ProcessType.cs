@@ -415,7 +415,7 @@ namespace Entities
                     new System.Data.SqlClient.SqlParameter(App.Text.StringTable.xO(), System.Data.SqlDbType.Bit) {Value = this.openAdobe},
                 }
             );
-            foreach (System.Data.SqlClient.SqlParameter p in sqlcommand.Parameters) if (p.Value == null) p.Value = System.DBNull.Value;
+            global::App.Archiving.SqlParameterExtensions.NullValuesAsDbNull(sqlcommand.Parameters);
             global::App.Core.AppState.Sql.ExecuteCommand(sqlcommand);
         }
 

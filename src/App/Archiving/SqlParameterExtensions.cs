@@ -135,5 +135,11 @@ namespace App.Archiving
             p.Value = value ?? defaultValue ?? DBNull.Value;
             return p;
         }
+
+        /// <summary>Every parameter whose value is still null is sent as DBNull, so no parameter goes unsent.</summary>
+        public static void NullValuesAsDbNull(this SqlParameterCollection parameters)
+        {
+            foreach (SqlParameter parameter in parameters) if (parameter.Value == null) parameter.Value = DBNull.Value;
+        }
     }
 }
