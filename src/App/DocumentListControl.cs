@@ -462,7 +462,7 @@ namespace App {
 
         private void AddLink(string f, string g)
         {
-            AddEntry(g, f, null, 0);
+            AddEntry(g, f, f, 0);
         }
 
         private void StoreFile(string f)
