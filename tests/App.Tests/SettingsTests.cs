@@ -149,6 +149,35 @@ namespace App.Tests
         }
 
         [Fact]
+        public void AStoredEmployeeSettingGivesItsValueAndANullValueTheCallersDefault()
+        {
+            HiddenStrings.Fill();
+            var user = App.Core.AppContext.Mitarbeiter;
+            App.Core.AppContext.Mitarbeiter = new global::Entities.User2 { UserNr = 7 };
+            var type = typeof(App.Entities.EmployeeSetting);
+            try
+            {
+                var stored = new BindingList<App.Entities.EmployeeSetting>
+                {
+                    new App.Entities.EmployeeSetting { UserNr = 7, Type = "Beleg", WertName = "Drucken", Wert = "False" },
+                    new App.Entities.EmployeeSetting { UserNr = 7, Type = "Suche", WertName = "Top", Wert = null }
+                };
+                type.GetField("_miboolliste", Hidden).SetValue(null, stored);
+                type.GetField("_liste", Hidden).SetValue(null, stored);
+
+                Assert.False(App.Entities.EmployeeSetting.AddError("Beleg", "Drucken"));
+                using var box = new TextBox { AccessibleName = "Suche.Top", Text = "100" };
+                Assert.Equal("50", App.Entities.EmployeeSetting.GetValue(box, App.SerialNumbers.DataOperation.Read, "50"));
+            }
+            finally
+            {
+                type.GetField("_miboolliste", Hidden).SetValue(null, null);
+                type.GetField("_liste", Hidden).SetValue(null, null);
+                App.Core.AppContext.Mitarbeiter = user;
+            }
+        }
+
+        [Fact]
         public void AButtonWithCornerRadiusZeroGetsARectangle()
         {
             using var path = global::Grids.ShapedButton.CreateRoundedPath(null, new System.Drawing.RectangleF(0, 0, 78, 28), 0);

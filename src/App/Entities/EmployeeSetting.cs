@@ -104,9 +104,9 @@ namespace App.Entities
 		public static T GetValue<T>(System.Windows.Forms.Control f, DataOperation g = DataOperation.Read, T h = default)
 		{
 			EmployeeSetting i = FindOrCreate(f);
-			// Only a null control gives null here. In that case the caller's default h is
-			// returned.
-			if (i == null) return h;
+			// Only a null control gives null here. In that case, and for a stored value that is
+			// null, the caller's default h is returned.
+			if (i == null || i.Wert == null) return h;
 			// Wert is converted to T, so "5" with T int gives 5. If the result has another runtime
 			// type, default(T) is returned, not h.
 			var o = System.Convert.ChangeType(i.Wert, typeof(T));
@@ -162,7 +162,7 @@ namespace App.Entities
 			return k;
 		}
 
-		public static bool AddError(string f, string g) => DataExtensions.ConvertOrDefault<bool>(EmployeeSetting.MiBoolListe.Where(i => i.Type == f && i.WertName == g).FirstOrDefault(), true);
+		public static bool AddError(string f, string g) => DataExtensions.ConvertOrDefault<bool>(EmployeeSetting.MiBoolListe.Where(i => i.Type == f && i.WertName == g).FirstOrDefault()?.Wert, true);
 
 		static BindingList<EmployeeSetting> _miboolliste;
 
