@@ -103,14 +103,14 @@ namespace Entities
                     VorgangsID
                 });
                 // The address lookup binds order.AdressCode, so it can only run after the header
-                // row has been read.
-                order.Adresse = connection.QuerySingle<CustomerAddress>(StringTable.BtD(), new
+                // row has been read. An order without address gets none.
+                order.Adresse = connection.QuerySingleOrDefault<CustomerAddress>(StringTable.BtD(), new
                 {
                     order.AdressCode
                 });
                 // This query binds order.VorgangsID, which is the value just read back from the
                 // header row.
-                order.VorgangsPositionen = global::App.Controls.BindingListExtensions.ToBindingList(connection.Query<OrderPosition2>("SELECT vorgang.* FROM vorgang WHERE vorgang.vorgangsid = @VorgangsID", new
+                order.VorgangsPositionen = global::App.Controls.BindingListExtensions.ToBindingList(connection.Query<OrderPosition2>("SELECT vorgangsposition.* FROM vorgangsposition WHERE vorgangsposition.VorgangsID = @VorgangsID", new
                 {
                     order.VorgangsID
                 }));
@@ -688,10 +688,10 @@ namespace Entities
                     // First throws if no vorgang row matches vorgangsID, so an unknown id surfaces
                     // as an exception rather than a null Order.
                     var result = multi.Read<Order>().First();
-                    // The address set is read and discarded. It still has to be read so the reader
-                    // advances to the position result sets.
-                    multi.Read<CustomerAddress>().First();
-                    multi.Read<OrderPosition2>().ToList();
+                    // The address and the positions are kept in the order. Without an address row
+                    // the address is left unset instead of throwing.
+                    result.Adresse = multi.Read<CustomerAddress>().FirstOrDefault();
+                    result.VorgangsPositionen = global::App.Controls.BindingListExtensions.ToBindingList(multi.Read<OrderPosition2>());
                     multi.Read<AdressListItem>().ToList();
                     return result;
                 }
