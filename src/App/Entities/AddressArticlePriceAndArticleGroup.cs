@@ -233,9 +233,9 @@ namespace App.Entities
             // 1, and equal prices give 0. With no matching article, vkpreis is NULL, the
             // comparison is unknown, and IIF yields 1. The trailing space lets callers append a
             // where clause directly.
-            get => "select adresscode,artikelcode,preis,iif(preis=vkpreis,cast(0 as bit),cast(1 as bit)) as deb,faktor," +
+            get => "select adresscode,ap.artikelcode,preis,iif(preis=vkpreis,cast(0 as bit),cast(1 as bit)) as deb,faktor," +
             "gprabatt,modified,isdefault,gpartikelnr,gpzeichnungsnr,gpbarcode from Artikelpreise as ap left join " +
-            "Artikel as a on ap.ArtikelCode = a.ArikelCode ";
+            "Artikel as a on ap.ArtikelCode = a.ArtikelCode ";
         }
 
         /// <summary>
