@@ -26,12 +26,20 @@ namespace Entities
     public class Currency : EntityBase
     {
         private string code;
+        // The code the row is stored under: the first code assigned (the loaded one), then the
+        // code of each save. Updates are keyed by it.
+        private string storedcode;
         [Key]
         [MaxLength(3, ErrorMessage = "Der Code darf nicht größer als 3 Zeichen sein")]
         public string WaehrungsCode
         {
             get => code;
-            set => Set(ref code, value);
+            set
+            {
+                if(code == null)
+                    storedcode = value;
+                Set(ref code, value);
+            }
         }
 
         private string bezeichnung;
@@ -285,9 +293,9 @@ namespace Entities
 
         private void Save(bool insert)
         {
-            // The update statement is keyed by the current code, so after a code change the row
-            // with the new code is addressed.
-            string sql = StringTable.GetString6659() + (WaehrungsCode ?? "").Replace("'", "''") + "' ";
+            // The update statement is keyed by the stored code, so after a code change it still
+            // addresses the stored row.
+            string sql = StringTable.GetString6659() + (storedcode ?? "").Replace("'", "''") + "' ";
             if(insert) {
                 sql = StringTable.GetString6660();
             }
@@ -307,6 +315,7 @@ namespace Entities
             // After a successful insert, later saves of this entry go down the update path.
             if(insert)
                 newitem = false;
+            storedcode = WaehrungsCode;
         }
 
         public static string GetDisplayName(string IsoKZ)
