@@ -264,13 +264,13 @@ namespace App.Documents
 			Uebernommen.ReadOnly = true;
 			Uebernommen.Width = 60;
 			Archiv.DataPropertyName = StringTable.GetText80();
-			Archiv.FalseValue = StringTable.GetText5();
+			Archiv.FalseValue = false;
 			Archiv.FillWeight = 75f;
 			Archiv.HeaderText = StringTable.CachedText4916();
 			Archiv.Name = StringTable.GetText80();
 			Archiv.Resizable = DataGridViewTriState.True;
 			Archiv.SortMode = DataGridViewColumnSortMode.Automatic;
-			Archiv.TrueValue = StringTable.GetText5();
+			Archiv.TrueValue = true;
 			Archiv.Width = 75;
 			base.AutoScaleDimensions = new SizeF(7f, 15f);
 			base.AutoScaleMode = AutoScaleMode.Font;
