@@ -557,9 +557,9 @@ namespace App.Documents
       {
         // The merge matches on id and aus_id together. A new position (Id -1) never matches and is
         // inserted. A loaded row whose AusId has since changed also no longer matches, so it is
-        // inserted as a new row instead of being updated. Because the source holds only this one
-        // row, the "not matched by source" branch deletes every other row in the view that has the
-        // same aus_id and VorgangsID. With xact_abort on, a runtime error rolls back the whole
+        // inserted as a new row instead of being updated. The "not matched by source" branch then
+        // deletes only that stored row of this position (same id, old aus_id); the other positions
+        // of the document are left alone. With xact_abort on, a runtime error rolls back the whole
         // batch, so the merge and the commit succeed or fail together. The closing select reads
         // scope_identity(), which only yields an id when this merge inserted a row. The insert
         // column list and its values list are positional and must stay in the same order.
@@ -575,7 +575,7 @@ set  [{nameof(VorgangsID)}        ] = @{nameof(VorgangsID)}       ,[{nameof(Posi
 
 
 
-when not matched by source and tgt.aus_id = @aus_id and tgt.{nameof(VorgangsID)} = @{nameof(VorgangsID)}
+when not matched by source and tgt.id = @id and tgt.{nameof(VorgangsID)} = @{nameof(VorgangsID)}
 then delete; commit;select id from {DocumentPositionSqlNames.View.Vorgangpos} where id = scope_identity();";
       }
     }
