@@ -584,14 +584,17 @@ public partial class DocumentConversionForm : SplashForm
     }
 
     /// <summary>
-    /// Called on every address selection, so handlers are added each time, but bindings are added
-    /// only once. The return is true when a stored delivery address exists.
+    /// Called on every address selection; the handlers are removed before they are added, so they
+    /// run once per event, and bindings are added only once. The return is true when a stored
+    /// delivery address exists.
     /// </summary>
     bool LoadDeliveryAdress()
     {
 
+        lieferNumberBox.TextChanged -= UpdateLieferNameEnabled;
         lieferNumberBox.TextChanged += UpdateLieferNameEnabled;
 
+        chkLieferAdr.CheckedChanged -= OnDeliveryCheckedChanged;
         chkLieferAdr.CheckedChanged += OnDeliveryCheckedChanged;
         chkLieferAdr.Visible = true;
 
@@ -642,8 +645,8 @@ public partial class DocumentConversionForm : SplashForm
     }
 
     /// <summary>
-    /// Skips address code 0. The anreise bindings are added once, but the click handlers are
-    /// subscribed on every call.
+    /// Skips address code 0. The anreise bindings are added once; the handlers are removed before
+    /// they are added, so repeated calls keep one subscription each.
     /// </summary>
     void ShowAdressDetails(bool setEditMode = false)
     {
@@ -654,10 +657,13 @@ public partial class DocumentConversionForm : SplashForm
             tAdrAnreiseMin.DataBindings.Add(DistanceService.CreateFormattedBinding(Document.GetBindingSource(StringTable.CachedString936()), StringTable.ColumnAnreise(), StringTable.AnreiseMinFormat(), 1000.0, 1));
             tAdrAnreiseSec.DataBindings.Add(DistanceService.CreateFormattedBinding(Document.GetBindingSource(StringTable.CachedString936()), StringTable.ColumnAnreiseSekunden(), StringTable.AnreiseSecFormat(), 60.0, 0));
         }
+        cbeRechnungCode.SelectedValueChanged -= OnRechnungCodeChanged;
         cbeRechnungCode.SelectedValueChanged += OnRechnungCodeChanged;
+        btn_eRechnungsForm.Click -= OnRechnungCodeEditClick;
         btn_eRechnungsForm.Click += OnRechnungCodeEditClick;
         AddressContact.BindComboBox(cbAdrAP, Document.AdressCode);
 
+        bBestellVon.Click -= OnContactClick;
         bBestellVon.Click += OnContactClick;
         vorgangPos.AddRecalculationEvents();
 
