@@ -27,6 +27,47 @@ namespace App.Tests
         }
 
         [Fact]
+        public void AnOpenDocumentOpensForEditingWithTheWriteRightAlone()
+        {
+            HiddenStrings.Fill();
+            App.Core.AppSettings.CustomColor = new App.Core.ColorTheme(App.Core.ColorTheme.ThemeKind.Custom);
+            var user = App.Core.AppContext.Mitarbeiter;
+            FieldInfo rights = typeof(App.Core.AppState).GetField("_rechte", BindingFlags.NonPublic | BindingFlags.Static);
+            object loaded = rights.GetValue(null);
+            // user 1 works without usage control (every module right); the panel grants no right to overwrite the archive
+            App.Core.AppContext.Mitarbeiter = new global::Entities.User2 { UserNr = 1 };
+            rights.SetValue(null, new RightsPanel());
+            try
+            {
+                using (var window = new App.Invoicing.BelegWindow())
+                {
+                    // the list view builds its search data from the texts; the window reads only its grid
+                    var search = (ProcessSearch)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ProcessSearch));
+                    System.GC.SuppressFinalize(search);
+                    var grid = search.dgvBeleg = new App.Ui.GridView { BindingContext = new System.Windows.Forms.BindingContext() };
+                    var page = new App.Invoicing.BelegTabPage(window, "", "", "", App.Invoicing.BelegTabPage.TabKind.Verkauf) { SearchPanel = search };
+                    window.TabMain.TabPages.Add(page);
+                    window.TabMain.SelectedTab = page;
+                    // one listed document whose status is neither paid, archived nor locked
+                    var documents = new System.Data.DataTable();
+                    documents.Columns.Add("id", typeof(int));
+                    documents.Rows.Add(7);
+                    grid.DataSource = documents;
+                    grid.Rows[0].Selected = true;
+                    var opened = App.Business.AccessRight.kein;
+                    window.OnRequestOeffneBeleg += (sender, e) => opened = e.Modus;
+                    window.OpenSelectedBeleg(null, null);
+                    Assert.Equal(App.Business.AccessRight.aendern, opened);
+                }
+            }
+            finally
+            {
+                rights.SetValue(null, loaded);
+                App.Core.AppContext.Mitarbeiter = user;
+            }
+        }
+
+        [Fact]
         public void OnlyAllFourRightsMakeFullRights()
         {
             HiddenStrings.Fill();

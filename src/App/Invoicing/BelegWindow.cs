@@ -455,10 +455,9 @@ namespace App.Invoicing
                 return;
             }
 
-            // The document opens for editing only if it is not fully paid, archived or locked, the
-            // user has the write right, and ArchivUeberschreibenErlaubt is set. In every other
-            // case it opens read-only.
-            if ((flag & (DocumentStatus.komplettbezahlt | DocumentStatus.Archiv | DocumentStatus.gesperrt)) == 0 && iRechte.HasFlag(App.AccessRights.schreiben) && App.Core.AccessRightsCheck.ArchivUeberschreibenErlaubt)
+            // The document opens for editing only if it is not fully paid, archived or locked and
+            // the user has the write right. In every other case it opens read-only.
+            if ((flag & (DocumentStatus.komplettbezahlt | DocumentStatus.Archiv | DocumentStatus.gesperrt)) == 0 && iRechte.HasFlag(App.AccessRights.schreiben))
                 empty = AccessRight.aendern;
             else
                 empty = AccessRight.lesen;
