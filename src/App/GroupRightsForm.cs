@@ -245,7 +245,9 @@ namespace App
           MI_Add.PerformClick();
           break;
         case Keys.F5:
-          MI_Del.PerformClick();
+          // The handler is called directly: PerformClick does nothing while the item is hidden,
+          // and it stays hidden until the context menu has opened over a row.
+          MI_Del_Click(MI_Del, EventArgs.Empty);
           break;
         case Keys.Escape:
           bESC.PerformClick();
