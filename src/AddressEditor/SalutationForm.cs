@@ -60,6 +60,8 @@ namespace AddressEditor
 			}
 		}
 		private void dgvCMdown(object sender, DataGridViewCellMouseEventArgs e) { Salutation.Current.Delete(); }
+		// Setting SaveVersion stores the grid's present columns as its layout.
+		private void MI_SaveSetCl(object sender, EventArgs e) { dgv.SaveVersion = dgv.SaveVersion; }
 
 		protected override bool ProcessCmdKey(ref Message message, Keys keydata)
 		{
@@ -137,7 +139,6 @@ namespace AddressEditor
             this.MI_SaveSet});
             this.cmDGV.Name = "cmDGV";
             this.cmDGV.Size = new System.Drawing.Size(209, 32);
-            this.cmDGV.Click += new System.EventHandler(this.cmDGVCl);
             // 
             // toolStripSeparator1
             // 
@@ -150,6 +151,7 @@ namespace AddressEditor
             this.MI_SaveSet.Name = "MI_SaveSet";
             this.MI_SaveSet.Size = new System.Drawing.Size(208, 22);
             this.MI_SaveSet.Text = "Ansicht als Standard speichern";
+            this.MI_SaveSet.Click += new System.EventHandler(this.MI_SaveSetCl);
             // 
             // hAllgemeine
             // 
