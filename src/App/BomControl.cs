@@ -55,12 +55,13 @@ namespace App
 				{
 					// With no stored rows, a placeholder root with Id -1 becomes mainnode so that
 					// top-level parts can be added. Its RecLevel of -1 keeps it out of BuildTree,
-					// which shows RecLevel 0 only.
+					// which shows RecLevel 0 only. Its ParentId (0, a root's) differs from its
+					// temporary Id, so saving does not point the root at itself.
 					BomItem stueckliste = new BomItem()
 					{
 						Typ = StringTable.GetCachedString847(),
 						Id = -1,
-						ParentId = -1,
+						ParentId = 0,
 						Menge = 1m,
 						ArtikelCode = this.ArtikelCode,
 						Position = 0,
@@ -136,9 +137,8 @@ namespace App
 										   select f;
 			foreach (BomItem i_enumerable in enumerable)
 			{
-				// Child nodes wrap copies of the list items while top-level nodes wrap the list
-				// items themselves, so edits to a child node must also be written to
-				// StueckListenItems.
+				// Every node holds a copy of its list item's values (child nodes from a clone), so
+				// edits to a node must also be written to StueckListenItems.
 				ItemTreeNode tvc_Node = new ItemTreeNode(this.CloneItem(i_enumerable));
 				tvc_Node.Text = tvc_Node.DisplayText;
 				tvc_Node.ToolTipText = tvc_Node.Artikel.Artikeltext;
@@ -260,10 +260,10 @@ namespace App
 				if (isMain) neuenEU.Position = StueckListenItems.Count() == 1? 1 : StueckListenItems.Where(f=>f.RecLevel==0).Max(f => f.Position) + 1;
 				else neuenEU.Position = (parentNode.LastNode?.Position??1) + 1;
 				// A parent whose Typ is the default type for new parts takes the other type once
-				// it gets a child.
+				// it gets a child. The node holds a copy, so the list item is changed too.
 				if (!isMain && parentNode.Typ == StringTable.GetCachedString854())
 				{
-					parentNode.Typ = StringTable.GetCachedString855();
+					StueckListenItems.First(f => f.Id == parentNode.Id).Typ = parentNode.Typ = StringTable.GetCachedString855();
 				}
 
 				// The tree is rebuilt from the list rather than updated node by node, so the list
