@@ -120,6 +120,9 @@ namespace AddressEditor
          }
       }
 
+      // Setting SaveVersion stores the grid's present columns as its layout.
+      private void MI_SaveSet_Click(object sender, EventArgs e) { dgvTHIS.SaveVersion = dgvTHIS.SaveVersion; }
+
       private void dgvTHIS_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
       {
          // Clicks on the header row (index -1) are ignored.
@@ -281,7 +284,6 @@ namespace AddressEditor
          this.cmDGV.Name = "cmDgvHebel";
          this.cmDGV.Size = new System.Drawing.Size(213, 36);
          this.cmDGV.Opening += new System.ComponentModel.CancelEventHandler(this.dgvTHIS_QueryResize);
-         this.cmDGV.Click += new System.EventHandler(this.bAdd_Click);
          // 
          // toolStripSeparator1
          // 
@@ -294,6 +296,7 @@ namespace AddressEditor
          this.MI_SaveSet.Name = "MI_SaveSet";
          this.MI_SaveSet.Size = new System.Drawing.Size(212, 26);
          this.MI_SaveSet.Text = "&Einstellungen SPEICHERN";
+         this.MI_SaveSet.Click += new System.EventHandler(this.MI_SaveSet_Click);
          // 
          // bAbruf
          // 
