@@ -193,7 +193,7 @@ namespace AddressEditor
             switch (DialogResult)
             {
                 case DialogResult.Cancel:
-                    if (changed.Count > 0)
+                    if (changed.Count > 0 || DeleteListe.Count > 0)
                     {
                         var dr = DialogHelper.ShowSaveDialog(
                             "Es wurden Änderungen vorgenommen!\n\nÜbernehmen?",

@@ -62,12 +62,12 @@ namespace Grids
 			{
 				try
 				{
-					// Any failure is swallowed, so the caller cannot tell whether the file was
-					// written.
+					// A failure is passed on, so the caller does not go on with a missing file.
 					Client.DownloadFile(from, saveas);
 				}
 				catch (Exception)
 				{
+					throw;
 				}
 			}
 		}

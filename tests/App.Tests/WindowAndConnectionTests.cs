@@ -11,7 +11,7 @@ using Xunit;
 
 namespace App.Tests
 {
-    /// <summary>Restored window bounds and the SQL Server list of the connection settings.</summary>
+    /// <summary>Restored window bounds, the SQL Server list of the connection settings and downloads from the host.</summary>
     [Collection("StringTable")]
     public class WindowAndConnectionTests
     {
@@ -25,6 +25,16 @@ namespace App.Tests
                 form.Bounds = new Rectangle(10, 20, 120, 80);
                 Assert.Equal(new Rectangle(10, 20, 200, 150), FormDragHelper.GetDragBounds(form, true, form));
             }
+        }
+
+        [Fact]
+        public void AFailedDownloadIsPassedOnToTheCaller()
+        {
+            HiddenStrings.Fill();
+            string target = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            // The host's name is hidden (empty here), so the download fails as on a network outage.
+            Assert.ThrowsAny<Exception>(() => RemoteFiles.DownloadFile("missing.zip", target));
+            Assert.False(File.Exists(target));
         }
 
         [Fact]
